@@ -1,0 +1,13 @@
+namespace DordaTia
+{
+	/// <summary>
+	/// Emulator action tree.
+	/// </summary>
+	internal sealed class ActionAttributeEmulatorTree
+	{
+		/// <summary>
+		/// The options identifier.
+		/// </summary>
+		internal static readonly ActionAttributeEmulatorTree optionsID = new ActionAttributeEmulatorTree();
+	}
+}

@@ -1,0 +1,10 @@
+namespace DordaTia
+{
+    internal sealed class ActionCollectionContextQueue
+    {
+        /// <summary>
+        /// Readonly, so only a static initializer or constructor of this class can set it.
+        /// </summary>
+        internal static readonly ActionCollectionContextQueue namesInstance;
+    }
+}

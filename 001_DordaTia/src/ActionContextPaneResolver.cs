@@ -1,0 +1,15 @@
+using DordaTia.Forms_and_user_controls;
+
+namespace DordaTia
+{
+	/// <summary>
+	/// Pane resolver action.
+	/// </summary>
+	internal sealed class ActionContextPaneResolver
+	{
+		/// <summary>
+		/// The options identifier.
+		/// </summary>
+		internal static readonly ActionContextPaneResolver optionsID = new ActionContextPaneResolver();
+	}
+}

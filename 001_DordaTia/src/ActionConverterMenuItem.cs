@@ -1,0 +1,10 @@
+namespace DordaTia
+{
+    internal sealed class ActionConverterMenuItem
+    {
+        /// <summary>
+        /// Readonly, so only a static initializer or constructor of this class can set it.
+        /// </summary>
+        protected internal static readonly ActionConverterMenuItem namesInstance;
+    }
+}

@@ -1,0 +1,12 @@
+namespace DordaTia
+{
+    sealed class ActionConverterTreeNodeTree
+    {
+
+        /// <summary>
+        /// Readonly, so only a static initializer or constructor of this class can set it.
+        /// </summary>
+        protected internal static readonly ActionConverterTreeNodeTree namesInstance;
+
+    }
+}

@@ -1,0 +1,15 @@
+using DordaTia.Project_Info_Classes;
+
+namespace DordaTia
+{
+	/// <summary>
+	/// Emulator tree action.
+	/// </summary>
+	internal sealed class ActionDesignerEmulatorTree
+	{
+		/// <summary>
+		/// The options identifier.
+		/// </summary>
+		internal static readonly ActionDesignerEmulatorTree optionsID = new ActionDesignerEmulatorTree();
+	}
+}

@@ -1,0 +1,15 @@
+using DordaTia.Project_Info_Classes;
+
+namespace DordaTia
+{
+	/// <summary>
+	/// Template options action.
+	/// </summary>
+	internal sealed class ActionEventArgsTemplateOptions
+	{
+		/// <summary>
+		/// The options identifier.
+		/// </summary>
+		protected internal static readonly ActionEventArgsTemplateOptions optionsID = new ActionEventArgsTemplateOptions();
+	}
+}

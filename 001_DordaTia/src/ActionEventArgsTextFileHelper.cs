@@ -1,0 +1,8 @@
+namespace DordaTia {
+    internal sealed class ActionEventArgsTextFileHelper {
+        /// <summary>
+        /// Readonly after type initialization; it reads null unless it is assigned there.
+        /// </summary>
+        protected internal static readonly ActionEventArgsTextFileHelper variableCount;
+    }
+}

@@ -1,0 +1,10 @@
+namespace DordaTia
+{
+    internal sealed class ActionFactoryTextFileInfo
+    {
+        /// <summary>
+        /// Never assigned here and the class is not partial, so this field always holds null.
+        /// </summary>
+        internal static readonly ActionFactoryTextFileInfo addressAvailable;
+    }
+}

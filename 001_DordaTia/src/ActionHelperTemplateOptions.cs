@@ -1,0 +1,15 @@
+using DordaTia.Forms_and_user_controls;
+
+namespace DordaTia
+{
+	/// <summary>
+	/// Template options action.
+	/// </summary>
+	internal sealed class ActionHelperTemplateOptions
+	{
+		/// <summary>
+		/// The options identifier.
+		/// </summary>
+		internal static readonly ActionHelperTemplateOptions optionsID = new ActionHelperTemplateOptions();
+	}
+}

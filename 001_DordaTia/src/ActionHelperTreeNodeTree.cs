@@ -1,0 +1,10 @@
+namespace DordaTia
+{
+    sealed class ActionHelperTreeNodeTree
+    {
+        /// <summary>
+        /// Readonly, so only a static initializer or constructor of this class can set it.
+        /// </summary>
+        protected internal static readonly ActionHelperTreeNodeTree namesInstance;
+    }
+}

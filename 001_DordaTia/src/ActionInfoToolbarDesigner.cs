@@ -1,0 +1,13 @@
+namespace DordaTia
+{
+	/// <summary>
+	/// Toolbar designer action.
+	/// </summary>
+	internal sealed class ActionInfoToolbarDesigner
+	{
+		/// <summary>
+		/// The options identifier.
+		/// </summary>
+		internal static readonly ActionInfoToolbarDesigner optionsID = new ActionInfoToolbarDesigner();
+	}
+}

@@ -1,0 +1,10 @@
+namespace DordaTia
+{
+    internal sealed class ActionLayoutContextQueue
+    {
+        /// <summary>
+        /// Readonly, so only a static initializer or constructor of this class can set it.
+        /// </summary>
+        protected internal static readonly ActionLayoutContextQueue namesInstance;
+    }
+}

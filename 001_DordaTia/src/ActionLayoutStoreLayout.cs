@@ -1,0 +1,11 @@
+namespace DordaTia
+{
+
+    sealed class ActionLayoutStoreLayout
+    {
+        /// <summary>
+        /// Readonly, so only a static initializer or constructor of this class can set it.
+        /// </summary>
+        protected internal static readonly ActionLayoutStoreLayout namesInstance;
+    }
+}

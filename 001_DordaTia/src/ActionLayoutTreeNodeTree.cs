@@ -1,0 +1,10 @@
+namespace DordaTia
+{
+    sealed class ActionLayoutTreeNodeTree
+    {
+        /// <summary>
+        /// Readonly, so only a static initializer or constructor of this class can set it.
+        /// </summary>
+        protected internal static readonly ActionLayoutTreeNodeTree namesInstance;
+    }
+}

@@ -1,0 +1,10 @@
+namespace DordaTia
+{
+    internal sealed class ActionListComponentFactory
+    {
+        /// <summary>
+        /// Never assigned here and the class is not partial, so this field always holds null.
+        /// </summary>
+        protected internal static readonly ActionListComponentFactory addressAvailable;
+    }
+}

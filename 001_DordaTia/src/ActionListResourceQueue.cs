@@ -1,0 +1,15 @@
+using DordaTia.Project_Info_Classes;
+
+namespace DordaTia
+{
+	/// <summary>
+	/// Resource queue action.
+	/// </summary>
+	internal sealed class ActionListResourceQueue
+	{
+		/// <summary>
+		/// The options identifier.
+		/// </summary>
+		internal static readonly ActionListResourceQueue optionsID = new ActionListResourceQueue();
+	}
+}

@@ -1,0 +1,33 @@
+using Rhino.DocObjects.Tables;
+using Rhino.Geometry;
+using Rhino.Runtime;
+using System.Linq.Expressions;
+using Rhino.Geometry.Intersect;
+using DordaTia;
+
+namespace DordaTia
+{
+	/// <summary>
+	/// A sealed holder with one readonly shared instance.
+	/// </summary>
+	internal sealed class ActivatorOptionsContextQueue
+	{
+		internal static readonly ActivatorOptionsContextQueue namesInstance = new ActivatorOptionsContextQueue();
+	}
+	internal sealed class ActivatorOptionsMenuItem
+	{
+		internal static readonly ActivatorOptionsMenuItem namesInstance = new ActivatorOptionsMenuItem();
+	}
+	internal sealed class ActivatorOptionsStoreLayout
+	{
+		protected internal static readonly ActivatorOptionsStoreLayout namesInstance = new ActivatorOptionsStoreLayout();
+	}
+	internal sealed class ActivatorOptionsStubProvider
+	{
+		protected internal static readonly ActivatorOptionsStubProvider namesInstance = new ActivatorOptionsStubProvider();
+	}
+	internal sealed class ActivatorOptionsTreeNodeTree
+	{
+		internal static readonly ActivatorOptionsTreeNodeTree namesInstance = new ActivatorOptionsTreeNodeTree();
+	}
+}

@@ -1,0 +1,22 @@
+using DordaTia.Export.MultiUserInterface;
+using DordaTia.Forms_and_user_controls.EMControls;
+using DordaTia.Structural_Objects;
+using DordaTia.Utility_classes;
+using DordaTia.Utility_classes.ChangeManagement;
+using System.Data;
+using System.Windows.Forms;
+
+namespace DordaTia
+{
+    internal sealed class AspectInvokerMenuItem
+    {
+        /// <summary>
+        /// Direct cast: a wrong type throws InvalidCastException at once, while null is returned
+        /// unchanged as null.
+        /// </summary>
+        internal static DataColumn IncreaseMemory(object namesInstance)
+        {
+            return (DataColumn)namesInstance;
+        }
+    }
+}

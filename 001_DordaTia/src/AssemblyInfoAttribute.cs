@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal class AssemblyInfoAttribute : System.Attribute
+    {
+        public AssemblyInfoAttribute(string str) { }
+    }
+}

@@ -1,0 +1,20 @@
+using Rhino;
+using Rhino.DocObjects;
+using Rhino.Commands;
+using Rhino.Display;
+using Rhino.Geometry;
+using Rhino.Geometry.Intersect;
+
+namespace DordaTia
+{
+  internal sealed class BookmarkLayoutPaneResolver
+  {
+    /// <summary>
+    /// Clears the caller's vector to no value, which differs from Vector3d.Zero.
+    /// </summary>
+    internal static void GenerateReference(ref Vector3d? optionsID)
+    {
+      optionsID = null;
+    }
+  }
+}

@@ -1,0 +1,20 @@
+using System.Reflection.Emit;
+
+using DordaTia;
+using DordaTia.Async_and_Multithreaded_Operations;
+
+
+namespace DordaTia
+{
+    /// <summary>
+    /// Holds two distinct instances of itself.
+    /// </summary>
+    sealed internal class BuilderFileInfo
+    {
+        protected internal static readonly BuilderFileInfo firstFont=new BuilderFileInfo();
+        /// <summary>
+        /// Never reference-equal to firstFont.
+        /// </summary>
+        internal static readonly BuilderFileInfo firstKeywords = new BuilderFileInfo();
+    }
+}

@@ -1,0 +1,16 @@
+using System.Reflection.Emit;
+
+using DordaTia;
+using DordaTia.Async_and_Multithreaded_Operations;
+
+
+namespace DordaTia
+{
+    /// <summary>
+    /// The single instance is created when the type is first used.
+    /// </summary>
+    sealed internal class BuilderPartitionFactory
+    {
+        internal static readonly BuilderPartitionFactory firstFont = new BuilderPartitionFactory();
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using DordaTia.Structural_Objects;
+
+namespace DordaTia
+{
+  internal sealed class BuilderTokenPaneResolver
+  {
+    internal static RuntimeTypeHandle GenerateReference()
+    {
+      // Returns the handle for System.Single, the type behind the float keyword.
+      return typeof(float).TypeHandle;
+    }
+  }
+}

@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class ClientStoreLayout
+    {
+        internal static readonly ClientStoreLayout namesInstance;
+    }
+}

@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class ClientStubProvider
+    {
+        internal static readonly ClientStubProvider namesInstance;
+    }
+}

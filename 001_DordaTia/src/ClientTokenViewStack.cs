@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using DordaTia.Structural_Objects;
+
+namespace DordaTia
+{
+    internal sealed class ClientTokenViewStack
+    {
+      /// <summary>
+      /// Gives null when the object is not a Windows Forms TreeView.
+      /// </summary>
+      internal static TreeView GenerateReference(object optionsID)
+      {
+        return optionsID as TreeView;
+      }
+    }
+}

@@ -1,0 +1,52 @@
+using Rhino;
+using Rhino.Commands;
+using Rhino.Geometry;
+using Rhino.Input;
+using Rhino.Input.Custom;
+using System.Windows.Forms;
+using WForms = System.Windows.Forms;
+using Rhino.UI;
+using DordaTia.Structural_Objects;
+
+namespace DordaTia
+{
+    ///<summary>
+    ///The CommandListEmulatorTree class
+    ///</summary>
+    internal sealed class CommandListEmulatorTree
+    {
+        internal static readonly CommandListEmulatorTree optionsID;
+    }
+
+    ///<summary>
+    ///The CommandListPaneResolver class
+    ///</summary>
+    internal sealed class CommandListPaneResolver
+    {
+        protected internal static readonly CommandListPaneResolver optionsID;
+    }
+
+    ///<summary>
+    ///The CommandListResourceQueue class
+    ///</summary>
+    internal sealed class CommandListResourceQueue
+    {
+        internal static readonly CommandListResourceQueue optionsID;
+    }
+
+    ///<summary>
+    ///The CommandListTemplateOptions class
+    ///</summary>
+    internal sealed class CommandListTemplateOptions
+    {
+        protected internal static readonly CommandListTemplateOptions optionsID;
+    }
+
+    ///<summary>
+    ///The CommandListToolbarDesigner class
+    ///</summary>
+    internal sealed class CommandListToolbarDesigner
+    {
+        internal static readonly CommandListToolbarDesigner optionsID;
+    }
+}

@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class CommandListContextQueue
+    {
+        internal static readonly CommandListContextQueue namesInstance;
+    }
+}

@@ -1,0 +1,52 @@
+using Rhino;
+using Rhino.Commands;
+using Rhino.Geometry;
+using Rhino.Input;
+using Rhino.Input.Custom;
+using System.Windows.Forms;
+using WForms = System.Windows.Forms;
+using Rhino.UI;
+using DordaTia.Structural_Objects;
+
+namespace DordaTia
+{
+    ///<summary>
+    ///The CommandResolverEmulatorTree class
+    ///</summary>
+    internal sealed class CommandResolverEmulatorTree
+    {
+        protected internal static readonly CommandResolverEmulatorTree optionsID;
+    }
+
+    ///<summary>
+    ///The CommandResolverPaneResolver class
+    ///</summary>
+    internal sealed class CommandResolverPaneResolver
+    {
+        internal static readonly CommandResolverPaneResolver optionsID;
+    }
+
+    ///<summary>
+    ///The CommandResolverResourceQueue class
+    ///</summary>
+    internal sealed class CommandResolverResourceQueue
+    {
+        protected internal static readonly CommandResolverResourceQueue optionsID;
+    }
+
+    ///<summary>
+    ///The CommandResolverTemplateOptions class
+    ///</summary>
+    internal sealed class CommandResolverTemplateOptions
+    {
+        internal static readonly CommandResolverTemplateOptions optionsID;
+    }
+
+    ///<summary>
+    ///The CommandResolverToolbarDesigner class
+    ///</summary>
+    internal sealed class CommandResolverToolbarDesigner
+    {
+        internal static readonly CommandResolverToolbarDesigner optionsID;
+    }
+}

@@ -1,0 +1,21 @@
+using RhinoBasics = Rhino;
+using Rhino;
+
+using Rhino.Geometry;
+
+using Panel = DordaTia.Plate_PanelX;
+
+using BRASATEC.SQLITE;
+
+
+namespace DordaTia
+{
+    /// <summary>
+    /// Holder type with a single readonly self-typed slot that always reads null.
+    /// </summary>
+    internal sealed class ConnectionEmulatorTree
+    {
+        protected internal static readonly ConnectionEmulatorTree optionsID = null;
+
+    }
+}

@@ -1,0 +1,63 @@
+using System.Windows.Forms;
+
+
+using SI = DordaTia.Special_internal_methods;
+
+using Panel = DordaTia.Plate_PanelX;
+
+using Rhino;
+using Rhino.Geometry;
+
+using BRASATEC.SQLITE;
+
+namespace DordaTia
+{
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ConnectionHelperEmulatorTree
+    {
+
+        internal static readonly ConnectionHelperEmulatorTree optionsID = null;
+
+    }
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ConnectionHelperPaneResolver
+    {
+        internal static readonly ConnectionHelperPaneResolver optionsID = null;
+
+    }
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ConnectionHelperResourceQueue
+    {
+
+        protected internal static readonly ConnectionHelperResourceQueue optionsID = null;
+    }
+
+
+
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ConnectionHelperTemplateOptions
+    {
+        internal static readonly ConnectionHelperTemplateOptions optionsID = null;
+
+
+    }
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ConnectionHelperToolbarDesigner
+    {
+        internal static readonly ConnectionHelperToolbarDesigner optionsID = null;
+    }
+}

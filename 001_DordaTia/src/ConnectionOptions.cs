@@ -1,0 +1,81 @@
+using RhinoBasics = Rhino;
+using Rhino;
+
+using BRASATEC.GenesisConnector.Base.Properties;
+using BRASATEC.SQLITE;
+
+using SI = DordaTia.Special_internal_methods;
+using Panel = DordaTia.Plate_PanelX;
+
+using static DordaTia.DordaTia;
+using static DordaTia.Forms_and_user_controls.NewStiffenerAppearance.File_and_ValueManager;
+using System.Windows.Forms;
+using static BRASATEC.SQLITE.SQLiteQueries;
+
+namespace DordaTia
+{
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ConnectionOptionsEmulatorTree
+    {
+
+        internal static readonly ConnectionOptionsEmulatorTree optionsID = null;
+    }
+
+
+
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ConnectionOptionsPaneResolver
+    {
+   
+        internal static readonly ConnectionOptionsPaneResolver optionsID = null;
+
+    }
+
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ConnectionOptionsResourceQueue
+    {
+
+        protected internal static readonly ConnectionOptionsResourceQueue optionsID = null;
+    }
+
+
+
+
+
+    /// <summary>
+    /// Holder type with two self-typed slots, both readonly and always null.
+    /// </summary>
+    internal sealed class ConnectionOptionsTemplateOptions
+    {
+
+        internal static readonly ConnectionOptionsTemplateOptions optionsID = null;
+
+        protected internal static readonly ConnectionOptionsTemplateOptions messageCount = null;
+
+    }
+
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ConnectionOptionsToolbarDesigner
+    {
+        protected internal static readonly ConnectionOptionsToolbarDesigner optionsID = null;
+    }
+
+
+
+
+
+
+
+
+}

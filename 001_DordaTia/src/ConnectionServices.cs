@@ -1,0 +1,55 @@
+using SI = DordaTia.Special_internal_methods;
+using Panel = DordaTia.Plate_PanelX;
+
+using BRASATEC.SQLITE;
+
+
+namespace DordaTia
+{
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ConnectionServiceEmulatorTree
+    {
+        internal static readonly ConnectionServiceEmulatorTree optionsID = null;
+    }
+
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ConnectionServicePaneResolver
+    {
+
+        internal static readonly ConnectionServicePaneResolver optionsID = null;
+
+
+    }
+
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ConnectionServiceResourceQueue
+    {
+        protected internal static readonly ConnectionServiceResourceQueue optionsID = null;
+    }
+
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ConnectionServiceTemplateOptions
+    {
+        internal static readonly ConnectionServiceTemplateOptions optionsID = null;
+
+    }
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ConnectionServiceToolbarDesigner
+    {
+        protected internal static readonly ConnectionServiceToolbarDesigner optionsID = null;
+    }
+}

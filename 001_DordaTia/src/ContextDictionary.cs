@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+using Rhino.Geometry;
+
+using static DordaTia.shapemakerGH.TextHelper;
+
+using SI = DordaTia.Special_internal_methods;
+using Panel = DordaTia.Plate_PanelX;
+
+using static DordaTia.DordaTia;
+
+using static DordaTia.Forms_and_user_controls.NewStiffenerAppearance.File_and_ValueManager;
+using static DordaTia.Forms_and_user_controls.NewStiffenerAppearance.File_and_ValueManager.StiffenersValueManager;
+
+using BRASATEC.SQLITE;
+
+namespace DordaTia
+{
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ContextDictionaryEmulatorTree
+    {
+
+
+        internal static readonly ContextDictionaryEmulatorTree optionsID = null;
+    }
+
+
+    /// <summary>
+    /// Unlike its siblings, this type holds data instead of a self-typed slot.
+    /// </summary>
+    internal sealed class ContextDictionaryPaneResolver
+    {
+
+        /// <summary>
+        /// Writable map from a string key to a list of GUIDs. It is null until assigned, and each
+        /// list value may itself be null or empty.
+        /// </summary>
+        internal static Dictionary<string, List<System.Guid>> optionsID = null;
+    }
+
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ContextDictionaryResourceQueue
+    {
+
+
+        internal static readonly ContextDictionaryResourceQueue optionsID = null;
+
+
+    }
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ContextDictionaryTemplateOptions
+    {
+
+
+        internal static readonly ContextDictionaryTemplateOptions optionsID = null;
+
+
+
+    }
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ContextDictionaryToolbarDesigner
+    {
+
+        internal static readonly ContextDictionaryToolbarDesigner optionsID = null;
+    }
+
+    }

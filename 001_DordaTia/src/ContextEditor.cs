@@ -1,0 +1,55 @@
+using SI = DordaTia.Special_internal_methods;
+using Panel = DordaTia.Plate_PanelX;
+using BRASATEC.SQLITE;
+
+namespace DordaTia
+{
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ContextEditorEmulatorTree
+    {
+
+        internal static readonly ContextEditorEmulatorTree optionsID = null;
+    }
+
+
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ContextEditorPaneResolver
+    {
+        protected internal static readonly ContextEditorPaneResolver optionsID = null;
+    }
+
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ContextEditorResourceQueue
+    {
+        protected internal static readonly ContextEditorResourceQueue optionsID = null;
+    }
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ContextEditorTemplateOptions
+    {
+
+        protected internal static readonly ContextEditorTemplateOptions optionsID = null;
+
+    }
+
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ContextEditorToolbarDesigner
+    {
+        internal static readonly ContextEditorToolbarDesigner optionsID = null;
+    }
+
+
+}

@@ -1,0 +1,23 @@
+using System.Windows;
+using System.Windows.Controls;
+
+using Rhino;
+using Rhino.Geometry;
+
+
+using BRASATEC.SQLITE;
+
+using Panel = DordaTia.Plate_PanelX;
+
+namespace DordaTia
+{
+    /// <summary>
+    /// Holder type whose single readonly self-typed slot always reads null.
+    /// </summary>
+    internal sealed class ContextEmulatorTree
+    {
+
+        internal static readonly ContextEmulatorTree optionsID = null;
+    }
+
+}

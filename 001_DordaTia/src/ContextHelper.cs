@@ -1,0 +1,63 @@
+using SI = DordaTia.Special_internal_methods;
+using Panel = DordaTia.Plate_PanelX;
+
+using BRASATEC.SQLITE;
+
+namespace DordaTia
+{
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ContextHelperEmulatorTree
+    {
+
+
+
+        internal static readonly ContextHelperEmulatorTree optionsID = null;
+
+    }
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ContextHelperPaneResolver
+    {
+
+        internal static readonly ContextHelperPaneResolver optionsID = null;
+
+    }
+
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ContextHelperResourceQueue
+    {
+
+        internal static readonly ContextHelperResourceQueue optionsID = null;
+
+    }
+
+
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ContextHelperTemplateOptions
+    {
+
+        protected internal static readonly ContextHelperTemplateOptions optionsID = null;
+
+    }
+
+
+    /// <summary>
+    /// Holder type with one self-typed slot that is always null.
+    /// </summary>
+    internal sealed class ContextHelperToolbarDesigner
+    {
+
+        internal static readonly ContextHelperToolbarDesigner optionsID = null;
+    }
+
+    }

@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using DordaTia.Structural_Objects;
+
+namespace DordaTia
+{
+  internal sealed class DeviceInfoViewStack
+  {
+    /// <summary>
+    /// Throws InvalidCastException unless the object is a Label; null stays null.
+    /// </summary>
+    internal static Label GenerateReference(object optionsID)
+    {
+      return (Label)optionsID;
+    }
+  }
+}

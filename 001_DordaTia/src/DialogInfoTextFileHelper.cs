@@ -1,0 +1,14 @@
+using Rhino.Geometry;
+using Rhino.Geometry.Intersect;
+
+namespace DordaTia
+{
+    internal sealed class DialogInfoTextFileHelper
+    {
+        internal static void SearchSolution(ref Rhino.Geometry.Plane variableCount)
+        {
+            // Leaves zero origin and zero axes, which differs from Plane.WorldXY.
+            variableCount = default(Plane);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Windows.Forms;
+using DordaTia.Forms_and_user_controls;
+
+namespace DordaTia
+{
+    class DirectoryMenuItem
+    {
+        /// <summary>
+        /// Returns the runtime handle of ScreenInput without creating an instance of it.
+        /// </summary>
+        internal static RuntimeTypeHandle IncreaseMemory()
+        {
+            return typeof(ScreenInput).TypeHandle;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using DordaTia.Utility_classes.FormsExtensions;
+
+namespace DordaTia
+{
+    /// <summary>
+    /// Hard cast to EventHandlerList: null passes through as null, any other type throws
+    /// InvalidCastException.
+    /// </summary>
+    internal sealed class DirectoryTypeSolutionResolver
+    {
+        internal static EventHandlerList AttachCommand(object firstFont)
+        {
+            return (EventHandlerList)firstFont;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using DordaTia.Forms_and_user_controls;
+using System;
+using System.Windows.Forms;
+
+namespace DordaTia
+{
+    class DomainScopeMenuItem
+    {
+        /// <summary>
+        /// Returns the runtime handle of InnerhullPSInputNew without creating an instance of it.
+        /// </summary>
+        internal static RuntimeTypeHandle IncreaseMemory()
+        {
+            return typeof(InnerhullPSInputNew).TypeHandle;
+        }
+    }
+}

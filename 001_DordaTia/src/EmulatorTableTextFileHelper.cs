@@ -1,0 +1,18 @@
+using System;
+using Translations;
+using Rhino.Display;
+using Rhino.Geometry;
+using Rhino.Geometry.Intersect;
+using DordaTia.Utility_classes;
+
+namespace DordaTia
+{
+    internal sealed class EmulatorTableTextFileHelper
+    {
+        internal static Rhino.Geometry.Curve SearchSolution(System.Object variableCount)
+        {
+            // Any Curve subclass, such as NurbsCurve, is returned; other objects give null.
+            return variableCount as Curve;
+        }
+    }
+}

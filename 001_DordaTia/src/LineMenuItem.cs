@@ -1,0 +1,17 @@
+using DordaTia.Forms_and_user_controls;
+using System;
+using System.Windows.Forms;
+
+namespace DordaTia
+{
+    class LineMenuItem
+    {
+        /// <summary>
+        /// Returns the runtime handle of NewProjectInfoInput without creating an instance of it.
+        /// </summary>
+        internal static RuntimeTypeHandle IncreaseMemory()
+        {
+            return typeof(NewProjectInfoInput).TypeHandle;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using DordaTia.Forms_and_user_controls;
+using System;
+using System.Windows.Forms;
+
+namespace DordaTia
+{
+    class MemoryDictionaryMenuItem
+    {
+        /// <summary>
+        /// Returns the runtime handle of FloorsGroupInput, taken from typeof without creating an
+        /// instance.
+        /// </summary>
+        internal static RuntimeTypeHandle IncreaseMemory()
+        {
+            return typeof(FloorsGroupInput).TypeHandle;
+        }
+    }
+}

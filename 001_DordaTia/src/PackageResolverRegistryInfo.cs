@@ -1,0 +1,27 @@
+using Microsoft.Win32;
+using NLog;
+using BRASATEC.ContentEx;
+using BRASATEC.Settings;
+
+namespace DordaTia
+{
+    #region PackageResolverRegistryInfo
+
+    /// <summary>
+    /// Provides global access to the PackageResolverRegistryInfo instance.
+    /// </summary>
+    internal sealed class PackageResolverRegistryInfo
+    {
+        #region Internal Static Readonly Properties
+
+        /// <summary>
+        /// Gets a global PackageResolverRegistryInfo instance.
+        /// </summary>
+        internal static readonly PackageResolverRegistryInfo querySet =
+            new PackageResolverRegistryInfo();
+
+        #endregion
+    }
+
+    #endregion
+}

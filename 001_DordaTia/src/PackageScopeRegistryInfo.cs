@@ -1,0 +1,29 @@
+using System.Windows.Forms;
+using Microsoft.Win32;
+using NLog;
+using DordaTia.Eyelet;
+using DordaTia.Viewing;
+using BRASATEC.Settings;
+
+namespace DordaTia
+{
+    #region PackageScopeRegistryInfo
+
+    /// <summary>
+    /// Provides global access to the PackageScopeRegistryInfo instance.
+    /// </summary>
+    internal sealed class PackageScopeRegistryInfo
+    {
+        #region Internal Static Readonly Fields
+
+        /// <summary>
+        /// Gets a global PackageScopeRegistryInfo instance.
+        /// </summary>
+        internal static readonly PackageScopeRegistryInfo querySet =
+            new PackageScopeRegistryInfo();
+
+        #endregion
+    }
+
+    #endregion
+}

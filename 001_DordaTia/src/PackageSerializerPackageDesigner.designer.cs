@@ -1,0 +1,34 @@
+using System.ComponentModel.Design;
+using System.Windows.Forms;
+using DordaTia.ExpressPackage;
+using DordaTia.SystemLanguage;
+using BRASATEC.ContentEx;
+using BRASATEC.Settings;
+
+namespace DordaTia
+{
+    #region PackageSerializerPackageDesigner
+
+    /// <summary>
+    /// Provides global access to the PackageSerializerPackageDesigner instance.
+    /// </summary>
+    internal sealed class PackageSerializerPackageDesigner
+    {
+        #region Private Static Readonly Fields
+
+        /// <summary>
+        /// Gets a global PackageSerializerPackageDesigner instance.
+        /// </summary>
+        protected internal static readonly PackageSerializerPackageDesigner querySet =
+            new PackageSerializerPackageDesigner();
+
+        /// <summary>
+        /// Last reason instance.
+        /// </summary>
+        internal static readonly PackageSerializerPackageDesigner lastReason = querySet;
+
+        #endregion
+    }
+
+    #endregion
+}

@@ -1,0 +1,29 @@
+using System.ComponentModel.Design;
+using System.Windows.Forms;
+using DordaTia.ExpressPackage;
+using DordaTia.SystemLanguage;
+using BRASATEC.ContentEx;
+using BRASATEC.Settings;
+
+namespace DordaTia
+{
+    #region PackageSerializerRegistryInfo
+
+    /// <summary>
+    /// Provides global access to the PackageSerializerRegistryInfo instance.
+    /// </summary>
+    internal sealed class PackageSerializerRegistryInfo
+    {
+        #region Internal Static Readonly Fields
+
+        /// <summary>
+        /// Gets a global PackageSerializerRegistryInfo instance.
+        /// </summary>
+        internal static readonly PackageSerializerRegistryInfo querySet =
+            new PackageSerializerRegistryInfo();
+
+        #endregion
+    }
+
+    #endregion
+}

@@ -1,0 +1,28 @@
+using System.ComponentModel.Design;
+using System.Windows.Forms;
+using DordaTia.ExpressPackage;
+using BRASATEC.ContentEx;
+using BRASATEC.Settings;
+
+namespace DordaTia
+{
+    #region PackageSettingsPackageDesigner
+
+    /// <summary>
+    /// Provides global access to the PackageSettingsPackageDesigner instance.
+    /// </summary>
+    internal sealed class PackageSettingsPackageDesigner
+    {
+        #region Internal Static Readonly Fields
+
+        /// <summary>
+        /// Gets a global PackageSettingsPackageDesigner instance.
+        /// </summary>
+        protected internal static readonly PackageSettingsPackageDesigner querySet =
+            new PackageSettingsPackageDesigner();
+
+        #endregion
+    }
+
+    #endregion
+}

@@ -1,0 +1,29 @@
+using System.ComponentModel.Design;
+using System.Windows.Forms;
+using DordaTia.ExpressPackage;
+using DordaTia.SystemLanguage;
+using BRASATEC.ContentEx;
+using BRASATEC.Settings;
+
+namespace DordaTia
+{
+    #region PackageStackPackageDesigner
+
+    /// <summary>
+    /// Provides global access to the PackageStackPackageDesigner instance.
+    /// </summary>
+    internal sealed class PackageStackPackageDesigner
+    {
+        #region Protected Internal Static Readonly Properties
+
+        /// <summary>
+        /// Gets a global PackageStackPackageDesigner instance.
+        /// </summary>
+        protected internal static readonly PackageStackPackageDesigner querySet =
+            new PackageStackPackageDesigner();
+
+        #endregion
+    }
+
+    #endregion
+}

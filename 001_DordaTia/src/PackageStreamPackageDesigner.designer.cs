@@ -1,0 +1,29 @@
+using System.ComponentModel.Design;
+using System.Windows.Forms;
+using DordaTia.ExpressPackage;
+using DordaTia.SystemLanguage;
+using BRASATEC.ContentEx;
+using BRASATEC.Settings;
+
+namespace DordaTia
+{
+    #region PackageStreamPackageDesigner
+
+    /// <summary>
+    /// Provides global access to the PackageStreamPackageDesigner instance.
+    /// </summary>
+    internal sealed class PackageStreamPackageDesigner
+    {
+        #region Public Static Readonly Properties
+
+        /// <summary>
+        /// Gets a global PackageStreamPackageDesigner instance.
+        /// </summary>
+        internal static readonly PackageStreamPackageDesigner querySet =
+            new PackageStreamPackageDesigner();
+
+        #endregion
+    }
+
+    #endregion
+}

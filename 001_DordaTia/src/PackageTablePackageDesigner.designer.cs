@@ -1,0 +1,28 @@
+using System.ComponentModel.Design;
+using System.Windows.Forms;
+using DordaTia.ExpressPackage;
+using BRASATEC.ContentEx;
+using BRASATEC.Settings;
+
+namespace DordaTia
+{
+    #region PackageTablePackageDesigner
+
+    /// <summary>
+    /// Provides global access to the PackageTablePackageDesigner instance.
+    /// </summary>
+    internal sealed class PackageTablePackageDesigner
+    {
+        #region Internal Static Readonly Fields
+
+        /// <summary>
+        /// Gets a global PackageTablePackageDesigner instance.
+        /// </summary>
+        internal static readonly PackageTablePackageDesigner querySet =
+            new PackageTablePackageDesigner();
+
+        #endregion
+    }
+
+    #endregion
+}

@@ -1,0 +1,21 @@
+using NLog;
+using Rhino.DocObjects;
+using BRASATEC.ContentReformatter;
+
+namespace DordaTia
+{
+    /// <summary>
+    /// PageInfoConfigDictionary
+    /// </summary>
+    internal sealed class PageInfoConfigDictionary
+    {
+        
+        /// <summary>
+        /// Starts null and may be reassigned; readers must check for null before using the layer.
+        /// </summary>
+        internal static Layer querySet =
+           null;
+
+       
+    }
+}

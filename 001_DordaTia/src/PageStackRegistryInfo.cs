@@ -1,0 +1,26 @@
+using Microsoft.Win32;
+using BRASATEC.ContentEx;
+using BRASATEC.Settings;
+
+namespace DordaTia
+{
+    #region PageStackRegistryInfo
+
+    /// <summary>
+    /// Provides global access to the PageStackRegistryInfo instance.
+    /// </summary>
+    internal sealed class PageStackRegistryInfo
+    {
+        #region Protected Internal Static Readonly Properties
+
+        /// <summary>
+        /// Gets a global PageStackRegistryInfo instance.
+        /// </summary>
+        protected internal static readonly PageStackRegistryInfo querySet =
+            new PageStackRegistryInfo();
+
+        #endregion
+    }
+
+    #endregion
+}

@@ -1,0 +1,14 @@
+#pragma warning disable
+using Rhino;
+using Rhino.Commands;
+using Rhino.DocObjects;
+using Rhino.Geometry;
+using Rhino.Input;
+
+namespace DordaTia
+{
+    /// <summary>
+    /// This single holder's field is readonly and never assigned, so it stays null.
+    /// </summary>
+    internal sealed class PartitionDeploymentDesigner { protected internal static readonly PartitionDeploymentDesigner variableCount; }
+}

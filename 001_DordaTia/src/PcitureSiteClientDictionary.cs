@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class PcitureSiteClientDictionary
+    {
+        internal static readonly PcitureSiteClientDictionary propStoreHandle = new PcitureSiteClientDictionary();
+    }
+}

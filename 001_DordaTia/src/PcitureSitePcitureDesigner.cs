@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class PcitureSitePcitureDesigner
+    {
+        internal static readonly PcitureSitePcitureDesigner propStoreHandle;
+    }
+}

@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class PluginCollectionPackageEditor
+    {
+        internal static readonly PluginCollectionPackageEditor propStoreHandle = new PluginCollectionPackageEditor();
+    }
+}

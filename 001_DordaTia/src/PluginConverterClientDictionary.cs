@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class PluginConverterClientDictionary
+    {
+        protected internal static readonly PluginConverterClientDictionary propStoreHandle;
+    }
+}

@@ -1,0 +1,13 @@
+using DordaTia.Forms_and_user_controls;
+
+namespace DordaTia
+{
+    internal sealed class PluginDesignerTextFileHelper
+    {
+        internal static SettingsInput SearchSolution(object variableCount)
+        {
+            // Direct cast: throws InvalidCastException on a mismatched type, passes null through.
+            return (SettingsInput)variableCount;
+        }
+    }
+}

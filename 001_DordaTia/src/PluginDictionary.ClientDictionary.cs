@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class PluginDictionaryClientDictionary
+    {
+        internal static readonly PluginDictionaryClientDictionary propStoreHandle = new PluginDictionaryClientDictionary();
+    }
+}

@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class PluginListStubCollection
+    {
+        internal static readonly PluginListStubCollection propStoreHandle = new PluginListStubCollection();
+    }
+}

@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class PluginProviderClientDictionary
+    {
+        internal static readonly PluginProviderClientDictionary propStoreHandle = new PluginProviderClientDictionary();
+    }
+}

@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class PluginCollectionStubCollection
+    {
+        internal static readonly PluginCollectionStubCollection propStoreHandle = new PluginCollectionStubCollection();
+    }
+}

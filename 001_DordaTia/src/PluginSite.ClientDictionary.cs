@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class PluginSiteClientDictionary
+    {
+        protected internal static readonly PluginSiteClientDictionary propStoreHandle;
+    }
+}

@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class PluginSiteStubCollection
+    {
+        internal static readonly PluginSiteStubCollection propStoreHandle;
+    }
+}

@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class PluginTableClientDictionary
+    {
+        protected internal static readonly PluginTableClientDictionary propStoreHandle;
+    }
+}

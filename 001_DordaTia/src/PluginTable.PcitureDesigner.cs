@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class PluginTablePcitureDesigner
+    {
+        internal static readonly PluginTablePcitureDesigner propStoreHandle = new PluginTablePcitureDesigner();
+    }
+}

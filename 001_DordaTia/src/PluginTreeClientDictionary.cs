@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class PluginTreeClientDictionary
+    {
+        internal static readonly PluginTreeClientDictionary propStoreHandle = new PluginTreeClientDictionary();
+    }
+}

@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class ProcessManagerPcitureDesigner
+    {
+        internal static readonly ProcessManagerPcitureDesigner propStoreHandle = new ProcessManagerPcitureDesigner();
+    }
+}

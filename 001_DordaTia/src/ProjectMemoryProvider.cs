@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class ProjectMemoryProvider
+    {
+        internal static readonly ProjectMemoryProvider variableCount;
+    }
+}

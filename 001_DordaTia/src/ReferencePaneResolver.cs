@@ -1,0 +1,18 @@
+using Grasshopper;
+using Grasshopper.GUI;
+using Grasshopper.Kernel;
+using Grasshopper.Kernel.Types;
+using Grasshopper.Kernel.Parameters;
+using NLog;
+using Newtonsoft.Json;
+
+namespace DordaTia
+{
+    internal sealed class ReferencePaneResolver
+    {
+        /// <summary>
+        /// Sealed, so protected adds no reach; nothing assigns this field, so it reads null.
+        /// </summary>
+        protected internal static readonly ReferencePaneResolver optionsID;
+    }
+}

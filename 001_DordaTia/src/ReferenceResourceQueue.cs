@@ -1,0 +1,18 @@
+using Grasshopper;
+using Grasshopper.GUI;
+using Grasshopper.Kernel;
+using Grasshopper.Kernel.Types;
+using Grasshopper.Kernel.Parameters;
+using NLog;
+using Newtonsoft.Json;
+
+namespace DordaTia
+{
+    internal sealed class ReferenceResourceQueue
+    {
+        /// <summary>
+        /// No initializer and no static constructor here, so this slot reads null.
+        /// </summary>
+        internal static readonly ReferenceResourceQueue optionsID;
+    }
+}

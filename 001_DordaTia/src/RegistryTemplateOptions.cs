@@ -1,0 +1,13 @@
+namespace DordaTia
+{
+    /// <summary>
+    /// The class holds a single readonly static field that is never assigned.
+    /// </summary>
+    internal sealed class RegistryTemplateOptions
+    {
+        /// <summary>
+        /// Always null.
+        /// </summary>
+        internal static readonly RegistryTemplateOptions optionsID;
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using DordaTia.Structural_Objects;
+
+namespace DordaTia
+{
+    internal sealed class SelectionProviderMenuItem
+    {
+        internal static RuntimeTypeHandle IncreaseMemory()
+        {
+            return typeof(VolumeRegionGrossTonnageGroup).TypeHandle;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using DordaTia.Reports.VolumeReport2;
+
+namespace DordaTia
+{
+    internal sealed class ServerProviderMenuItem
+    {
+        internal static RuntimeTypeHandle IncreaseMemory()
+        {
+            return typeof(VolumeReport2Form).TypeHandle;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using Eto.Drawing; using Eto.Forms;
+
+using Rhino;
+using Rhino.Commands;
+using Rhino.Geometry;
+using Rhino.Input.Custom;
+
+namespace DordaTia
+{
+    /// <summary>
+    /// This is the same pattern as the other holders: a single shared, stateless instance created
+    /// when the type initialises.
+    /// </summary>
+    internal sealed class TemplateManagerBookmarkStream
+    {
+        internal static readonly TemplateManagerBookmarkStream querySet = new TemplateManagerBookmarkStream();
+        }
+
+        internal sealed class TemplateManagerContext
+    {
+        internal static readonly TemplateManagerContext querySet = new TemplateManagerContext();
+        }
+
+        internal sealed class TemplateManagerMenuItemDictionary
+    {
+        internal static readonly TemplateManagerMenuItemDictionary querySet = new TemplateManagerMenuItemDictionary();
+        }
+
+        internal sealed class TemplateManagerPackageDesigner
+    {
+        internal static readonly TemplateManagerPackageDesigner querySet = new TemplateManagerPackageDesigner();
+        }
+
+        internal sealed class TemplateManagerRegistryInfo
+    {
+        internal static readonly TemplateManagerRegistryInfo querySet = new TemplateManagerRegistryInfo();
+        }
+}

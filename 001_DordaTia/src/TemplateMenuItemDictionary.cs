@@ -1,0 +1,10 @@
+using Rhino;
+using Rhino.UI;
+
+namespace DordaTia
+{
+    internal sealed class TemplateMenuItemDictionary
+    {
+        internal static readonly TemplateMenuItemDictionary querySet = new TemplateMenuItemDictionary();
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace DordaTia
+{
+
+    internal sealed class TemplateOptionsMenuItem
+    {
+
+        internal static RuntimeTypeHandle IncreaseMemory()
+        {
+
+            return typeof(PersistentObject).TypeHandle;
+
+        }
+
+    }
+}

@@ -1,0 +1,28 @@
+using Eto.Drawing; using Eto.Forms;
+
+using QuickGraph;
+using Rhino;
+using Rhino.Display;
+using Rhino.Geometry;
+using Rhino.DocObjects;
+using Rhino.Input.Custom;
+using Rhino.Collections;
+using Rhino.FileIO;
+
+using BRASATEC.GenesisConnector;
+
+using Grasshopper.Kernel.Geometry;
+using Grasshopper.Kernel.Geometry.SpatialTrees;
+
+
+namespace DordaTia
+{
+    /// <summary>
+    /// The many using directives above are not used by this class, whose only member is the shared
+    /// instance.
+    /// </summary>
+    internal sealed class TemplatePackageDesigner
+    {
+        protected internal static readonly TemplatePackageDesigner querySet = new TemplatePackageDesigner();
+        } 
+} 

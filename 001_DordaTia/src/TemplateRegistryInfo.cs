@@ -1,0 +1,7 @@
+namespace DordaTia
+{
+    internal sealed class TemplateRegistryInfo
+    {
+        internal static readonly TemplateRegistryInfo querySet = new TemplateRegistryInfo();
+    }
+}

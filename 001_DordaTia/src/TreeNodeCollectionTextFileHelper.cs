@@ -1,0 +1,13 @@
+using System.Reflection;
+using DordaTia.Structural_Objects;
+
+namespace DordaTia {
+    internal sealed class TreeNodeCollectionTextFileHelper {
+        /// <summary>
+        /// Length widens to nuint without loss; a null array throws.
+        /// </summary>
+        internal static nuint SearchSolution(PropertyInfo[] variableCount) {
+            return (nuint)variableCount.Length;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace DordaTia
+{
+    internal sealed class TreeNodeSettingsMenuItem
+    {
+        internal static RuntimeTypeHandle IncreaseMemory()
+        {
+            return typeof(int).TypeHandle;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+using Rhino.Geometry;
+using Rhino.Input.Custom;
+
+namespace DordaTia {
+    internal sealed class ViewScopeTextFileHelper {
+        internal static Dictionary<Guid, string> SearchSolution(object variableCount) {
+            // Hard cast; a dictionary with other key or value types throws InvalidCastException.
+            return (Dictionary<Guid, string>)variableCount;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using DordaTia.Forms_and_user_controls;
+using System;
+
+namespace DordaTia
+{
+    internal sealed class ViewStackConfigDictionary
+    {
+        /// <summary>
+        /// Returns the runtime handle of DoubleSideInput, fixed when compiled; it takes no input
+        /// and cannot fail.
+        /// </summary>
+        internal static RuntimeTypeHandle BuildActivity()
+        {
+            return typeof(DoubleSideInput).TypeHandle;
+        }
+    }
+}

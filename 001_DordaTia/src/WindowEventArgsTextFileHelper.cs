@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+using DordaTia.Structural_Objects;
+
+namespace DordaTia {
+    internal sealed class WindowEventArgsTextFileHelper {
+        internal static int[] SearchSolution(int variableCount) {
+            // All entries start at 0; a negative count throws.
+            return new int[variableCount];
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using DordaTia;
+using Newtonsoft.Json;
+using BRASATEC.ContentEx;
+using BRASATEC.Settings.Load;
+
+namespace DordaTia
+{
+    #region PackageResolverBookmarkStream
+
+    /// <summary>
+    /// Provides global access to the PackageResolverBookmarkStream instance.
+    /// </summary>
+    internal sealed class PackageResolverBookmarkStream
+    {
+        #region Internal Static Readonly Fields
+
+        /// <summary>
+        /// Single instance made at type initialization; readonly, so no later code can swap it for
+        /// another object.
+        /// </summary>
+        internal static readonly PackageResolverBookmarkStream querySet =
+            new PackageResolverBookmarkStream();
+        
+
+        #endregion
+    }
+
+    #endregion
+}

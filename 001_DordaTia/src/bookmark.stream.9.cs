@@ -1,0 +1,30 @@
+using DordaTia.ExpressPackage;
+using DordaTia.Panel;
+using Newtonsoft.Json;
+using BRASATEC.ContentEx;
+using BRASATEC.Settings.Load;
+
+namespace DordaTia
+{
+    #region PackageStackBookmarkStream
+
+    /// <summary>
+    /// Provides global access to the PackageStackBookmarkStream instance.
+    /// </summary>
+    internal sealed class PackageStackBookmarkStream
+    {
+        #region Internal Static Readonly Fields
+
+        /// <summary>
+        /// Protected internal is not used here; the instance is internal, built once and never
+        /// replaced.
+        /// </summary>
+        internal static readonly PackageStackBookmarkStream querySet =
+            new PackageStackBookmarkStream();
+        
+
+        #endregion
+    }
+
+    #endregion
+}

@@ -1,0 +1,29 @@
+using Newtonsoft.Json;
+using DordaTia.SystemLanguage;
+using BRASATEC.ContentEx;
+using BRASATEC.Settings.Load;
+
+namespace DordaTia
+{
+    #region PackageQueueBookmarkStream
+
+    /// <summary>
+    /// Provides global access to the PackageQueueBookmarkStream instance.
+    /// </summary>
+    internal sealed class PackageQueueBookmarkStream
+    {
+        #region Internal Static Readonly Fields
+
+        /// <summary>
+        /// Built once on first access to the type; readonly keeps every caller on this same shared
+        /// instance.
+        /// </summary>
+        internal static readonly PackageQueueBookmarkStream querySet =
+            new PackageQueueBookmarkStream();
+        
+
+        #endregion
+    }
+
+    #endregion
+}

@@ -1,0 +1,26 @@
+using BRASATEC.HandlerLayer;
+using DordaTia.ExpressPackage;
+using DordaTia.Room;
+
+namespace DordaTia
+{
+    #region PageSiteMenuItemDictionary
+
+    /// <summary>
+    /// Provides global access to the PageSiteMenuItemDictionary instance.
+    /// </summary>
+    internal sealed class PageSiteMenuItemDictionary
+    {
+        #region Protected Internal Static Readonly Properties
+
+        /// <summary>
+        /// Gets a global PageSiteMenuItemDictionary instance.
+        /// </summary>
+        protected internal static readonly PageSiteMenuItemDictionary querySet =
+            new PageSiteMenuItemDictionary();
+
+        #endregion
+    }
+
+    #endregion
+}

@@ -1,0 +1,231 @@
+namespace MideRo.DataLayer.Gen
+{
+    using System.Runtime.InteropServices;
+    // ReSharper disable InconsistentNaming
+    [Guid("3F8A9099-7578-4257-B879-CADD43C24211")]
+    [ComVisible(true)]
+    public enum NAM_Category
+    {
+        /// <summary>
+        /// The values are stored in the database, so existing numbers must never be changed or
+        /// reused. Add new categories at the end.
+        /// </summary>
+        INVALID = -1,
+        /// <summary>
+        /// Member names follow the path of the category in the hierarchy, so HVACPartsBranchesTees
+        /// sits under HVACPartsBranches.
+        /// </summary>
+        General = 1,
+        GeneralAssemblyDrawing = 2,
+        HVAC = 3,
+        HVACParts = 4,
+        HVACPartsBranches = 5,
+        HVACPartsBranchesTees = 6,
+        HVACPartsBranchesTeesTee = 7,
+        HVACPartsBranchesTeesReducingTee = 8,
+        HVACPartsBranchesTeesTwoSegmentTee = 9,
+        HVACPartsBranchesTeesDoubleTee = 10,
+        HVACPartsBranchesTeesDoubleReducingTee = 11,
+        HVACPartsBranchesTeesDoubleTwoSegmentTee = 12,
+        HVACPartsBranchesTeesSquareTee = 13,
+        HVACPartsBranchesTeesSquareRadialTee = 14,
+        HVACPartsBranchesLaterals = 15,
+        HVACPartsBranchesLateralsLateral = 16,
+        HVACPartsBranchesLateralsReducingLateral = 17,
+        HVACPartsBranchesLateralsTwoSegmentLateral = 18,
+        HVACPartsBranchesLateralsDoubleLateral = 19,
+        HVACPartsBranchesLateralsDoubleReducingLateral = 20,
+        HVACPartsBranchesLateralsDoubleTwoSegmentLateral = 21,
+        HVACPartsBranchesCrosses = 22,
+        HVACPartsBranchesCrossesCross = 23,
+        HVACPartsBranchesCrossesReducingCross = 24,
+        HVACPartsBranchesCrossesTwoSegmentCross = 25,
+        HVACPartsBranchesCrossesDoubleCross = 26,
+        HVACPartsBranchesCrossesDoubleReducingCross = 27,
+        HVACPartsBranchesCrossesDoubleTwoSegmentCross = 28,
+        HVACPartsBranchesCrossesRectangularRadialCross = 29,
+        HVACPartsBranchesWyes = 30,
+        HVACPartsBranchesWyesWye = 31,
+        HVACPartsBranchesWyesRectangularWye = 32,
+        HVACPartsBranchesWyesRectangularRadialWye = 33,
+        HVACPartsCap = 34,
+        HVACPartsElbows = 35,
+        HVACPartsDuct = 36,
+        HVACPartsTransitions = 37,
+        HVACPartsTransitionsTransition = 38,
+        HVACPartsTransitionsOffset = 39,
+        HVACPartsTransitionsReducer = 40,
+        HVACPartsTransitionsCurvedReducer = 41,
+        HVACPartsTransitionsCurvedOffset = 42,
+        /// <summary>
+        /// The Stocks entries repeat the Parts tree, starting at 43 where Parts starts at 4.
+        /// </summary>
+        HVACStocks = 43,
+        HVACStocksBranches = 44,
+        HVACStocksBranchesTees = 45,
+        HVACStocksBranchesTeesTee = 46,
+        HVACStocksBranchesTeesReducingTee = 47,
+        HVACStocksBranchesTeesTwoSegmentTee = 48,
+        HVACStocksBranchesTeesDoubleTee = 49,
+        HVACStocksBranchesTeesDoubleReducingTee = 50,
+        HVACStocksBranchesTeesDoubleTwoSegmentTee = 51,
+        HVACStocksBranchesTeesSquareTee = 52,
+        HVACStocksBranchesTeesSquareRadialTee = 53,
+        HVACStocksBranchesLaterals = 54,
+        HVACStocksBranchesLateralsLateral = 55,
+        HVACStocksBranchesLateralsReducingLateral = 56,
+        HVACStocksBranchesLateralsTwoSegmentLateral = 57,
+        HVACStocksBranchesLateralsDoubleLateral = 58,
+        HVACStocksBranchesLateralsDoubleReducingLateral = 59,
+        HVACStocksBranchesLateralsDoubleTwoSegmentLateral = 60,
+        HVACStocksBranchesCrosses = 61,
+        HVACStocksBranchesCrossesCross = 62,
+        HVACStocksBranchesCrossesReducingCross = 63,
+        HVACStocksBranchesCrossesTwoSegmentCross = 64,
+        HVACStocksBranchesCrossesDoubleCross = 65,
+        HVACStocksBranchesCrossesDoubleReducingCross = 66,
+        HVACStocksBranchesCrossesDoubleTwoSegmentCross = 67,
+        HVACStocksBranchesCrossesRectangularRadialCross = 68,
+        HVACStocksBranchesWyes = 69,
+        HVACStocksBranchesWyesWye = 70,
+        HVACStocksBranchesWyesRectangularWye = 71,
+        HVACStocksBranchesWyesRectangularRadialWye = 72,
+        HVACStocksCap = 73,
+        HVACStocksElbows = 74,
+        HVACStocksDuct = 75,
+        HVACStocksTransitions = 76,
+        HVACStocksTransitionsTransition = 77,
+        HVACStocksTransitionsOffset = 78,
+        HVACStocksTransitionsReducer = 79,
+        HVACStocksTransitionsCurvedReducer = 80,
+        HVACStocksTransitionsCurvedOffset = 81,
+        /// <summary>
+        /// HVACSpool comes after both the Parts and Stocks trees.
+        /// </summary>
+        HVACSpool = 82,
+        Pipe = 83,
+        PipeParts = 84,
+        PipePartsBranches = 85,
+        PipePartsBranchesTee = 86,
+        PipePartsBranchesWye = 87,
+        PipePartsBranchesLateral = 88,
+        PipePartsCap = 89,
+        PipePartsConnectors = 90,
+        PipePartsConnectorsUnion = 91,
+        PipePartsConnectorsThreadolet = 92,
+        PipePartsConnectorsFlange = 93,
+        PipePartsConnectorsWeldolet = 94,
+        PipePartsConnectorsMisc = 95,
+        PipePartsConnectorsCoupling = 96,
+        PipePartsConnectorsAdapter = 97,
+        PipePartsCross = 98,
+        PipePartsElbow = 99,
+        PipePartsPipe = 100,
+        PipePartsReducer = 101,
+        PipePartsValves = 102,
+        /// <summary>
+        /// PipeStocks repeats the PipeParts tree, offset by 19 (PipePartsCap 89 matches
+        /// PipeStocksCap 108).
+        /// </summary>
+        PipeStocks = 103,
+        PipeStocksBranches = 104,
+        PipeStocksBranchesTee = 105,
+        PipeStocksBranchesWye = 106,
+        PipeStocksBranchesLateral = 107,
+        PipeStocksCap = 108,
+        PipeStocksConnectors = 109,
+        PipeStocksConnectorsUnion = 110,
+        PipeStocksConnectorsThreadolet = 111,
+        PipeStocksConnectorsFlange = 112,
+        PipeStocksConnectorsWeldolet = 113,
+        PipeStocksConnectorsMisc = 114,
+        PipeStocksConnectorsCoupling = 115,
+        PipeStocksConnectorsAdapter = 116,
+        PipeStocksCross = 117,
+        PipeStocksElbow = 118,
+        PipeStocksPipe = 119,
+        PipeStocksReducer = 120,
+        PipeStocksValves = 121,
+        PipeSpool = 122,
+        Penetrations = 123,
+        PenetrationsPenetration = 124,
+        /// <summary>
+        /// 125 is not used, so Structure jumps to 126.
+        /// </summary>
+        Structure = 126,
+        StructureParts = 127,
+        StructurePartsCorrugation = 128,
+        StructurePartsFaceplate = 129,
+        StructurePartsPlank = 130,
+        StructurePartsPlate = 131,
+        StructurePartsStiffener = 132,
+        StructureNests = 133,
+        StructureNestsPlate = 134,
+        StructureNestsProfile = 135,
+        StructureProfilePlot = 136,
+        /// <summary>
+        /// The valve subtypes were added after the main tree, so their numbers are not next to
+        /// PipePartsValves (102).
+        /// </summary>
+        PipePartsValvesBall = 137,
+        PipePartsValvesGate = 138,
+        PipePartsValvesButterfly = 139,
+        PipePartsValvesCheck = 140,
+        PipePartsValvesSDNR = 141,
+        PipePartsValvesRelief = 142,
+        PipePartsValvesDiaphragm = 143,
+        PipePartsValvesPlug = 144,
+        PipePartsValvesMisc = 145,
+        PipeStocksValvesBall = 146,
+        PipeStocksValvesGate = 147,
+        /// <summary>
+        /// 148 and 149 are not used; PipeStocksValvesButterfly is 150, not 148.
+        /// </summary>
+        PipeStocksValvesButterfly = 150,
+        PipeStocksValvesCheck = 151,
+        PipeStocksValvesSDNR = 152,
+        PipeStocksValvesRelief = 153,
+        PipeStocksValvesDiaphragm = 154,
+        PipeStocksValvesPlug = 155,
+        PipeStocksValvesMisc = 156,
+        /// <summary>
+        /// From here on, new subtypes for both trees are added at the end, one after another.
+        /// </summary>
+        PipeStocksBranchesMisc = 157,
+        PipePartsBranchesMisc = 158,
+        PipeStocksValvesGlobe = 159,
+        PipePartsValvesGlobe = 160,
+        GeneralEquipmentPart = 161,
+        PipePartsHanger = 162,
+        StandardAssembly = 163,
+        StandardAssemblyInstances = 164,
+        StandardAssemblyParts = 165,
+        StandardAssemblySpools = 166,
+        Supports = 167,
+        PipeSupports = 168,
+        SpaceAllocation = 169,
+        SpaceAllocations = 170,
+        Electrical = 171,
+        PartCableSupports = 172,
+        Cables  = 173,
+        Weld = 174,
+        Welds = 175,
+        /// <summary>
+        /// Later HVAC additions alternate between Parts and Stocks instead of following each tree
+        /// in order.
+        /// </summary>
+        HVACPartsFlange = 176,
+        HVACStocksFlange = 177,
+        HVACPartsBellmouth = 178,
+        HVACStocksBellmouth = 179,
+        HVACPartsElbowsElbow = 180,
+        HVACPartsElbowsDropCheekElbow = 181,
+        HVACStocksElbowsElbow = 182,
+        HVACStocksElbowsDropCheekElbow = 183,
+        HVACPartsElbowsVaneTurnElbow = 184,
+        HVACStocksElbowsVaneTurnElbow = 185,
+        HVACPartsElbowsInletElbow = 186,
+        HVACStocksElbowsInletElbow = 187,
+        Clash = 188,
+    }
+}

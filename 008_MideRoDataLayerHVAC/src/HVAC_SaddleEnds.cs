@@ -1,0 +1,991 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Runtime.InteropServices;
+using MideRo.DataLayer.Gen;
+using MideRo.DataLayer.Dwg;
+using MideRo.DataLayer.Geom;
+using MideRo.DataLayer.Nam;
+
+namespace MideRo.DataLayer.HVAC
+{
+    //
+    // Class definition for HVAC_SaddleEnds
+    //
+    // Allows users to get/set data in the HVAC_SaddleEnds table 
+    //  using COM datatypes.
+    //
+ 
+    [ClassInterface(ClassInterfaceType.None)]
+    [WorkShareType(WorkShareTypeAttribute.WorkShareType.AlwaysWritable)]
+    [ComVisible(true)]
+    [Guid("B5CBF96A-6103-4C41-B893-A70F7AA24242")]
+    public class HVAC_SaddleEnds : BelviNor, IHVAC_SaddleEnds
+    {
+        private int mcolSaddleEndGUID;
+        private int mcolProfileTypeID;
+        private int mcolProfileIsMetric;
+        private int mcolProfileX_mm;
+        private int mcolProfileY_mm;
+        private int mcolProfileCornerRadius_mm;
+        private int mcolEndTreatmentGUID;
+        private int mcolProfileTransformGUID;
+        private int mcolHVACPartGUID;
+        private int mcolEndHandle;
+
+        //******************************************************************
+        // Gets a IDataAdapter from the ADO.NET connection. 
+        public override void GetDataAdapter()
+        {
+            IDataParameter pParam = null;
+            mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
+
+            // There is no get-one or get-all procedure, so rows can only be loaded through the
+            // array procedure or the FillFrom methods below.
+            mBaseSelectOneCommandText = String.Empty; // no Get one
+            mBaseSelectArrayCommandText = "HVAC_spSaddleEndGetArray";
+            mBaseSelectAllCommandText = String.Empty; // no Get all
+            mRetrieveDataAsArray = true;
+
+            mDataAdapter.InsertCommand = mConnection.CreateCommand("HVAC_spSaddleEndAdd", "dbo.", mInsertCommandTimeout);
+            mDataAdapter.UpdateCommand = mConnection.CreateCommand("HVAC_spSaddleEndUpdate", "dbo.", mUpdateCommandTimeout);
+            mDataAdapter.DeleteCommand = mConnection.CreateCommand("HVAC_spSaddleEndDel", "dbo.", mDeleteCommandTimeout);
+            mPKColumnName = "SaddleEndGUID";
+ 
+            // Specify which stored procedure parameters are bound to which ADO object
+            // Parameters for InsertCommand 
+
+            pParam = null;
+
+            // The parameter names and types must match the columns of HVAC_spSaddleEndAdd.
+            // ProfileTypeID is sent as a byte, which matches the byte cast used by its property.
+            Utilities.AddParameterGuid(mDataAdapter.InsertCommand, "SaddleEndGUID");
+            Utilities.AddParameterByte(mDataAdapter.InsertCommand, "ProfileTypeID");
+            Utilities.AddParameterBool(mDataAdapter.InsertCommand, "ProfileIsMetric");
+            Utilities.AddParameterFloat(mDataAdapter.InsertCommand, "ProfileX_mm");
+            Utilities.AddParameterFloat(mDataAdapter.InsertCommand, "ProfileY_mm");
+            Utilities.AddParameterFloat(mDataAdapter.InsertCommand, "ProfileCornerRadius_mm");
+            Utilities.AddParameterGuid(mDataAdapter.InsertCommand, "EndTreatmentGUID");
+            Utilities.AddParameterGuid(mDataAdapter.InsertCommand, "ProfileTransformGUID");
+            Utilities.AddParameterGuid(mDataAdapter.InsertCommand, "HVACPartGUID");
+            Utilities.AddParameterInt(mDataAdapter.InsertCommand, "EndHandle");
+            // Parameters for UpdateCommand 
+
+            Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, "SaddleEndGUID");
+            Utilities.AddParameterByte(mDataAdapter.UpdateCommand, "ProfileTypeID");
+            Utilities.AddParameterBool(mDataAdapter.UpdateCommand, "ProfileIsMetric");
+            Utilities.AddParameterFloat(mDataAdapter.UpdateCommand, "ProfileX_mm");
+            Utilities.AddParameterFloat(mDataAdapter.UpdateCommand, "ProfileY_mm");
+            Utilities.AddParameterFloat(mDataAdapter.UpdateCommand, "ProfileCornerRadius_mm");
+            Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, "EndTreatmentGUID");
+            Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, "ProfileTransformGUID");
+            Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, "HVACPartGUID");
+            Utilities.AddParameterInt(mDataAdapter.UpdateCommand, "EndHandle");
+            // Parameters for DeleteCommand 
+
+            Utilities.AddParameterGuid(mDataAdapter.DeleteCommand, "SaddleEndGUID");
+            // Add audit parameters
+
+            // Audit parameters for InsertCommand
+            Guid myGUID = Connection.UserGUID;
+            // The user GUID is copied into the parameter now. If Connection.UserGUID changes after
+            // the adapter is built, the saves still audit under the earlier value.
+            Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, "UserGUID", myGUID);
+            // On insert RowVersion is output only, so the new row gets the version generated by
+            // the database.
+            pParam = Utilities.AddParameterTimestamp(mDataAdapter.InsertCommand, "RowVersion");
+            pParam.Direction = ParameterDirection.Output;
+
+            // Audit parameters for UpdateCommand
+            myGUID = Connection.UserGUID;
+            Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, "UserGUID", myGUID);
+            pParam = Utilities.AddParameterTimestamp(mDataAdapter.UpdateCommand, "RowVersion");
+            // On update RowVersion goes in as the version that was read and comes back as the new
+            // one. A later update of the same row then carries the current version.
+            pParam.Direction = ParameterDirection.InputOutput;
+
+            // Audit parameters for DeleteCommand
+            myGUID = Connection.UserGUID;
+            Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, "UserGUID", myGUID);
+            // On delete RowVersion keeps the direction the helper gives it, so only the version
+            // that was read is sent.
+            Utilities.AddParameterTimestamp(mDataAdapter.DeleteCommand, "RowVersion");
+
+            // This keeps the instance reachable until the adapter setup finishes, which matters
+            // when it is used through COM.
+            GC.KeepAlive(this);
+        }
+
+        //******************************************************************
+        // Get the ordinal fields of all columns
+        public override void GetOrdinals()
+        {
+            // Each ordinal is looked up by name, and the method throws if the select procedure did
+            // not return that column. The property accessors depend on these ordinals being valid.
+            mcolSaddleEndGUID = mDataSet.Tables[0].Columns.IndexOf("SaddleEndGUID");
+            if (mcolSaddleEndGUID == -1)
+            {
+                string table_name = this.GetType().Name;
+                throw new Exception("Column SaddleEndGUID not being returned to dataset " + table_name);
+            }
+            // The Contains check keeps the ordinal from being added twice when GetOrdinals runs
+            // again after another fill.
+            if (!mUpdatableColumnOrdinals.Contains(mcolSaddleEndGUID))
+            {
+                mUpdatableColumnOrdinals.Add(mcolSaddleEndGUID);
+            }
+            // SaddleEndGUID is both updatable and the primary key that the base class uses.
+            mcolPrimaryKey = mcolSaddleEndGUID;
+            mcolProfileTypeID = mDataSet.Tables[0].Columns.IndexOf("ProfileTypeID");
+            if (mcolProfileTypeID == -1)
+            {
+                string table_name = this.GetType().Name;
+                throw new Exception("Column ProfileTypeID not being returned to dataset " + table_name);
+            }
+            if (!mUpdatableColumnOrdinals.Contains(mcolProfileTypeID))
+            {
+                mUpdatableColumnOrdinals.Add(mcolProfileTypeID);
+            }
+            mcolProfileIsMetric = mDataSet.Tables[0].Columns.IndexOf("ProfileIsMetric");
+            if (mcolProfileIsMetric == -1)
+            {
+                string table_name = this.GetType().Name;
+                throw new Exception("Column ProfileIsMetric not being returned to dataset " + table_name);
+            }
+            if (!mUpdatableColumnOrdinals.Contains(mcolProfileIsMetric))
+            {
+                mUpdatableColumnOrdinals.Add(mcolProfileIsMetric);
+            }
+            mcolProfileX_mm = mDataSet.Tables[0].Columns.IndexOf("ProfileX_mm");
+            if (mcolProfileX_mm == -1)
+            {
+                string table_name = this.GetType().Name;
+                throw new Exception("Column ProfileX_mm not being returned to dataset " + table_name);
+            }
+            if (!mUpdatableColumnOrdinals.Contains(mcolProfileX_mm))
+            {
+                mUpdatableColumnOrdinals.Add(mcolProfileX_mm);
+            }
+            mcolProfileY_mm = mDataSet.Tables[0].Columns.IndexOf("ProfileY_mm");
+            if (mcolProfileY_mm == -1)
+            {
+                string table_name = this.GetType().Name;
+                throw new Exception("Column ProfileY_mm not being returned to dataset " + table_name);
+            }
+            if (!mUpdatableColumnOrdinals.Contains(mcolProfileY_mm))
+            {
+                mUpdatableColumnOrdinals.Add(mcolProfileY_mm);
+            }
+            mcolProfileCornerRadius_mm = mDataSet.Tables[0].Columns.IndexOf("ProfileCornerRadius_mm");
+            if (mcolProfileCornerRadius_mm == -1)
+            {
+                string table_name = this.GetType().Name;
+                throw new Exception("Column ProfileCornerRadius_mm not being returned to dataset " + table_name);
+            }
+            if (!mUpdatableColumnOrdinals.Contains(mcolProfileCornerRadius_mm))
+            {
+                mUpdatableColumnOrdinals.Add(mcolProfileCornerRadius_mm);
+            }
+            mcolEndTreatmentGUID = mDataSet.Tables[0].Columns.IndexOf("EndTreatmentGUID");
+            if (mcolEndTreatmentGUID == -1)
+            {
+                string table_name = this.GetType().Name;
+                throw new Exception("Column EndTreatmentGUID not being returned to dataset " + table_name);
+            }
+            if (!mUpdatableColumnOrdinals.Contains(mcolEndTreatmentGUID))
+            {
+                mUpdatableColumnOrdinals.Add(mcolEndTreatmentGUID);
+            }
+            mcolProfileTransformGUID = mDataSet.Tables[0].Columns.IndexOf("ProfileTransformGUID");
+            if (mcolProfileTransformGUID == -1)
+            {
+                string table_name = this.GetType().Name;
+                throw new Exception("Column ProfileTransformGUID not being returned to dataset " + table_name);
+            }
+            if (!mUpdatableColumnOrdinals.Contains(mcolProfileTransformGUID))
+            {
+                mUpdatableColumnOrdinals.Add(mcolProfileTransformGUID);
+            }
+            mcolHVACPartGUID = mDataSet.Tables[0].Columns.IndexOf("HVACPartGUID");
+            if (mcolHVACPartGUID == -1)
+            {
+                string table_name = this.GetType().Name;
+                throw new Exception("Column HVACPartGUID not being returned to dataset " + table_name);
+            }
+            if (!mUpdatableColumnOrdinals.Contains(mcolHVACPartGUID))
+            {
+                mUpdatableColumnOrdinals.Add(mcolHVACPartGUID);
+            }
+            mcolEndHandle = mDataSet.Tables[0].Columns.IndexOf("EndHandle");
+            if (mcolEndHandle == -1)
+            {
+                string table_name = this.GetType().Name;
+                throw new Exception("Column EndHandle not being returned to dataset " + table_name);
+            }
+            if (!mUpdatableColumnOrdinals.Contains(mcolEndHandle))
+            {
+                mUpdatableColumnOrdinals.Add(mcolEndHandle);
+            }
+
+            // The colX accessors refuse to answer until this flag is set by the first fill.
+            mGotOrdinals = true;
+        }
+
+        //******************************************************************
+        // Read-only view of this class 
+        public virtual IHVAC_SaddleEnds GetReadOnlyView()
+        {
+            // The base result is cast to the concrete type, so it must be an HVAC_SaddleEnds.
+            // Otherwise the cast throws.
+            IHVAC_SaddleEnds rt = (HVAC_SaddleEnds)this._GetReadOnlyView();
+            return rt;
+        }
+
+        //******************************************************************
+        // Copy row from a datalayer-generated dataset
+        // To be called from OTHER storage codes ONLY!!!!
+        public virtual void CopyRowFromDS(SCDataSet ds, [MarshalAs(UnmanagedType.U1)]bool NewPK)
+        {
+            // NewPK is passed through to the base class, which decides whether the copied row
+            // keeps its key.
+            base.CopyRowFromDS((ISCDataSet)ds, NewPK);
+        }
+
+        //******************************************************************
+        public virtual void CopyRowFromDS(SCDataSet ds)
+        {
+            // Without an explicit flag, a copied row is given a new primary key.
+            CopyRowFromDS(ds, true);
+        }
+
+        //******************************************************************
+        // Copy row from a datalayer-generated dataset
+        // To be called from OTHER storage codes ONLY!!!!
+        public virtual void CopyRowFromDS(HVAC_SaddleEnds ds)
+        {
+            CopyRowFromDS(ds, true);
+        }
+
+        //******************************************************************
+        // Copy row from a datalayer-generated dataset
+        // To be called from OTHER storage codes ONLY!!!!
+        public virtual void CopyRowFromDSCOM(HVAC_SaddleEnds ds, [MarshalAs(UnmanagedType.U1)]bool NewPK)
+        {
+            // This only forwards to CopyRowFromDS with the caller's NewPK flag.
+            CopyRowFromDS(ds, NewPK);
+        }
+
+
+        //******************************************************************
+        public virtual void MergeDataset(HVAC_SaddleEnds ds, RefreshMethod method)
+        {
+            // Only the underlying DataSet of the other instance is merged, using the given refresh
+            // method.
+            MergeDataset(ds.DataSet, method);
+            GC.KeepAlive(this);
+        }
+
+        //******************************************************************
+        public HVAC_SaddleEnds()
+        {
+            mDatalayerTriggers = new DataLayerTrigger[1];
+            // Any added, deleted or modified saddle-end row registers a call to HVAC_spPartTrgUpd,
+            // keyed by that row's HVACPartGUID, for all revision subtypes. Saving a saddle end
+            // therefore also triggers the procedure for its owning part.
+            DataLayerTrigger dl_trigger = new DataLayerTrigger("dbo.HVAC_spPartTrgUpd", (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified), "HVACPartGUID", GEN_RevisionSubType.All);
+            mDatalayerTriggers[0] = dl_trigger;
+        }
+
+        //******************************************************************
+        // Properties
+        public override string UserFriendlyClassName
+        {
+            get
+            {
+                // This is the display name shown to users, not the name of the table.
+                string strRt = "HVAC Saddle Ends"; 
+                return strRt;
+            }
+        }
+
+        //******************************************************************
+        //
+        // HVAC_SaddleEnds class SaddleEndGUID property
+        // 
+        // Description from database: Nonphysical object representing a final end connection in a part
+        //
+        public virtual System.Guid SaddleEndGUID
+        {
+            get
+            {
+                // This is an unboxing cast, so a DBNull in the column throws InvalidCastException
+                // instead of returning an empty GUID.
+                Guid rt = (Guid)GetColumnValue(mcolSaddleEndGUID);
+                return rt;
+            }
+            set
+            {
+                SetColumnValue(mcolSaddleEndGUID, value);
+            }
+        }
+        //******************************************************************
+        // Get the dataset column index
+        public virtual int colSaddleEndGUID
+        {
+            get
+            {
+                if (!mGotOrdinals)
+                {
+                    string table_name = this.GetType().Name;
+                    throw new Exception("Column SaddleEndGUID not in dataset " + table_name + ". Must call Fill() first!");
+                }
+                GC.KeepAlive(this);
+                return mcolSaddleEndGUID;
+            }
+        }
+
+        //******************************************************************
+        //
+        // HVAC_SaddleEnds class ProfileTypeID property
+        //
+        public virtual HVAC_ProfileType ProfileTypeID
+        {
+            get
+            {
+                // The column value must be unboxed as a byte before it is converted to the enum.
+                // Casting the boxed object straight to HVAC_ProfileType would fail.
+                HVAC_ProfileType rt = (HVAC_ProfileType)(byte)GetColumnValue(mcolProfileTypeID);
+                return rt;
+            }
+            set
+            {
+                SetColumnValue(mcolProfileTypeID, (byte)value);
+            }
+        }
+        //******************************************************************
+        // Get the dataset column index
+        public virtual int colProfileTypeID
+        {
+            get
+            {
+                if (!mGotOrdinals)
+                {
+                    string table_name = this.GetType().Name;
+                    throw new Exception("Column ProfileTypeID not in dataset " + table_name + ". Must call Fill() first!");
+                }
+                GC.KeepAlive(this);
+                return mcolProfileTypeID;
+            }
+        }
+
+        //******************************************************************
+        //
+        // HVAC_SaddleEnds class ProfileIsMetric property
+        //
+        public virtual bool ProfileIsMetric
+        {
+            [return: MarshalAs(UnmanagedType.U1)]
+            get
+            {
+                bool rt = (bool)GetColumnValue(mcolProfileIsMetric);
+                return rt;
+            }
+            [param: MarshalAs(UnmanagedType.U1)]
+            set
+            {
+                SetColumnValue(mcolProfileIsMetric, value);
+            }
+        }
+        //******************************************************************
+        // Get the dataset column index
+        public virtual int colProfileIsMetric
+        {
+            get
+            {
+                if (!mGotOrdinals)
+                {
+                    string table_name = this.GetType().Name;
+                    throw new Exception("Column ProfileIsMetric not in dataset " + table_name + ". Must call Fill() first!");
+                }
+                GC.KeepAlive(this);
+                return mcolProfileIsMetric;
+            }
+        }
+
+        //******************************************************************
+        //
+        // HVAC_SaddleEnds class ProfileX property
+        // 
+        // Description from database: Profile width
+        //
+        public virtual double ProfileX
+        {
+            get
+            {
+                // A zero factor has to be rejected here. Otherwise every read would quietly return
+                // 0, and in the setter a double divided by zero gives infinity instead of
+                // throwing, so infinity would be written to the column.
+                if (GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0)
+                {
+                    throw new Exception("_mm Conversion factor not set.");
+                }
+                // Values are stored in millimetres and scaled by the factor for the current length
+                // unit on the way out. For example, if that factor were 0.001, a stored 250 would
+                // be returned as 0.25. The same factor must be used when writing, or a round trip
+                // would change the stored value.
+                double rt = (double)GetColumnValue(mcolProfileX_mm) * GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit]; 
+                return rt;
+            }
+            set
+            {
+                // Both NaN and infinity are rejected, even though the message mentions only NaN.
+                // Neither of them can be stored as a profile size.
+                if (Double.IsNaN(value) || Double.IsInfinity(value))
+                {
+                    throw new Exception("Value passed into column is NaN!");
+                }
+                // This check runs after the NaN check, so a bad value is reported before a missing
+                // conversion factor.
+                if (GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0)
+                {
+                    throw new Exception("_mm Conversion factor not set.");
+                }
+                // This divides by the same factor the getter multiplies by, so writing back a
+                // value that was just read leaves the stored millimetres unchanged. If the factor
+                // were 0.001, setting 0.25 would store 250.
+                SetColumnValue(mcolProfileX_mm, value / GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit]); 	}
+        }
+        //******************************************************************
+        // Get the dataset column index
+        public virtual int colProfileX
+        {
+            get
+            {
+                if (!mGotOrdinals)
+                {
+                    string table_name = this.GetType().Name;
+                    throw new Exception("Column ProfileX not in dataset " + table_name + ". Must call Fill() first!");
+                }
+                GC.KeepAlive(this);
+                // The column name and the property drop the _mm suffix, but the ordinal returned
+                // is the one for the millimetre column, whose raw values are not converted.
+                return mcolProfileX_mm;
+            }
+        }
+
+        //******************************************************************
+        //
+        // HVAC_SaddleEnds class ProfileY property
+        // 
+        // Description from database: Profile height. If <= 0, use width as diameter of round profile.
+        //
+        public virtual double ProfileY
+        {
+            get
+            {
+                if (GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0)
+                {
+                    throw new Exception("_mm Conversion factor not set.");
+                }
+                // Per the database description, a value of zero or less means a round profile
+                // whose diameter is ProfileX. Because the conversion factor is nonzero and only
+                // multiplies, the sign is kept.
+                double rt = (double)GetColumnValue(mcolProfileY_mm) * GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit]; 
+                return rt;
+            }
+            set
+            {
+                if (Double.IsNaN(value) || Double.IsInfinity(value))
+                {
+                    throw new Exception("Value passed into column is NaN!");
+                }
+                if (GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0)
+                {
+                    throw new Exception("_mm Conversion factor not set.");
+                }
+                SetColumnValue(mcolProfileY_mm, value / GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit]); 	}
+        }
+        //******************************************************************
+        // Get the dataset column index
+        public virtual int colProfileY
+        {
+            get
+            {
+                if (!mGotOrdinals)
+                {
+                    string table_name = this.GetType().Name;
+                    throw new Exception("Column ProfileY not in dataset " + table_name + ". Must call Fill() first!");
+                }
+                GC.KeepAlive(this);
+                // This is the ordinal of the millimetre column. Reading it directly bypasses the
+                // unit conversion in ProfileY.
+                return mcolProfileY_mm;
+            }
+        }
+
+        //******************************************************************
+        //
+        // HVAC_SaddleEnds class ProfileCornerRadius property
+        // 
+        // Description from database: Corner radius for rectangular or square profile.
+        //
+        public virtual double ProfileCornerRadius
+        {
+            get
+            {
+                if (GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0)
+                {
+                    throw new Exception("_mm Conversion factor not set.");
+                }
+                double rt = (double)GetColumnValue(mcolProfileCornerRadius_mm) * GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit]; 
+                return rt;
+            }
+            set
+            {
+                if (Double.IsNaN(value) || Double.IsInfinity(value))
+                {
+                    throw new Exception("Value passed into column is NaN!");
+                }
+                if (GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0)
+                {
+                    throw new Exception("_mm Conversion factor not set.");
+                }
+                SetColumnValue(mcolProfileCornerRadius_mm, value / GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit]); 	}
+        }
+        //******************************************************************
+        // Get the dataset column index
+        public virtual int colProfileCornerRadius
+        {
+            get
+            {
+                if (!mGotOrdinals)
+                {
+                    string table_name = this.GetType().Name;
+                    throw new Exception("Column ProfileCornerRadius not in dataset " + table_name + ". Must call Fill() first!");
+                }
+                GC.KeepAlive(this);
+                // This is the ordinal of the millimetre column. Reading it directly bypasses the
+                // unit conversion in ProfileCornerRadius.
+                return mcolProfileCornerRadius_mm;
+            }
+        }
+
+        //******************************************************************
+        //
+        // HVAC_SaddleEnds class EndTreatmentGUID property
+        // 
+        // Description from database: End connection type
+        //
+        [ForeignKeyAttribute(typeof(HVAC_EndTreatments))]
+        public virtual System.Guid EndTreatmentGUID
+        {
+            get
+            {
+                Guid rt = (Guid)GetColumnValue(mcolEndTreatmentGUID);
+                return rt;
+            }
+            set
+            {
+                SetColumnValue(mcolEndTreatmentGUID, value);
+            }
+        }
+        //******************************************************************
+        // Get the dataset column index
+        public virtual int colEndTreatmentGUID
+        {
+            get
+            {
+                if (!mGotOrdinals)
+                {
+                    string table_name = this.GetType().Name;
+                    throw new Exception("Column EndTreatmentGUID not in dataset " + table_name + ". Must call Fill() first!");
+                }
+                GC.KeepAlive(this);
+                return mcolEndTreatmentGUID;
+            }
+        }
+
+        //******************************************************************
+        //
+        // HVAC_SaddleEnds class ProfileTransformGUID property
+        // 
+        // Description from database: Profile attitude and offset, relative to the end.
+        //
+        [ForeignKeyAttribute(typeof(GEOM_Transforms))]
+        public virtual System.Guid ProfileTransformGUID
+        {
+            get
+            {
+                Guid rt = (Guid)GetColumnValue(mcolProfileTransformGUID);
+                return rt;
+            }
+            set
+            {
+                SetColumnValue(mcolProfileTransformGUID, value);
+            }
+        }
+        //******************************************************************
+        // Get the dataset column index
+        public virtual int colProfileTransformGUID
+        {
+            get
+            {
+                if (!mGotOrdinals)
+                {
+                    string table_name = this.GetType().Name;
+                    throw new Exception("Column ProfileTransformGUID not in dataset " + table_name + ". Must call Fill() first!");
+                }
+                GC.KeepAlive(this);
+                return mcolProfileTransformGUID;
+            }
+        }
+
+        //******************************************************************
+        //
+        // HVAC_SaddleEnds class HVACPartGUID property
+        //
+        [ForeignKeyAttribute(typeof(HVAC_PartStraights))]
+        [ForeignKeyAttribute(typeof(HVAC_PartElbows))]
+        [ForeignKeyAttribute(typeof(HVAC_PartTerminals))]
+        [ForeignKeyAttribute(typeof(HVAC_PartTransitions))]
+        [ForeignKeyAttribute(typeof(HVAC_PartBranches))]
+        public virtual System.Guid HVACPartGUID
+        {
+            get
+            {
+                Guid rt = (Guid)GetColumnValue(mcolHVACPartGUID);
+                return rt;
+            }
+            set
+            {
+                SetColumnValue(mcolHVACPartGUID, value);
+            }
+        }
+        //******************************************************************
+        // Get the dataset column index
+        public virtual int colHVACPartGUID
+        {
+            get
+            {
+                if (!mGotOrdinals)
+                {
+                    string table_name = this.GetType().Name;
+                    throw new Exception("Column HVACPartGUID not in dataset " + table_name + ". Must call Fill() first!");
+                }
+                GC.KeepAlive(this);
+                return mcolHVACPartGUID;
+            }
+        }
+
+        //******************************************************************
+        //
+        // HVAC_SaddleEnds class EndHandle property
+        // 
+        // Description from database: Zero-based index of the End corresponding to this profile. -1 for the Preferred end profile.
+        //
+        public virtual int EndHandle
+        {
+            get
+            {
+                // Per the database description, values are zero-based end indices, with -1 meaning
+                // the preferred end profile. The column must hold an int to unbox.
+                int rt = (int)GetColumnValue(mcolEndHandle);
+                return rt;
+            }
+            set
+            {
+                SetColumnValue(mcolEndHandle, value);
+            }
+        }
+        //******************************************************************
+        // Get the dataset column index
+        public virtual int colEndHandle
+        {
+            get
+            {
+                if (!mGotOrdinals)
+                {
+                    string table_name = this.GetType().Name;
+                    throw new Exception("Column EndHandle not in dataset " + table_name + ". Must call Fill() first!");
+                }
+                GC.KeepAlive(this);
+                return mcolEndHandle;
+            }
+        }
+
+        //*************************************************
+        // Load datalayer from an array of primary keys. 
+        public virtual int FillFromHVACParts(System.Guid[] pks, Int32 size)
+        {
+            int rt;
+            // The size argument is never used. Only the contents of the array decide which parts
+            // are loaded.
+            rt = FillFromHVACParts(pks);
+            return rt;
+        }
+
+        //*************************************************
+        // Load datalayer from an IEnumerable list of primary keys. 
+        // Typically used to chain load strategy queues. 
+        [LoadStrategyFillAttribute(typeof(HVAC_PartStraights))]
+        [LoadStrategyFillAttribute(typeof(HVAC_PartElbows))]
+        [LoadStrategyFillAttribute(typeof(HVAC_PartTerminals))]
+        [LoadStrategyFillAttribute(typeof(HVAC_PartTransitions))]
+        [LoadStrategyFillAttribute(typeof(HVAC_PartBranches))]
+        public virtual int FillFromHVACParts(IEnumerable<System.Guid> pks)
+        {
+            int rt;
+ 
+            DataTable tvp_data = null;
+
+ 			// Create the comma-delimited list
+			string strPKs = null;
+			 
+			// Set up the call
+			_SetSelectCommand("HVAC_spSaddleEndGetAllFromHVACParts");
+ 
+			// set unique values
+            if (pks != null) 
+            {
+                // Distinct is deferred, so duplicates are removed when the keys are enumerated
+                // below. Each part key is therefore sent only once.
+                pks = pks.Distinct();
+            }
+
+			// Use TVP or csv list
+			if (mRetrieveDataUsingTVP)
+			{
+                tvp_data = pks.arr_to_distinct_tvp();
+                // Check for no data and skip fill
+                if (mMaxPrevFill >= (int)this.DataLevel && tvp_data.Rows.Count == 0)
+                {
+                    // Since fill is dependent on another fill and didn't happen prevent from attempting to fill again.
+                    QueueNextFill = false;
+                    return 0;
+                }
+
+                // The name "PKs" must match the parameter of the stored procedure. The same name
+                // is used for both the table-valued and the text form.
+                Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "PKs", tvp_data);
+			}
+			else
+			{
+                strPKs = pks.arr_to_csv();
+                // Check for no data and skip fill
+                if (mMaxPrevFill >= (int)this.DataLevel && strPKs.Length == 0)
+                {
+                    // Since fill is dependent on another fill and didn't happen prevent from attempting to fill again.
+                    QueueNextFill = false;
+                    return 0;
+                }
+
+                Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, "PKs", strPKs);
+			}
+
+			GC.KeepAlive(this);
+			rt = this.Fill();
+
+            return rt;
+
+        }
+
+		//*************************************************
+		// Load datalayer for a HVACPart
+		public virtual int FillFromHVACPart(Guid HVACPartGUID)
+		{
+			int rt;
+
+            List<Guid> tmpList = null;
+
+			tmpList = new List<Guid>(); 
+			// A single part is wrapped in a list so that it follows the same distinct, empty-check
+			// and fill path as the batch method.
+			tmpList.Add(HVACPartGUID);
+			GC.KeepAlive(this);
+			rt = this.FillFromHVACParts(tmpList);
+
+			return rt;
+		}
+
+        //*************************************************
+        // Load datalayer from an array of primary keys. 
+        public virtual int FillFromSystemModelDrawings(System.Guid[] pks, Int32 size)
+        {
+            int rt;
+            rt = FillFromSystemModelDrawings(pks);
+            return rt;
+        }
+
+        //*************************************************
+        // Load datalayer from an IEnumerable list of primary keys. 
+        // Typically used to chain load strategy queues. 
+        public virtual int FillFromSystemModelDrawings(IEnumerable<System.Guid> pks)
+        {
+            int rt;
+ 
+            DataTable tvp_data = null;
+
+ 			// Create the comma-delimited list
+			string strPKs = null;
+			 
+			// Set up the call
+			_SetSelectCommand("HVAC_spSaddleEndGetAllFromSystemModelDrawings");
+ 
+			// set unique values
+            if (pks != null) 
+            {
+                pks = pks.Distinct();
+            }
+
+			// Use TVP or csv list
+			if (mRetrieveDataUsingTVP)
+			{
+                tvp_data = pks.arr_to_distinct_tvp();
+                // Check for no data and skip fill
+                if (mMaxPrevFill >= (int)this.DataLevel && tvp_data.Rows.Count == 0)
+                {
+                    // Since fill is dependent on another fill and didn't happen prevent from attempting to fill again.
+                    QueueNextFill = false;
+                    return 0;
+                }
+
+                Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "PKs", tvp_data);
+			}
+			else
+			{
+                strPKs = pks.arr_to_csv();
+                // Check for no data and skip fill
+                if (mMaxPrevFill >= (int)this.DataLevel && strPKs.Length == 0)
+                {
+                    // Since fill is dependent on another fill and didn't happen prevent from attempting to fill again.
+                    QueueNextFill = false;
+                    return 0;
+                }
+
+                Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, "PKs", strPKs);
+			}
+
+			GC.KeepAlive(this);
+			rt = this.Fill();
+
+            return rt;
+
+        }
+
+		//*************************************************
+		// Load datalayer for a SystemModelDrawing
+		public virtual int FillFromSystemModelDrawing(Guid SystemModelDrawingGUID)
+		{
+			int rt;
+
+            List<Guid> tmpList = null;
+
+			tmpList = new List<Guid>(); 
+			// A single drawing is wrapped in a list so that it goes through the batch path.
+			tmpList.Add(SystemModelDrawingGUID);
+			GC.KeepAlive(this);
+			rt = this.FillFromSystemModelDrawings(tmpList);
+
+			return rt;
+		}
+
+        //*************************************************
+        // Load datalayer from an array of primary keys. 
+        public virtual int FillFromSpools(System.Guid[] pks, Int32 size)
+        {
+            int rt;
+            rt = FillFromSpools(pks);
+            return rt;
+        }
+
+        //*************************************************
+        // Load datalayer from an IEnumerable list of primary keys. 
+        // Typically used to chain load strategy queues. 
+        public virtual int FillFromSpools(IEnumerable<System.Guid> pks)
+        {
+            int rt;
+ 
+            DataTable tvp_data = null;
+
+ 			// Create the comma-delimited list
+			string strPKs = null;
+			 
+			// Set up the call
+			_SetSelectCommand("HVAC_spSaddleEndGetAllFromSpools");
+ 
+			// set unique values
+            if (pks != null) 
+            {
+                pks = pks.Distinct();
+            }
+
+			// Use TVP or csv list
+			if (mRetrieveDataUsingTVP)
+			{
+                tvp_data = pks.arr_to_distinct_tvp();
+                // Check for no data and skip fill
+                if (mMaxPrevFill >= (int)this.DataLevel && tvp_data.Rows.Count == 0)
+                {
+                    // Since fill is dependent on another fill and didn't happen prevent from attempting to fill again.
+                    QueueNextFill = false;
+                    return 0;
+                }
+
+                Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "PKs", tvp_data);
+			}
+			else
+			{
+                strPKs = pks.arr_to_csv();
+                // Check for no data and skip fill
+                if (mMaxPrevFill >= (int)this.DataLevel && strPKs.Length == 0)
+                {
+                    // Since fill is dependent on another fill and didn't happen prevent from attempting to fill again.
+                    QueueNextFill = false;
+                    return 0;
+                }
+
+                Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, "PKs", strPKs);
+			}
+
+			GC.KeepAlive(this);
+			rt = this.Fill();
+
+            return rt;
+
+        }
+
+		//*************************************************
+		// Load datalayer for a Spool
+		public virtual int FillFromSpool(Guid SpoolGUID)
+		{
+			int rt;
+
+            List<Guid> tmpList = null;
+
+			tmpList = new List<Guid>(); 
+			// A single spool is wrapped in a list so that it goes through the batch path.
+			tmpList.Add(SpoolGUID);
+			GC.KeepAlive(this);
+			rt = this.FillFromSpools(tmpList);
+
+			return rt;
+		}
+
+        //*************************************************
+        // Sets the select command to the "NotProjectSplit" stored
+        // procedure, and fills the datalayer.
+        public virtual int FillFromNotProjectSplit()
+		{
+			int rt;
+			// Call the SELECT-based stored procedure
+			_SetSelectCommand("HVAC_spSaddleEndGetAllFromNotProjectSplit");
+ 
+			rt = this.Fill();
+
+            return rt;
+        }
+
+
+	} // endof class HVAC_SaddleEnds 
+} // endof namespace MideRo.DataLayer.HVAC
