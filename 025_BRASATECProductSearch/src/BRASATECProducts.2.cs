@@ -74,7 +74,9 @@ namespace BRASATEC.ProductSearch
         EnterprisePlatformNode = 10,
         ObjectEnabler = 11,
         JaltaTia = 12,
-        ShipExplorer = 13
+        ShipExplorer = 13,
+        BRASATEC = 14,
+        PlantEngineering = 15
     }
 
 }

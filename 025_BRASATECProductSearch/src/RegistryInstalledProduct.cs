@@ -198,8 +198,10 @@ namespace BRASATEC.ProductSearch
                 using (var productsKey = hkcr.OpenSubKey(PRODUCTS_KEY_PATH))
                 {
                     // OrderBy and List.BinarySearch both use the default string comparer. They
-                    // must stay the same or the binary search stops finding prefixes.
-                    _productKeysCache.AddRange(productsKey.GetSubKeyNames().OrderBy(s => s));
+                    // must stay the same or the binary search stops finding prefixes. Names are
+                    // upper-cased like the search prefix, since a registry may report them in
+                    // another case (Mono's emulated registry keeps key names in lower case).
+                    _productKeysCache.AddRange(productsKey.GetSubKeyNames().Select(s => s.ToUpper()).OrderBy(s => s));
                 }
             }
         }
