@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace BRASATEC.GenesisConnector.Base.Components
 {
-   public abstract class ComponentBase : IComponentBase
+   public abstract class ComponentBase : IComponentBase, IComponentBaseInternal
    {
       public Guid Id { get; internal set; }
       Guid IGuidKeyInternal.Id { get => Id; set => Id = value; }

@@ -43,6 +43,21 @@ namespace BRASATEC.GenesisConnector.Base.Enums
         /// <summary>
         /// For drawings that contain equipment placed in the model.
         /// </summary>
-        Equipment
+        Equipment,
+
+        /// <summary>
+        /// System model drawings of virtual anchors.
+        /// </summary>
+        VirtualAnchor,
+
+        /// <summary>
+        /// System model drawings of supports.
+        /// </summary>
+        Support,
+
+        /// <summary>
+        /// Hidden system model drawings.
+        /// </summary>
+        Hidden
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using MoreLinq.Experimental;
-using BRASATEC.GenesisConnector.Base.Extensions;
 using BRASATEC.GenesisConnector.Base.Logging;
 using BRASATEC.GenesisConnector.Base.Resources;
 

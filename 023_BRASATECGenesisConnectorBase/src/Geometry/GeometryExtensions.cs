@@ -576,7 +576,7 @@ namespace BRASATEC.GenesisConnector.Base.Geometry {
 		/// 	Returns a double precision number representing the squared length of the Vector3D
 		/// </summary>
 		public static double LengthSquared(this Vector3D v) {
-			var x = v.X, y = v.Y, z = v.Z;
+			double x = v.X, y = v.Y, z = v.Z;
 			return x * x + y * y + z * z;
 		}
 

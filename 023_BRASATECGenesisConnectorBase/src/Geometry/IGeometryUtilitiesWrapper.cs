@@ -13,13 +13,13 @@ namespace BRASATEC.GenesisConnector.Base.Geometry
         /// <summary>
         /// Returns the squared distance, which avoids a square root when only comparing distances.
         /// </summary>
-        double DistanceSquared((double, double, double) c1, (double, double, double) c2);
+        double DistanceSquared((double x, double y, double z) c1, (double x, double y, double z) c2);
 
-        double DistanceSquared((double, double) c1, (double, double) c2);
+        double DistanceSquared((double x, double y) c1, (double x, double y) c2);
 
-        double Distance((double, double, double) c1, (double, double, double) c2);
+        double Distance((double x, double y, double z) c1, (double x, double y, double z) c2);
 
-        double Distance((double, double) c1, (double, double) c2);
+        double Distance((double x, double y) c1, (double x, double y) c2);
 
         Matrix3D GetUniScaleOrthoWithIncreasedTolerance(Matrix3D mat);
 

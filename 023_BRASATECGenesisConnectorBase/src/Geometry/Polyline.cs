@@ -424,7 +424,7 @@ namespace BRASATEC.GenesisConnector.Base.Geometry
         /// If not specified, the polyline is checked to see if the last point in the array is equal to the first
         /// to determine if this polyline is closed
         /// </param>
-        public Polyline(Point3D[] points, double[] bulges, Plane plane, bool isClosed = false)
+        public Polyline(Point3D[] points, double[] bulges = null, Plane plane = null, bool isClosed = false)
         {
             // The polyline is built with AddPoint, so a point that coincides with its predecessor
             // is merged and the point count can end up lower than points.Length.

@@ -10,14 +10,18 @@ using System.Linq;
 
 namespace BRASATEC.GenesisConnector.Base.Components.ConstructionLines
 {
-    public interface IEditableConstructionLineBaseInternal :
+    internal interface IEditableConstructionLineBaseInternal :
         IConstructionLineBaseInternal
     { }
 
+#if INLINE_INTERFACE_COPIES
+    // Stays out of the build: IEditableConstructionLineBase.cs declares this interface with the
+    // same bases and also its Extents member, and that fuller copy is the one built.
     public interface IEditableConstructionLineBase :
         IPolyline,
         IConstructionLineBase
     { }
+#endif
 
 
     /// <summary>

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace BRASATEC.GenesisConnector.Base.Components.ConstructionLines
 {
-    public interface IHullTraceConstructionLineInternal :
+    internal interface IHullTraceConstructionLineInternal :
         IEditableConstructionLineBaseInternal
     { }
 

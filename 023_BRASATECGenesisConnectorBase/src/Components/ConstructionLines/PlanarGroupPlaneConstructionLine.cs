@@ -9,6 +9,10 @@ using System.Linq;
 
 namespace BRASATEC.GenesisConnector.Base.Components.ConstructionLines
 {
+#if INLINE_INTERFACE_COPIES
+    // Stay out of the build: IPlanarGroupPlaneConstructionLine.cs and
+    // IPlanarGroupPlaneConstructionLineInternal.cs declare these interfaces with the same members
+    // plus StartPoint/EndPoint and the component's internal view, and those fuller copies are built.
     public interface IPlanarGroupPlaneConstructionLineInternal :
         IConstructionLineBaseInternal
     {
@@ -24,6 +28,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.ConstructionLines
         IPlanarGroupPlane RemotePlanarGroupPlane { get; }
         Line3D Line { get; }
     }
+#endif
 
     
 #pragma warning disable 0618 // Obsolete

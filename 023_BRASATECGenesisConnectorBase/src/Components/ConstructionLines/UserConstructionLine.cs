@@ -1,7 +1,5 @@
 using BRASATEC.GenesisConnector.Base.Components.Drawings;
 using BRASATEC.GenesisConnector.Base.Geometry;
-using BRASATEC.GenesisConnector.Base.Geometry.Parts;
-using BRASATEC.GenesisConnector.Base.Commands.LifeCycle;
 using BRASATEC.GenesisConnector.Base.Components.Parts;
 using System;
 using System.Collections.Generic;
@@ -93,11 +91,11 @@ namespace BRASATEC.GenesisConnector.Base.Components.ConstructionLines
         {
         }
 
-        public UserConstructionLine(Point3D[] points, double[] bulges, Plane plane, bool isClosed = false, IPlanarGroupDrawing dwg = null) : base(points, bulges, plane, isClosed, dwg)
+        public UserConstructionLine(Point3D[] points, double[] bulges = null, Plane plane = null, bool isClosed = false, IPlanarGroupDrawing dwg = null) : base(points, bulges, plane, isClosed, dwg)
         {
         }
 
-        public UserConstructionLine(IList<KeyValuePair<Point3D, ICircularArc>> path, Plane plane, bool isClosed = false, IPlanarGroupDrawing dwg = null) : base(path, plane, isClosed, dwg)
+        public UserConstructionLine(IList<KeyValuePair<Point3D, ICircularArc>> path, Plane plane = null, bool isClosed = false, IPlanarGroupDrawing dwg = null) : base(path, plane, isClosed, dwg)
         {
         }
 

@@ -1,21 +1,12 @@
 using System.Linq;
 using System;
 
-using BRASATEC.Utilities;
 
-using MideRo.GenesisApp.Common.Components;
 using BRASATEC.GenesisConnector.Base.Geometry;
-using MideRo.GenesisApp.Common.Geometry;
 
-using Dwg = BRASATEC.GenesisConnector.Base.Geometry.Drawing;
-using Dim = BRASATEC.GenesisConnector.Base.Geometry.Dimension;
-using Text = BRASATEC.GenesisConnector.Base.Geometry.Text;
 
 using Enums = BRASATEC.GenesisConnector.Base.Enums;
-using BRASATEC.GenesisConnector.Base.Context;
-using BRASATEC.GenesisConnector.Base.Components.Systems;
 using BRASATEC.GenesisConnector.Base.Enums;
-using BRASATEC.GenesisConnector.Base.SpacePlanning.Components.BuildingComponentsModels;
 
 namespace BRASATEC.GenesisConnector.Base.Components.Drawings
 {

@@ -1,6 +1,4 @@
 using BRASATEC.GenesisConnector.Base.Components.Drawings;
-using BRASATEC.GenesisConnector.Base.Components.Piping;
-using BRASATEC.GenesisConnector.Base.Components.Structural;
 using BRASATEC.GenesisConnector.Base.Enums;
 using BRASATEC.GenesisConnector.Base.Geometry;
 using BRASATEC.GenesisConnector.Base.Resources;

@@ -1,16 +1,12 @@
-using MideRo.BL.Gen.DatabaseConnectivity;
 
-using BRASATEC.GenesisConnector.Base.Comparers;
 using BRASATEC.GenesisConnector.Base.Components.Drawings;
-using BRASATEC.GenesisConnector.Base.Extensions;
 using BRASATEC.GenesisConnector.Base.Geometry;
-using BRASATEC.GenesisConnector.Base.Interfaces;
 
 using HumanFriendly = BRASATEC.GenesisConnector.Base.Enums.PredeterminedRankLevelsHumanFriendly;
 
 namespace BRASATEC.GenesisConnector.Base.Components.Parts;
 
-public abstract class Structure : Part, IStructure
+public abstract class Structure : Part, IStructure, IReplicatableInternal
 {
     /// <summary>
     /// Half-width of the centre-line band used by CalculatePartSideDirection, in the same units as

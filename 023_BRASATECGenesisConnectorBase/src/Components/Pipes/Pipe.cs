@@ -18,7 +18,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Pipes
     /// </summary>
     /// <seealso cref="BRASATEC.GenesisConnector.Base.Components.Pipes.PipeBase" />
     /// <seealso cref="BRASATEC.GenesisConnector.Base.Components.Pipes.IPipe" />
-    public abstract class Pipe : PipeBase, IPipe
+    public abstract class Pipe : PipeBase, IPipe, IPipeInternal
     {
         private static readonly ILog Log = LogProvider.GetCurrentClassLogger();
         private static readonly Matrix3D mRotateY180 = new Matrix3D(new Vector3D(-1, 0, 0), new Vector3D(0, 1, 0), new Vector3D(0, 0, -1), Point3D.Origin);
@@ -491,7 +491,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Pipes
             {
                 var branchLine = new Line3D(points[i].Point, points[i + 1].Point);
                 var pt = sEndAxis.GetIntersection(branchLine);
-                if (pt != null && pt.PointIsOnLineSegment(points[i].Point, points[i + 1].Point))
+                if (pt != null && GeometryUtilities.PointIsOnLineSegment(pt, points[i].Point, points[i + 1].Point))
                 {
                     var vec = new Vector3D(endPoint, pt);
                     var distance = endPoint.DistanceTo(pt);

@@ -4,7 +4,6 @@ using BRASATEC.GenesisConnector.Base.Components.Drawings;
 using BRASATEC.GenesisConnector.Base.Components.Parts;
 using BRASATEC.GenesisConnector.Base.Components.Stocks;
 using BRASATEC.GenesisConnector.Base.Enums;
-using BRASATEC.GenesisConnector.Base.Framework.PropertyChanged;
 using BRASATEC.GenesisConnector.Base.Geometry;
 using BRASATEC.GenesisConnector.Base.Logging;
 using BRASATEC.GenesisConnector.Base.Resources;

@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using BRASATEC.GenesisConnector.Base.Extensions;
 using BRASATEC.GenesisConnector.Base.Geometry;
 
 namespace BRASATEC.GenesisConnector.Base.Components.Pipes

@@ -3,7 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace BRASATEC.GenesisConnector.Base.Components.Stocks
 {
-    public class Manufacturer : IManufacturerInternal, IEquatable<Manufacturer>
+    public class Manufacturer : IManufacturerInternal, IGuidKeyInternal, IEquatable<Manufacturer>
     {
 
         public Guid Id { get; internal set; }

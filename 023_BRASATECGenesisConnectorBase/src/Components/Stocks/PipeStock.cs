@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MideRo.DataLayer.Gen;
-using BRASATEC.GenesisConnector.Base.Attributes;
 
 namespace BRASATEC.GenesisConnector.Base.Components.Stocks
 {
@@ -53,6 +52,28 @@ namespace BRASATEC.GenesisConnector.Base.Components.Stocks
         private readonly List<string> deletedUdas = new List<string>();
 
         List<string> IHasUserDefinedAttributesInternal.DeletedUserDefinedAttributes { get { return deletedUdas; } }
+
+        /// <summary>
+        /// Assigns a user defined attribute; a name deleted before is no longer pending deletion.
+        /// </summary>
+        public bool AddEditUserDefinedAttribute(string udaName, string udaValue)
+        {
+            userDefinedAttributes[udaName] = udaValue;
+            deletedUdas.Remove(udaName);
+            IsModified = true;
+            return true;
+        }
+
+        /// <summary>
+        /// Removes a user defined attribute; only a stored name goes on the deleted list.
+        /// </summary>
+        public bool DeleteUserDefinedAttributeValue(string udaName)
+        {
+            if (!userDefinedAttributes.Remove(udaName)) return false;
+            deletedUdas.Add(udaName);
+            IsModified = true;
+            return true;
+        }
 
         protected override GEN_UserAttributeSource UdaSource
         {

@@ -1,8 +1,4 @@
-using BRASATEC.GenesisConnector.Base.Base;
-using BRASATEC.GenesisConnector.Base.BaseFactories;
 using BRASATEC.GenesisConnector.Base.Components.Pipes;
-using BRASATEC.GenesisConnector.Base.Interfaces;
-using BRASATEC.GenesisConnector.Base.Utilities;
 using System;
 using System.Collections;
 using System.Collections.Generic;

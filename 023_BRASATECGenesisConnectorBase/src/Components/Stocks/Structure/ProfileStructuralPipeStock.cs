@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using MideRo.DataLayer.Gen;
 using BRASATEC.GenesisConnector.Base.Enums;
-using BRASATEC.GenesisConnector.Base.Extensions;
 using BRASATEC.GenesisConnector.Base.Geometry;
 
 namespace BRASATEC.GenesisConnector.Base.Components.Stocks.Structure

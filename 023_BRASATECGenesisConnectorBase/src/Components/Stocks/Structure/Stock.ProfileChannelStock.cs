@@ -5,7 +5,6 @@ using MideRo.DataLayer.Gen;
 
 using BRASATEC.GenesisConnector.Base.Enums;
 using BRASATEC.GenesisConnector.Base.Geometry;
-using BRASATEC.GenesisConnector.Base.Geometry.Components;
 
 namespace BRASATEC.GenesisConnector.Base.Components.Stocks.Structure
 {

@@ -1,0 +1,5 @@
+namespace BRASATEC.GenesisConnector.Base.Components.ConstructionLines;
+
+internal interface IUserConstructionLineInternal : IUserConstructionLine, IEditableConstructionLineBaseInternal, IExtrusionConstructionLineInternal
+{
+}

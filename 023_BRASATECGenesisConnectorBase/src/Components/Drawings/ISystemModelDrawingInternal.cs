@@ -1,0 +1,5 @@
+namespace BRASATEC.GenesisConnector.Base.Components.Drawings;
+
+internal interface ISystemModelDrawingInternal : ISystemModelDrawing, IModelDrawingInternal
+{
+}

@@ -1,0 +1,6 @@
+namespace BRASATEC.GenesisConnector.Base.Components.Pipes
+{
+    interface IPipeValveInternal : IPipeValve, IPipeBaseInternal
+    {
+    }
+}
