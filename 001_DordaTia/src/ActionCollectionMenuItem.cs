@@ -1,8 +1,4 @@
 using DordaTia.Forms_and_user_controls;
-using DordaTia.OptionSettings;
-using DordaTia.Services;
-using DordaTia.Structural_Objects;
-using DordaTia.User_Feedback;
 using DordaTia.Utility_classes;
 using Rhino;
 using Rhino.DocObjects;

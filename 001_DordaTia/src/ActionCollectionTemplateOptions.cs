@@ -1,4 +1,3 @@
-using DordaTia.Structural_Objects;
 
 namespace DordaTia
 {

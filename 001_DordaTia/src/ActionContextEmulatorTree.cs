@@ -1,4 +1,3 @@
-using DordaTia.Project_Info_Classes;
 
 namespace DordaTia
 {

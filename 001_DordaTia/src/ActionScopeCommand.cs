@@ -1,8 +1,6 @@
 using System.Runtime.CompilerServices;
 using DordaTia;
-using Rhino.Commands;
 using Rhino.DocObjects;
-using Rhino.DocObjects.Tables;
 using Rhino.Geometry;
 
 namespace DordaTia

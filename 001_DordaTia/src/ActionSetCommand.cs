@@ -1,7 +1,5 @@
 using Rhino.Collections;
-using Rhino.Commands;
 using Rhino.DocObjects;
-using Rhino.DocObjects.Tables;
 using Rhino.Geometry;
 using System.Runtime.CompilerServices;
 using Rhino.Display;

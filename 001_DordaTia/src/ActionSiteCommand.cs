@@ -1,4 +1,3 @@
-using Rhino.Commands;
 using DordaTia;
 using Rhino;
 

@@ -1,6 +1,4 @@
-using Rhino.Commands;
 using Rhino.Geometry;
-using Rhino.Input;
 using System.Runtime.CompilerServices;
 using DordaTia;
 

@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
 using DordaTia;
-using Rhino.Commands;
-using Rhino.DocObjects.Tables;
 
 namespace DordaTia
 {

@@ -1,7 +1,4 @@
-using Rhino.Commands;
 using Rhino.DocObjects;
-using Rhino.Input;
-using Rhino.Input.Custom;
 using Rhino;
 using DordaTia;
 

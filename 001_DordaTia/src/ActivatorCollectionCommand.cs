@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Rhino.Commands;
 using Rhino.PlugIns;
 using DordaTia;
 

@@ -1,6 +1,4 @@
 using DordaTia;
-using Rhino.DocObjects.Custom;
-using Rhino.Render;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 

@@ -1,6 +1,4 @@
-using Rhino.Commands;
 using Rhino.DocObjects;
-using Rhino.DocObjects.Tables;
 using System.Runtime.CompilerServices;
 using DordaTia;
 

@@ -1,4 +1,3 @@
-using Rhino.Commands;
 using Rhino.DocObjects;
 using Rhino.Geometry;
 using System.Runtime.CompilerServices;

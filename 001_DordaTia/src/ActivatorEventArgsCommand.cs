@@ -1,5 +1,4 @@
 using DordaTia;
-using Rhino.DocObjects.Custom;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 

@@ -1,6 +1,5 @@
 using DordaTia;
 using Rhino;
-using Rhino.Input.Custom;
 using System.Runtime.CompilerServices;
 
 namespace DordaTia

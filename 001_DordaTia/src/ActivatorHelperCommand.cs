@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using DordaTia;
 using Rhino.Display;
-using Rhino.DocObjects.Tables;
 
 namespace DordaTia
 {

@@ -1,5 +1,4 @@
 using DordaTia;
-using Rhino.Input;
 using System.Runtime.CompilerServices;
 
 namespace DordaTia

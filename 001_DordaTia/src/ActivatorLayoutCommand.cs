@@ -1,4 +1,3 @@
-using Rhino.Commands;
 using Rhino.DocObjects;
 using System.Runtime.CompilerServices;
 using DordaTia;

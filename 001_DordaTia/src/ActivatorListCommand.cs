@@ -1,6 +1,4 @@
 using DordaTia;
-using Rhino.Input;
-using Rhino.Input.Custom;
 using System.Runtime.CompilerServices;
 
 namespace DordaTia

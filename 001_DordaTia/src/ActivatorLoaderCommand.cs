@@ -1,6 +1,5 @@
 using DordaTia;
 using Rhino;
-using Rhino.Commands;
 using System.Windows.Forms;
 
 namespace DordaTia

@@ -1,6 +1,4 @@
 using DordaTia;
-using Rhino.Commands;
-using Rhino.DocObjects.Tables;
 using System.Runtime.CompilerServices;
 
 namespace DordaTia

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Rhino.UI.Controls;
 using DordaTia;
 
 namespace DordaTia

@@ -1,8 +1,5 @@
-using Rhino.DocObjects.Tables;
 using Rhino.Geometry;
-using Rhino.Runtime;
 using System.Linq.Expressions;
-using Rhino.Geometry.Intersect;
 using DordaTia;
 
 namespace DordaTia

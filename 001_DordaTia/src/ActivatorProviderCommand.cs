@@ -1,8 +1,5 @@
 using DordaTia;
 using Rhino.Collections;
-using Rhino.Commands;
-using Rhino.DocObjects.Tables;
-using Rhino.Input.Custom;
 using Rhino.Geometry;
 using Rhino.Display;
 using Rhino;

@@ -1,10 +1,8 @@
 using DordaTia;
 using Rhino;
 using Rhino.Collections;
-using Rhino.Commands;
 using Rhino.DocObjects;
 using Rhino.Geometry;
-using Rhino.DocObjects.Tables;
 
 namespace DordaTia
 {

@@ -1,5 +1,4 @@
 using DordaTia;
-using Rhino.Commands;
 using System.Runtime.CompilerServices;
 using Rhino;
 

@@ -2,8 +2,6 @@ using DordaTia;
 using Rhino.Geometry;
 using System.Runtime.CompilerServices;
 using Rhino;
-using Rhino.Input;
-using Rhino.Input.Custom;
 
 namespace DordaTia
 {

@@ -1,8 +1,5 @@
 using DordaTia;
-using Rhino.Commands;
 using Rhino.Geometry;
-using Rhino.Input;
-using Rhino.Input.Custom;
 using System.Windows.Forms;
 
 namespace DordaTia

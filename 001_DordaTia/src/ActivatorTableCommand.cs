@@ -1,8 +1,6 @@
 using DordaTia;
-using Rhino.DocObjects.Tables;
 using System.Runtime.CompilerServices;
 using Rhino.Collections;
-using Rhino.Geometry.Intersect;
 using Rhino;
 
 namespace DordaTia

@@ -1,9 +1,7 @@
 using DordaTia;
-using QuickGraph.Algorithms.RandomWalks;
+using QuikGraph.Algorithms.RandomWalks;
 using Rhino.Geometry;
 using System.Runtime.CompilerServices;
-using Rhino.Geometry.Intersect;
-using Rhino.FileIO;
 using Point = System.Drawing.Point;
 
 namespace DordaTia

@@ -1,7 +1,4 @@
 using DordaTia;
-using Rhino.Commands;
-using Rhino.Input;
-using Rhino.Input.Custom;
 using System.Runtime.CompilerServices;
 
 namespace DordaTia

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.Windows.Forms;
-using Rhino.Commands;
 
 namespace DordaTia
 {

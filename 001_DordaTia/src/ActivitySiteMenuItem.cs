@@ -1,4 +1,3 @@
-using DordaTia.Disposable_feature;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,8 +1,5 @@
 using Rhino;
-using Rhino.Commands;
 using Rhino.Geometry;
-using Rhino.Input;
-using Rhino.Input.Custom;
 using Rhino.PlugIns;
 using Rhino.UI;
 using System.Xml.Serialization;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Rhino;
-using DordaTia.Inspectors_and_filters;
 using Rhino.DocObjects;
 
 #pragma warning disable 1591

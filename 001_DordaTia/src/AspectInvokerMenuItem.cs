@@ -1,8 +1,5 @@
-using DordaTia.Export.MultiUserInterface;
 using DordaTia.Forms_and_user_controls.EMControls;
-using DordaTia.Structural_Objects;
 using DordaTia.Utility_classes;
-using DordaTia.Utility_classes.ChangeManagement;
 using System.Data;
 using System.Windows.Forms;
 

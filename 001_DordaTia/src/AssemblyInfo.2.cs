@@ -8,7 +8,7 @@ using Rhino.Input;
 using Rhino.Input.Custom;
 
 using System.Windows.Forms;
-using QuickGraph.Algorithms;
+using QuikGraph.Algorithms;
 
 namespace DordaTia
 {

@@ -1,6 +1,4 @@
 using DordaTia.Forms_and_user_controls.EMControls;
-using DordaTia.Structural_Objects;
-using DordaTia.Utility_classes.ChangeManagement;
 using System.Windows.Forms;
 
 namespace DordaTia

@@ -1,5 +1,4 @@
 using DordaTia.Forms_and_user_controls;
-using DordaTia.Project_Info_Classes;
 using System.Windows.Forms;
 
 namespace DordaTia

@@ -1,8 +1,5 @@
-using DordaTia.Custom_Library;
 using DordaTia.Forms_and_user_controls;
-using DordaTia.Structural_Objects;
 using DordaTia.Utility_classes;
-using DordaTia.Utility_classes.ChangeManagement;
 using Rhino.Collections;
 using Rhino.Geometry;
 

@@ -151,9 +151,8 @@ public static class BalancedTextChunker
 
     private static int AppendTokenLength(int currentLen, string prev, string t)
     {
-        // Whitespace tokens add their own length with no separator. A token after an opening
-        // bracket or quote is joined without a space. Every other token costs one extra character
-        // for the separator.
+        // The tokens cover every character of the text, so they are joined as they stand: the
+        // whitespace tokens are the only separators, and each token adds just its own length.
         bool isSpace = string.IsNullOrWhiteSpace(t);
         if (currentLen == 0)
             return t.Length;
@@ -163,7 +162,7 @@ public static class BalancedTextChunker
         if (prev != null && IsOpeningPunct(prev))
             return currentLen + t.Length;
 
-        return currentLen + 1 + t.Length;
+        return currentLen + t.Length;
     }
 
     private static int ComputeJoinedLength(List<string> tokens, int i, int j)
@@ -202,12 +201,12 @@ public static class BalancedTextChunker
             }
             else
             {
-                sb.Append(' ');
                 sb.Append(t);
             }
             prev = t;
         }
-        return sb.ToString();
+        // A break falls between tokens, so a whitespace token can stand at either end of a line.
+        return sb.ToString().Trim();
     }
 
     private static List<string> SplitGreedyFallback(List<string> tokens, int n, int m)

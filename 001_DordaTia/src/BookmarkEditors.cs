@@ -1,10 +1,6 @@
 using System.Reflection.Emit;
 using System.Xml.XPath;
 using DordaTia;
-using DordaTia.Async_and_Multithreaded_Operations;
-using DordaTia.AttributeServicesPro;
-using DordaTia.AttributeServicesPro.Classes;
-using DordaTia.Services.Serializer;
 
 namespace DordaTia
 {

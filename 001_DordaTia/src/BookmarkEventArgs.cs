@@ -2,8 +2,6 @@ using System.Reflection.Emit;
 using System.Web;
 
 using DordaTia;
-using DordaTia.Async_and_Multithreaded_Operations;
-using GenesisCL;
 using Microsoft.Win32;
 
 namespace DordaTia

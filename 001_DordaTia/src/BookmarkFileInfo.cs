@@ -1,8 +1,6 @@
 using System.Web;
 
 using DordaTia;
-using DordaTia.Async_and_Multithreaded_Operations;
-using DordaTia.Rights_Protection;
 
 namespace DordaTia
 {

@@ -1,9 +1,7 @@
 using Rhino;
 using Rhino.DocObjects;
-using Rhino.Commands;
 using Rhino.Display;
 using Rhino.Geometry;
-using Rhino.Geometry.Intersect;
 
 namespace DordaTia
 {

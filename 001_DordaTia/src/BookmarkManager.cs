@@ -1,8 +1,5 @@
 using System.Reflection.Emit;
 using DordaTia;
-using DordaTia.Async_and_Multithreaded_Operations;
-using DordaTia.Services.Controllers.MarineEngines;
-using GenesisCL;
 
 namespace DordaTia
 {

@@ -2,7 +2,6 @@ using System.Reflection.Emit;
 using System.Xml.XPath;
 
 using DordaTia;
-using DordaTia.Async_and_Multithreaded_Operations;
 
 namespace DordaTia
 {

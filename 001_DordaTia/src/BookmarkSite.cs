@@ -1,9 +1,6 @@
 using System.Reflection.Emit;
 
 using DordaTia;
-using DordaTia.Async_and_Multithreaded_Operations;
-using DordaTia.Services.Controllers.Import_and_Export;
-using DordaTia.Services.Model.Core;
 
 namespace DordaTia
 {

@@ -2,8 +2,6 @@ using System.Reflection.Emit;
 
 
 using DordaTia;
-using DordaTia.Async_and_Multithreaded_Operations;
-using DordaTia.Services.Controllers.MarineEngines;
 
 
 namespace DordaTia

@@ -1,9 +1,6 @@
 using System.Reflection.Emit;
 
 using DordaTia;
-using DordaTia.Async_and_Multithreaded_Operations;
-using DordaTia.Services.Controllers.Utilities;
-using DordaTia.Services.Solver.Collision_Detection;
 using Rhino.Geometry;
 
 

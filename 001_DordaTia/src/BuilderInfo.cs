@@ -1,7 +1,6 @@
 using System.Reflection.Emit;
 
 using DordaTia;
-using DordaTia.Async_and_Multithreaded_Operations;
 using DordaTia.Forms_and_user_controls;
 
 

@@ -1,6 +1,5 @@
 using System.Reflection.Emit;
 using DordaTia;
-using DordaTia.Async_and_Multithreaded_Operations;
 
 
 namespace DordaTia

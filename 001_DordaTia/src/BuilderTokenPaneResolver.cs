@@ -1,5 +1,4 @@
 using System;
-using DordaTia.Structural_Objects;
 
 namespace DordaTia
 {

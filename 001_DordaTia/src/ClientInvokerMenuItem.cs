@@ -1,4 +1,3 @@
-using DordaTia.User_Feedback;
 using Rhino.DocObjects;
 using Rhino.Geometry;
 using System.Xml;

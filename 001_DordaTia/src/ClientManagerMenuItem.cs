@@ -1,8 +1,5 @@
-using DordaTia.Enums;
 using DordaTia.Export.OCXExport.OCX;
 using DordaTia.Forms_and_user_controls.EMControls;
-using DordaTia.Project_Info_Classes;
-using DordaTia.Structural_Objects;
 using DordaTia.Utility_classes;
 using Rhino.Geometry;
 using System.Drawing.Design;

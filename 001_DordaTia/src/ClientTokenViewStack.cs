@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DordaTia.Structural_Objects;
 
 namespace DordaTia
 {

@@ -1,12 +1,8 @@
 using Rhino;
-using Rhino.Commands;
 using Rhino.Geometry;
-using Rhino.Input;
-using Rhino.Input.Custom;
 using System.Windows.Forms;
 using WForms = System.Windows.Forms;
 using Rhino.UI;
-using DordaTia.Structural_Objects;
 
 namespace DordaTia
 {

@@ -1,6 +1,5 @@
 using DordaTia.Forms_and_user_controls;
 using DordaTia.Forms_and_user_controls.EMControls;
-using DordaTia.Structural_Objects;
 using System.Windows.Forms;
 
 namespace DordaTia

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Rhino.UI;
 using Rhino.Geometry;
 using Rhino;
-using DordaTia.Structural_Objects;
 
 namespace DordaTia
 {

@@ -1,4 +1,3 @@
-using DordaTia.Structural_Objects;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using System.Windows.Forms;

@@ -1,10 +1,6 @@
-using BRASATEC.SQLITE;
 
 
-using static DordaTia.Forms_and_user_controls.NewStiffenerAppearance.File_and_ValueManager;
-using static DordaTia.Forms_and_user_controls.NewStiffenerAppearance.File_and_ValueManager.StiffenersValueManager;
 
-using Panel = DordaTia.Plate_PanelX;
 
 namespace DordaTia
 {

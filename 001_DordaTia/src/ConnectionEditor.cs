@@ -2,16 +2,10 @@ using Rhino;
 using Rhino.DocObjects;
 using Rhino.Geometry;
 using Rhino.Display;
-using Rhino.Input;
-using Rhino.Input.Custom;
 using RhinoBasics = Rhino;
 
-using SI = DordaTia.Special_internal_methods;
-using Panel = DordaTia.Plate_PanelX;
 
-using BRASATEC.SQLITE;
 
-using static BRASATEC.SQLITE.SQLiteQueries;
 
 namespace DordaTia
 {

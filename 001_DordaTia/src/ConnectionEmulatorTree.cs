@@ -3,9 +3,7 @@ using Rhino;
 
 using Rhino.Geometry;
 
-using Panel = DordaTia.Plate_PanelX;
 
-using BRASATEC.SQLITE;
 
 
 namespace DordaTia

@@ -1,7 +1,4 @@
-using BRASATEC.SQLITE;
-using BRASATEC.GenesisConnector.Base.Windows;
 
-using Panel = DordaTia.Plate_PanelX;
 
 namespace DordaTia
 {

@@ -4,10 +4,7 @@ using System.Windows.Forms;
 using Rhino;
 using Rhino.Geometry;
 
-using SI = DordaTia.Special_internal_methods;
-using Panel = DordaTia.Plate_PanelX;
 
-using BRASATEC.SQLITE;
 
 
 namespace DordaTia

@@ -1,14 +1,11 @@
 using System.Windows.Forms;
 
 
-using SI = DordaTia.Special_internal_methods;
 
-using Panel = DordaTia.Plate_PanelX;
 
 using Rhino;
 using Rhino.Geometry;
 
-using BRASATEC.SQLITE;
 
 namespace DordaTia
 {

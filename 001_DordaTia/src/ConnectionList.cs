@@ -1,6 +1,4 @@
-using Panel = DordaTia.Plate_PanelX;
 
-using BRASATEC.SQLITE;
 
 namespace DordaTia
 {

@@ -1,12 +1,5 @@
-using SI = DordaTia.Special_internal_methods;
-using Panel = DordaTia.Plate_PanelX;
 
-using DordaTia.Properties;
-using BRASATEC.SQLITE;
 
-using static DordaTia.Forms_and_user_controls.NewStiffenerAppearance.File_and_ValueManager;
-using static BRASATEC.SQLITE.SQLiteQueries;
-using static DordaTia.DordaTia;
 
 
 namespace DordaTia

@@ -1,14 +1,8 @@
 using System.Windows.Forms;
-using Panel = DordaTia.Plate_PanelX;
 
 
-using SI = DordaTia.Special_internal_methods;
 
-using DordaTia.Components.Vessel.Configuration;
-using static DordaTia.Components.Vessel.Configuration.ConnectionManagerX;
 
-using DordaTia.Properties;
-using BRASATEC.SQLITE;
 
 namespace DordaTia
 {

@@ -1,16 +1,9 @@
 using RhinoBasics = Rhino;
 using Rhino;
 
-using BRASATEC.GenesisConnector.Base.Properties;
-using BRASATEC.SQLITE;
 
-using SI = DordaTia.Special_internal_methods;
-using Panel = DordaTia.Plate_PanelX;
 
-using static DordaTia.DordaTia;
-using static DordaTia.Forms_and_user_controls.NewStiffenerAppearance.File_and_ValueManager;
 using System.Windows.Forms;
-using static BRASATEC.SQLITE.SQLiteQueries;
 
 namespace DordaTia
 {

@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 
-using Panel = DordaTia.Plate_PanelX;
 
-using SI = DordaTia.Special_internal_methods;
 
-using BRASATEC.SQLITE;
 
 namespace DordaTia
 {

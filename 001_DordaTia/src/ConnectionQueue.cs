@@ -1,11 +1,6 @@
-using static Rhino.Display.ChooseDisplayAttributesEventArgs;
-using static DordaTia.shapemakerGH.TextHelper;
-
-using Panel = DordaTia.Plate_PanelX;
 
 
-using BRASATEC.SQLITE;
-using static DordaTia.Special_Internal_Scripts;
+
 
 
 namespace DordaTia

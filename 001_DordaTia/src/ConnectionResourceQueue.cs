@@ -1,10 +1,7 @@
 using System.Linq.Expressions;
 using System.Windows.Forms;
 
-using SI = DordaTia.Special_internal_methods;
-using Panel = DordaTia.Plate_PanelX;
 
-using BRASATEC.SQLITE;
 
 namespace DordaTia
 {

@@ -7,12 +7,8 @@ using Rhino;
 using Rhino.Geometry;
 
 using DordaTia.Forms_and_user_controls;
-using DordaTia.Transient;
 
-using Panel = DordaTia.Plate_PanelX;
 
-using BRASATEC.SQLITE;
-using static BRASATEC.SQLITE.SQLiteQueries;
 
 
 namespace DordaTia

@@ -1,10 +1,7 @@
 using RhinoBasics = Rhino;
 using Rhino;
 
-using BRASATEC.SQLITE;
 
-using SI = DordaTia.Special_internal_methods;
-using Panel = DordaTia.Plate_PanelX;
 
 namespace DordaTia
 {

@@ -1,6 +1,4 @@
-using Panel = DordaTia.Plate_PanelX;
 
-using SI = DordaTia.Special_internal_methods;
 
 namespace DordaTia
 {

@@ -1,6 +1,4 @@
 using DordaTia.Forms_and_user_controls;
-using BRASATEC.SQLITE;
-using Panel = DordaTia.Plate_PanelX;
 
 namespace DordaTia
 {

@@ -6,10 +6,7 @@ using RhinoBasics = Rhino;
 using Rhino;
 using Rhino.Geometry;
 
-using BRASATEC.SQLITE;
-using BRASATEC.GenesisConnector.Base.EventArguments;
 
-using Panel = DordaTia.Plate_PanelX;
 
 namespace DordaTia
 {

@@ -1,9 +1,6 @@
-using Panel = DordaTia.Plate_PanelX;
 
-using BRASATEC.SQLITE;
 using DordaTia.Forms_and_user_controls;
 
-using static DordaTia.SubMesh;
 
 namespace DordaTia
 {

@@ -2,10 +2,7 @@ using Rhino;
 
 
 
-using SI = DordaTia.Special_internal_methods;
-using Panel = DordaTia.Plate_PanelX;
 
-using BRASATEC.SQLITE;
 
 namespace DordaTia
 {

@@ -1,9 +1,6 @@
 using DordaTia.Forms_and_user_controls;
 
-using SI = DordaTia.Special_internal_methods;
-using Panel = DordaTia.Plate_PanelX;
 
-using BRASATEC.SQLITE;
 
 namespace DordaTia
 {

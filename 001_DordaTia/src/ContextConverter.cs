@@ -1,11 +1,6 @@
-using DordaTia.Properties;
 
-using static DordaTia.Accessibility.Accessibility;
 
-using SI = DordaTia.Special_internal_methods;
-using Panel = DordaTia.Plate_PanelX;
 
-using BRASATEC.SQLITE;
 
 namespace DordaTia
 {

@@ -3,17 +3,10 @@ using System.Windows.Forms;
 
 using Rhino.Geometry;
 
-using static DordaTia.shapemakerGH.TextHelper;
 
-using SI = DordaTia.Special_internal_methods;
-using Panel = DordaTia.Plate_PanelX;
 
-using static DordaTia.DordaTia;
 
-using static DordaTia.Forms_and_user_controls.NewStiffenerAppearance.File_and_ValueManager;
-using static DordaTia.Forms_and_user_controls.NewStiffenerAppearance.File_and_ValueManager.StiffenersValueManager;
 
-using BRASATEC.SQLITE;
 
 namespace DordaTia
 {

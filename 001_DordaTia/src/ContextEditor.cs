@@ -1,6 +1,3 @@
-using SI = DordaTia.Special_internal_methods;
-using Panel = DordaTia.Plate_PanelX;
-using BRASATEC.SQLITE;
 
 namespace DordaTia
 {

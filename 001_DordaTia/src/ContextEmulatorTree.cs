@@ -5,9 +5,7 @@ using Rhino;
 using Rhino.Geometry;
 
 
-using BRASATEC.SQLITE;
 
-using Panel = DordaTia.Plate_PanelX;
 
 namespace DordaTia
 {

@@ -1,5 +1,3 @@
-using BRASATEC.SQLITE;
-using Panel = DordaTia.Plate_PanelX;
 
 namespace DordaTia
 {

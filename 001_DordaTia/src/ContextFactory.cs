@@ -1,9 +1,6 @@
-using SI = DordaTia.Special_internal_methods;
-using Panel = DordaTia.Plate_PanelX;
 
 using OS = System;
 
-using BRASATEC.SQLITE;
 
 namespace DordaTia
 {

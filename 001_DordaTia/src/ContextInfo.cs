@@ -1,9 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using Panel = DordaTia.Plate_PanelX;
 
-using SI = DordaTia.Special_internal_methods;
-using BRASATEC.SQLITE;
 
 namespace DordaTia
 {

@@ -1,15 +1,10 @@
 using System.Drawing;
 
 
-using static DordaTia.Properties.Settings;
 
 
-using DordaTia.Transient;
 
-using SI = DordaTia.Special_internal_methods;
-using Panel = DordaTia.Plate_PanelX;
 
-using BRASATEC.SQLITE;
 
 namespace DordaTia
 {

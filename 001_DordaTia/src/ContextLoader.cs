@@ -1,8 +1,4 @@
-using SI = DordaTia.Special_internal_methods;
-using Panel = DordaTia.Plate_PanelX;
 
-using DordaTia.Properties;
-using BRASATEC.SQLITE;
 
 
 namespace DordaTia

@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 
-using SI = DordaTia.Special_internal_methods;
-using Panel = DordaTia.Plate_PanelX;
 
-using DordaTia.Properties;
-using BRASATEC.SQLITE;
 
 
 namespace DordaTia

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using RhinoQuaternion = Rhino.Geometry.Quaternion;
 using Rhino.Geometry;
-using DordaTia.ProjectData;
 
 namespace DordaTia
 {

@@ -1,5 +1,4 @@
 using System;
-using DordaTia.Forms.Dialogs;
 
 namespace DordaTia
 {

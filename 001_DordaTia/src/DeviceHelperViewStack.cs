@@ -1,4 +1,3 @@
-using DordaTia.Structural_Objects;
 using System.Windows.Forms;
 
 namespace DordaTia

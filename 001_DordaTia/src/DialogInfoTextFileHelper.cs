@@ -1,5 +1,4 @@
 using Rhino.Geometry;
-using Rhino.Geometry.Intersect;
 
 namespace DordaTia
 {

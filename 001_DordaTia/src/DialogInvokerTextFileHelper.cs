@@ -1,9 +1,6 @@
 using Rhino;
 using Rhino.DocObjects;
 using Rhino.Geometry;
-using Rhino.Input.Custom;
-using DordaTia.Structural_Objects;
-using DordaTia.User_Feedback;
 
 namespace DordaTia
 {

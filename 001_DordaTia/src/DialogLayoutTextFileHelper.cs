@@ -1,6 +1,4 @@
 using System;
-using DordaTia.Project_Info_Classes;
-using DordaTia.Structural_Objects;
 
 namespace DordaTia
 {

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using DordaTia.Utility_classes.FormsExtensions;
 
 namespace DordaTia
 {

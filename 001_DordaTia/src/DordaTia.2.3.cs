@@ -12,7 +12,7 @@ using Rhino.Geometry;
 using RhinoColor = Rhino.Display.Color4f;
 using GHColor = System.Drawing.Color;
 using PdfSharp;
-using QuickGraph;
+using QuikGraph;
 
 
 

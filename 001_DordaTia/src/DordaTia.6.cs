@@ -1,9 +1,6 @@
 using Rhino;
-using Rhino.Commands;
 using Rhino.Display;
 using Rhino.Geometry;
-using Rhino.Input.Custom;
-using Rhino.Input;
 using Rhino.UI;
 using System;
 using System.Collections.Generic;

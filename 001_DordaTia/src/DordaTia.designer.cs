@@ -1,7 +1,7 @@
 using System.Drawing.Drawing2D;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using QuickGraph;
+using QuikGraph;
 using RI = Rhino.Input;
 using RT = Rhino.DocObjects.Tables;
 using Rhino.DocObjects.Tables;

@@ -1,7 +1,5 @@
 using System;
 using Rhino.Geometry;
-using Rhino.Geometry.Intersect;
-using DordaTia.Service;
 
 namespace DordaTia
 {

@@ -1,8 +1,6 @@
 using System;
-using Translations;
 using Rhino.Display;
 using Rhino.Geometry;
-using Rhino.Geometry.Intersect;
 using DordaTia.Utility_classes;
 
 namespace DordaTia

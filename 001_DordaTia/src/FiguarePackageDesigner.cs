@@ -111,5 +111,4 @@ namespace DordaTia
 
     internal sealed class GroupOptionsPackageDesigner { internal static readonly GroupOptionsPackageDesigner querySet = null; }
 
-    internal sealed class GroupProviderPackageDesigner { internal static readonly GroupProviderPackageDesigner querySet = null; }
 }

@@ -93,7 +93,6 @@ namespace DordaTia
 
     internal sealed class GroupAttributeRegistryInfo { internal static readonly GroupAttributeRegistryInfo querySet = null; }
 
-    internal sealed class GroupRegistryInfo { internal static readonly GroupRegistryInfo querySet = null; }
 
     internal sealed class GroupCollectionRegistryInfo { internal static readonly GroupCollectionRegistryInfo querySet = null; }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using GenericPropertyGridHelper;
 using RhinoColor = Rhino.Display.Color4f;
 
 namespace DordaTia

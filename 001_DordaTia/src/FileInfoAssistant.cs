@@ -1,4 +1,3 @@
-using DordaTia.Structural_Objects;
 using DordaTia.Utility_classes;
 
 namespace DordaTia

@@ -1,6 +1,3 @@
-using Rhino.Commands;
-using DordaTia.Service;
-using GenericPropertyGridHelper;
 using System.Linq.Expressions;
 using Microsoft.CSharp.RuntimeBinder;
 using RhinoColor = Rhino.Display.Color4f;

@@ -1,6 +1,4 @@
 using System;
-using DordaTia.Structural_Objects;
-using DordaTia.Utility_classes.PointGraphs;
 using Rhino.Geometry;
 
 namespace DordaTia

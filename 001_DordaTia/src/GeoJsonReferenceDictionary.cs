@@ -1,8 +1,3 @@
-using Grasshopper;
-using Grasshopper.GUI;
-using Grasshopper.Kernel;
-using Grasshopper.Kernel.Types;
-using Grasshopper.Kernel.Parameters;
 using NLog;
 using Newtonsoft.Json;
 

@@ -1,8 +1,6 @@
 using System;
 using Rhino;
 using Rhino.Geometry;
-using DordaTia.Project_Info_Classes;
-using DordaTia.Structural_Objects;
 
 namespace DordaTia
 {

@@ -3,8 +3,6 @@ using Rhino;
 using Rhino.Display;
 using Rhino.Geometry;
 using Rhino.UI;
-using DordaTia.Helper_classes;
-using DordaTia.Structural_Objects;
 
 namespace DordaTia
 {

@@ -12,10 +12,6 @@ namespace DordaTia
         internal static readonly GroupProviderPackageDesigner querySet;
     }
 
-    internal sealed class GroupProviderRegistryInfo
-    {
-        internal static readonly GroupProviderRegistryInfo querySet;
-    }
 
     internal sealed class GroupQueueBookmarkStream
     {

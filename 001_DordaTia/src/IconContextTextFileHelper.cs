@@ -1,6 +1,5 @@
 using Rhino.Geometry;
 using Rhino.UI;
-using DordaTia.Structural_Objects;
 
 namespace DordaTia
 {

@@ -1,4 +1,3 @@
-using DordaTia.User_Feedback;
 using System.Windows.Forms;
 
 namespace DordaTia

@@ -1,6 +1,5 @@
 using System;
 using Rhino.Geometry;
-using DordaTia.Utility_classes.PointGraphs;
 using DordaTia.Forms_and_user_controls.ModificationInputs.CutOpInputs.ParametricOffsets;
 
 namespace DordaTia

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DordaTia.Templates;
-using DordaTia.Structural_Objects;
 
 namespace DordaTia
 {

@@ -1,7 +1,6 @@
 using Rhino;
 using Rhino.DocObjects;
 using System;
-using Translations;
 
 namespace DordaTia
 {

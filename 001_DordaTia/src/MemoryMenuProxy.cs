@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using DordaTia.Structural_Objects;
 using DordaTia.Utility_classes;
 
 namespace DordaTia

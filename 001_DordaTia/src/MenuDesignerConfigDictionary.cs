@@ -1,4 +1,3 @@
-using DordaTia.Settings.Xml_Serializer;
 using System.Windows.Forms;
 using System.Xml;
 

@@ -1,5 +1,4 @@
 using DordaTia.Utility_classes;
-using DordaTia.Structural_Objects;
 using System.Windows.Forms;
 
 namespace DordaTia

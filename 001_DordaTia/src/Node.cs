@@ -21,7 +21,7 @@ using Rhino;
 using DordaTia.Graphics.BranchAttributes;
 using Rhino.Display;
 using Rhino.Geometry;
-using QuickGraph;
+using QuikGraph;
 using Rhino.Commands;
 using Rhino.DocObjects;
 using Rhino.Geometry.Collections;

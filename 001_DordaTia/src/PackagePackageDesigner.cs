@@ -1,7 +1,5 @@
 using System.ComponentModel.Design;
 using System.Windows.Forms;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings;
 
 namespace DordaTia
 {

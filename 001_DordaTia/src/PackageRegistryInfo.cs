@@ -1,7 +1,5 @@
 using Microsoft.Win32;
 using NLog;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings;
 
 namespace DordaTia
 {

@@ -1,5 +1,3 @@
-using DordaTia.Viewing;
-using BRASATEC.ContentEx;
 
 namespace DordaTia
 {

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using Microsoft.Win32;
 using NLog;
-using DordaTia.Eyelet;
-using DordaTia.Viewing;
-using BRASATEC.Settings;
 
 namespace DordaTia
 {

@@ -1,10 +1,6 @@
 using System.ComponentModel.Design;
 using System.Windows.Forms;
-using DordaTia.ExpressPackage;
-using DordaTia.SystemLanguage;
 using Rhino.Geometry;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings;
 
 namespace DordaTia
 {

@@ -1,9 +1,6 @@
 using System.ComponentModel.Design;
 using Newtonsoft.Json.Bson;
 using System.Windows.Forms;
-using DordaTia.ExpressPackage;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings;
 
 namespace DordaTia
 {

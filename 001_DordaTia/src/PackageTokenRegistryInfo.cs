@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using Microsoft.Win32;
 using NLog;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings;
-using BRASATEC.Settings.Load;
 
 namespace DordaTia
 {

@@ -1,4 +1,3 @@
-using BRASATEC.Settings;
 
 namespace DordaTia
 {

@@ -1,10 +1,6 @@
 using System.ComponentModel.Design;
 using Newtonsoft.Json.Bson;
 using System.Windows.Forms;
-using DordaTia.ExpressPackage;
-using DordaTia.SystemLanguage;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings;
 
 namespace DordaTia
 {

@@ -1,4 +1,3 @@
-using BRASATEC.ContentEx;
 
 namespace DordaTia
 {

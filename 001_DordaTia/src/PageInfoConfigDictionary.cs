@@ -1,6 +1,5 @@
 using NLog;
 using Rhino.DocObjects;
-using BRASATEC.ContentReformatter;
 
 namespace DordaTia
 {

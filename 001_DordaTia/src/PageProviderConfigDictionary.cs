@@ -1,7 +1,4 @@
-using BRASATEC.Settings;
 using Newtonsoft.Json;
-using BRASATEC.ContentEx;
-using BRASATEC.GeometryEx;
 using Rhino.Geometry;
 
 namespace DordaTia

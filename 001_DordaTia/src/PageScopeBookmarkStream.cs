@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings.Load;
 
 namespace DordaTia
 {

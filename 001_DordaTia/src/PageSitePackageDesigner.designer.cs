@@ -1,9 +1,6 @@
 using System.ComponentModel.Design;
 using System.Windows.Forms;
-using DordaTia.Request;
 using Rhino.Geometry;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings;
 
 namespace DordaTia
 {

@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 using Microsoft.Win32;
 using NLog;
-using DordaTia.Package;
-using DordaTia.SystemLanguage;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings;
 
 namespace DordaTia
 {

@@ -1,9 +1,5 @@
 using System.ComponentModel.Design;
 using System.Windows.Forms;
-using DordaTia.Request;
-using DordaTia.SystemLanguage;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings;
 
 namespace DordaTia
 {

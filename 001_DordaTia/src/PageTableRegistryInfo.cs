@@ -1,6 +1,4 @@
 using Microsoft.Win32;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings;
 
 namespace DordaTia
 {

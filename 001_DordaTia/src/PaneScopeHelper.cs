@@ -1,8 +1,6 @@
 #pragma warning disable
 
 using DordaTia.Utility_classes.WeightGroups;
-using DordaTia.Utility_classes.WeightGroups.BouyancyWeights;
-using DordaTia.Utility_classes.WeightGroups.BoyancyWeights;
 using Rhino;
 using Rhino.DocObjects;
 

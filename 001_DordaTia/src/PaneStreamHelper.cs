@@ -3,9 +3,7 @@
 using DordaTia.Utility_classes.WeightGroups;
 using Rhino;
 using Rhino.Display;
-using Rhino.DocObjects.Custom;
 using Rhino.Geometry;
-using Rhino.Input.Custom;
 
 namespace DordaTia
 {

@@ -3,10 +3,7 @@
 using DordaTia;
 
 using Rhino;
-using Rhino.Commands;
 using Rhino.Geometry;
-using Rhino.Input;
-using Rhino.Input.Custom;
 
 namespace DordaTia
 {

@@ -1,6 +1,5 @@
 #pragma warning disable
 
-using DordaTia.Structural_Objects;
 
 namespace DordaTia
 {

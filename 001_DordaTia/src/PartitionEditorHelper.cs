@@ -1,7 +1,6 @@
 #pragma warning disable
 
 using DordaTia;
-using DordaTia.Utility_classes.WeightGroups.BoyancyWeights;
 using Rhino;
 
 namespace DordaTia

@@ -1,7 +1,6 @@
 #pragma warning disable
 
 using Rhino;
-using DordaTia.Structural_Objects;
 
 namespace DordaTia
 {

@@ -1,9 +1,7 @@
 #pragma warning disable
 using Rhino;
-using Rhino.Commands;
 using Rhino.DocObjects;
 using Rhino.Geometry;
-using Rhino.Input;
 
 namespace DordaTia
 {

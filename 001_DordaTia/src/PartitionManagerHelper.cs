@@ -3,7 +3,6 @@ using Rhino;
 using Rhino.Display;
 using Rhino.DocObjects;
 using Rhino.Geometry;
-using Rhino.Commands;
 
 namespace DordaTia
 {

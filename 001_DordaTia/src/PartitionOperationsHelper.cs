@@ -1,11 +1,7 @@
 #pragma warning disable
-using DordaTia.Structural_Objects;
 using Rhino;
-using Rhino.Commands;
 using Rhino.DocObjects;
 using Rhino.Geometry;
-using Rhino.Input;
-using Rhino.Input.Custom;
 
 namespace DordaTia
 {

@@ -1,5 +1,4 @@
 #pragma warning disable
-using Rhino.Input.Custom;
 using Rhino.UI;
 using Rhino;
 

@@ -1,8 +1,6 @@
 #pragma warning disable
 
-using DordaTia.Structural_Objects;
 using Rhino.Geometry;
-using Rhino.Geometry.Intersect;
 
 namespace DordaTia
 {

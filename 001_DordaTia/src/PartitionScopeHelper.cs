@@ -1,9 +1,7 @@
 #pragma warning disable
 
-using DordaTia.Structural_Objects;
 using Rhino;
 using Rhino.Display;
-using Rhino.Commands;
 
 namespace DordaTia
 {

@@ -1,7 +1,6 @@
 #pragma warning disable
 
 using Rhino.Geometry;
-using Rhino.Geometry.Intersect;
 
 namespace DordaTia
 {

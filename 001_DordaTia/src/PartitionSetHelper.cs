@@ -1,10 +1,8 @@
 #pragma warning disable
 
 using Rhino;
-using Rhino.Commands;
 using Rhino.DocObjects;
 using Rhino.Geometry;
-using Rhino.Input;
 
 namespace DordaTia
 {

@@ -1,12 +1,8 @@
 #pragma warning disable
 
 using Rhino;
-using Rhino.Commands;
 using Rhino.DocObjects;
 using Rhino.Geometry;
-using Rhino.Input;
-using Rhino.Input.Custom;
-using Rhino.DocObjects.Custom;
 namespace DordaTia
 {
     /// <summary>

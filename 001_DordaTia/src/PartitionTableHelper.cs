@@ -1,6 +1,5 @@
 #pragma warning disable
 
-using DordaTia.Structural_Objects;
 using Rhino;
 using Rhino.Geometry;
 

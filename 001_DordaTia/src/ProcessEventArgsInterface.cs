@@ -13,12 +13,4 @@ namespace DordaTia
         internal static readonly ProcessEventArgsDeploymentDesigner variableCount;
     }
 
-    internal sealed class ProcessEventArgsMemoryProvider
-    {
-        /// <summary>
-        /// In a sealed class the protected part of protected internal cannot be reached by any
-        /// derived type, so access is the same as internal.
-        /// </summary>
-        protected internal static readonly ProcessEventArgsMemoryProvider variableCount;
-    }
 }

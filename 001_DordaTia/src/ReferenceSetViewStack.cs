@@ -3,12 +3,7 @@ using System.Collections.Generic;
 using Rhino;
 using Rhino.Geometry;
 
-using Grasshopper;
-using Grasshopper.Kernel;
-using GH_IO.Serialization;
 
-using DordaTia.Framing_Ribbed.ComponentTypes;
-using Rhino.Geometry.Intersect;
 
 namespace DordaTia
 {

@@ -4,10 +4,6 @@ using System.Collections.Generic;
 using Rhino;
 using Rhino.Geometry;
 
-using Grasshopper;
-using Grasshopper.Kernel;
-using Grasshopper.Kernel.Types;
-using GH_IO.Serialization;
 
 using DordaTia.Structural_Objects;
 using Rhino.Geometry.Intersect;

@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
 using NLog;
-using QuickGraph;
-using QuickGraph.Algorithms.ShortestPath;
+using QuikGraph;
+using QuikGraph.Algorithms.ShortestPath;
 using BRASATEC.GenesisConnector;
 using System.IO;
 

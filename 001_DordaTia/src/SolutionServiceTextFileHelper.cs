@@ -1,17 +1,11 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using QuickGraph;
+using QuikGraph;
 using Rhino;
 using Rhino.Collections;
-using Rhino.Commands;
 using Rhino.DocObjects;
-using Rhino.DocObjects.Custom;
-using Rhino.DocObjects.Tables;
 using Rhino.Geometry;
-using Rhino.Input;
-using Rhino.Input.Custom;
-using Rhino.NodeInCode;
 using Rhino.PlugIns;
 using Rhino.UI;
 using Action = System.Action;

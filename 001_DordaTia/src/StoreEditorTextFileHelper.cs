@@ -2,9 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Rhino;
 using Rhino.DocObjects;
-using Rhino.DocObjects.Custom;
 using Rhino.Geometry;
-using Rhino.Input;
 using Rhino.UI;
 using Color = System.Drawing.Color;
 

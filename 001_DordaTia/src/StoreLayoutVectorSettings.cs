@@ -1,4 +1,3 @@
-using Rhino.Commands;
 using System;
 
 namespace DordaTia;

@@ -1,6 +1,4 @@
 using Rhino.DocObjects;
-using Rhino.DocObjects.Custom;
-using Rhino.DocObjects.Tables;
 using Rhino.Geometry;
 using Color = System.Drawing.Color;
 

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DordaTia.Structural_Objects;
-using QuickGraph;
+using QuikGraph;
 using Rhino;
 using Rhino.Collections;
 using Rhino.Commands;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DordaTia.Structural_Objects;
-using QuickGraph;
+using QuikGraph;
 using Rhino;
 using Rhino.Commands;
 using Rhino.Geometry;

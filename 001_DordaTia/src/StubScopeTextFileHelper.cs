@@ -2,9 +2,7 @@ using System.IO;
 using System.Windows.Forms;
 using DordaTia.Forms_and_user_controls;
 using Rhino;
-using Rhino.Commands;
 using Rhino.DocObjects;
-using Rhino.DocObjects.Custom;
 using Control = System.Windows.Forms.Control;
 using FileInfo = System.IO.FileInfo;
 

@@ -4,9 +4,8 @@ using PdfSharp.Drawing;
 
 using PdfSharp.Pdf;
 
-using QuickGraph;
+using QuikGraph;
 
-using QuickGraph.Graphviz;
 
 using Rhino;
 
@@ -47,8 +46,6 @@ using System.Windows.Forms;
 
 using Point = Rhino.Geometry.Point3d;
 
-using DordaTia.Structural_Objects;
-using Rhino.Commands;
 
 using Exceptions = System.Exception;
 #region StubSerializer

@@ -2,9 +2,8 @@ using PdfSharp.Drawing;
 
 using PdfSharp.Pdf;
 
-using QuickGraph;
+using QuikGraph;
 
-using QuickGraph.Graphviz;
 
 using Rhino;
 
@@ -44,7 +43,6 @@ using System.Security.Permissions;
 
 using Point = Rhino.Geometry.Point3d;
 
-using DordaTia.Structural_Objects;
 using Exceptions = System.Exception;
 #region StubSettings
 

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using Rhino;
-using Rhino.Commands;
 using Rhino.Geometry;
-using Rhino.Input.Custom;
 
 namespace DordaTia {
     internal sealed class StubStreamTextFileHelper {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
-using DordaTia.Structural_Objects;
 using System.Drawing.Design;
-using QuickGraph;
+using QuikGraph;
 using Rhino.Geometry;
 
 namespace DordaTia {

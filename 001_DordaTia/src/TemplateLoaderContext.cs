@@ -1,16 +1,11 @@
-using Eto.Drawing; using Eto.Forms;
 using System.Windows.Forms;
 
-using Mapack;
 
 using Rhino;
 using Rhino.DocObjects;
-using Rhino.Commands;
 using Rhino.Collections;
 using Rhino.Display;
 using Rhino.Geometry;
-using Rhino.Input;
-using Rhino.Input.Custom;
 using UI = Rhino.UI;
 
 using DordaTia; 

@@ -1,9 +1,6 @@
-using Eto.Drawing; using Eto.Forms;
 
 using Rhino;
-using Rhino.Commands;
 using Rhino.Geometry;
-using Rhino.Input.Custom;
 
 namespace DordaTia
 {

@@ -1,4 +1,3 @@
-using Rhino.FileIO;
 using Rhino.Geometry;
 using Rhino.DocObjects;
 

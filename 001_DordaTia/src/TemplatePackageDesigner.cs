@@ -1,6 +1,5 @@
-using Eto.Drawing; using Eto.Forms;
 
-using QuickGraph;
+using QuikGraph;
 using Rhino;
 using Rhino.Display;
 using Rhino.Geometry;
@@ -11,8 +10,6 @@ using Rhino.FileIO;
 
 using BRASATEC.GenesisConnector;
 
-using Grasshopper.Kernel.Geometry;
-using Grasshopper.Kernel.Geometry.SpatialTrees;
 
 
 namespace DordaTia

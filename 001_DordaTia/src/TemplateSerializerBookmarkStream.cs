@@ -1,14 +1,11 @@
 using Rhino;
 using Rhino.UI;
 using Rhino.Geometry;
-using Rhino.FileIO;
 
-using DordaTia.Structural_Objects;
 using PdfSharp.Pdf.IO;
 using static DordaTia.TemplateLoaderMenuItemDictionary;
 using static DordaTia.TemplateManagerMenuItemDictionary;
 using static DordaTia.TemplateStackMenuItemDictionary;
-using static DordaTia.TemplateStreamMenuItemDictionary;
 
 namespace DordaTia
 {

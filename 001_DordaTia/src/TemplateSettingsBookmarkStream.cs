@@ -1,4 +1,3 @@
-using Rhino.FileIO;
 
 namespace DordaTia
 {

@@ -1,5 +1,4 @@
 using Rhino.Geometry;
-using Rhino.FileIO;
 namespace DordaTia
 {
     internal sealed class TemplateSiteBookmarkStream

@@ -1,6 +1,4 @@
 using DordaTia.Structural_Objects;
-using Grasshopper.Kernel.Geometry;
-using Grasshopper.Kernel.Geometry.SpatialTrees;
 using Rhino;
 using Rhino.Geometry;
 using Rhino.Geometry.Collections;

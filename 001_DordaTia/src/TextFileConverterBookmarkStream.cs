@@ -1,7 +1,5 @@
 using Rhino;
-using Rhino.Commands;
 using Rhino.Geometry;
-using Rhino.Input.Custom;
 
 namespace DordaTia
 {

@@ -4,7 +4,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using Rhino.Geometry;
-using DordaTia.Structural_Objects;
 using String = System.String;
 
 namespace DordaTia {

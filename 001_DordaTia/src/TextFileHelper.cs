@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using Rhino;
-using Rhino.FileIO;
 // ReSharper disable InconsistentNaming
 
 namespace DordaTia

@@ -1,13 +1,10 @@
-using Eto.Drawing; using Eto.Forms;
 
-using QuickGraph;
+using QuikGraph;
 using Rhino;
 using Rhino.Display;
 using Rhino.Geometry;
 using Rhino.DocObjects;
-using Rhino.Input.Custom;
 using Rhino.Collections;
-using Rhino.FileIO;
 
 
 namespace DordaTia

@@ -1,7 +1,6 @@
 using Rhino;
 using Rhino.UI;
 using Rhino.Geometry;
-using Rhino.FileIO;
 
 namespace DordaTia
 {

@@ -1,7 +1,7 @@
 using System;
 using Rhino.Geometry;
 using DordaTia.Structural_Objects;
-using QuickGraph;
+using QuikGraph;
 
 namespace DordaTia {
     internal sealed class TextFileTreeTextFileHelper {

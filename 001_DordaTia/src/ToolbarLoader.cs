@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
 namespace DordaTia {
-    using Properties;
-    using Rhino.Runtime;
 
     /// <summary>
     /// Only the first two classes in this file build an instance; the rest leave their field unset.

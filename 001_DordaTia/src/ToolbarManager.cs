@@ -2,9 +2,6 @@ using MControl = System.Windows.Forms.Control;
 
 namespace DordaTia {
     using Forms_and_user_controls;
-    using Rhino.Commands;
-    using Rhino.FileIO;
-    using Rhino.Runtime;
 
     /// <summary>
     /// Each class here holds one static readonly instance set by the type initializer.

@@ -1,4 +1,3 @@
-using Rhino.Geometry.Collections;
 
 namespace DordaTia {
     /// <summary>

@@ -1,6 +1,3 @@
-using Rhino.Commands;
-using Rhino.DocObjects.Tables;
-using Rhino.Runtime;
 
 namespace DordaTia {
     /// <summary>

@@ -1,7 +1,6 @@
 using MControl = System.Windows.Forms.Control;
 
 namespace DordaTia {
-    using Rhino.Commands;
 
     /// <summary>
     /// Each class here exposes a single static readonly instance, assigned once by the type

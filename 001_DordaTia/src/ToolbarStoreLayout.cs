@@ -1,8 +1,6 @@
 using MControl = System.Windows.Forms.Control;
 
 namespace DordaTia {
-    using Rhino.Commands;
-    using Rhino.FileIO;
     using Rhino.Geometry;
 
     /// <summary>

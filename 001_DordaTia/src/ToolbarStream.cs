@@ -1,12 +1,8 @@
 using System.Windows.Forms;
 using Rhino;
-using Rhino.Commands;
 using Rhino.Geometry;
 using Rhino.DocObjects;
 using Rhino.Collections;
-using Rhino.Input;
-using Rhino.Input.Custom;
-using DordaTia.Properties;
 
 namespace DordaTia {
     /// <summary>

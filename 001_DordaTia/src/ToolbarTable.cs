@@ -1,8 +1,6 @@
 using Rhino;
 using Rhino.Geometry;
 using Rhino.DocObjects;
-using Rhino.DocObjects.Custom;
-using Rhino.DocObjects.Tables;
 
 namespace DordaTia {
     /// <summary>

@@ -1,7 +1,5 @@
-using Rhino.Commands;
 using Rhino.Display;
 using Rhino.Geometry;
-using Rhino.Input;
 using MControl = System.Windows.Forms.Control;
 
 namespace DordaTia {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 namespace DordaTia {
-    using Rhino.Runtime;
 
     /// <summary>
     /// Every class in this file holds a single static readonly instance.

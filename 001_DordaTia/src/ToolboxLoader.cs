@@ -1,11 +1,7 @@
 using MControl = System.Windows.Forms.Control;
 using Rhino;
-using Rhino.Commands;
-using Rhino.FileIO;
-using Rhino.Runtime;
 
 namespace DordaTia {
-    using Properties;
 
     /// <summary>
     /// Both classes here hold one eagerly built instance that cannot be reassigned.

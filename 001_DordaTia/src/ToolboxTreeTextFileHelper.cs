@@ -1,9 +1,6 @@
 using Rhino;
-using Rhino.Commands;
 using Rhino.DocObjects;
-using Rhino.DocObjects.Custom;
 using Rhino.Geometry;
-using Rhino.Input.Custom;
 
 namespace DordaTia {
     internal sealed class ToolboxTreeTextFileHelper {

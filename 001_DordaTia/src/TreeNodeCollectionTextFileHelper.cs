@@ -1,5 +1,4 @@
 using System.Reflection;
-using DordaTia.Structural_Objects;
 
 namespace DordaTia {
     internal sealed class TreeNodeCollectionTextFileHelper {

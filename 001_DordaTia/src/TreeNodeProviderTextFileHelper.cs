@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DordaTia.Forms_and_user_controls;
-using QuickGraph;
+using QuikGraph;
 using Rhino;
 using Rhino.Commands;
 using Rhino.Geometry;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DordaTia.Structural_Objects;
 using DordaTia.Utility_classes.WeightGroups;
 
 namespace DordaTia {

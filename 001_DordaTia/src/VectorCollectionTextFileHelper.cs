@@ -1,6 +1,5 @@
 using System.Windows.Forms;
-using DordaTia.Structural_Objects;
-using QuickGraph;
+using QuikGraph;
 using Rhino;
 using Rhino.Geometry;
 using TextRenderingHint = System.Drawing.Text.TextRenderingHint;

@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using Rhino;
 using Rhino.Collections;
-using Rhino.Commands;
 using Rhino.Geometry;
-using Rhino.Input.Custom;
 
 namespace DordaTia {
     internal sealed class VectorOptionsTextFileHelper {

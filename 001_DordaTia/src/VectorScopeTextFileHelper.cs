@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using DordaTia.OptionSettings;
 using DordaTia.Structural_Objects;
-using QuickGraph;
+using QuikGraph;
 using Rhino;
 using Rhino.Geometry;
 

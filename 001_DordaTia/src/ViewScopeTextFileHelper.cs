@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Rhino.Geometry;
-using Rhino.Input.Custom;
 
 namespace DordaTia {
     internal sealed class ViewScopeTextFileHelper {

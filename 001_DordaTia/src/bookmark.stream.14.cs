@@ -1,7 +1,4 @@
 using Newtonsoft.Json;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings.DataStream;
-using BRASATEC.Settings.Load;
 
 namespace DordaTia
 {

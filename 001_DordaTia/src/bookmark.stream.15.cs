@@ -1,7 +1,4 @@
 using Newtonsoft.Json;
-using BRASATEC.DataStream;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings.Load;
 
 namespace DordaTia
 {

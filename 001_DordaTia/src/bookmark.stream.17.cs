@@ -1,7 +1,4 @@
-using DordaTia.Panel;
 using Newtonsoft.Json;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings.Load;
 
 namespace DordaTia
 {

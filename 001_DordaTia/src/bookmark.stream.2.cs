@@ -1,7 +1,5 @@
 using DordaTia;
 using Newtonsoft.Json;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings.Load;
 
 namespace DordaTia
 {

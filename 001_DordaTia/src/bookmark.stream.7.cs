@@ -1,14 +1,4 @@
-using DordaTia.Eyelet.Saddle;
-using DordaTia.Eyelet.Stud;
-using DordaTia.Eyelet.Tubing;
-using DordaTia.Eyelet.Wind;
-using DordaTia.Package;
-using DordaTia.Panel;
-using DordaTia.Room;
-using DordaTia.Viewing;
 using Newtonsoft.Json;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings.Load;
 
 namespace DordaTia
 {

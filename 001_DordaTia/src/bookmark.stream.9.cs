@@ -1,8 +1,4 @@
-using DordaTia.ExpressPackage;
-using DordaTia.Panel;
 using Newtonsoft.Json;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings.Load;
 
 namespace DordaTia
 {

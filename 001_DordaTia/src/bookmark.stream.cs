@@ -1,7 +1,4 @@
 using Newtonsoft.Json;
-using DordaTia.SystemLanguage;
-using BRASATEC.ContentEx;
-using BRASATEC.Settings.Load;
 
 namespace DordaTia
 {

@@ -5,7 +5,7 @@ using ShipDesign;
 using BRASATEC_Connector;
 using Rhino.Commands;
 using DordaTia.Marine;
-using QuickGraph;
+using QuikGraph;
 using DordaTia.Structural_Objects;
 using DordaTia.Messages;
 using System.Windows.Forms;

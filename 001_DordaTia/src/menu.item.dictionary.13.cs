@@ -1,4 +1,3 @@
-using DordaTia.ExpressPackage;
 
 namespace DordaTia
 {

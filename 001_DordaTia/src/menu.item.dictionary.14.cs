@@ -1,7 +1,3 @@
-using DordaTia.Eyelet;
-using DordaTia.ExpressPackage;
-using BRASATEC.HandlerLayer;
-using DordaTia.SystemLanguage;
 
 namespace DordaTia
 {

@@ -1,5 +1,3 @@
-using BRASATEC.HandlerLayer;
-using DordaTia.SystemLanguage;
 
 namespace DordaTia
 {

@@ -1,8 +1,4 @@
 using NLog;
-using DordaTia.Eyelet;
-using DordaTia.ExpressPackage;
-using DordaTia.Room;
-using BRASATEC.HandlerLayer;
 
 namespace DordaTia
 {

@@ -1,6 +1,3 @@
-using BRASATEC.HandlerLayer;
-using DordaTia.ExpressPackage;
-using DordaTia.Room;
 
 namespace DordaTia
 {

@@ -1,7 +1,3 @@
-using BRASATEC.HandlerLayer;
-using DordaTia.ExpressPackage;
-using DordaTia.Room;
-using DordaTia.SystemLanguage;
 
 namespace DordaTia
 {

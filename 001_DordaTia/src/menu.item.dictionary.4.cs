@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DordaTia.Viewing;
 
 namespace DordaTia
 {

@@ -1,6 +1,3 @@
-using DordaTia.Eyelet;
-using DordaTia.ExpressPackage;
-using DordaTia.Room;
 
 namespace DordaTia
 {

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
-using QuickGraph;
-using QuickGraph.Algorithms;
+using QuikGraph;
+using QuikGraph.Algorithms;
 using Rhino.Commands;
 using Rhino.Geometry;
 using Rhino.Geometry.Intersect;

@@ -1,10 +1,6 @@
 using Rhino;
-using Rhino.Commands;
 using Rhino.DocObjects;
 using Rhino.Geometry;
-using Rhino.Input;
-using Rhino.Input.Custom;
-using BRASATEC.GenesisConnector.Graph;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
