@@ -21,7 +21,7 @@ namespace MideRo.DataLayer.Elec
             get {return("Cable Support Name Metadata");}
         }
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parm = null;
 
@@ -82,7 +82,7 @@ namespace MideRo.DataLayer.Elec
             GC.KeepAlive(this);
         } //end of GetDataAdapter
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             String parmName;
 			DataColumnCollection cols;
@@ -339,7 +339,7 @@ SelectCommand, parmName, 4000, csv);
             get {return("Cable Support User Defined Attribute Assignments");}
         }
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parm = null;
 
@@ -412,7 +412,7 @@ SelectCommand, parmName, 4000, csv);
             GC.KeepAlive(this);
         } //end of GetDataAdapter
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             String parmName;
 			DataColumnCollection cols;

@@ -144,7 +144,7 @@ namespace MideRo.DataLayer.Elec
 							GenMemEquipElementFromCon(ConnectionGUID2, End2Col);
 							break;
 						}
-					case NAM_ElementDBDirectField.ConnectionName:
+					case NAM_ElementDBDirectField.Connection:
 						{
 							Guid ConnectionGUID;
 							ConnectionGUID = thisCable.VirtualPartElectricalConnectionGUID; 

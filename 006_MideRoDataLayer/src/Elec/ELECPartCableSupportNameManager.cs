@@ -99,7 +99,7 @@ namespace MideRo.DataLayer.Elec
                     case NAM_ElementDBDirectField.ModelDrawing:
                         GenMemDrawingElementFromSpall(dataSet.SpaceAllocationGUID);
                         break;
-                    case NAM_ElementDBDirectField.StockConfiguration:
+                    case NAM_ElementDBDirectField.Configuration:
                         string empty = "";
                         string fieldName = "Name";
                         Type type1 = typeof(ELEC_StockCableSupportConfigurations);

@@ -29,7 +29,7 @@ private int         mcolAssemblyGUID;
 /// Insert and update both call the same update procedure, so that procedure must accept a join GUID
 /// for a new row as well as an existing one.
 /// </summary>
-protected override void GetDataAdapter()
+public override void GetDataAdapter()
 {
 mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
 
@@ -96,7 +96,7 @@ GC.KeepAlive(this);
 /// Each of the three columns must be in the first returned table, or this throws. Each ordinal is
 /// added to the updatable list once, even if this runs again.
 /// </summary>
-protected override void GetOrdinals()
+public override void GetOrdinals()
 {
 mcolCableAssemblyJoinGUID = mDataSet.Tables[0].Columns.IndexOf("CableAssemblyJoinGUID");
 if(mcolCableAssemblyJoinGUID == -1)

@@ -18,7 +18,7 @@ namespace MideRo.DataLayer.Elec
 		private int mcolParentCableGroupGUID;
 		private int mcolIsEMCRating;
 		private int mcolEMCRatingGUID;
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter RowVersionParameter = null;
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -93,7 +93,7 @@ namespace MideRo.DataLayer.Elec
 		/// Resolves the column positions from the first table and throws if any expected column is
 		/// missing. Until it finishes, mGotOrdinals stays false and the col* accessors throw.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			if ((mcolCableGroupGUID = mDataSet.Tables[0].Columns.IndexOf("CableGroupGUID")) == -1) 
 				throw (new Exception("Column CableGroupGUID not being returned to dataset " + GetType().Name));

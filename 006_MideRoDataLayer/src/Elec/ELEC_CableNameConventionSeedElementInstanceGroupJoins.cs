@@ -22,7 +22,7 @@ namespace MideRo.DataLayer.Elec
     /// <summary>
     /// This Method populates the DataAdapter
     /// </summary>
-    protected override void GetDataAdapter()
+    public override void GetDataAdapter()
     {
       // Only the array select is set; the single-row and select-all texts are empty, and
       // mRetrieveDataAsArray makes reads go through the array procedure.
@@ -63,7 +63,7 @@ namespace MideRo.DataLayer.Elec
     /// <summary>
     /// This method gets the ordinals (column numbers) of the columns.
     /// </summary>
-    protected override void GetOrdinals()
+    public override void GetOrdinals()
     {
       // Ordinals are read from the first table only; a missing column throws at once instead of
       // failing later on a bad index.

@@ -19,7 +19,7 @@ namespace MideRo.DataLayer.Elec
 
     public override string UserFriendlyClassName => "Cable Segment Elements";
 
-    protected override void GetDataAdapter()
+    public override void GetDataAdapter()
     {
       string paraused;
       mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -110,7 +110,7 @@ namespace MideRo.DataLayer.Elec
       GC.KeepAlive(this);
     }
 
-    protected override void GetOrdinals()
+    public override void GetOrdinals()
     {
       {
         string colname = "CableSegmentElementGUID";

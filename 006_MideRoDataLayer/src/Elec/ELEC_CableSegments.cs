@@ -36,7 +36,7 @@ namespace MideRo.DataLayer.Elec
 		///  You cannot remove this method. However, if you are happy with the default CRUD then you do not have to include it in your partial class
 		///  and the default method will be used.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			try
 			{
@@ -130,7 +130,7 @@ namespace MideRo.DataLayer.Elec
 		/// You cannot remove this method. However, if you are happy with the default method then you do not have to include it in your partial class
 		/// and the default method will be used.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Every mapped column must be present in the first table returned by the procedure. If
 			// any is missing, the method throws before mGotOrdinals is set, so the col...

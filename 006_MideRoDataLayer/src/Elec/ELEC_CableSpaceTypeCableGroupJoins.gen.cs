@@ -178,7 +178,7 @@ public class ELEC_CableSpaceTypeCableGroupJoins : BelviNor
 		//=========================================================================
 
 
-protected override void GetDataAdapter()
+public override void GetDataAdapter()
 {
 	IDataParameter paramRetVal = null;	// do not delete!!!! or assign anything to this other than null
 
@@ -221,7 +221,7 @@ protected override void GetDataAdapter()
 	//=========================================================================
 
 
-protected override void GetOrdinals()
+public override void GetOrdinals()
 {
 	mcolCableSpaceTypeCableGroupJoinGUID = mDataSet.Tables[0].Columns.IndexOf("CableSpaceTypeCableGroupJoinGUID");
 	if (mcolCableSpaceTypeCableGroupJoinGUID == -1) throw new Exception("Column CableSpaceTypeCableGroupJoinGUID not being returned to dataset " + GetType().Name);

@@ -269,7 +269,7 @@ get
 
 
 
-protected override void GetDataAdapter()
+public override void GetDataAdapter()
 {
 	// Keep this as null: the parameter is reused below to capture the RowVersion parameters.
 	IDataParameter paramRetVal = null;	// do not delete!!!! or assign anything to this other than null
@@ -338,7 +338,7 @@ protected override void GetDataAdapter()
 	//=========================================================================
 
 
-protected override void GetOrdinals()
+public override void GetOrdinals()
 {
 	mcolCableSpaceTypeGUID = mDataSet.Tables[0].Columns.IndexOf("CableSpaceTypeGUID");
 	// Fails at Fill time if the procedure stops returning an expected column. Without this,

@@ -21,7 +21,7 @@ namespace MideRo.DataLayer.Elec {
         /// array select has a command text, and the one-row and all-rows selects are left empty, so
         /// rows are loaded only through the Fill methods below that set their own select command.
         /// </summary>
-        protected override void GetDataAdapter() {
+        public override void GetDataAdapter() {
             System.Data.IDataParameter _rowVersionParameter = ((System.Data.IDataParameter)(null));
             this.mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(this.mConnection.Connection);
             this.mBaseSelectOneCommandText = "";
@@ -78,7 +78,7 @@ namespace MideRo.DataLayer.Elec {
         /// is set only after every column is found, so the col* accessors stay blocked after a
         /// partial failure.
         /// </summary>
-        protected override void GetOrdinals() {
+        public override void GetOrdinals() {
             if ((this.mDataSet.Tables[0].Columns.IndexOf("CableSpaceGUID") == -1)) {
                 throw new System.Exception(("Column CableSpaceGUID not being returned to dataset " + this.GetType().Name));
             }

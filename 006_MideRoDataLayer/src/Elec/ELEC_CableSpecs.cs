@@ -42,7 +42,7 @@ namespace MideRo.DataLayer.Elec
 		// COLNAME   (STRING)     - The column in the table that uses the code
 		// COUNT     (INT )     - The number of records that use the code.
         // LATESTUSE (DATETIME) -  describes the date of the latest row used
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
 
             IDataParameter param  = null;
@@ -125,7 +125,7 @@ namespace MideRo.DataLayer.Elec
         /// Looks up each column by name after a fill and throws if the procedure no longer returns
         /// it, instead of reading the wrong column later.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
 
 

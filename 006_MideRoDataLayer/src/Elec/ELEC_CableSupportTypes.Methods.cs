@@ -11,7 +11,7 @@ namespace MideRo.DataLayer.Elec
         /// Parameter names must match the stored procedure parameters and the dataset column names,
         /// since the adapter binds them by name.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             System.Data.IDataParameter o_param = null;
 		
@@ -83,7 +83,7 @@ namespace MideRo.DataLayer.Elec
         /// Maps column names to ordinals after a fill. Any missing column throws at once, rather
         /// than failing later inside a property.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             this.mcolCableSupportTypeGUID = this.mDataSet.Tables[0].Columns.IndexOf("CableSupportTypeGUID");
             if(this.mcolCableSupportTypeGUID == -1)

@@ -31,7 +31,7 @@ namespace MideRo.DataLayer.Elec
 		// COLNAME   (STRING)     - The column in the table that uses the code
 		// COUNT     (INT )     - The number of records that use the code.
         // LATESTUSE (DATETIME) -  describes the date of the latest row used
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
 
             IDataParameter param  = null;
@@ -98,7 +98,7 @@ namespace MideRo.DataLayer.Elec
             GC.KeepAlive(this);
         }
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
 
 

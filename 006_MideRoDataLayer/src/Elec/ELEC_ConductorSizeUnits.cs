@@ -36,16 +36,16 @@ namespace MideRo.DataLayer.Elec
 		static ELEC_ConductorSizeUnits() 
 		{ 
 			UnitStrs[(int)ELEC_ConductorSizeUnit.AWG] = "AWG"; 
-			UnitStrs[(int)ELEC_ConductorSizeUnit.KCMIL] = "mcm"; 
-			UnitStrs[(int)ELEC_ConductorSizeUnit.SQMM] = "mm²"; 
-			UnitStrs[(int)ELEC_ConductorSizeUnit.OD_MM] = "mm"; 
-			UnitStrs[(int)ELEC_ConductorSizeUnit.OD_IN] = "in"; 
+			UnitStrs[(int)ELEC_ConductorSizeUnit.MCM] = "mcm"; 
+			UnitStrs[(int)ELEC_ConductorSizeUnit.MM2] = "mm²"; 
+			UnitStrs[(int)ELEC_ConductorSizeUnit.ODmm] = "mm"; 
+			UnitStrs[(int)ELEC_ConductorSizeUnit.ODin] = "in"; 
 
 			isMetric[(int)ELEC_ConductorSizeUnit.AWG] = true;
-			isMetric[(int)ELEC_ConductorSizeUnit.KCMIL] = false;
-			isMetric[(int)ELEC_ConductorSizeUnit.SQMM] = false;
-			isMetric[(int)ELEC_ConductorSizeUnit.OD_MM] = true;
-			isMetric[(int)ELEC_ConductorSizeUnit.OD_IN] = true;
+			isMetric[(int)ELEC_ConductorSizeUnit.MCM] = false;
+			isMetric[(int)ELEC_ConductorSizeUnit.MM2] = false;
+			isMetric[(int)ELEC_ConductorSizeUnit.ODmm] = true;
+			isMetric[(int)ELEC_ConductorSizeUnit.ODin] = true;
 			isMetric[(int)ELEC_ConductorSizeUnit.INVALID] = false;
 		}
 
@@ -110,21 +110,21 @@ namespace MideRo.DataLayer.Elec
 					else
 						return -39 * (Math.Log(value_mm/GAUGE_36_OD_MM) / Math.Log(AWG_RATIO)) + GAUGE_36_AWG;
 
-				case ELEC_ConductorSizeUnit.KCMIL:
+				case ELEC_ConductorSizeUnit.MCM:
 					// Diameter in mils squared gives circular mils; 1 in = 1000 mils → 1,000,000
 					// cmil → 1000 kcmil.
 					double value_mils = GEN_LengthUnits.FromMM(value_mm, GEN_LengthUnit.IN) * 1000; //convert from mm to mils
 					double value_cmils = Math.Pow(value_mils,2); // convert from mils to cmils
 					return (value_cmils/1000); //convert from cmils to kcmils
 	
-				case ELEC_ConductorSizeUnit.SQMM:
+				case ELEC_ConductorSizeUnit.MM2:
 					// Area of a circle of that diameter; 2 mm gives about 3.1416 mm².
 					return Math.PI *  (Math.Pow(value_mm/2,2));
 
-				case ELEC_ConductorSizeUnit.OD_MM:
+				case ELEC_ConductorSizeUnit.ODmm:
 					return value_mm;
 
-				case ELEC_ConductorSizeUnit.OD_IN:
+				case ELEC_ConductorSizeUnit.ODin:
 					return GEN_LengthUnits.FromMM(value_mm, GEN_LengthUnit.IN);
 				default:
 					throw new ArgumentException("Unknown ELEC_ConductorSizeUnit value.", "toUnits");
@@ -141,20 +141,20 @@ namespace MideRo.DataLayer.Elec
 					// × 92 = 11.684 mm.
 					return GAUGE_36_OD_MM * Math.Pow(AWG_RATIO, ((GAUGE_36_AWG-value) / (GAUGE_36_AWG-GAUGE_4_AWG)));
      
-				case ELEC_ConductorSizeUnit.KCMIL:
+				case ELEC_ConductorSizeUnit.MCM:
 					// The square root of circular mils is the diameter in mils; 1000 kcmil → 1000
 					// mils → 1 in → 25.4 mm.
 					double value_cmils = Math.Sqrt(value*1000); // convert to mils
 					return GEN_LengthUnits.ToMM(value_cmils/1000, GEN_LengthUnit.IN); // convert to mm
                     
-				case ELEC_ConductorSizeUnit.SQMM:
+				case ELEC_ConductorSizeUnit.MM2:
 					// Inverse of πd²/4; π mm² gives 2 mm.
 					return Math.Sqrt((4*value) / Math.PI);
 
-				case ELEC_ConductorSizeUnit.OD_MM:
+				case ELEC_ConductorSizeUnit.ODmm:
 					return value;
 
-				case ELEC_ConductorSizeUnit.OD_IN:
+				case ELEC_ConductorSizeUnit.ODin:
 					return GEN_LengthUnits.ToMM(value, GEN_LengthUnit.IN);
 
 				default:

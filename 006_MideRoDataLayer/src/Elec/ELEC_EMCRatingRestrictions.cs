@@ -18,7 +18,7 @@ private int		mcolMinimumDistance_mm;
 private int		mcolRelaxLength_mm;
 #endregion
 #region "Dataset sql cmds and params"
-protected override void GetDataAdapter()
+public override void GetDataAdapter()
 {
 	IDataParameter ip = null;
 	mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -76,7 +76,7 @@ protected override void GetDataAdapter()
 /// Resolves every column ordinal from the first table and throws if any is absent, so the property
 /// accessors never read with a missing index.
 /// </summary>
-protected override void GetOrdinals()
+public override void GetOrdinals()
 {
 
 	mcolEMCRatingRestrictionGUID = mDataSet.Tables[0].Columns.IndexOf("EMCRatingRestrictionGUID");

@@ -26,7 +26,7 @@ namespace MideRo.DataLayer.Elec
         #endregion
         #region Protected Functions
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(mConnection.Connection);
 
@@ -60,7 +60,7 @@ namespace MideRo.DataLayer.Elec
             GC.KeepAlive(this);
         }
         
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             #region colFillRatioGUID
             

@@ -26,7 +26,7 @@ namespace MideRo.DataLayer.Elec {
 		#endregion
 
 		#region Data adapter
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			// Single-row and select-all texts stay empty because this set is only read through the
 			// array procedure or the named fill procedures below.
@@ -101,7 +101,7 @@ namespace MideRo.DataLayer.Elec {
 
 			System.GC.KeepAlive(this);
 		}
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Ordinals are looked up by name on every fill, so column order in the result set does
 			// not matter. Only a missing column is an error.
@@ -293,7 +293,7 @@ namespace MideRo.DataLayer.Elec {
 				ptable = MideRo.DataLayer.Gen.Utilities.arr_to_distinct_tvp(pks);
 				// If data has already been filled at data level and no keys remain, no query runs.
 				// The method returns 0 and no further fill is queued.
-				if (mMaxPrevFill >= (int) MideRo.DataLayer.Gen.FillLevel.DataLevel && ptable.Rows.Count == 0)
+				if (mMaxPrevFill >= (int) DataLevel && ptable.Rows.Count == 0)
 				{
 					QueueNextFill = false;
 					return 0;
@@ -303,7 +303,7 @@ namespace MideRo.DataLayer.Elec {
 			else
 			{
 				pks_csv = MideRo.DataLayer.Gen.Utilities.arr_to_csv(pks);
-				if (mMaxPrevFill >= (int) MideRo.DataLayer.Gen.FillLevel.DataLevel && pks_csv.Length == 0)
+				if (mMaxPrevFill >= (int) DataLevel && pks_csv.Length == 0)
 				{
 					QueueNextFill = false;
 					return 0;

@@ -19,7 +19,7 @@ namespace MideRo.DataLayer.Elec
         private int mcolLength_mm;
 
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             System.Data.IDataParameter oParameter = null;
 
@@ -124,7 +124,7 @@ namespace MideRo.DataLayer.Elec
         }
 
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
 
 

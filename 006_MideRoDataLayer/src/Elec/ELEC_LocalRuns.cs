@@ -30,7 +30,7 @@ namespace MideRo.DataLayer.Elec {
 		#endregion
 
 		#region Data adapter
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			System.Data.IDataParameter parameter = null;
 			// Only array retrieval is enabled; the single-row and select-all texts stay empty.
@@ -132,7 +132,7 @@ namespace MideRo.DataLayer.Elec {
 
 			System.GC.KeepAlive(this);
 		}
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Each column is looked up by name and must be present; a missing column throws here
 			// rather than on first use.

@@ -27,7 +27,7 @@ namespace MideRo.DataLayer.Elec {
 		/// Get IDataAdapter
 		/// </summary>
 
-		protected override void GetDataAdapter() {
+		public override void GetDataAdapter() {
 			// Builds the adapter and binds each command to its stored procedure. Only the array
 			// select is set; single-row and select-all texts are left empty, so rows are retrieved
 			// by key lists.
@@ -97,7 +97,7 @@ namespace MideRo.DataLayer.Elec {
 			GC.KeepAlive(this);
 		}
 
-		protected override void GetOrdinals() {
+		public override void GetOrdinals() {
 			// Looks up each column by name in the first table. A missing core column throws at
 			// once rather than letting later property access read the wrong ordinal.
 			mcolPartCableSupportStringAttributeValueGUID = mDataSet.Tables[0].Columns.IndexOf("PartCableSupportStringAttributeValueGUID");

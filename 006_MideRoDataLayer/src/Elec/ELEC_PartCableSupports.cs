@@ -35,7 +35,7 @@ namespace MideRo.DataLayer.Elec
         /// Sets up the adapter, its stored procedures and their parameter lists. Insert and update
         /// declare the same columns in the same order, and delete takes only the key.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             System.Data.IDataParameter param = null;
 
@@ -132,7 +132,7 @@ namespace MideRo.DataLayer.Elec
             System.GC.KeepAlive(this);
         }
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
 
             // The core columns are mandatory. A result set without any one of them throws, naming

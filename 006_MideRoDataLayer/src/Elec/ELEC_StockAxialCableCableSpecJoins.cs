@@ -22,7 +22,7 @@ namespace MideRo.DataLayer.Elec
 		private int mcolCableSpecGUID;
 		#endregion
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter param = null;
 
@@ -78,7 +78,7 @@ namespace MideRo.DataLayer.Elec
 		/// Resolves column positions by name after a fill; any column the select procedure stops
 		/// returning fails here rather than later in a property.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mcolStockAxialCableCableSpecJoinGUID = mDataSet.Tables[0].Columns.IndexOf("StockAxialCableCableSpecJoinGUID");
 			if(mcolStockAxialCableCableSpecJoinGUID == -1)

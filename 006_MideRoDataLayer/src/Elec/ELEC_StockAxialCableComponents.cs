@@ -24,7 +24,7 @@ namespace MideRo.DataLayer.Elec
 		private int mcolStockDielectricGUID;
 		#endregion
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter param = null;
 
@@ -99,7 +99,7 @@ namespace MideRo.DataLayer.Elec
 		/// Resolves all five column positions by name after a fill; a missing column throws with
 		/// the set's type name.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mcolStockAxialCableComponentGUID = mDataSet.Tables[0].Columns.IndexOf("StockAxialCableComponentGUID");
 			if(mcolStockAxialCableComponentGUID == -1)

@@ -21,7 +21,7 @@ namespace MideRo.DataLayer.Elec
 		private int mcolAttributeValue;
 		private int mcolStringAttributeName;
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter param = null;
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -50,7 +50,7 @@ namespace MideRo.DataLayer.Elec
         }
 
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
 			mcolStockAxialCableStringAttributeValueGUID = mDataSet.Tables[0].Columns.IndexOf("StockAxialCableStringAttributeValueGUID");
 			if (mcolStockAxialCableStringAttributeValueGUID == -1) 

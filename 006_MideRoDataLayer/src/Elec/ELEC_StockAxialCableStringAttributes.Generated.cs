@@ -21,7 +21,7 @@ namespace MideRo.DataLayer.Elec
 		private int mcolDefaultValue;
 		private int mcolStringAttributeName;
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter param = null;
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -55,7 +55,7 @@ namespace MideRo.DataLayer.Elec
         }
 
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
 			mcolStockAxialCableStringAttributeGUID = mDataSet.Tables[0].Columns.IndexOf("StockAxialCableStringAttributeGUID");
 			if (mcolStockAxialCableStringAttributeGUID == -1) 

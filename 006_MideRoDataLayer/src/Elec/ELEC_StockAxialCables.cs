@@ -463,7 +463,7 @@ namespace MideRo.DataLayer.Elec
 				return TableNameAsText;
 			}
 		}
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter parm = null;
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -543,7 +543,7 @@ namespace MideRo.DataLayer.Elec
 			// Keeps this instance reachable until the adapter setup above is complete.
 			GC.KeepAlive(this);
 		}
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// All columns are looked up by name in the first table, so their order in the
 			// procedure result does not matter, but a missing column fails the whole fill.

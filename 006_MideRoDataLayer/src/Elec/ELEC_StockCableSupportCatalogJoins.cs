@@ -72,7 +72,7 @@ namespace MideRo.DataLayer.Elec {
         /// This is typically called by the <see cref="Fill"/> method, when actually executing a database pull.
         /// </summary>
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             #region Local Variables
 
@@ -127,7 +127,7 @@ namespace MideRo.DataLayer.Elec {
         /// Caches the <see cref="System.Data.DataSet"/> column ordinals.
         /// This method is typically executed within the <see cref="Fill"/> method.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             #region Local Variables
 

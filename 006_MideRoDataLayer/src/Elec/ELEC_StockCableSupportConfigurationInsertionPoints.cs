@@ -16,7 +16,7 @@ namespace MideRo.DataLayer.Elec
         private int mcolPoint;
         private int mcolSequence;
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             System.Data.IDataParameter p = null;
 
@@ -71,7 +71,7 @@ namespace MideRo.DataLayer.Elec
         /// Throws if the result set lacks any of the four columns, and adds each one to the
         /// updatable columns just once, so running it after every fill does not add duplicates.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // see if we are expecting certain columns to be returned
             if ((mcolStockCableSupportConfigurationInsertionPointGUID = mDataSet.Tables[0].Columns.IndexOf("StockCableSupportConfigurationInsertionPointGUID")) == -1)

@@ -24,7 +24,7 @@ namespace MideRo.DataLayer.Elec
     /// select-all command texts stay empty, and writes go through the add, update and delete stored
     /// procedures.
     /// </summary>
-    protected override void GetDataAdapter()
+    public override void GetDataAdapter()
     {
       IDataParameter param=null;
       mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -87,7 +87,7 @@ namespace MideRo.DataLayer.Elec
     /// missing column throws, naming this dataset type. The ordinals are only valid after this has
     /// run, which the col* properties check through mGotOrdinals.
     /// </summary>
-    protected override void GetOrdinals()
+    public override void GetOrdinals()
     {
       mcolStockCableSupportConfigurationGUID=mDataSet.Tables[0].Columns.IndexOf("StockCableSupportConfigurationGUID");
       if(mcolStockCableSupportConfigurationGUID==-1)

@@ -24,7 +24,7 @@ namespace MideRo.DataLayer.Elec
 		/// and the insert and update commands both call the same Add procedure, so that procedure
 		/// receives the same parameters for a new row as for a changed one.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
 
@@ -83,7 +83,7 @@ namespace MideRo.DataLayer.Elec
 			GC.KeepAlive(this);
 		} //GetDataAdapter
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Columns are located by name rather than position, so the select procedure may return
 			// them in any order; a missing required column fails at once instead of on first

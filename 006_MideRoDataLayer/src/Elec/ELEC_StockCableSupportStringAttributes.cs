@@ -19,7 +19,7 @@ namespace MideRo.DataLayer.Elec
 	  private int mcolCableSupportTypeGUID;
 	  private int mcolStringAttributeName;
 
-	  protected override void GetDataAdapter()
+	  public override void GetDataAdapter()
 	  {
 	    IDataParameter param = null;
 	    mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -70,7 +70,7 @@ namespace MideRo.DataLayer.Elec
 	    GC.KeepAlive(this);
 	  }
 
-	  protected override void GetOrdinals()
+	  public override void GetOrdinals()
 	  {
 	    mcolStockCableSupportStringAttributeGUID = mDataSet.Tables[0].Columns.IndexOf("StockCableSupportStringAttributeGUID");
 	    if (mcolStockCableSupportStringAttributeGUID == -1)

@@ -19,7 +19,7 @@ namespace MideRo.DataLayer.Elec
 		private int mcolDetails;  ///< Holds the result set column ordinal.
 
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
 
@@ -66,7 +66,7 @@ namespace MideRo.DataLayer.Elec
 			GC.KeepAlive(this);
 		} //GetDataAdapter
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// All four columns are required at every data level; a missing one throws as soon as
 			// the result is read.

@@ -20,7 +20,7 @@ namespace MideRo.DataLayer.Elec
         /// <summary>
         /// The links carry no row version, so update and delete are matched by key only.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parameter = null;
             this.mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(this.mConnection.Connection);
@@ -57,7 +57,7 @@ namespace MideRo.DataLayer.Elec
         /// The link key, the cable key and the spec key must all come back from the select, or the
         /// fill fails with the missing column named.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             //Get Column Ordinals;
             this.mcolStockCompositeCableCableSpecJoinGUID = this.mDataSet.Tables[0].Columns.IndexOf("StockCompositeCableCableSpecJoinGUID");

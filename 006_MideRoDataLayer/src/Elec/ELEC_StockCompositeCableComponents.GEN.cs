@@ -38,7 +38,7 @@ namespace MideRo.DataLayer.Elec
 		/// <summary>
 		/// Creates a copy of a IDataAdapter object for communicating with the database.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter parKey = null;
 
@@ -133,7 +133,7 @@ namespace MideRo.DataLayer.Elec
 		/// <summary>
 		/// Retrieves the column ordinals for a given IDataReader, used for strong-typed Datasets.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 
 			// Runs once per fill: every column must come back from the stored procedure, or this

@@ -36,7 +36,7 @@ namespace MideRo.DataLayer.Elec {
 		/// <summary>
 		/// Reading the results of the stored procedure into the dataset, manually/programmatically define the types of the underlying database parameters, since they are not being retrieved from the database server during this method by using it to read database parameter meta-data, since that is slower since it requires more round trips to the database.
 		/// </summary>
-		protected override void GetDataAdapter() {
+		public override void GetDataAdapter() {
 
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
 			mBaseSelectOneCommandText = string.Empty;
@@ -78,7 +78,7 @@ namespace MideRo.DataLayer.Elec {
 		/// <summary>
 		/// Gets the ordinal positions of the columns the database server is returning for each row and stores them in private variables, so that later lookups can be done by index. Throws an exception when a required column is missing.
 		/// </summary>
-		protected override void GetOrdinals() {
+		public override void GetOrdinals() {
 			// Ordinals are resolved by column name, so all four base columns must come back or
 			// loading throws.
 			mcolStockCompositeCableStringAttributeValueGUID = mDataSet.Tables[0].Columns.IndexOf("StockCompositeCableStringAttributeValueGUID");

@@ -23,7 +23,7 @@ namespace MideRo.DataLayer.Elec
         /// through the array procedure only. The one-row and all-rows select texts stay empty, so
         /// reads go by key lists.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parameter = null;
             this.mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(this.mConnection.Connection);
@@ -94,7 +94,7 @@ namespace MideRo.DataLayer.Elec
         /// present, or an exception names the missing one. Each position is added once to the
         /// updatable list, so a repeated call adds no duplicates.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             //Get Column Ordinals;
             this.mcolStockCompositeCableGUID = this.mDataSet.Tables[0].Columns.IndexOf("StockCompositeCableGUID");

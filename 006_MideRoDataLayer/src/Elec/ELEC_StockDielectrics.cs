@@ -22,7 +22,7 @@ namespace MideRo.DataLayer.Elec
         /// Parameter names must match the procedure parameter names, and the string sizes (100 for
         /// the name, 255 for the description) cap what each one takes.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
             mBaseSelectOneCommandText = string.Empty;
@@ -97,7 +97,7 @@ namespace MideRo.DataLayer.Elec
         /// once. A missing column throws, so a procedure that drops a column fails here and not on
         /// a later read.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             mcolStockDielectricGUID = mDataSet.Tables[0].Columns.IndexOf("StockDielectricGUID");
             if (mcolStockDielectricGUID == -1)

@@ -20,7 +20,7 @@ namespace MideRo.DataLayer.Elec
         int mcolFibreModeID;
 
 		
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter param = null;
 			
@@ -92,7 +92,7 @@ namespace MideRo.DataLayer.Elec
 
 			GC.KeepAlive(this);
 		}
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// A missing column throws at once instead of leaving a -1 ordinal that would index the
 			// wrong column later.

@@ -27,7 +27,7 @@ public class ELEC_StockFibreCableStringAttributeValues : BelviNor, IStringAttrib
 	private int mcolAttributeValue;
 	private int mcolStringAttributeName;
 
-	protected override void GetDataAdapter( )
+	public override void GetDataAdapter( )
 	{
 		//Need to initialize to tell whether the insert/delete/delete statements are customized or not
 		IDataParameter myStatusParam = null;
@@ -83,7 +83,7 @@ public class ELEC_StockFibreCableStringAttributeValues : BelviNor, IStringAttrib
 	}
 
 	
-	protected override void GetOrdinals( )
+	public override void GetOrdinals( )
 	{
 		mcolStockFibreCableStringAttributeValueGUID = mDataSet.Tables[0].Columns.IndexOf("StockFibreCableStringAttributeValueGUID");
 		if (mcolStockFibreCableStringAttributeValueGUID == -1)

@@ -27,7 +27,7 @@ public class ELEC_StockFibreCableStringAttributes : BelviNor, IStockStringAttrib
 	private int mcolDefaultValue;
 	private int mcolStringAttributeName;
 
-	protected override void GetDataAdapter( )
+	public override void GetDataAdapter( )
 	{
 		//Need to initialize to tell whether the insert/delete/delete statements are customized or not
 		IDataParameter myStatusParam = null;
@@ -109,7 +109,7 @@ public class ELEC_StockFibreCableStringAttributes : BelviNor, IStockStringAttrib
 	/// Looks up column positions by name after a fill. The four table columns must always be
 	/// present; a missing one throws.
 	/// </summary>
-	protected override void GetOrdinals( )
+	public override void GetOrdinals( )
 	{
 		mcolStockFibreCableStringAttributeGUID = mDataSet.Tables[0].Columns.IndexOf("StockFibreCableStringAttributeGUID");
 		if (mcolStockFibreCableStringAttributeGUID == -1)

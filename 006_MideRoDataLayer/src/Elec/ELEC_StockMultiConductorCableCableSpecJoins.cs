@@ -23,7 +23,7 @@ namespace MideRo.DataLayer.Elec
 		/// GUID columns, delete takes only the primary key, and every command also gets the acting
 		/// user's GUID.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter _parameter = null;
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -58,7 +58,7 @@ namespace MideRo.DataLayer.Elec
 		/// any expected column is missing, so a procedure that stops returning a column fails here
 		/// rather than at first access.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mcolStockMultiConductorCableCableSpecJoinGUID = mDataSet.Tables[0].Columns.IndexOf("StockMultiConductorCableCableSpecJoinGUID");
 			if (mcolStockMultiConductorCableCableSpecJoinGUID == -1)

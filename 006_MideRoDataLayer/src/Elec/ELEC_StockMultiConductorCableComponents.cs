@@ -24,7 +24,7 @@ namespace MideRo.DataLayer.Elec
 		/// Unlike the spec links, every command here carries a RowVersion timestamp used for
 		/// concurrency checks.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter _parameter = null;
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -63,7 +63,7 @@ namespace MideRo.DataLayer.Elec
 			_parameter = Utilities.AddParameterTimestamp(mDataAdapter.DeleteCommand, "RowVersion");
 			GC.KeepAlive(this);
 		}
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mcolStockMultiConductorCableComponentGUID = mDataSet.Tables[0].Columns.IndexOf("StockMultiConductorCableComponentGUID");
 			if (mcolStockMultiConductorCableComponentGUID == -1)

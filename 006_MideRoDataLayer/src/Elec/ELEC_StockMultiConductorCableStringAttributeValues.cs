@@ -56,7 +56,7 @@ using MideRo.DataLayer.Gen;
         /// (e.g. some SelectOne ones don't have this property because the same stored procedure is used
         /// for all SelectOne cases).
         /// </remarks>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             System.Data.IDataParameter parameter = null;
             // The adapter must exist before the commands below are attached to it.
@@ -98,7 +98,7 @@ using MideRo.DataLayer.Gen;
         /// <summary>
         ///  Get the ordinal numbers of the columns that have the names defined at the top of the class.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             mcolStockMultiConductorCableStringAttributeValueGUID = mDataSet.Tables[0].Columns.IndexOf("StockMultiConductorCableStringAttributeValueGUID");
             if (mcolStockMultiConductorCableStringAttributeValueGUID == -1)

@@ -56,7 +56,7 @@ using MideRo.DataLayer.Gen;
         /// (e.g. some SelectOne ones don't have this property because the same stored procedure is used
         /// for all SelectOne cases).
         /// </remarks>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             System.Data.IDataParameter parameter = null;
             // The adapter comes from the connection so it matches the provider in use. Every
@@ -121,7 +121,7 @@ using MideRo.DataLayer.Gen;
         /// <summary>
         ///  Get the ordinal numbers of the columns that have the names defined at the top of the class.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // Ordinals are looked up by name, so the procedure may return columns in any order. A
             // missing key column is fatal because every typed property depends on it.

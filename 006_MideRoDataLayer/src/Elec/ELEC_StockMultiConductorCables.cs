@@ -21,7 +21,7 @@ namespace MideRo.DataLayer.Elec {
         private int mcolPlenum;
         private int mcolBendRadiusFactor;
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             mDataAdapter = global::MideRo.DataLayer.Gen.Utilities.GetDataAdapter(mConnection.Connection);
             mBaseSelectOneCommandText = "";
@@ -121,7 +121,7 @@ namespace MideRo.DataLayer.Elec {
         /// required: a missing one throws, naming this class. Each found ordinal is added once to
         /// the updatable list, so repeated calls add no duplicates.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             mcolStockMultiConductorCableGUID = mDataSet.Tables[0].Columns.IndexOf("StockMultiConductorCableGUID");
             if ((mcolStockMultiConductorCableGUID == -1)) {

@@ -15,7 +15,7 @@ namespace MideRo.DataLayer.Elec
 		private int mcolStockShieldGUID;
 		private int mcolStockShieldName;
 		private int mcolDescription;
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter objP;
 
@@ -60,7 +60,7 @@ namespace MideRo.DataLayer.Elec
 			Utilities.AddParameterTimestamp(this.mDataAdapter.DeleteCommand, "RowVersion");
 			System.GC.KeepAlive(this);
 		}
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Each required column must be present in the first table; a missing one throws here
 			// rather than failing later on a -1 ordinal.

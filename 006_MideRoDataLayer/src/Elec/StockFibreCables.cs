@@ -32,7 +32,7 @@ namespace MideRo.DataLayer.Elec {
         /// <summary>
         /// Gets called from Fill(). Don't call it directly. All info is fetched from the class definition
         /// </summary>
-        protected override void GetDataAdapter() {
+        public override void GetDataAdapter() {
             // The param variable is only used to set the direction of the two row version
             // parameters further down.
             IDataParameter param=null;
@@ -93,7 +93,7 @@ namespace MideRo.DataLayer.Elec {
         /// <summary>
         /// Gets called from Fill(). Don't call it directly. All info is fetched from the class definition
         /// </summary>
-        protected override void GetOrdinals() {
+        public override void GetOrdinals() {
             // A column the select procedure does not return raises an error here rather than
             // surfacing later as an index of -1 in the property accessors.
             mcolStockFibreCableGUID = mDataSet.Tables[0].Columns.IndexOf( "StockFibreCableGUID" );
@@ -498,7 +498,7 @@ namespace MideRo.DataLayer.Elec {
         /// <summary>
         /// Gets called from Fill(). Don't call it directly. All info is fetched from the class definition
         /// </summary>
-        protected override void GetDataAdapter() {
+        public override void GetDataAdapter() {
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
             mBaseSelectOneCommandText = string.Empty;
             mBaseSelectArrayCommandText = "ELEC_spStockFibreCableCableSpecJoinGetArray";
@@ -525,7 +525,7 @@ namespace MideRo.DataLayer.Elec {
         /// <summary>
         /// Gets called from Fill(). Don't call it directly. All info is fetched from the class definition
         /// </summary>
-        protected override void GetOrdinals() {
+        public override void GetOrdinals() {
             mcolStockFibreCableCableSpecJoinGUID = mDataSet.Tables[0].Columns.IndexOf( "StockFibreCableCableSpecJoinGUID" );
             if( mcolStockFibreCableCableSpecJoinGUID == -1 ) {
                 throw new Exception( "Column StockFibreCableCableSpecJoinGUID not being returned to dataset " + this.GetType().Name );
@@ -675,7 +675,7 @@ namespace MideRo.DataLayer.Elec {
                 // An empty key set skips the round trip only when a fill has been queued and data
                 // at this level or higher has already been loaded. The queue flag is cleared and 0
                 // rows are reported.
-                if( QueueNextFill == true && MaximumPrevFill >= (int)DataLevel && pk_structured.Rows.Count == 0 ) {
+                if( QueueNextFill == true && mMaxPrevFill >= (int)DataLevel && pk_structured.Rows.Count == 0 ) {
                     QueueNextFill = false;
                     return 0;
                 }
@@ -684,7 +684,7 @@ namespace MideRo.DataLayer.Elec {
                 pk_csv = Utilities.arr_to_csv( pks );
                 // This is the same skip rule as for the table-valued path, with an empty string
                 // standing for an empty key set.
-                if( QueueNextFill == true && MaximumPrevFill >= (int)DataLevel && pk_csv.Length == 0 ) {
+                if( QueueNextFill == true && mMaxPrevFill >= (int)DataLevel && pk_csv.Length == 0 ) {
                     QueueNextFill = false;
                     return 0;
                 }

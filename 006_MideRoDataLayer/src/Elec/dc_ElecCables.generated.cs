@@ -40,7 +40,7 @@ namespace MideRo.DataLayer.Elec
 		/// before base.GetDataAdapter runs, because the base call comes after them and may read
 		/// them.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter param=null;
 			
@@ -203,7 +203,7 @@ namespace MideRo.DataLayer.Elec
 		/// an exception names the missing column and this type. Each required ordinal is recorded
 		/// once in mUpdatableColumnOrdinals, so repeated calls add no duplicates.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mcolCableGUID = mDataSet.Tables[0].Columns.IndexOf("CableGUID");
 			if (mcolCableGUID == -1)

@@ -20,7 +20,7 @@ namespace MideRo.DataLayer.Elec {
         private int mcolMaxExtents;
         private int mcolDwgHashData;
         
-        protected override void GetDataAdapter() {
+        public override void GetDataAdapter() {
             //Get a new data adapter
             System.Data.IDataParameter paraRowVersion = null;
             mDataAdapter = global::MideRo.DataLayer.Gen.Utilities.GetDataAdapter(mConnection.Connection);
@@ -125,7 +125,7 @@ namespace MideRo.DataLayer.Elec {
             GC.KeepAlive(this);
         }
         
-        protected override void GetOrdinals() {
+        public override void GetOrdinals() {
             // Every core column must come back from the select procedure; a missing one throws at
             // once rather than failing later on a typed property.
             mcolStockCableSupportConfigurationGUID = this.mDataSet.Tables[0].Columns.IndexOf("StockCableSupportConfigurationGUID");
@@ -384,7 +384,7 @@ namespace MideRo.DataLayer.Elec {
         public  global::MideRo.DataLayer.Gen.IBinaryDataStreamer GetGeometryReader() {
             // The geometry blob is streamed on demand by primary key from the Geometry column,
             // which this NoGeometry dataset never loads into its rows.
-            global::MideRo.DataLayer.Gen.BinaryColumnStreamer streamer = new MideRo.DataLayer.Gen.BinaryColumnStreamer(this.Connection, "ELEC_tblStockCableSupportConfigurations", "Geometry", mPKColumnName, PKGUID);
+            global::MideRo.DataLayer.Gen.BinaryColumnStreamer streamer = new MideRo.DataLayer.Gen.BinaryColumnStreamer(this.mConnection, "ELEC_tblStockCableSupportConfigurations", "Geometry", mPKColumnName, PKGUID);
             return streamer;
         }
         

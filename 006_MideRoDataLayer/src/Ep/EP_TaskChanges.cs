@@ -24,7 +24,7 @@ namespace MideRo.DataLayer.Ep
 		private int mcolRevisionTypeID;
 		private int mcolObjectName;
 		private int mcolUnitName;
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter objP;
 
@@ -55,7 +55,7 @@ namespace MideRo.DataLayer.Ep
 			Utilities.AddParameterTimestamp(this.mDataAdapter.DeleteCommand, "RowVersion");
 			System.GC.KeepAlive(this);
 		}
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mcolTaskChangeGUID = mDataSet.Tables[0].Columns.IndexOf("TaskChangeGUID");
 			if (mcolTaskChangeGUID == -1) throw new Exception("Column TaskChangeGUID not being returned to dataset " + this.GetType().Name);

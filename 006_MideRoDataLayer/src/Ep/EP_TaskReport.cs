@@ -35,7 +35,7 @@ namespace MideRo.DataLayer.Ep
 		/// <summary>
         /// Creates the data adapter and its commands for this dataset's table. Call one of the Fill methods to populate with data.
 		/// </summary>	
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
         {
 			System.Data.IDataParameter parameter = null;
 		    mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -66,7 +66,7 @@ namespace MideRo.DataLayer.Ep
 			GC.KeepAlive(this);
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
         {
             // Each base column must come back from the schema or select procedure, or this throws
             // naming the column and the concrete type. The ordinal is added to

@@ -20,7 +20,7 @@ namespace MideRo.DataLayer.Ep
 		private int mcolNumberOfAssemblies;
 		private int mcolNumberOfSpools;
 		
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter param = null;
 			
@@ -65,7 +65,7 @@ namespace MideRo.DataLayer.Ep
 		/// does not return throws here, so a renamed result column fails at fill time rather than
 		/// on first access.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			//populate regular variables
 			mcolTaskGUID = mDataSet.Tables[0].Columns.IndexOf("TaskGUID");

@@ -18,7 +18,7 @@ namespace MideRo.DataLayer.Ep
 		private int mcolTaskStatusTypeID;
 		private int mcolTaskStatusTypeName;
 		
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter param = null;
 			
@@ -52,7 +52,7 @@ namespace MideRo.DataLayer.Ep
 			GC.KeepAlive(this);
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			//populate regular variables
 			mcolTaskStatusTypeID = mDataSet.Tables[0].Columns.IndexOf("TaskStatusTypeID");

@@ -23,7 +23,7 @@ namespace MideRo.DataLayer.Ep
 		}
 
 		#region Methods
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter idparam = null;
 
@@ -118,7 +118,7 @@ namespace MideRo.DataLayer.Ep
 		/// <summary>
 		/// Retreive column ordinals 
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Get column ordinals
 

@@ -44,7 +44,7 @@ namespace MideRo.DataLayer.Ep
 		/// Defines the database commands for interacting with this object from the 
 		/// database
 		/// </summary>
-		protected override	void	GetDataAdapter()
+		public override	void	GetDataAdapter()
 		{
 			IDataParameter	objParam = null;		// used to store an output parameter
 
@@ -127,7 +127,7 @@ namespace MideRo.DataLayer.Ep
 		/// <summary>
 		/// Reads the column ordinals of the Tasks columns from the dataset
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Every ordinal is read from the first table only. A required column that is missing
 			// throws immediately so that later reads never index with -1.

@@ -11,7 +11,7 @@ using System.IO;
 using System.Threading;
 namespace MideRo.DataLayer.Gen
 {
-public abstract class BelviNor : SCDataSet, IBelviNor
+public abstract partial class BelviNor : SCDataSet, IBelviNor
 {
     #region public
     public virtual bool HasObjectVersion
@@ -931,7 +931,7 @@ public abstract class BelviNor : SCDataSet, IBelviNor
                     GC.KeepAlive(this);
                     return retVal;
                 }
-                case ErrorSeverity.MinorSystem:
+                case ErrorSeverity.CriticalUser:
                 {
                     bool temp = mDataSet.HasErrors == true ? true : false;
                     GC.KeepAlive(this);
@@ -983,7 +983,7 @@ public abstract class BelviNor : SCDataSet, IBelviNor
                     GC.KeepAlive(this);
                     return retVal;
                 }
-                case ErrorSeverity.MinorSystem:
+                case ErrorSeverity.CriticalUser:
                 {
                     bool temp = mCurrentRow.HasErrors == true ? true : false;
                     GC.KeepAlive(this);
@@ -1065,7 +1065,7 @@ public abstract class BelviNor : SCDataSet, IBelviNor
                 mCurrentRowSet = new DataRow[mRowErrors.Count];
                 mRowErrors.Keys.CopyTo(mCurrentRowSet, 0);
             } break;
-            case ErrorSeverity.MinorSystem:
+            case ErrorSeverity.CriticalUser:
             {
                 datatables = mDataSet.Tables;
                 mCurrentRowSet = datatables[0].GetErrors();

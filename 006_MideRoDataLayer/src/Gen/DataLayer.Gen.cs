@@ -551,7 +551,7 @@ namespace MideRo.DataLayer.Gen {
 		int GetRowsWithErrors(
 			ErrorSeverity minSeverity);
 
-		MideRo.DSErrorInfo GetCurrentRowErrors(ErrorSeverity minSeverity);
+		MideRo.DataLayer.Gen.DSErrorInfo GetCurrentRowErrors(ErrorSeverity minSeverity);
 
 		void ShowErrorDialog([In] string userErrorString, [In] string details);
 

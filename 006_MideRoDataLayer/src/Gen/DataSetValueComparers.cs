@@ -91,6 +91,20 @@ namespace MideRo.DataLayer.Gen
             return (Math.Abs((double)(oldDouble - newDouble)) < 0.1);
         }
 
+        /// <summary>
+        /// Two centre-of-gravity points (SCPoint3D, both in the given length unit) count as equal
+        /// when every coordinate is equal under DoublesRoughlyEqualDefault.
+        /// </summary>
+        [ return: MarshalAs(UnmanagedType.U1) ]
+        public static bool CGPointsRoughlyEqual( object oldPoint, object newPoint, GEN_LengthUnit lengthUnits)
+        {
+            SCPoint3D oldP = (SCPoint3D) oldPoint;
+            SCPoint3D newP = (SCPoint3D) newPoint;
+            return DoublesRoughlyEqualDefault(oldP.X, newP.X, lengthUnits, GEN_AngleUnit.INVALID)
+                && DoublesRoughlyEqualDefault(oldP.Y, newP.Y, lengthUnits, GEN_AngleUnit.INVALID)
+                && DoublesRoughlyEqualDefault(oldP.Z, newP.Z, lengthUnits, GEN_AngleUnit.INVALID);
+        }
+
         [ return: MarshalAs(UnmanagedType.U1) ]
         public static bool BinariesEqual( object oldValue, object newValue, GEN_LengthUnit lengthUnits, GEN_AngleUnit angleUnits)
         {

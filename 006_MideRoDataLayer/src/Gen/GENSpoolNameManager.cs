@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 
 using MideRo.DataLayer.Nam;
-using MideRo.CSharp.Collections;
 
 namespace MideRo.DataLayer.Gen
 {
@@ -31,7 +30,7 @@ namespace MideRo.DataLayer.Gen
                 {
                     return NAM_Category.StandardAssemblySpools;
                 }
-                else if (spools.SpoolTypeID == GEN_SpoolType.Piping)
+                else if (spools.SpoolTypeID == GEN_SpoolType.Pipe)
                 {
                     return NAM_Category.PipeSpool;
                 }
@@ -220,7 +219,7 @@ namespace MideRo.DataLayer.Gen
                             // Resolving the types by name at run time means this layer has no
                             // compile-time reference to the pipe or HVAC assemblies. Type.GetType
                             // returns null if the assembly cannot be loaded.
-                            if (spools.SpoolTypeID == GEN_SpoolType.Piping)
+                            if (spools.SpoolTypeID == GEN_SpoolType.Pipe)
                             {
                                 colStandardAssemblyInstanceSpecsType = Type.GetType("MideRo.DataLayer.Pipe.PIPE_Specs,MideRo.DataLayer.Pipe");
                                 colSpoolSystemType = Type.GetType("MideRo.DataLayer.Pipe.PIPE_SpecSystemJoins,MideRo.DataLayer.Pipe");
@@ -239,13 +238,13 @@ namespace MideRo.DataLayer.Gen
                                 spec = GetMemSpecNameFromSystem(spoolSystemGUID, HVACSpecSystemType, HVACSpecType);
                             }
                         }
-                        else if (spools.DataLevel >= 1 && !spools.IsNull(spools.colePipeSpecGUID))
+                        else if ((int)spools.DataLevel >= 1 && !spools.IsNull(spools.colePipeSpecGUID))
                         {
                             Guid specGUID = spools.ePipeSpecGUID;
 
                             spec = GetMemPipeSpecName(specGUID);
                         }
-                        else if (spools.DataLevel >= 1 && !spools.IsNull(spools.coleHVACSpecGUID))
+                        else if ((int)spools.DataLevel >= 1 && !spools.IsNull(spools.coleHVACSpecGUID))
                         {
                             Guid specGUID = spools.eHVACSpecGUID;
 
@@ -411,7 +410,7 @@ namespace MideRo.DataLayer.Gen
             string retVal = null;
             if (specGUID != Guid.Empty)
             {
-                if (type == GEN_SpoolType.Piping)
+                if (type == GEN_SpoolType.Pipe)
                 {
                     Type specType = Type.GetType("MideRo.DataLayer.Pipe.PIPE_Specs,MideRo.DataLayer.Pipe");
                     Type specSystemType = Type.GetType("MideRo.DataLayer.Pipe.PIPE_SpecSystemJoins,MideRo.DataLayer.Pipe");
@@ -528,7 +527,7 @@ namespace MideRo.DataLayer.Gen
             {
                 // Get the system guid
 
-                if (type == GEN_SpoolType.Piping)
+                if (type == GEN_SpoolType.Pipe)
                 {
                     Type colSpoolSystemsType = typeof(MideRo.DataLayer.Pipe.PIPE_Systems);
                     SystemName = GetMemSystemNameAtSystemLevelAboveSystem(mDSElements.SystemLevelID, SystemGUID, colSpoolSystemsType);

@@ -9,7 +9,7 @@ namespace MideRo.DataLayer.Gen
         /// Builds the adapter for a read-only usage list. Rows come from a schema procedure and
         /// from FillFromObject, so the select texts are left empty.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             System.Data.IDataParameter o_param = null;
 		
@@ -59,7 +59,7 @@ namespace MideRo.DataLayer.Gen
         /// <summary>
         /// Maps and checks all four columns; any one missing throws and leaves mGotOrdinals false.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             this.mcolObjectGUID = this.mDataSet.Tables[0].Columns.IndexOf("ObjectGUID");
             if(this.mcolObjectGUID == -1)

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
-using Utilities = MideRo.DataLayer.Utilities;
+using Utilities = MideRo.DataLayer.Gen.Utilities;
 using MideRo.DataLayer.Gen;
 
 namespace MideRo.DataLayer.Gen
@@ -32,7 +32,7 @@ namespace MideRo.DataLayer.Gen
         /// Binds add, update and delete procedures; the parameters must follow each procedure's
         /// definition order.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             // UPDATE and INSERT commands ARE NEEDED in DERIVED CLASSES
             // note: parameters must be in the order that they appear in the stored procedure definition
@@ -123,7 +123,7 @@ namespace MideRo.DataLayer.Gen
         /// <summary>
         /// Caches ordinals after a fill; a missing column throws at once.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
 
             // Cache Ordinals ... run through each column in the data set and store the column number
@@ -199,7 +199,7 @@ namespace MideRo.DataLayer.Gen
 
 
         // for when all columns are selected
-        public virtual void MergeDataset(GEN_AcadDimStyles ds, BelviNor.RefreshMethod method)
+        public virtual void MergeDataset(GEN_AcadDimStyles ds, RefreshMethod method)
         {
             base.MergeDataset(ds.DataSet, method);
             GC.KeepAlive(this);

@@ -3,13 +3,10 @@ using System.IO;
 using System.Data;
 using System.Xml.Serialization;
 using MideRo.DataLayer;
-using MideRo.GeneratorParams;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using MideRo.Memberships;
 using MideRo;
-using MideRo.SC;
 
 
 namespace MideRo.DataLayer.Gen

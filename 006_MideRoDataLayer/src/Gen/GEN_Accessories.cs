@@ -21,7 +21,7 @@ namespace MideRo.DataLayer.Gen {
 		private int mcolBoltLength_mm;
 		private int mcolBoltDiameter_mm;
 		private int mcolSPLMGUID;
-		protected override void GetDataAdapter() {
+		public override void GetDataAdapter() {
 			IDataParameter param = null;
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
 			// Only the array select is set. Single-row and select-all text are left empty, and
@@ -95,7 +95,7 @@ namespace MideRo.DataLayer.Gen {
 			Utilities.AddParameterTimestamp(mDataAdapter.DeleteCommand, strRowVersion_In_Delete);
 			GC.KeepAlive(this);
 		}
-		protected override void GetOrdinals() {
+		public override void GetOrdinals() {
 			// Every column must be present in the first table. A stored procedure that drops one
 			// fails here rather than on the first property access.
 			mcolAccessoryGUID = mDataSet.Tables[0].Columns.IndexOf("AccessoryGUID");
@@ -170,13 +170,13 @@ namespace MideRo.DataLayer.Gen {
 			MideRo.DataLayer.Gen.IGEN_Accessories ieopRval = (MideRo.DataLayer.Gen.GEN_Accessories) base._GetReadOnlyView();
 			return ieopRval;
 		}
-		public virtual void CopyRowFromDS(MideRo.DataLayer.SCDataSet ds, [MarshalAs(UnmanagedType.U1)] bool NewPK) {
+		public virtual void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds, [MarshalAs(UnmanagedType.U1)] bool NewPK) {
 			((BelviNor)this).CopyRowFromDS((ISCDataSet)ds,NewPK);
 		}
 		/// <summary>
 		/// Copies the row with a new primary key. Use the NewPK overload to keep the source key.
 		/// </summary>
-		public virtual void CopyRowFromDS(MideRo.DataLayer.SCDataSet ds) {
+		public virtual void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds) {
 			((BelviNor)this).CopyRowFromDS((ISCDataSet)ds,true);
 		}
 		public virtual void CopyRowFromDS(MideRo.DataLayer.Gen.GEN_Accessories ds) {

@@ -25,7 +25,7 @@ namespace MideRo.DataLayer.Gen
         private int mcolAccessoryPackageName;
         private int mcolAccessoryName;
         private int mcolAccessoryDescription;
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter param = null;
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -76,7 +76,7 @@ namespace MideRo.DataLayer.Gen
             // cannot run part way through while the connection is in use.
             GC.KeepAlive(this);
         }
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             mcolAccessoryPackageAccessoryJoinGUID = mDataSet.Tables[0].Columns.IndexOf("AccessoryPackageAccessoryJoinGUID");
             if (mcolAccessoryPackageAccessoryJoinGUID == -1)

@@ -26,7 +26,7 @@ namespace MideRo.DataLayer.Gen {
 		/// <summary>
 		/// Creates the adapter and sets the commands used in the various data actions.
 		/// </summary>
-		protected override void GetDataAdapter() {
+		public override void GetDataAdapter() {
 
 			IDataParameter prm=null;
 
@@ -70,7 +70,7 @@ namespace MideRo.DataLayer.Gen {
 		/// <summary>
 		/// Gets the ordinal (index within the result set) for each column. Also flags columns as being updatable.
 		/// </summary>
-		protected override void GetOrdinals() {
+		public override void GetOrdinals() {
 
 			// The usage report must return all four columns by these exact names, or the fill
 			// fails here.

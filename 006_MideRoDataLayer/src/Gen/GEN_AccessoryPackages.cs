@@ -32,7 +32,7 @@ public class GEN_AccessoryPackages : BelviNor, IGEN_AccessoryPackages {
 		/// <summary>
 		/// Creates the adapter and sets the commands used in the various data actions.
 		/// </summary>
-		protected override void GetDataAdapter() {
+		public override void GetDataAdapter() {
 
 			IDataParameter prm=null;
 
@@ -109,7 +109,7 @@ public class GEN_AccessoryPackages : BelviNor, IGEN_AccessoryPackages {
 		/// <summary>
 		/// Gets the ordinal (index within the result set) for each column. Also flags columns as being updatable.
 		/// </summary>
-		protected override void GetOrdinals() {
+		public override void GetOrdinals() {
 
 			// Columns are found by name, not by position, so changes to a procedure's column order
 			// do not matter; a missing column fails here instead of at the first property read.

@@ -9,7 +9,7 @@ namespace MideRo.DataLayer.Gen
         /// Builds the adapter for accessory types. Parameter names must match the stored procedure
         /// parameters and the column names.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             System.Data.IDataParameter o_param = null;
 		
@@ -79,7 +79,7 @@ namespace MideRo.DataLayer.Gen
         /// <summary>
         /// Resolves the three column ordinals; a missing column throws before mGotOrdinals is set.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             this.mcolAccessoryTypeGUID = this.mDataSet.Tables[0].Columns.IndexOf("AccessoryTypeGUID");
             if(this.mcolAccessoryTypeGUID == -1)

@@ -19,7 +19,7 @@ namespace MideRo.DataLayer.Gen
         /// carries the connection's current user GUID so the stored procedure can stamp who made
         /// the change.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             System.Data.IDataParameter oParameter = null;
             this.mDataAdapter = Utilities.GetDataAdapter(this.mConnection.Connection);
@@ -73,7 +73,7 @@ namespace MideRo.DataLayer.Gen
         /// the typed properties never read a column by a stale or -1 index. It runs after the
         /// schema or data is loaded.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             this.mcolAccessoryUsageGUID = this.mDataSet.Tables[0].Columns.IndexOf("AccessoryUsageGUID");
             if (this.mcolAccessoryUsageGUID == -1)

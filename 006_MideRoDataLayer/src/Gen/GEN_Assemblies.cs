@@ -187,7 +187,7 @@ namespace MideRo.DataLayer.Gen
         }
 
 		
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parameter = null;
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -286,7 +286,7 @@ namespace MideRo.DataLayer.Gen
 		/// ordinal lists the base class uses. Every other property depends on mGotOrdinals being
 		/// set at the end.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 		    mcolAssemblyGUID = mDataSet.Tables[0].Columns.IndexOf("AssemblyGUID");
 		    if (mcolAssemblyGUID == -1)
@@ -1250,6 +1250,11 @@ namespace MideRo.DataLayer.Gen
         [DoNotCopy()]
         public virtual System.DateTime WeldUpdateDate
         {
+            get
+            {
+                // Stored in UTC by the setter; read back as local time.
+                return ((System.DateTime)GetColumnValue(mcolWeldUpdateDate)).ToLocalTime();
+            }
             set
             {
                 // The value is stored in UTC. A local time passed in is shifted by the machine's

@@ -28,7 +28,7 @@ namespace MideRo.DataLayer.Gen
     /// <summary>
     /// Protected method that gets the table adapter for the dataset
     /// </summary>
-    protected override void GetDataAdapter()
+    public override void GetDataAdapter()
     {
       IDataParameter param = null;
 
@@ -90,7 +90,7 @@ namespace MideRo.DataLayer.Gen
     /// <summary>
     /// Protected method that gets the ordinal position of each column within the data for certain columns that must be referenced by number rather than by name
     /// </summary>
-    protected override void GetOrdinals()
+    public override void GetOrdinals()
     {
       mcolAssemblyFinishJoinGUID = mDataSet.Tables[0].Columns.IndexOf("AssemblyFinishJoinGUID");
       if (mcolAssemblyFinishJoinGUID == -1)

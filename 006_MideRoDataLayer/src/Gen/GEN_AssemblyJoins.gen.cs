@@ -5,10 +5,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Data.SqlTypes;
-using Csla.Data;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using SCLanguages;
 
 namespace MideRo.DataLayer.Gen
 {
@@ -41,7 +39,7 @@ namespace MideRo.DataLayer.Gen
         /// table created by the stored procedures, as well as setting 
         /// the timeout.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             // The adapter must exist before any command or parameter below is attached to it, so
             // this assignment stays first.
@@ -103,7 +101,7 @@ namespace MideRo.DataLayer.Gen
         /// <summary>
         /// This function sets the column ordinals for the dataset.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // The ordinals are looked up by name after each fill, so column order returned by the
             // procedure does not matter, but every named column must be present.
@@ -402,7 +400,7 @@ namespace MideRo.DataLayer.Gen
                 arrTVP = Utilities.arr_to_distinct_tvp(pks);
                 // When an earlier fill already reached the current data level and no keys were
                 // given, the fill is skipped and the queued next fill cancelled, returning 0 rows.
-                if (mMaxPrevFill >= DataLevel && arrTVP.Rows.Count == 0)
+                if (mMaxPrevFill >= (int)DataLevel && arrTVP.Rows.Count == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -414,7 +412,7 @@ namespace MideRo.DataLayer.Gen
             {
                 concatPKs = Utilities.arr_to_csv(pks);
                 // Same short-cut for the text path: an empty CSV string means no keys.
-                if (mMaxPrevFill >= DataLevel && concatPKs.Length == 0)
+                if (mMaxPrevFill >= (int)DataLevel && concatPKs.Length == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -502,7 +500,7 @@ namespace MideRo.DataLayer.Gen
                 // The empty-list short-cut below depends on the table having no rows, not on the
                 // input being null.
                 arrTVP = Utilities.arr_to_distinct_tvp(pks);
-                if (mMaxPrevFill >= DataLevel && arrTVP.Rows.Count == 0)
+                if (mMaxPrevFill >= (int)DataLevel && arrTVP.Rows.Count == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -513,7 +511,7 @@ namespace MideRo.DataLayer.Gen
             else
             {
                 concatPKs = Utilities.arr_to_csv(pks);
-                if (mMaxPrevFill >= DataLevel && concatPKs.Length == 0)
+                if (mMaxPrevFill >= (int)DataLevel && concatPKs.Length == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -599,7 +597,7 @@ namespace MideRo.DataLayer.Gen
             if (mRetrieveDataUsingTVP)
             {
                 arrTVP = Utilities.arr_to_distinct_tvp(pks);
-                if (mMaxPrevFill >= DataLevel && arrTVP.Rows.Count == 0)
+                if (mMaxPrevFill >= (int)DataLevel && arrTVP.Rows.Count == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -610,7 +608,7 @@ namespace MideRo.DataLayer.Gen
             else
             {
                 concatPKs = Utilities.arr_to_csv(pks);
-                if (mMaxPrevFill >= DataLevel && concatPKs.Length == 0)
+                if (mMaxPrevFill >= (int)DataLevel && concatPKs.Length == 0)
                 {
                     QueueNextFill = false;
                     return 0;

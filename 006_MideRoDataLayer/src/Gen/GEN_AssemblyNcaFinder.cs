@@ -86,7 +86,7 @@ namespace MideRo.DataLayer.Gen {
 		/// <summary>
 		///Creates the data adapter and its commands.
 		///</summary>
-		protected override void GetDataAdapter() {
+		public override void GetDataAdapter() {
 		System.Data.IDataParameter param = null;
 		mDataAdapter = Utilities.GetDataAdapter(this.mConnection.Connection);
 				mBaseGetSchemaCommandText = "GEN_spAssemblyNcaFinderGetSchema";
@@ -124,8 +124,8 @@ namespace MideRo.DataLayer.Gen {
 		/// <summary>
 		///Lookup column ordinals for each column in result set.
 		///</summary>
-		protected override void GetOrdinals() {
-			this.mcolPkID = this.mDataSet.Tables[mCommandType].Columns.IndexOf("PkID" );
+		public override void GetOrdinals() {
+			this.mcolPkID = this.mDataSet.Tables[0].Columns.IndexOf("PkID" );
 			// A missing column means the schema procedure and this class disagree, so loading
 			// stops here instead of reading the wrong ordinal later.
 			if ((this.mcolPkID == -1)) {
@@ -138,35 +138,35 @@ namespace MideRo.DataLayer.Gen {
 		        }
 			// PkID serves as the primary key column for the base class.
 			mcolPrimaryKey = mcolPkID;
-			this.mcolTrackerGUID = this.mDataSet.Tables[mCommandType].Columns.IndexOf("TrackerGUID" );
+			this.mcolTrackerGUID = this.mDataSet.Tables[0].Columns.IndexOf("TrackerGUID" );
 			if ((this.mcolTrackerGUID == -1)) {
 				throw new System.Exception(("Column TrackerGUID not being returned to dataset " + this.GetType().Name));
 			}
 		        if ((mUpdatableColumnOrdinals.Contains(mcolTrackerGUID) == false)) {
 		                mUpdatableColumnOrdinals.Add(mcolTrackerGUID);
 		        }
-			this.mcolAssemblyAGUID = this.mDataSet.Tables[mCommandType].Columns.IndexOf("AssemblyAGUID" );
+			this.mcolAssemblyAGUID = this.mDataSet.Tables[0].Columns.IndexOf("AssemblyAGUID" );
 			if ((this.mcolAssemblyAGUID == -1)) {
 				throw new System.Exception(("Column AssemblyAGUID not being returned to dataset " + this.GetType().Name));
 			}
 		        if ((mUpdatableColumnOrdinals.Contains(mcolAssemblyAGUID) == false)) {
 		                mUpdatableColumnOrdinals.Add(mcolAssemblyAGUID);
 		        }
-			this.mcolAssemblyBGUID = this.mDataSet.Tables[mCommandType].Columns.IndexOf("AssemblyBGUID" );
+			this.mcolAssemblyBGUID = this.mDataSet.Tables[0].Columns.IndexOf("AssemblyBGUID" );
 			if ((this.mcolAssemblyBGUID == -1)) {
 				throw new System.Exception(("Column AssemblyBGUID not being returned to dataset " + this.GetType().Name));
 			}
 		        if ((mUpdatableColumnOrdinals.Contains(mcolAssemblyBGUID) == false)) {
 		                mUpdatableColumnOrdinals.Add(mcolAssemblyBGUID);
 		        }
-			this.mcolNcaAssemblyGUID = this.mDataSet.Tables[mCommandType].Columns.IndexOf("NcaAssemblyGUID" );
+			this.mcolNcaAssemblyGUID = this.mDataSet.Tables[0].Columns.IndexOf("NcaAssemblyGUID" );
 			if ((this.mcolNcaAssemblyGUID == -1)) {
 				throw new System.Exception(("Column NcaAssemblyGUID not being returned to dataset " + this.GetType().Name));
 			}
 		        if ((mUpdatableColumnOrdinals.Contains(mcolNcaAssemblyGUID) == false)) {
 		                mUpdatableColumnOrdinals.Add(mcolNcaAssemblyGUID);
 		        }
-			this.mcolBuildStrategyGUID = this.mDataSet.Tables[mCommandType].Columns.IndexOf("BuildStrategyGUID" );
+			this.mcolBuildStrategyGUID = this.mDataSet.Tables[0].Columns.IndexOf("BuildStrategyGUID" );
 			if ((this.mcolBuildStrategyGUID == -1)) {
 				throw new System.Exception(("Column BuildStrategyGUID not being returned to dataset " + this.GetType().Name));
 			}

@@ -33,7 +33,7 @@ namespace MideRo.DataLayer.Gen
 		/// Builds the adapter and the insert, update and delete commands. Parameters are added by
 		/// name, so each name must match a parameter of the named stored procedure.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter parameter = null;
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -101,7 +101,7 @@ namespace MideRo.DataLayer.Gen
 		/// column is missing, so a procedure that drops a column fails here rather than on a later
 		/// read or write.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			this.mcolAutoAnnotationSettingGUID = this.mDataSet.Tables[0].Columns.IndexOf("AutoAnnotationSettingGUID");
 			if (this.mcolAutoAnnotationSettingGUID == -1)

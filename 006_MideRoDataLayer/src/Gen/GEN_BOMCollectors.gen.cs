@@ -2,10 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 using System.Data;
 using System.Data.SqlTypes;
-using Csla.Data;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using SCLanguages;
 
 namespace MideRo.DataLayer.Gen
 {
@@ -40,7 +38,7 @@ namespace MideRo.DataLayer.Gen
         /// table created by the stored procedures, as well as setting 
         /// the timeout.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             // The adapter is created before any commands or parameters are attached.
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -94,7 +92,7 @@ namespace MideRo.DataLayer.Gen
         /// <summary>
         /// This function sets the column ordinals for the dataset.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             mcolBOMCollectorID =
                mDataSet.Tables[0].Columns.
@@ -206,7 +204,7 @@ namespace MideRo.DataLayer.Gen
             get { return ("Bill Of Material Collectors"); }
         }
 
-        public virtual SCLanguages.GEN_BOMCollector rBOMCollectorID
+        public virtual GEN_BOMCollector rBOMCollectorID
         {
 			get 
             {
@@ -294,7 +292,7 @@ namespace MideRo.DataLayer.Gen
 			}
 		}
 
-        public virtual SCLanguages.GEN_Module rModuleID
+        public virtual GEN_Module rModuleID
         {
 			get 
             {

@@ -7,14 +7,8 @@ namespace MideRo.DataLayer.Gen
 	using System.Linq;
 	using System.Runtime.InteropServices;
 	using System.Windows.Forms;
-	using BRASATEC.ContractImplementations;
-	using BRASATEC.ContractLibrary;
-	using BRASATEC.ContractLibrary.Exceptions;
-	using BRASATEC.ContractLibrary.Constants;
-	using BRASATEC.ContractLibrary.Interfaces;
 
 	using System.Collections.Generic; // For Generics
-	using BRASATEC.ContractLibrary.DataLayerBase;
 	/// <summary>
 	/// Data set over the collector order rows of each bill-of-materials definition; rows are
 	/// writable through the add, update and delete procedures, and every change also runs the
@@ -37,7 +31,7 @@ namespace MideRo.DataLayer.Gen
 		/// Builds the adapter and its commands; parameter names must match the stored procedure
 		/// parameters, since the adapter binds them by name to the row's columns.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			string pName;
 
@@ -139,7 +133,7 @@ namespace MideRo.DataLayer.Gen
 		/// Maps column names to ordinals after a fill; any writable column missing from the result
 		/// set throws, because the accessors would otherwise read the wrong column.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			string csName;
 

@@ -78,7 +78,7 @@ namespace MideRo.DataLayer.Gen
 		/// match the stored procedure parameters, because each one is added by name. Select
 		/// commands are not built here; the fill methods set them per call.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 
 		{
 			IDataParameter param = null;
@@ -269,7 +269,7 @@ namespace MideRo.DataLayer.Gen
 		/// base column is required: if the procedure stops returning one, this throws instead of
 		/// letting a later read use index -1.
 		/// </summary>
-		protected override void GetOrdinals() 
+		public override void GetOrdinals() 
 		{
 			mcolBOMDefinitionFieldJoinGUID = mDataSet.Tables[0].Columns.IndexOf("BOMDefinitionFieldJoinGUID");
 			if ( mcolBOMDefinitionFieldJoinGUID == -1 ) 

@@ -21,7 +21,7 @@ namespace MideRo.DataLayer.Gen
         /// Builds the insert, update and delete commands once per adapter. Insert and update take
         /// every column, while delete takes only the key, the user and the row version.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter prmRowVersion = null;
 
@@ -137,7 +137,7 @@ namespace MideRo.DataLayer.Gen
         /// Resolves each column's position in the first table after a fill. A missing column throws
         /// at once instead of failing later in a property getter.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             mcolBOMDefinitionGUID = mDataSet.Tables[0].Columns.IndexOf("BOMDefinitionGUID");
 
@@ -269,7 +269,7 @@ namespace MideRo.DataLayer.Gen
             ((BelviNor)this).CopyRowFromDS((ISCDataSet)ds, NewPK);
         }
 
-        public virtual void MergeDataset(GEN_BOMDefinitions ds, DataSetHelperNet.RefreshMethod method)
+        public virtual void MergeDataset(GEN_BOMDefinitions ds, RefreshMethod method)
         {
             // Merges the other set's underlying DataSet and leaves the other wrapper unchanged.
             base.MergeDataset(ds.DataSet, method);

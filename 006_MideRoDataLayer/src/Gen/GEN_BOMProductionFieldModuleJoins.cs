@@ -35,7 +35,7 @@ namespace MideRo.DataLayer.Gen {
     ///   This method creates the DataAdapter and Command objects and initializes them to work against the 
     /// GEN_BOMProductionFieldModuleJoins table in the MideRo database, overriding the prototype in the base class.
     /// </summary>
-    protected override void GetDataAdapter()
+    public override void GetDataAdapter()
     {
       // sqlparam is reused across the blocks below so that the Direction can be set on the
       // timestamp parameters.
@@ -119,7 +119,7 @@ namespace MideRo.DataLayer.Gen {
     /// <summary>
     /// Internal method to cause the ordinals for this database table to be set up
     /// </summary>
-    protected override void GetOrdinals()
+    public override void GetOrdinals()
     {
       // errors here mean that the column cannot be found - check
       // spelling in the sql server

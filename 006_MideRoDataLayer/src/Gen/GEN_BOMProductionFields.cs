@@ -5,11 +5,6 @@ namespace MideRo.DataLayer.Gen
 	using System.Data.SqlTypes;
 	using System.Runtime.InteropServices;
 	using System.Windows.Forms;
-	using BRASATEC.ContractImplementations;
-	using BRASATEC.ContractLibrary;
-	using BRASATEC.ContractLibrary.Exceptions;
-	using BRASATEC.ContractLibrary.Constants;
-	using BRASATEC.ContractLibrary.Interfaces;
 
 	using System.Collections.Generic; // For Generics
 	/// <summary>
@@ -28,7 +23,7 @@ namespace MideRo.DataLayer.Gen
 		private int mcolDescription;
 		private int mcolModuleStr;
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			string pName;
 
@@ -87,7 +82,7 @@ namespace MideRo.DataLayer.Gen
 		/// All base columns are required in every fill and go to the read-only list; only ModuleStr
 		/// may be absent, and only below Extended data level.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			string csName;
 

@@ -34,7 +34,7 @@ namespace MideRo.DataLayer.Gen {
     ///   This method creates the DataAdapter and Command objects and initializes them to work against the 
     /// GEN_BOMTypeDrawingTypeJoins table in the MideRo database, overriding the prototype in the base class.
     /// </summary>
-    protected override void GetDataAdapter()
+    public override void GetDataAdapter()
     {
       IDataParameter sqlparam = null;
       mDataAdapter =
@@ -105,7 +105,7 @@ namespace MideRo.DataLayer.Gen {
     /// <summary>
     /// Internal method to cause the ordinals for this database table to be set up
     /// </summary>
-    protected override void GetOrdinals()
+    public override void GetOrdinals()
     {
       // errors here mean that the column cannot be found - check
       // spelling in the sql server

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using MideRo.DataLayer;
-using MideRo.DataLayer.Marshal;
 using System.Runtime.InteropServices;
-using MideRo.DataLayer.Gen.DataCleaning;
 
 namespace MideRo.DataLayer.Gen
 {
@@ -17,7 +15,7 @@ namespace MideRo.DataLayer.Gen
 		private int mcolProjectSplitGUID;
 		private int mcolIsWeld;
 		#region constructors
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter parameter = null;
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -67,7 +65,7 @@ namespace MideRo.DataLayer.Gen
 			GC.KeepAlive(this);
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Every column is looked up by name and must be present, or loading stops with an
 			// exception naming the column and this type.
@@ -114,20 +112,20 @@ namespace MideRo.DataLayer.Gen
 		/// The overloads taking one argument always assign a new primary key; pass false here to
 		/// keep the source key.
 		/// </summary>
-		public virtual void CopyRowFromDS(DataLayer.SCDataSet ds, [MarshalAs(UnmanagedType.U1)]bool NewPK)
-		{ base.CopyRowFromDS((DataLayer.ISCDataSet)(ds), NewPK); }
+		public virtual void CopyRowFromDS(DataLayer.Gen.SCDataSet ds, [MarshalAs(UnmanagedType.U1)]bool NewPK)
+		{ base.CopyRowFromDS((DataLayer.Gen.ISCDataSet)(ds), NewPK); }
 
 
-		public virtual void CopyRowFromDS(DataLayer.SCDataSet ds)
-		{ base.CopyRowFromDS((DataLayer.ISCDataSet)(ds), true); }
+		public virtual void CopyRowFromDS(DataLayer.Gen.SCDataSet ds)
+		{ base.CopyRowFromDS((DataLayer.Gen.ISCDataSet)(ds), true); }
 
 
 		public virtual void CopyRowFromDS(DataLayer.Gen.GEN_BuildStrategies ds)
-		{ base.CopyRowFromDS((DataLayer.ISCDataSet)(ds), true); }
+		{ base.CopyRowFromDS((DataLayer.Gen.ISCDataSet)(ds), true); }
 		#endregion
 
 		public virtual void CopyRowFromDSCOM(DataLayer.Gen.GEN_BuildStrategies ds, [MarshalAs(UnmanagedType.U1)]bool NewPK)
-		{ base.CopyRowFromDS((DataLayer.ISCDataSet)(ds), NewPK); }
+		{ base.CopyRowFromDS((DataLayer.Gen.ISCDataSet)(ds), NewPK); }
 
 
 		public virtual void MergeDataset(DataLayer.Gen.GEN_BuildStrategies ds, RefreshMethod method)

@@ -29,7 +29,7 @@ namespace MideRo.DataLayer.Gen
 		/// Only the array select is named. The single-row and select-all texts stay empty, and
 		/// FillFromPartType and FillFromMajorType set their own select commands.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter parameter = null;
 
@@ -116,7 +116,7 @@ namespace MideRo.DataLayer.Gen
 			// only an interface pointer to it.
 			GC.KeepAlive(this);
 		}
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// The ordinals are looked up by column name after the fill, so the stored procedure
 			// can change its column order freely. A missing required column fails fast here and is

@@ -33,7 +33,7 @@ namespace MideRo.DataLayer.Gen
 
 
 		//Creates a new strongly typed data adapter
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 
 			IDataParameter dbParameter = null;
@@ -75,7 +75,7 @@ namespace MideRo.DataLayer.Gen
 		}
 
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Get all of the ordinals
 

@@ -29,7 +29,7 @@ namespace MideRo.DataLayer.Gen
 		/// Only array selects are configured here; inserts and updates both go through the same
 		/// update procedure, so the procedure itself has to handle a row that does not exist yet.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter returnParam = null;
 
@@ -68,7 +68,7 @@ namespace MideRo.DataLayer.Gen
 			GC.KeepAlive(this);
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Ordinals are resolved once per instance; a later result set with a different column
 			// order would keep the earlier indexes.

@@ -23,7 +23,7 @@ namespace MideRo.DataLayer.Gen
 		private int mcolInstanceAutoNum;
 
 		#region GEN_ClashMetadata
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter returnParam = null;
 
@@ -63,7 +63,7 @@ namespace MideRo.DataLayer.Gen
 			GC.KeepAlive(this);
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// All four columns must be present; the first one missing throws and leaves
 			// mGotOrdinals false, so the next call checks again.

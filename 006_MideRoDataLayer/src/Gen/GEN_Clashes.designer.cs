@@ -49,7 +49,7 @@ namespace MideRo.DataLayer.Gen
 		private int mcolExtMaxTrans_mm;
 		private int mcolExtMaxVert_mm;
 
-		protected override void	GetDataAdapter()
+		public override void	GetDataAdapter()
 		{
 			IDataParameter pRowVersion			= null;
 
@@ -160,7 +160,7 @@ namespace MideRo.DataLayer.Gen
 
 		#region Column Ordinals
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 
 			if ((mcolClashGUID = mDataSet.Tables[0].Columns.IndexOf("ClashGUID")) == -1)  { throw new Exception("Column ClashGUID not being returned to dataset " + this.GetType().Name); }

@@ -15,9 +15,9 @@ namespace MideRo.DataLayer.Gen
 	[Guid("7FCC1E2E-4F3F-478F-9181-8F5805E25242")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComVisible(true)]
-	[MideRo.DataLayer.WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard, WorkShareTypeAttribute.ImportOptions.CheckUserKeysTree)]
+	[MideRo.DataLayer.Gen.WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard, WorkShareTypeAttribute.ImportOptions.CheckUserKeysTree)]
 	[CatalogCompare()]
-	public class GEN_CompartmentFolders : MideRo.DataLayer.BelviNor, MideRo.DataLayer.Gen.IGEN_CompartmentFolders
+	public class GEN_CompartmentFolders : MideRo.DataLayer.Gen.BelviNor, MideRo.DataLayer.Gen.IGEN_CompartmentFolders
 	{
 		#region Private Memeber Variables
 
@@ -29,7 +29,7 @@ namespace MideRo.DataLayer.Gen
 
 		#region GetDataAdapter code
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter tmpParam = null;
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -75,7 +75,7 @@ namespace MideRo.DataLayer.Gen
 		/// <summary>
 		/// Set the private variables that store the column numbers (ordinals)for fast access to data.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// All three columns are required. A missing one throws here instead of failing later
 			// on a bad ordinal.
@@ -122,7 +122,7 @@ namespace MideRo.DataLayer.Gen
 		/// <param name="ds">
 		/// DataSet containing the row to copy from, as returned from the COM interface
 		/// </param>
-		public virtual void CopyRowFromDS(MideRo.DataLayer.SCDataSet ds, [MarshalAs(UnmanagedType.U1)] bool NewPK)
+		public virtual void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds, [MarshalAs(UnmanagedType.U1)] bool NewPK)
 		{
 			base.CopyRowFromDS(ds, NewPK);
 		}
@@ -134,7 +134,7 @@ namespace MideRo.DataLayer.Gen
 		/// <param name="ds">
 		/// DataSet containing the row to copy from, as returned from the COM interface
 		/// </param>
-		public virtual void CopyRowFromDS(MideRo.DataLayer.SCDataSet ds)
+		public virtual void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds)
 		{
 			base.CopyRowFromDS(ds, true);
 		}
@@ -186,7 +186,7 @@ namespace MideRo.DataLayer.Gen
 		/// <param name="method">
 		/// Refresh method to use when merging datasets.
 		/// </param>
-		public virtual void MergeDataset(MideRo.DataLayer.Gen.GEN_CompartmentFolders ds, MideRo.DataLayer.RefreshMethod method)
+		public virtual void MergeDataset(MideRo.DataLayer.Gen.GEN_CompartmentFolders ds, MideRo.DataLayer.Gen.RefreshMethod method)
 		{
 			base.MergeDataset(ds.DataSet, method);
 			GC.KeepAlive(this);

@@ -33,7 +33,7 @@ namespace MideRo.DataLayer.Gen
         /// Sets up the adapter for a read-only set. Rows are fetched only by the array procedure,
         /// and the write commands get only a UserGUID parameter.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parm = null;
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -74,7 +74,7 @@ namespace MideRo.DataLayer.Gen
         /// here is required, and a missing one throws an exception that names both the column and
         /// this class.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             string colName;
             colName = "PartGUID";

@@ -23,7 +23,7 @@ namespace MideRo.DataLayer.Gen
         /// <summary>
         /// Sets up the data adapter and its commands.
         /// </summary>		  
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parm = null;
             
@@ -76,7 +76,7 @@ namespace MideRo.DataLayer.Gen
         /// <summary>
         /// Gets the ordinals into the data set.
         /// </summary>		  
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             string colName;
             colName = "CompartmentGUID";
@@ -115,9 +115,9 @@ namespace MideRo.DataLayer.Gen
             }
             colName = "CompartmentFullPath";
             mcolCompartmentFullPath = mDataSet.Tables[0].Columns.IndexOf(colName);
-            // The full path is demanded only at Medium data level or above. At lower levels its
+            // The full path is demanded only at Extended data level or above. At lower levels its
             // ordinal may be -1 without an exception being thrown.
-            if (DataLevel >= DataLevelEnum.Medium)
+            if (DataLevel >= DataLevelEnum.Extended)
             {
                 if (mcolCompartmentFullPath == -1)
                 {

@@ -15,9 +15,9 @@ namespace MideRo.DataLayer.Gen
 	[Guid("CB97426A-4A36-484A-9423-0AFBC1225242")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComVisible(true)]
-	[MideRo.DataLayer.WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard, WorkShareTypeAttribute.ImportOptions.CheckUserKeys)]
+	[MideRo.DataLayer.Gen.WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard, WorkShareTypeAttribute.ImportOptions.CheckUserKeys)]
 	[CatalogCompare()]
-	public class GEN_ConnectionDisplay : MideRo.DataLayer.BelviNor, MideRo.DataLayer.Gen.IGEN_ConnectionDisplay
+	public class GEN_ConnectionDisplay : MideRo.DataLayer.Gen.BelviNor, MideRo.DataLayer.Gen.IGEN_ConnectionDisplay
 	{
 		#region Private Memeber Variables
 
@@ -48,7 +48,7 @@ namespace MideRo.DataLayer.Gen
 		/// the procedure parameters, and each procedure's parameter list must match what is added
 		/// here.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter tmpParam = null;
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -112,7 +112,7 @@ namespace MideRo.DataLayer.Gen
 		/// <summary>
 		/// Set the private variables that store the column numbers (ordinals)for fast access to data.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Each required column must be present in the result, or the fill fails at once rather
 			// than later on a bad ordinal. The Contains check keeps repeated fills from adding the
@@ -209,7 +209,7 @@ namespace MideRo.DataLayer.Gen
 		/// <param name="ds">
 		/// DataSet containing the row to copy from, as returned from the COM interface
 		/// </param>
-		public virtual void CopyRowFromDS(MideRo.DataLayer.SCDataSet ds, [MarshalAs(UnmanagedType.U1)] bool NewPK)
+		public virtual void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds, [MarshalAs(UnmanagedType.U1)] bool NewPK)
 		{
 			// Passes NewPK through. The overloads without the flag always pass true, so the copy
 			// gets a new key.
@@ -223,7 +223,7 @@ namespace MideRo.DataLayer.Gen
 		/// <param name="ds">
 		/// DataSet containing the row to copy from, as returned from the COM interface
 		/// </param>
-		public virtual void CopyRowFromDS(MideRo.DataLayer.SCDataSet ds)
+		public virtual void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds)
 		{
 			base.CopyRowFromDS(ds, true);
 		}
@@ -277,7 +277,7 @@ namespace MideRo.DataLayer.Gen
 		/// <param name="method">
 		/// Refresh method to use when merging datasets.
 		/// </param>
-		public virtual void MergeDataset(MideRo.DataLayer.Gen.GEN_ConnectionDisplay ds, MideRo.DataLayer.RefreshMethod method)
+		public virtual void MergeDataset(MideRo.DataLayer.Gen.GEN_ConnectionDisplay ds, MideRo.DataLayer.Gen.RefreshMethod method)
 		{
 			// Merges the wrapped ADO.NET DataSet. The schema must match this instance exactly.
 			base.MergeDataset(ds.DataSet, method);

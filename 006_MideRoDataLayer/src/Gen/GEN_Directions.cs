@@ -2,8 +2,6 @@
 
 namespace MideRo.DataLayer.Gen {
     using System;
-    using MideRo.Connection.Design;
-    using MideRo.Connection;
     using System.Data;
     using System.Runtime.InteropServices;
     using System.Linq;
@@ -28,7 +26,7 @@ namespace MideRo.DataLayer.Gen {
 		private int mcolDirectionID; 
 		private int mcolDirectionName; 
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 
 			IDataParameter parm = null;
@@ -83,7 +81,7 @@ namespace MideRo.DataLayer.Gen {
 
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
      
 			mcolDirectionID = mDataSet.Tables[0].Columns.IndexOf("DirectionID");

@@ -1,7 +1,5 @@
 #pragma warning disable 1591
 using System;
-using MideRo.Connection.Design;
-using MideRo.Connection;
 using System.Data;
 using System.Runtime.InteropServices;
 using System.Linq;
@@ -36,7 +34,7 @@ namespace MideRo.DataLayer.Gen {
 		/// <summary>
 		///This routine gets the dataAdapter and Sets a basic search.
 		///</summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 
 			IDataParameter parm = null;
@@ -92,7 +90,7 @@ namespace MideRo.DataLayer.Gen {
 
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
      
 			// Every column must come back from whatever procedure filled the set, including the

@@ -548,7 +548,7 @@ namespace MideRo.DataLayer.Gen
 		/// data layer, assigns the proper values to the mFill, mUpdate,
 		/// and mDelete properties (which are interface pointers)
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			// The insert and update parameter lists follow the same column order. Delete takes
 			// only the primary key, along with UserGUID and RowVersion.
@@ -607,7 +607,7 @@ namespace MideRo.DataLayer.Gen
 		/// Each column must be present in the first table of the result. A missing column throws
 		/// immediately, so no ordinal is ever left stale.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			
 			if (mDataSet.Tables[0].Columns.IndexOf("DynamicPropertyDefinitionFieldGUID") == -1)

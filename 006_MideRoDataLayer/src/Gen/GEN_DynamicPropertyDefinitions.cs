@@ -31,7 +31,7 @@ namespace MideRo.DataLayer.Gen {
         /// <summary>
         /// Called when [get data adapter].
         /// </summary>
-        protected override void GetDataAdapter() {
+        public override void GetDataAdapter() {
             // Wires the insert, update and delete commands to stored procedures; parameter names
             // must match the column and procedure parameter names, because the adapter binds them
             // by name.
@@ -82,7 +82,7 @@ namespace MideRo.DataLayer.Gen {
         /// <summary>
         /// Called when [get ordinals].
         /// </summary>
-        protected override void GetOrdinals() {
+        public override void GetOrdinals() {
             #region Get the ordinals of the database fields for faster indexing
             // Every expected column must be present in the result; a missing one throws at once
             // instead of failing later on a -1 ordinal.

@@ -215,7 +215,7 @@ namespace MideRo.DataLayer.Gen
 		/// data layer, assigns the proper values to the mFill, mUpdate,
 		/// and mDelete properties (which are interface pointers)
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter param=null;
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -257,7 +257,7 @@ namespace MideRo.DataLayer.Gen
 		#endregion GetDataAdapter
  
 		#region GetOrdinals
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			
 			// Both columns must be in the first result table, or the fill fails here with the

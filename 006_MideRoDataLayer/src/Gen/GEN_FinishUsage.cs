@@ -18,7 +18,7 @@ namespace MideRo.DataLayer.Gen
 		private int mcolDetails;
 
 		#region Get DataAdapter
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter parm = default(IDataParameter);
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -67,7 +67,7 @@ namespace MideRo.DataLayer.Gen
 		/// Caches the four usage column ordinals after a fill; each column is required, and the
 		/// fill fails if one is missing.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			const string ColNameFinishUsageGUID = "FinishUsageGUID";
 			mcolFinishUsageGUID = mDataSet.Tables[0].Columns.IndexOf(ColNameFinishUsageGUID);

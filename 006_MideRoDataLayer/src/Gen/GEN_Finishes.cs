@@ -25,7 +25,7 @@ namespace MideRo.DataLayer.Gen
 		/// stored procedure arguments exactly, because the name is the only link between a command
 		/// and its procedure.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter parm = default(IDataParameter);
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -104,7 +104,7 @@ namespace MideRo.DataLayer.Gen
 		/// updatable, read-only or extended. Any required column that is missing fails the fill at
 		/// once rather than at first access.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			const string ColNameFinishGUID = "FinishGUID";
 			mcolFinishGUID = mDataSet.Tables[0].Columns.IndexOf(ColNameFinishGUID);

@@ -20,7 +20,7 @@ namespace MideRo.DataLayer.Gen {
 		/// Builds the adapter and its commands once for this dataset type. Only the array select is
 		/// named here; the single-row and select-all texts are left empty.
 		/// </summary>
-		protected  override void GetDataAdapter() {
+		public  override void GetDataAdapter() {
             IDataParameter parameter = null;
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
 			mBaseSelectOneCommandText = string.Empty;
@@ -61,7 +61,7 @@ namespace MideRo.DataLayer.Gen {
 		/// Runs after a fill has produced a table. It looks up the GUID column's ordinal, records
 		/// it as both updatable and the primary key, and then marks the ordinals as resolved.
 		/// </summary>
-		protected  override void GetOrdinals() {
+		public  override void GetOrdinals() {
             String err;
 			DataColumnCollection col = mDataSet.Tables[0].Columns;
             mcolGUID = col.IndexOf("GUID");

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Runtime.InteropServices;
-using MIDERO.ClassDataLayerLib;
-using TorlavanGlobal;
-using MIDERO.ClassDataLayerLib.Extensions;
 
 namespace MideRo.DataLayer.Gen
 {
@@ -24,6 +21,7 @@ namespace MideRo.DataLayer.Gen
 	IGEN_GlobalDimensionPointPlanarGroupPlaneJoins
 	{
 
+		System.Collections.Generic.List<int> mColumnOrdinals = new System.Collections.Generic.List<int>();
 		int mcolGlobalDimensionPointPlanarGroupPlaneJoinGUID;
 		int mcolGlobalDimensionPointGUID;
 		int mcolPlanarGroupPlaneGUID;
@@ -31,7 +29,7 @@ namespace MideRo.DataLayer.Gen
 		/// Same command layout as the points set. On insert and update the join GUID comes last,
 		/// and delete takes only the join GUID, the user and the row version.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			{
 				IDataParameter param = null;
@@ -129,7 +127,7 @@ namespace MideRo.DataLayer.Gen
 		/// Maps the three join columns. A missing column throws here, so a changed procedure result
 		/// shows up on the first fill.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mColumnOrdinals.Clear();
 			mUpdatableColumnOrdinals.Clear();

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Runtime.InteropServices;
-using MIDERO.ClassDataLayerLib;
-using TorlavanGlobal;
-using MIDERO.ClassDataLayerLib.Extensions;
 
 
 
@@ -25,6 +22,7 @@ namespace MideRo.DataLayer.Gen
 	BelviNor,
 	IGEN_GlobalDimensionPoints
 	{
+		System.Collections.Generic.List<int> mColumnOrdinals = new System.Collections.Generic.List<int>();
 		int mcolGlobalDimensionPointGUID;
 		int mcolGlobalDimensionStyleTypeID;
 		int mcolLocationPoint;
@@ -35,7 +33,7 @@ namespace MideRo.DataLayer.Gen
 		/// to the commands listed for it, so a column added here must also be added to each command
 		/// that needs it.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			{
 				IDataParameter param = null;
@@ -159,7 +157,7 @@ namespace MideRo.DataLayer.Gen
 		/// throws at once rather than failing later on a bad index. The col… properties only work
 		/// after this has set mGotOrdinals.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mColumnOrdinals.Clear();
 			mUpdatableColumnOrdinals.Clear();

@@ -3,7 +3,6 @@ namespace MideRo.DataLayer.Gen
 	using System;
 	using System.Runtime;
 	using System.Runtime.InteropServices;
-	using SPADBFlow.CG2_API;
 
 	/// <summary>
 	/// This enum expresses the different dimension styles that created drawings can use.

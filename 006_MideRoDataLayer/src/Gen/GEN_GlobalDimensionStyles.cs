@@ -32,7 +32,7 @@ namespace MideRo.DataLayer.Gen
         /// the procedure's parameters, because a mismatch fails only when the adapter sends its
         /// changes.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parameter = null;
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -93,7 +93,7 @@ namespace MideRo.DataLayer.Gen
         /// Resolves every column ordinal from Tables[0]. It throws if a column is absent, so Fill
         /// must have loaded the table first.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             mcolGlobalDimensionStyleGUID = mDataSet.Tables[0].Columns.IndexOf("GlobalDimensionStyleGUID");
             if ((mcolGlobalDimensionStyleGUID == -1))
@@ -368,11 +368,11 @@ namespace MideRo.DataLayer.Gen
         /// that do not exist on the target dataset are ignored. Basically, it tries not to
         /// overwrite anything with nothing, and ignores all invalid or empty fields.
         /// </remarks>
-        public virtual void CopyRowFromDS(MideRo.DataLayer.SCDataSet ds, bool NewPK)
+        public virtual void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds, bool NewPK)
         {
             // All overloads funnel into the ISCDataSet version of CopyRowFromDS. Only the
             // overloads without NewPK default it to true, which gives the copied row a new key.
-            this.CopyRowFromDS(((MideRo.DataLayer.ISCDataSet)(ds)), NewPK);
+            this.CopyRowFromDS(((MideRo.DataLayer.Gen.ISCDataSet)(ds)), NewPK);
         }
         
         /// <summary>
@@ -392,11 +392,11 @@ namespace MideRo.DataLayer.Gen
         /// that do not exist on the target dataset are ignored. Basically, it tries not to
         /// overwrite anything with nothing, and ignores all invalid or empty fields.
         /// </remarks>
-        public virtual void CopyRowFromDS(MideRo.DataLayer.SCDataSet ds)
+        public virtual void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds)
         {
             // With NewPK fixed at true, the copy never keeps the source key. This avoids a
             // duplicate key when the new row is saved.
-            this.CopyRowFromDS(((MideRo.DataLayer.ISCDataSet)(ds)), true);
+            this.CopyRowFromDS(((MideRo.DataLayer.Gen.ISCDataSet)(ds)), true);
         }
         
         /// <summary>
@@ -418,7 +418,7 @@ namespace MideRo.DataLayer.Gen
         /// </remarks>
         public virtual void CopyRowFromDS(MideRo.DataLayer.Gen.GEN_GlobalDimensionStyles ds)
         {
-            this.CopyRowFromDS(((MideRo.DataLayer.ISCDataSet)(ds)), true);
+            this.CopyRowFromDS(((MideRo.DataLayer.Gen.ISCDataSet)(ds)), true);
         }
         
         /// <summary>
@@ -444,7 +444,7 @@ namespace MideRo.DataLayer.Gen
         {
             // This gets a separate name because COM cannot tell overloads apart. It exposes the
             // NewPK choice to COM clients.
-            this.CopyRowFromDS(((MideRo.DataLayer.ISCDataSet)(ds)), NewPK);
+            this.CopyRowFromDS(((MideRo.DataLayer.Gen.ISCDataSet)(ds)), NewPK);
         }
         
         /// <summary>
@@ -464,7 +464,7 @@ namespace MideRo.DataLayer.Gen
         /// <paramref name="ds"/> to somehow have an older counterpart that it used to have, or the update
         /// will not be detected.)
         /// </remarks>
-        public virtual void MergeDataset(MideRo.DataLayer.Gen.GEN_GlobalDimensionStyles ds, MideRo.DataLayer.RefreshMethod method)
+        public virtual void MergeDataset(MideRo.DataLayer.Gen.GEN_GlobalDimensionStyles ds, MideRo.DataLayer.Gen.RefreshMethod method)
         {
             // Only the underlying DataSet is passed on. A null ds throws NullReferenceException
             // here, before any merge starts.

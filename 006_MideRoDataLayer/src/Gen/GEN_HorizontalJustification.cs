@@ -3,7 +3,6 @@ namespace MideRo.DataLayer.Gen
 	using System;
 	using System.Runtime;
 	using System.Runtime.InteropServices;
-	using SPADBFlow.CG2_API;
 
 	/// <summary>
 	/// Horizontal justification options.  The first item in the list is the default.

@@ -22,7 +22,7 @@ namespace MideRo.DataLayer.Gen
 		/// because the select-one and select-all texts are left empty and mRetrieveDataAsArray is
 		/// true.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			System.Data.IDataParameter UserGUID_ParameterInsert = null;
 			IDbDataAdapter dataAdapter = mDataAdapter = Utilities.GetDataAdapter( mConnection.Connection );
@@ -100,7 +100,7 @@ namespace MideRo.DataLayer.Gen
 		/// present, or this throws. mGotOrdinals is set only after every lookup has succeeded, so
 		/// the col* properties throw until this has finished.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mcolInsulationGUID = mDataSet.Tables[0].Columns.IndexOf("InsulationGUID");
 			if (mcolInsulationGUID == -1)
@@ -462,25 +462,25 @@ namespace MideRo.DataLayer.Gen
 			{
 				// A zero factor would make every read return 0, so it is treated as an unset unit
 				// and throws instead.
-				if ( GEN.GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0 )
+				if ( GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0 )
 					throw new Exception( "_mm Conversion factor not set." ); 
 
 				// Thickness is always stored in millimetres and scaled on read by the factor for
 				// the current length unit. With a factor of 0.1, a stored 50 reads as 5.0.
-				return (double)GetColumnValue(mcolThickness_mm) * GEN.GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit]; 
+				return (double)GetColumnValue(mcolThickness_mm) * GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit]; 
 			}
 			set
 			{
 				if ( System.Double.IsNaN(value) || System.Double.IsInfinity(value) )
 					throw new Exception( "Value passed into column is NaN!" );
 
-				if ( GEN.GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0 )
+				if ( GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0 )
 					throw new Exception( "_mm Conversion factor not set." );
 
 				// Writes divide by the same factor that reads multiply by, so the value passed in
 				// is taken to be in the current length unit. NaN and infinity are rejected first
 				// so they never reach the stored column.
-				SetColumnValue(mcolThickness_mm, value / GEN.GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] ); 
+				SetColumnValue(mcolThickness_mm, value / GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] ); 
 			}
 		}
 
@@ -725,9 +725,9 @@ namespace MideRo.DataLayer.Gen
 				// Density is stored per cubic millimetre, so the factor is the weight factor
 				// divided by the cube of the length factor. With a weight factor of 2 and a length
 				// factor of 10 the factor is 2 / 1000 = 0.002, and a stored 500 reads back as 1.0.
-				if ( (GEN.GEN_WeightUnits.ConversionFactors[(int)mWeightConversionUnit] / System.Math.Pow( GEN.GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3) ) == 0 )
+				if ( (GEN_WeightUnits.ConversionFactors[(int)mWeightConversionUnit] / System.Math.Pow( GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3) ) == 0 )
 					throw new Exception( "_gmm3 Conversion factor not set." ); 
-				double retval = (double)GetColumnValue(mcolDensity_gmm3) * (GEN.GEN_WeightUnits.ConversionFactors[(int)mWeightConversionUnit] / System.Math.Pow( GEN.GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3) );
+				double retval = (double)GetColumnValue(mcolDensity_gmm3) * (GEN_WeightUnits.ConversionFactors[(int)mWeightConversionUnit] / System.Math.Pow( GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3) );
 				GC.KeepAlive( this ); 
 				return retval; 
 			}
@@ -736,13 +736,13 @@ namespace MideRo.DataLayer.Gen
 				if ( System.Double.IsNaN(value) || System.Double.IsInfinity(value) )
 					throw new Exception( "Value passed into column is NaN!" );
 
-				if ( (GEN.GEN_WeightUnits.ConversionFactors[(int)mWeightConversionUnit] / System.Math.Pow( GEN.GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3) ) == 0 )
+				if ( (GEN_WeightUnits.ConversionFactors[(int)mWeightConversionUnit] / System.Math.Pow( GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3) ) == 0 )
 					throw new Exception( "_gmm3 Conversion factor not set." ); 
 
 				// The setter divides by the same combined factor the getter multiplies by, so a
 				// read and then a write give back the stored value apart from rounding. The zero
 				// check above keeps this from dividing by zero.
-				SetColumnValue(mcolDensity_gmm3, value / (GEN.GEN_WeightUnits.ConversionFactors[(int)mWeightConversionUnit] / System.Math.Pow( GEN.GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3))); 
+				SetColumnValue(mcolDensity_gmm3, value / (GEN_WeightUnits.ConversionFactors[(int)mWeightConversionUnit] / System.Math.Pow( GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3))); 
 				GC.KeepAlive( this ); 
 			}
 		}

@@ -16,7 +16,7 @@ namespace MideRo.DataLayer.Gen {
    private int mcolInsulationCatalogGUID;
    private int mcolInsulationCatalogName;
    
-   protected override void GetDataAdapter()
+   public override void GetDataAdapter()
    {
     System.Data.IDataParameter param = null;
     // Insert, update and delete each call a stored procedure in the dbo schema, with the timeout
@@ -67,7 +67,7 @@ namespace MideRo.DataLayer.Gen {
     GC.KeepAlive(this);
    }
 
-   protected override void GetOrdinals()
+   public override void GetOrdinals()
    {
     // Ordinals are looked up by name in the first table, so the procedures may return columns in
     // any order.

@@ -16,7 +16,7 @@ namespace MideRo.DataLayer.Gen {
    private int mcolInsulationTypeGUID;
    private int mcolInsulationTypeName;
    
-   protected override void GetDataAdapter()
+   public override void GetDataAdapter()
    {
     // Same layout as the catalog class, but the name parameters come before the GUID on insert and
     // update.
@@ -64,7 +64,7 @@ namespace MideRo.DataLayer.Gen {
     GC.KeepAlive(this);
    }
 
-   protected override void GetOrdinals()
+   public override void GetOrdinals()
    {
     // Columns are found by name in the first table, so their order in the result is free.
     this.mcolInsulationTypeGUID = this.mDataSet.Tables[0].Columns.IndexOf("InsulationTypeGUID");

@@ -28,7 +28,7 @@ namespace MideRo.DataLayer.Gen
 		/// <summary>
 		/// An overriden Data Adapter used for Inserting, Updating and Deleting.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter tmpField = null;
 			// The adapter is created on the current connection before any commands are attached,
@@ -110,7 +110,7 @@ namespace MideRo.DataLayer.Gen
 		/// Gets the ordinal values for each of the columns within the Typed DataSet.
 		/// These can then be used to further retrieve data from the Typed DataSet.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// InsulationUsageGUID Column
 			this.mcolInsulationUsageGUID = this.mDataSet.Tables[0].Columns.IndexOf("InsulationUsageGUID");

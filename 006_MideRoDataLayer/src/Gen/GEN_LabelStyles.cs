@@ -9,7 +9,7 @@ namespace MideRo.DataLayer.Gen {
   CatalogCompare]
   public class GEN_LabelStyles : BelviNor, IGEN_LabelStyles {
     public GEN_LabelStyles() {
-      mMaximumDataLevel = SCDataSet.DataLevelEnum.Extended;
+      mMaximumDataLevel = DataLevelEnum.Extended;
       // Usage info for a style comes from this procedure, which is separate from the add, update
       // and delete procedures.
       mUsageInfoStoredProcedureName = "GEN_spLabelStyleGetUsage";
@@ -17,7 +17,7 @@ namespace MideRo.DataLayer.Gen {
       // the base class to expect that.
       mMayThrowFKErrorOnDelete = true;
     }
-    protected override void GetDataAdapter() {
+    public override void GetDataAdapter() {
       IDataParameter SrcVersParam = null;
 
       mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -139,7 +139,7 @@ namespace MideRo.DataLayer.Gen {
 
 
 
-    protected override void GetOrdinals() {
+    public override void GetOrdinals() {
 
       // Every updatable column must be present in the result. Each ordinal is added to
       // mUpdatableColumnOrdinals only once, so repeated fills do not duplicate it.
@@ -336,7 +336,7 @@ namespace MideRo.DataLayer.Gen {
 
 
 
-    public virtual void MergeDataset(GEN_LabelStyles ds, SCDataSet.RefreshMethod method) {
+    public virtual void MergeDataset(GEN_LabelStyles ds, RefreshMethod method) {
 
       base.MergeDataset(ds.DataSet, method);
 

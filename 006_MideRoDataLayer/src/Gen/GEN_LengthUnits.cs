@@ -21,7 +21,7 @@ namespace MideRo.DataLayer.Gen
 		public static string[] UnitStrs;
 		public static bool[] isMetric;
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter idparam = null;
 
@@ -80,7 +80,7 @@ namespace MideRo.DataLayer.Gen
 
 
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// The primary key column is added to the updatable ordinals, while every other column
 			// is marked read-only.
@@ -1192,8 +1192,8 @@ namespace MideRo.DataLayer.Gen
 		}
 		/// <summary>
 		/// The three tables are indexed by the integer value of GEN_LengthUnit and hold 8 entries.
-		/// The string lookups below scan only the first 7, so the LU slot, named INVALID, can never
-		/// be matched by name. LU's factor is 0, so FromMM on LU gives 0, while ToMM on LU divides
+		/// The string lookups below scan only the first 7, so the SIZE slot, named INVALID, can never
+		/// be matched by name. SIZE's factor is 0, so FromMM on SIZE gives 0, while ToMM on SIZE divides
 		/// by zero.
 		/// </summary>
 		static GEN_LengthUnits()
@@ -1208,7 +1208,7 @@ namespace MideRo.DataLayer.Gen
 			ConversionFactors[(int)GEN_LengthUnit.FT] = 0.0032808398950131233;
 			ConversionFactors[(int)GEN_LengthUnit.KM] = 1E-06;
 			ConversionFactors[(int)GEN_LengthUnit.MFT] = 3.2808398950131235E-06;
-			ConversionFactors[(int)GEN_LengthUnit.LU] = 0.0;
+			ConversionFactors[(int)GEN_LengthUnit.SIZE] = 0.0;
 			UnitStrs = new string[8];
 			UnitStrs[(int)GEN_LengthUnit.MM] = "mm";
 			UnitStrs[(int)GEN_LengthUnit.CM] = "cm";
@@ -1217,7 +1217,7 @@ namespace MideRo.DataLayer.Gen
 			UnitStrs[(int)GEN_LengthUnit.FT] = "ft";
 			UnitStrs[(int)GEN_LengthUnit.KM] = "km";
 			UnitStrs[(int)GEN_LengthUnit.MFT] = "mft";
-			UnitStrs[(int)GEN_LengthUnit.LU] = "INVALID";
+			UnitStrs[(int)GEN_LengthUnit.SIZE] = "INVALID";
 			isMetric = new bool[8];
 			isMetric[(int)GEN_LengthUnit.MM] = true;
 			isMetric[(int)GEN_LengthUnit.CM] = true;
@@ -1226,7 +1226,7 @@ namespace MideRo.DataLayer.Gen
 			isMetric[(int)GEN_LengthUnit.FT] = false;
 			isMetric[(int)GEN_LengthUnit.KM] = true;
 			isMetric[(int)GEN_LengthUnit.MFT] = false;
-			isMetric[(int)GEN_LengthUnit.LU] = true;
+			isMetric[(int)GEN_LengthUnit.SIZE] = true;
 		}
 	}
 }

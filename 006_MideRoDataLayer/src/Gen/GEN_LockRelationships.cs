@@ -11,7 +11,7 @@ namespace MideRo.DataLayer.Gen
         
             #region Constructor and Initialization
 
-                protected override void GetDataAdapter()
+                public override void GetDataAdapter()
                 {
                     mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
                     base.mBaseSelectOneCommandText = "";
@@ -33,7 +33,7 @@ namespace MideRo.DataLayer.Gen
                     GC.KeepAlive(this);
                 }
 
-                protected override void GetOrdinals()
+                public override void GetOrdinals()
                 {
                     mcolLockRelationshipGUID = mDataSet.Tables[0].Columns.IndexOf("LockRelationshipGUID");
 					if (mcolLockRelationshipGUID == -1) throw new Exception("Column " + "LockRelationshipGUID"

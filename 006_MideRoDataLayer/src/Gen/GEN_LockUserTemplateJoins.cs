@@ -6,7 +6,6 @@ namespace MideRo.DataLayer.Gen
 	using System.Data.SqlClient;
 	using System.Linq;
 	using MideRo;
-	using MideRo.Metadata;
 	
 	/// <summary>
 	/// Base class for GEN_LockUserTemplateJoins.
@@ -22,7 +21,7 @@ namespace MideRo.DataLayer.Gen
 		
 		#region Internal Methods
 
-protected override void GetDataAdapter()
+public override void GetDataAdapter()
         {			
 		
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -64,7 +63,7 @@ protected override void GetDataAdapter()
 		/// <summary>
 		/// The list of ordinals specific to the lowest level in hierarchy.  Required by derived classes.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
         {
 			// Get unique column ordinals
 			

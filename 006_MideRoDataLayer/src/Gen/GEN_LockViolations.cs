@@ -7,7 +7,6 @@ namespace MideRo.DataLayer.Gen
 	using System.Linq;
 	using System.Runtime.InteropServices;
 	using MideRo;
-	using MideRo.Metadata;
 	
 	/// <summary>
 	/// Base class for GEN_LockViolations.
@@ -28,7 +27,7 @@ namespace MideRo.DataLayer.Gen
 		
 		#region Internal Methods
 
-protected override void GetDataAdapter()
+public override void GetDataAdapter()
         {			
 		
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -76,7 +75,7 @@ protected override void GetDataAdapter()
 		/// <summary>
 		/// The list of ordinals specific to the lowest level in hierarchy.  Required by derived classes.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
         {
 			// Get unique column ordinals
 			
@@ -196,7 +195,7 @@ protected override void GetDataAdapter()
 		/// <summary>
         /// ChangedRevisionObjectTypeID - (int, not null)
         /// </summary>
-        public virtual MideRo.GEN_RevisionObjectType ChangedRevisionObjectTypeID
+        public virtual MideRo.DataLayer.Gen.GEN_RevisionObjectType ChangedRevisionObjectTypeID
         {
             get
             {
@@ -247,7 +246,7 @@ protected override void GetDataAdapter()
 		/// <summary>
         /// LockRevisionObjectTypeID - (int, not null)
         /// </summary>
-        public virtual MideRo.GEN_RevisionObjectType LockRevisionObjectTypeID
+        public virtual MideRo.DataLayer.Gen.GEN_RevisionObjectType LockRevisionObjectTypeID
         {
             get
             {

@@ -32,7 +32,7 @@ namespace MideRo.DataLayer.Gen
 		/// Only the array select procedure is named; the single and all selects and the insert,
 		/// update and delete command texts are left empty, so this set is loaded as an array.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter parameter = null;
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -89,7 +89,7 @@ namespace MideRo.DataLayer.Gen
 			GC.KeepAlive(this);
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Every column is looked up by name, so the stored procedure may reorder its result
 			// set, but dropping or renaming any column makes Fill fail here rather than later on
@@ -677,6 +677,11 @@ namespace MideRo.DataLayer.Gen
 		/// </summary>
 		public virtual System.DateTime DateIssued
 		{
+			get
+			{
+			    // Stored in UTC by the setter; read back as local time.
+			    return ((System.DateTime)GetColumnValue(mcolDateIssued)).ToLocalTime();
+			}
 			set
 			{
 				// Dates are always written in UTC. Unspecified kinds are treated as local by
@@ -702,6 +707,11 @@ namespace MideRo.DataLayer.Gen
 		/// </summary>
 		public virtual System.DateTime DateCut
 		{
+			get
+			{
+			    // Stored in UTC by the setter; read back as local time.
+			    return ((System.DateTime)GetColumnValue(mcolDateCut)).ToLocalTime();
+			}
 			set
 			{
 				this.SetColumnValue(this.mcolDateCut, (System.DateTime)value.ToUniversalTime());
@@ -725,6 +735,11 @@ namespace MideRo.DataLayer.Gen
 		/// </summary>
 		public virtual System.DateTime DateExported
 		{
+			get
+			{
+			    // Stored in UTC by the setter; read back as local time.
+			    return ((System.DateTime)GetColumnValue(mcolDateExported)).ToLocalTime();
+			}
 			set
 			{
 				this.SetColumnValue(this.mcolDateExported, (System.DateTime)value.ToUniversalTime());

@@ -18,7 +18,7 @@ namespace MideRo.DataLayer.Gen
         /// Builds the adapter used by Fill and by saving changes. Only the array select is set, so
         /// this set is meant to be loaded by key lists rather than one row or all rows.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter param = null;
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -72,7 +72,7 @@ namespace MideRo.DataLayer.Gen
             GC.KeepAlive(this);
         }
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             //get the ordinal values for the result set
             mcolObjectGUID = mDataSet.Tables[0].Columns.IndexOf("ObjectGUID");

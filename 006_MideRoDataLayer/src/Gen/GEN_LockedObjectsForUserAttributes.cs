@@ -5,8 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Collections.Generic;
-using MideRo.DBUtility;
-using MideRo.ConnectionManager;
 
 
 namespace MideRo.DataLayer.Gen
@@ -50,13 +48,13 @@ namespace MideRo.DataLayer.Gen
 		/// Gets the database adapter object and sets the dataadapters insert, update, and 
 		/// delete statements.  Any timestamp fields are also set.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter param = null;
 
 			// The adapter is built on this instance's connection, so every command created below
 			// shares that connection's user and timeouts.
-			mDataAdapter = DBUtility.Utilities.GetDataAdapter(mConnection.Connection);
+			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
 
 			// Only the schema procedure is named; the select-one, select-array and select-all
 			// texts stay empty because rows are loaded through the named procedures in the
@@ -83,22 +81,22 @@ namespace MideRo.DataLayer.Gen
 			param = null;
 			//UserGUID parameter
 
-			DBUtility.Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, "UserGUID", Connection.UserGUID);
+			Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, "UserGUID", Connection.UserGUID);
 
 			// Insert returns the new row version as an output, while update sends the current one
 			// in and reads the changed one back; delete only sends it.
-			param = DBUtility.Utilities.AddParameterTimestamp(mDataAdapter.InsertCommand, "RowVersion");
+			param = Utilities.AddParameterTimestamp(mDataAdapter.InsertCommand, "RowVersion");
 			param.Direction = ParameterDirection.Output;
 
-			DBUtility.Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, "UserGUID", Connection.UserGUID);
+			Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, "UserGUID", Connection.UserGUID);
 
-			DBUtility.Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, "UserGUID", Connection.UserGUID);
+			Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, "UserGUID", Connection.UserGUID);
 
 			
-			param = DBUtility.Utilities.AddParameterTimestamp(mDataAdapter.UpdateCommand, "RowVersion");
+			param = Utilities.AddParameterTimestamp(mDataAdapter.UpdateCommand, "RowVersion");
 			param.Direction = ParameterDirection.InputOutput;
 			
-			DBUtility.Utilities.AddParameterTimestamp(mDataAdapter.DeleteCommand, "RowVersion"); 
+			Utilities.AddParameterTimestamp(mDataAdapter.DeleteCommand, "RowVersion"); 
 
 			// Keeps this instance reachable until the end of setup.
 			GC.KeepAlive(this);
@@ -110,7 +108,7 @@ namespace MideRo.DataLayer.Gen
 		/// Retrieves ordinal values for all returned columns.
 		/// </summary>
 		///
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Every expected column must come back in the first table. A missing one throws at
 			// once, so a changed procedure fails at fill time and not later on a property read.
@@ -564,10 +562,10 @@ namespace MideRo.DataLayer.Gen
 
 			// The keys are made distinct before they go into the table-valued parameter, so
 			// duplicate GUIDs in the input do not reach the procedure twice.
-			DataTable tvpPKs = DBUtility.Utilities.arr_to_distinct_tvp(PKs);
-			DBUtility.Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "PKs", tvpPKs);
+			DataTable tvpPKs = Utilities.arr_to_distinct_tvp(PKs);
+			Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "PKs", tvpPKs);
 
-			DBUtility.Utilities.AddParameterGuidVal(this.mDataAdapter.SelectCommand, "UserLoginGUID", UserLoginGUID);
+			Utilities.AddParameterGuidVal(this.mDataAdapter.SelectCommand, "UserLoginGUID", UserLoginGUID);
 
 			
 			GC.KeepAlive(this);
@@ -617,7 +615,7 @@ namespace MideRo.DataLayer.Gen
 			
 			_SetSelectCommand("GEN_spLockedObjectsForUserAttributesGetAllFromUserAttributes");
 
-			pksTable = DBUtility.Utilities.arr_to_distinct_tvp(pks); 
+			pksTable = Utilities.arr_to_distinct_tvp(pks); 
 
             // With no keys and data already filled to at least this level, the procedure call is
             // skipped. 0 is returned and the next queued fill is cancelled.
@@ -629,12 +627,12 @@ namespace MideRo.DataLayer.Gen
             else
             {
 
-                DBUtility.Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "PKs", pksTable);
+                Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "PKs", pksTable);
 
-                sourcesTable = DBUtility.Utilities.arr_to_distinct_tvp(sources);
-                DBUtility.Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "udaSources", sourcesTable);
+                sourcesTable = Utilities.arr_to_distinct_tvp(sources);
+                Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "udaSources", sourcesTable);
 
-                DBUtility.Utilities.AddParameterGuidVal(this.mDataAdapter.SelectCommand, "UserLoginGUID", userLoginGuid);
+                Utilities.AddParameterGuidVal(this.mDataAdapter.SelectCommand, "UserLoginGUID", userLoginGuid);
 
 
                 GC.KeepAlive(this);

@@ -5,8 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Collections.Generic;
-using MideRo.DBUtility;
-using MideRo.ConnectionManager;
 
 
 namespace MideRo.DataLayer.Gen
@@ -43,11 +41,11 @@ namespace MideRo.DataLayer.Gen
 		/// Gets the database adapter object and sets the dataadapters insert, update, and 
 		/// delete statements.  Any timestamp fields are also set.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter param = null;
 
-			mDataAdapter = DBUtility.Utilities.GetDataAdapter(mConnection.Connection);
+			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
 
 			mBaseSelectOneCommandText = String.Empty;
 			// Rows are fetched by a key array through the array procedure, as mRetrieveDataAsArray
@@ -70,20 +68,20 @@ namespace MideRo.DataLayer.Gen
 			param = null;
 			//UserGUID parameter
 
-			DBUtility.Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, "UserGUID", Connection.UserGUID);
+			Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, "UserGUID", Connection.UserGUID);
 
-			param = DBUtility.Utilities.AddParameterTimestamp(mDataAdapter.InsertCommand, "RowVersion");
+			param = Utilities.AddParameterTimestamp(mDataAdapter.InsertCommand, "RowVersion");
 			param.Direction = ParameterDirection.Output;
 
-			DBUtility.Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, "UserGUID", Connection.UserGUID);
+			Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, "UserGUID", Connection.UserGUID);
 
-			DBUtility.Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, "UserGUID", Connection.UserGUID);
+			Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, "UserGUID", Connection.UserGUID);
 
 			
-			param = DBUtility.Utilities.AddParameterTimestamp(mDataAdapter.UpdateCommand, "RowVersion");
+			param = Utilities.AddParameterTimestamp(mDataAdapter.UpdateCommand, "RowVersion");
 			param.Direction = ParameterDirection.InputOutput;
 			
-			DBUtility.Utilities.AddParameterTimestamp(mDataAdapter.DeleteCommand, "RowVersion"); 
+			Utilities.AddParameterTimestamp(mDataAdapter.DeleteCommand, "RowVersion"); 
 
 			GC.KeepAlive(this);
 		} //end of GetDataAdapter method
@@ -94,7 +92,7 @@ namespace MideRo.DataLayer.Gen
 		/// Retrieves ordinal values for all returned columns.
 		/// </summary>
 		///
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mcolLockedObjectsWithParentGUID = mDataSet.Tables[0].Columns.IndexOf("LockedObjectsWithParentGUID");
 			if (mcolLockedObjectsWithParentGUID == -1)
@@ -327,9 +325,9 @@ namespace MideRo.DataLayer.Gen
             // table-valued parameter.
             this._SetSelectCommand("GEN_spLockedObjectAndParentGetArrayForUser");
 
-            DataTable tblPKs = DBUtility.Utilities.arr_to_distinct_tvp(PKs);
-            DBUtility.Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "PKs", tblPKs);
-            DBUtility.Utilities.AddParameterGuidVal(this.mDataAdapter.SelectCommand, "UserLoginGUID", UserLoginGUID);
+            DataTable tblPKs = Utilities.arr_to_distinct_tvp(PKs);
+            Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "PKs", tblPKs);
+            Utilities.AddParameterGuidVal(this.mDataAdapter.SelectCommand, "UserLoginGUID", UserLoginGUID);
 
 
             GC.KeepAlive(this);

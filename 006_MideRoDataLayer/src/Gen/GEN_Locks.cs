@@ -14,7 +14,7 @@ namespace MideRo.DataLayer.Gen
 
             #region Constructor and Initialization
 
-                protected override void GetDataAdapter()
+                public override void GetDataAdapter()
                 {
                     mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
                     // There are no single-row or select-all procedures. Rows are read only as
@@ -56,7 +56,7 @@ namespace MideRo.DataLayer.Gen
                     GC.KeepAlive(this);
                 }
 
-                protected override void GetOrdinals()
+                public override void GetOrdinals()
                 {
                     mcolLockGUID = mDataSet.Tables[0].Columns.IndexOf("LockGUID");
 					if (mcolLockGUID == -1) throw new Exception("Column " + "LockGUID"
@@ -227,7 +227,7 @@ namespace MideRo.DataLayer.Gen
                 /// Has only a setter, and the value is stored in UTC. A local time of 10:00 at
                 /// UTC+2 is stored as 08:00.
                 /// </summary>
-                public virtual System.DateTime CreatedDate {
+                public virtual System.DateTime CreatedDate { get { return ((System.DateTime)GetColumnValue(mcolCreatedDate)).ToLocalTime(); }
                     set 
                     {
                         int mcol = mcolCreatedDate;

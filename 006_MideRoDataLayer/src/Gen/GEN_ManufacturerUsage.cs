@@ -19,7 +19,7 @@ private int mcolDetails;
 #endregion
 
 #region GetDataAdapter implementation
-protected override void GetDataAdapter()
+public override void GetDataAdapter()
 {
 	IDataParameter parameter = null;
 	
@@ -72,7 +72,7 @@ protected override void GetDataAdapter()
 /// Resolves column positions by name once the first fill has returned a schema. Any missing column
 /// throws rather than leaving an ordinal of -1.
 /// </summary>
-protected override void GetOrdinals()
+public override void GetOrdinals()
 {
 	
 	mcolManufacturerUsageGUID = mDataSet.Tables[0].Columns.IndexOf( "ManufacturerUsageGUID" );

@@ -24,7 +24,7 @@ namespace MideRo.DataLayer.Gen
 		#endregion
 
 		#region GetDataAdapter implementation
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter parameter = null;
 
@@ -84,7 +84,7 @@ namespace MideRo.DataLayer.Gen
 		#endregion
 	
 		#region GetOrdinals implementation
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 	
 			// A missing key or name column throws, so no property reads with an ordinal of -1.

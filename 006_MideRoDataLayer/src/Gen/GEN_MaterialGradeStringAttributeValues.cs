@@ -17,7 +17,7 @@ namespace MideRo.DataLayer.Gen
 		private Int32 mcolAttributeValue;
 		private Int32 mcolStringAttributeName;
 		
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
 			// Only array retrieval is configured; there is no select-one or select-all procedure,
@@ -99,7 +99,7 @@ namespace MideRo.DataLayer.Gen
 			
 		}
 		
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Every required column must come back from the procedure; a missing one throws rather
 			// than leaving an ordinal of -1.

@@ -40,7 +40,7 @@ namespace MideRo.DataLayer.Gen
         private int mcolDefaultValue;
         private int mcolStringAttributeName;
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter prm = null;
 
@@ -115,7 +115,7 @@ namespace MideRo.DataLayer.Gen
             GC.KeepAlive(this);
         }
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             string sColumn = null;
             string sColumnClassName;
@@ -232,7 +232,7 @@ namespace MideRo.DataLayer.Gen
             this.mUsageInfoStoredProcedureName = "GEN_spMaterialGradeStringAttributeGetUsage";
             // Extended is the highest data level, which is what makes StringAttributeName
             // loadable.
-            base.mMaximumDataLevel = SCDataSet.DataLevelEnum.Extended;
+            base.mMaximumDataLevel = DataLevelEnum.Extended;
         }
         public override string UserFriendlyClassName
         {

@@ -31,7 +31,7 @@ namespace MideRo.DataLayer.Gen
 		/// Configures the adapter; the insert, update and delete commands get empty command text
 		/// here, so only the parameters are fixed by this method.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter dataParameter = null;
 
@@ -103,7 +103,7 @@ GC.KeepAlive(this);
 		/// Resolves column positions by name after a fill; any missing column throws, so the
 		/// procedure must return all four.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			DataColumnCollection Columns;
 			string fieldName;

@@ -1,4 +1,3 @@
-using DataLayerClasses;
 using MideRo;
 using System;
 using System.Data;
@@ -14,7 +13,7 @@ namespace MideRo.DataLayer.Gen
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
     [WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard, WorkShareTypeAttribute.ImportOptions.CheckUserKeys)]
-    public class GEN_MaterialGrades : BelviNor, IGEN_MaterialGrades
+    public class GEN_MaterialGrades : BelviNor, IGEN_MaterialGrades, IGeometryComparable
     {   	
         int mcolMaterialGradeGUID;
         int mcolMaterialGUID;
@@ -31,7 +30,7 @@ namespace MideRo.DataLayer.Gen
 		/// input/output on update and input on delete, so an update or delete sends the version
 		/// that was read and insert gets the new one back.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{	
 			IDataParameter outParam=null;
 			mDataAdapter=Utilities.GetDataAdapter(mConnection.Connection);
@@ -87,7 +86,7 @@ namespace MideRo.DataLayer.Gen
 		/// in the procedure's result set is caught at fill time instead of reading the wrong
 		/// column. Base columns are marked updatable; the name columns are marked extended.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			if ((mcolMaterialGradeGUID=mDataSet.Tables[ 0 ].Columns.IndexOf( "MaterialGradeGUID" ))==-1)
                 throw new Exception( "Column MaterialGradeGUID not being returned to dataset " + this.GetType().Name );

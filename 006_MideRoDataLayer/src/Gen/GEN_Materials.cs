@@ -29,7 +29,7 @@ namespace MideRo.DataLayer.Gen
         /// procedure, since the single-row and all-rows select texts are left empty and
         /// mRetrieveDataAsArray is true.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parm = null;
             Guid obj;
@@ -114,7 +114,7 @@ namespace MideRo.DataLayer.Gen
         /// the first table. Each ordinal is added to mUpdatableColumnOrdinals only if it is not
         /// already there, so calling this again after a refill does not add duplicates.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
 
             System.Data.DataColumnCollection cols = mDataSet.Tables[0].Columns;

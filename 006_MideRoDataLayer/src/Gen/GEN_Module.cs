@@ -3,7 +3,6 @@ namespace MideRo.DataLayer.Gen
 	using System;
 	using System.Runtime;
 	using System.Runtime.InteropServices;
-	using SPADBFlow.CG2_API;
 
 	#region ArxEnum
 	// The COM identity of this flags enum. Keep it unchanged so existing COM clients still bind.

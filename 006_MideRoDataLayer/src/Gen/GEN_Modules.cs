@@ -26,7 +26,7 @@ namespace MideRo.DataLayer.Gen
 
 
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter dataParameter = null;
 
@@ -86,7 +86,7 @@ namespace MideRo.DataLayer.Gen
 GC.KeepAlive(this);
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			DataColumnCollection Columns;
 			string fieldName;

@@ -5,7 +5,6 @@ namespace MideRo.DataLayer.Gen
     using System.Runtime;
     using System.Runtime.InteropServices;
     using System.Security.Permissions;
-    using SPADBFlow.CG2_API;
 
     /// <summary>
     /// Provides access to configure or obtain export parameters.

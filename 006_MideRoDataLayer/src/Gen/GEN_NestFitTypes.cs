@@ -3,7 +3,6 @@ namespace MideRo.DataLayer.Gen
 	using System;
 	using System.Runtime;
 	using System.Runtime.InteropServices;
-	using SPADBFlow.CG2_API;
 
 	/// <summary>
 	/// Nest fit types.

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using MideRo.DataLayer;
-using MideRo.DataLayer.Lib;
 
 namespace MideRo.DataLayer.Gen
 {
@@ -34,7 +33,7 @@ namespace MideRo.DataLayer.Gen
 
 
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter dataParameter = null;
 
@@ -101,7 +100,7 @@ GC.KeepAlive(this);
 		/// Every one of the six columns must be returned by whichever procedure filled the set, or
 		/// this throws.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			DataColumnCollection Columns;
 			string fieldName;

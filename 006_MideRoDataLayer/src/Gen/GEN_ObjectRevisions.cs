@@ -40,7 +40,7 @@ namespace MideRo.DataLayer.Gen
         /// through _SetSelectCommand. The insert, update and delete commands have empty text; only
         /// their parameters are prepared.
         /// </summary>
-        override protected void GetDataAdapter()
+        public override void GetDataAdapter()
 		{
 			IDataParameter param = null;
 
@@ -89,7 +89,7 @@ namespace MideRo.DataLayer.Gen
         /// column is required; a missing one throws and names this class. Each ordinal is added to
         /// the updatable set once, so calling this again adds no duplicates.
         /// </summary>
-        override protected void GetOrdinals()
+        public override void GetOrdinals()
 		{
 			String columnObjectName = "ObjectName";
 			this.mcolObjectName = this.mDataSet.Tables[0].Columns.IndexOf(columnObjectName);

@@ -32,7 +32,7 @@ namespace MideRo.DataLayer.Gen
         /// <summary>
         /// Assign the three adapter commands and their parameters.  
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter iDataParam = null;
             // The adapter must exist before the three commands and their parameters are attached
@@ -77,7 +77,7 @@ namespace MideRo.DataLayer.Gen
         /// <summary>
         /// Assign the mcolColumn indexes by name.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // Columns - indexes were guaranteed returned in select procs
             mcolObjectGUID = mDataSet.Tables[0].Columns.IndexOf("ObjectGUID");

@@ -30,7 +30,7 @@ namespace MideRo.DataLayer.Gen
         /// <summary>
         /// Assign the three adapter commands and their parameters.  
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter iDataParam = null;
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -68,7 +68,7 @@ namespace MideRo.DataLayer.Gen
         /// <summary>
         /// Assign the mcolColumn indexes by name.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // Columns - indexes were guaranteed returned in select procs
             mcolPartGUID = mDataSet.Tables[0].Columns.IndexOf("PartGUID");

@@ -29,7 +29,7 @@ namespace MideRo.DataLayer.Gen
 		/// <summary>
 		/// Defines the adapter and commands used when getting or saving data
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter parm = null;
 
@@ -72,7 +72,7 @@ namespace MideRo.DataLayer.Gen
 		/// column throws at once instead of failing later inside an accessor. The ordinals are not
 		/// tied to the field declaration order, because the lookup is by name.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mcolPartGUID = this.mDataSet.Tables[0].Columns.IndexOf("PartGUID");
 			if (mcolPartGUID == -1)

@@ -4,7 +4,6 @@ namespace MideRo.DataLayer.Gen
 	using System.ComponentModel;
 	using System.Runtime;
 	using System.Runtime.InteropServices;
-	using SPADBFlow.CG2_API;
 
 	/// <summary>
 	/// Values to be used for the unitsToConvert parameter of a method.

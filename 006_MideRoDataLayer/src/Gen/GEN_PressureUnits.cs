@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
-using Utilities = MideRo.DataLayer.Utilities;
+using Utilities = MideRo.DataLayer.Gen.Utilities;
 using MideRo.DataLayer.Gen;
 
 namespace MideRo.DataLayer.Gen
@@ -25,7 +25,7 @@ namespace MideRo.DataLayer.Gen
         /// Builds the adapter and its parameters; these parameters must follow the order of the
         /// stored procedure definitions, so a reorder here breaks the calls.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             // UPDATE and INSERT commands ARE NEEDED in DERIVED CLASSES
             // note: parameters must be in the order that they appear in the stored procedure definition
@@ -110,7 +110,7 @@ namespace MideRo.DataLayer.Gen
         /// Looks up each column by name once per fill; a missing column throws here instead of
         /// failing later at an unclear access.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
 
             // Cache Ordinals ... run through each column in the data set and store the column number
@@ -166,7 +166,7 @@ namespace MideRo.DataLayer.Gen
 
 
         // for when all columns are selected
-        public virtual void MergeDataset(GEN_PressureUnits ds, BelviNor.RefreshMethod method)
+        public virtual void MergeDataset(GEN_PressureUnits ds, RefreshMethod method)
         {
             // Merges the wrapped DataSet of the other typed set, not the typed object itself.
             base.MergeDataset(ds.DataSet, method);

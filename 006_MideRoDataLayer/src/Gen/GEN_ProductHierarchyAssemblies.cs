@@ -44,7 +44,7 @@ namespace MideRo.DataLayer.Gen
         /// <summary>
         /// Get the data adapter
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter ParamReturnValue = null;
 
@@ -145,7 +145,7 @@ namespace MideRo.DataLayer.Gen
         /// <summary>
         /// Get the column ordinals for all columns being updated
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             //
             // Updatable columns
@@ -593,6 +593,11 @@ namespace MideRo.DataLayer.Gen
 		[DoNotCopy]
         public virtual System.DateTime WeldUpdateDate
         {
+            get
+            {
+                // Stored in UTC by the setter; read back as local time.
+                return ((System.DateTime)GetColumnValue(mcolWeldUpdateDate)).ToLocalTime();
+            }
             set
             {
                 // ToUniversalTime converts Local and Unspecified kinds as if they were local time
@@ -680,14 +685,14 @@ namespace MideRo.DataLayer.Gen
         ///<summary>
         ///Getter column for rLockStatusID
         /// </summary>
-        public virtual MideRo.DataLayer.Utils.GEN_LockStatus rLockStatusID
+        public virtual MideRo.DataLayer.Gen.GEN_LockStatus rLockStatusID
         {
             get
             {
                 // The column holds a boxed byte. A boxed byte can only be unboxed as byte, so it
                 // is unboxed first and then converted to the enum. Unboxing straight to the enum
                 // type would throw InvalidCastException.
-                MideRo.DataLayer.Utils.GEN_LockStatus tmp = (MideRo.DataLayer.Utils.GEN_LockStatus)(byte)this.GetColumnValue(mcolLockStatusID);
+                MideRo.DataLayer.Gen.GEN_LockStatus tmp = (MideRo.DataLayer.Gen.GEN_LockStatus)(byte)this.GetColumnValue(mcolLockStatusID);
                 return (tmp);
             }
             set

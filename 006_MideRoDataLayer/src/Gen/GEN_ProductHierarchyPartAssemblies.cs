@@ -26,7 +26,7 @@ namespace MideRo.DataLayer.Gen {
 		/// Select text is set per fill call, so only the array procedure name is configured here;
 		/// the insert, update and delete commands get no procedure text.
 		/// </summary>
-		protected override void GetDataAdapter() {
+		public override void GetDataAdapter() {
 			IDataParameter param = null;
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
 			mBaseSelectOneCommandText = string.Empty;
@@ -63,7 +63,7 @@ namespace MideRo.DataLayer.Gen {
 		/// Caches column positions once per filled table and fails loudly if the procedure stops
 		/// returning a required column.
 		/// </summary>
-		protected override void GetOrdinals() {
+		public override void GetOrdinals() {
 			DataColumnCollection columns;
 
 			columns = mDataSet.Tables[0].Columns;

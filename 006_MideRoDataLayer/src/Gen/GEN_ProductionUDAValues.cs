@@ -20,7 +20,7 @@ namespace MideRo.DataLayer.Gen {
 		#endregion
 
 		#region getDataAdapter
-		protected override void GetDataAdapter() {
+		public override void GetDataAdapter() {
 			IDataParameter param = null;
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
 			// Only a schema procedure is set here; every fill names its own select procedure, and
@@ -51,7 +51,7 @@ namespace MideRo.DataLayer.Gen {
 		/// All five columns are registered as updatable, unlike the part-assembly set where only
 		/// the key is.
 		/// </summary>
-		protected override void GetOrdinals() {
+		public override void GetOrdinals() {
 			DataColumnCollection columns;
 
 			columns = mDataSet.Tables[0].Columns;

@@ -4,7 +4,6 @@ namespace MideRo.DataLayer.Gen
     using System.ComponentModel;	
     using System.Runtime;
     using System.Runtime.InteropServices;
-    using SPADBFlow.CG2_API;
 
     // This Guid sits outside the ArxEnum region used by the other files, but it still gives the
     // enum its COM identity.

@@ -34,7 +34,7 @@ public class GEN_ProjectSplits : BelviNor, IGEN_ProjectSplits
 	/// stored procedure parameters exactly, and the string lengths (100 for the name, 255 for the
 	/// description) should match the column sizes.
 	/// </summary>
-	protected override void GetDataAdapter()
+	public override void GetDataAdapter()
 	{
 		IDataParameter param = null;
 		mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -109,7 +109,7 @@ public class GEN_ProjectSplits : BelviNor, IGEN_ProjectSplits
 	/// level, and each position is added to the updatable list at most once, so calling this again
 	/// after a refill adds no duplicates.
 	/// </summary>
-	protected override void GetOrdinals()
+	public override void GetOrdinals()
 	{
 		mcolProjectSplitGUID = mDataSet.Tables[0].Columns.IndexOf("ProjectSplitGUID");
 		if (mcolProjectSplitGUID == -1)
@@ -321,11 +321,11 @@ public class GEN_ProjectSplits : BelviNor, IGEN_ProjectSplits
 	/// The value is converted to UTC before storing, so a local time of 10:00 at UTC+2 is stored as
 	/// 08:00; a value whose Kind is already Utc is not shifted.
 	/// </summary>
-	public virtual DateTime eCreatedDate { set { ValueType val = value.ToUniversalTime(); SetColumnValue(mcolCreatedDate, val); GC.KeepAlive(this); } }
+	public virtual DateTime eCreatedDate { get { return ((System.DateTime)GetColumnValue(mcolCreatedDate)).ToLocalTime(); } set { ValueType val = value.ToUniversalTime(); SetColumnValue(mcolCreatedDate, val); GC.KeepAlive(this); } }
 	public virtual int coleCreatedDate { get { int i; if (!(mGotOrdinals)) { string str1 = "Column eCreatedDate not in dataset " + GetType().Name; string str6 = ". Must call Fill() first!"; Exception exc2 = new Exception(str1 + str6); throw exc2; } i = mcolCreatedDate; GC.KeepAlive(this); return i; } }
-	public virtual DateTime eLastExported { set { ValueType val = value.ToUniversalTime(); SetColumnValue(mcolLastExported, val); GC.KeepAlive(this); } }
+	public virtual DateTime eLastExported { get { return ((System.DateTime)GetColumnValue(mcolLastExported)).ToLocalTime(); } set { ValueType val = value.ToUniversalTime(); SetColumnValue(mcolLastExported, val); GC.KeepAlive(this); } }
 	public virtual int coleLastExported { get { int i; if (!(mGotOrdinals)) { string str1 = "Column eLastExported not in dataset " + GetType().Name; string str6 = ". Must call Fill() first!"; Exception exc2 = new Exception(str1 + str6); throw exc2; } i = mcolLastExported; GC.KeepAlive(this); return i; } }
-	public virtual DateTime eLastUpdated { set { ValueType val = value.ToUniversalTime(); SetColumnValue(mcolLastUpdated, val); GC.KeepAlive(this); } }
+	public virtual DateTime eLastUpdated { get { return ((System.DateTime)GetColumnValue(mcolLastUpdated)).ToLocalTime(); } set { ValueType val = value.ToUniversalTime(); SetColumnValue(mcolLastUpdated, val); GC.KeepAlive(this); } }
 	public virtual int coleLastUpdated { get { int i; if (!(mGotOrdinals)) { string str1 = "Column eLastUpdated not in dataset " + GetType().Name; string str6 = ". Must call Fill() first!"; Exception exc2 = new Exception(str1 + str6); throw exc2; } i = mcolLastUpdated; GC.KeepAlive(this); return i; } }
 	/// <summary>
 	/// Merges another dataset containing this row type into this dataset with concurrency protection.

@@ -2,7 +2,6 @@ namespace MideRo.DataLayer.Gen
 {
     using System;
     using System.Runtime.InteropServices;
-    using SPADBFlow.CG2_API;
 
     /// <summary>
     /// The status of the project information.

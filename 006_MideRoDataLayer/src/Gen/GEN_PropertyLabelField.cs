@@ -1,7 +1,6 @@
 using System;
 using System.Runtime;
 using System.Runtime.InteropServices;
-using SPADBFlow.CG2_API;
 
 namespace MideRo.DataLayer.Gen
 {

@@ -18,7 +18,7 @@ namespace MideRo.DataLayer.Gen
 
         #endregion
         #region ---- Private methods ----
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter param = default(IDataParameter);
             var tempVar = Utilities.GetDataAdapter(mConnection.Connection);
@@ -50,7 +50,7 @@ namespace MideRo.DataLayer.Gen
             GC.KeepAlive(this);
         }
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             string _ColName;
             // Make sure that not only is this column supposed to be returned, but that it is

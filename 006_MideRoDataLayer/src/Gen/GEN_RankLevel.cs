@@ -2,7 +2,6 @@ namespace MideRo.DataLayer.Gen
 {
     using System;
     using System.Runtime.InteropServices;
-    using SPADBFlow.CG2_API;
 
     /// <summary>
     /// This enumeration describes the rank levels.

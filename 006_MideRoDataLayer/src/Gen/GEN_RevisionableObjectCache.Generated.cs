@@ -27,7 +27,7 @@ namespace MideRo.DataLayer.Gen
       private int mcolUnitGUID;
       private int mcolRevisionObjectTypeID;
 
-      protected override void GetDataAdapter()
+      public override void GetDataAdapter()
       {
          IDataParameter param = null;
          mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -86,7 +86,7 @@ namespace MideRo.DataLayer.Gen
          GC.KeepAlive(this);
       }
 
-      protected override void GetOrdinals()
+      public override void GetOrdinals()
       {
          string columnName;
          columnName = "ObjectGUID";

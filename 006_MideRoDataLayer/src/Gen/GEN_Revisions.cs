@@ -35,7 +35,7 @@ namespace MideRo.DataLayer.Gen
 		int mcolRevisionSubTypeName;
 		int mcolTaskName;
 		#region implemented abstract members of SCDataSet
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
 			mBaseSelectOneCommandText = String.Empty;
@@ -89,7 +89,7 @@ namespace MideRo.DataLayer.Gen
 			// through COM.
 			GC.KeepAlive(this);
 		}
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Ordinals are looked up by column name. Any writable column missing from the result
 			// table throws, so every procedure must return all of them.
@@ -278,6 +278,11 @@ namespace MideRo.DataLayer.Gen
 		}
 		public virtual DateTime RevisionDate
 		{
+			get
+			{
+			    // Stored in UTC by the setter; read back as local time.
+			    return ((System.DateTime)GetColumnValue(mcolRevisionDate)).ToLocalTime();
+			}
 			set
 			{
 				// Stored as UTC. A value whose Kind is Unspecified is treated as local time and

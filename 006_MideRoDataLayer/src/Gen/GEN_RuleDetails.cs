@@ -7,13 +7,8 @@ namespace MideRo.DataLayer.Gen
     using System.Collections;
     using System.Collections.Generic;
     using System.Linq;
-    using Csla.Data;	
     using MideRo;
-    using MideRo.App.Data;
-    using MideRo.App;
-    using MideRo.App.ExcelTemplate;
     using Gen;
-    using Eailib;
 
 
 	/// <summary>
@@ -43,7 +38,7 @@ namespace MideRo.DataLayer.Gen
 
 		#endregion	// Private Data Members
 
-        protected override void GetDataAdapter()  
+        public override void GetDataAdapter()  
         {  
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection); 
             // Only the array select is set up here, so rows are loaded by key lists and never by a
@@ -115,7 +110,7 @@ namespace MideRo.DataLayer.Gen
         /// Resolves every column by name in the first table. Any missing column throws, so a schema
         /// change in the array procedure fails here rather than later in a property.
         /// </summary>
-        protected override void GetOrdinals()  
+        public override void GetOrdinals()  
         {  
 			const string ColumnRuleDetailGUIDColName = "RuleDetailGUID";
 			mcolRuleDetailGUID = mDataSet.Tables[0].Columns.IndexOf(ColumnRuleDetailGUIDColName);
@@ -490,14 +485,14 @@ SetColumnValue(mcolIsViolation, value);
 		/// <value>
 		/// A GEN_ClashStatus value, stored as a byte. 
 		/// </value>
-		public virtual MideRo.Gen.GEN_ClashStatus ClashStatusID 
+		public virtual MideRo.DataLayer.Gen.GEN_ClashStatus ClashStatusID 
 		{
 			get
 			{
 				// The column holds a byte, so it is unboxed as byte first and then converted to
 				// the enum. Unboxing straight to the enum, or from a boxed int, would throw
 				// InvalidCastException.
-				MideRo.Gen.GEN_ClashStatus ret = (MideRo.Gen.GEN_ClashStatus) (byte) GetColumnValue(mcolClashStatusID);
+				MideRo.DataLayer.Gen.GEN_ClashStatus ret = (MideRo.DataLayer.Gen.GEN_ClashStatus) (byte) GetColumnValue(mcolClashStatusID);
 				return ret;
 			}
 			set

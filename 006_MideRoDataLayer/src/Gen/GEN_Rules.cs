@@ -4,13 +4,8 @@ namespace MideRo.DataLayer.Gen
     using System.Data;
     using System.Data.SqlClient;
     using System.Data.SqlTypes;
-    using Csla.Data;	
     using MideRo;
-    using MideRo.App.Data;
-    using MideRo.App;
-    using MideRo.App.ExcelTemplate;
     using Gen;
-    using Eailib;
 
 
 	/// <summary>
@@ -38,7 +33,7 @@ namespace MideRo.DataLayer.Gen
 
 		#endregion	// Private Data Members
 
-        protected override void GetDataAdapter()  
+        public override void GetDataAdapter()  
         {  
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection); 
             mBaseSelectOneCommandText = string.Empty; 
@@ -102,7 +97,7 @@ namespace MideRo.DataLayer.Gen
         /// Every listed column must come back from the array procedure, or this throws naming the
         /// missing column.
         /// </summary>
-        protected override void GetOrdinals()  
+        public override void GetOrdinals()  
         {  
 			const string ColumnRuleGUIDColName = "RuleGUID";
 			mcolRuleGUID = mDataSet.Tables[0].Columns.IndexOf(ColumnRuleGUIDColName);
@@ -454,8 +449,7 @@ SetColumnValue(mcolLongDescription, value);
 		/// A DateTime value. 
 		/// </value>
 		public virtual System.DateTime LastRunDate 
-		{ 
-			// Write-only property: the value is stored but can't be read back through it.
+		{ get { return ((System.DateTime)GetColumnValue(mcolLastRunDate)).ToLocalTime(); } 
 			set 
 			{                
 				int index_0 = mcolLastRunDate;

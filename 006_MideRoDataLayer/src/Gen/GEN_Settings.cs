@@ -35,7 +35,7 @@ namespace MideRo.DataLayer.Gen
 	#endregion
 		/// <summary>	Initializes the  DataAdapter  for queries using this class.</summary>
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter	ip;
 
@@ -95,7 +95,7 @@ namespace MideRo.DataLayer.Gen
 		/// 			may return a subset of the columns, or in a different order, than other queries, and since
 		///				we support various "views", we need this generic function.</summary>
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Get ordinals
 			mcolSettingID = mDataSet.Tables[0].Columns.IndexOf("SettingID");

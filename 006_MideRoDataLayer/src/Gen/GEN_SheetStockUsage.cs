@@ -134,7 +134,7 @@ namespace MideRo.DataLayer.Gen
         /// <summary>
         /// All four columns are required. The usage GUID serves as the primary key.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // SheetStockUsageGUID :
             this.mcolSheetStockUsageGUID = mDataSet.Tables[0].Columns.IndexOf("SheetStockUsageGUID");
@@ -202,7 +202,7 @@ namespace MideRo.DataLayer.Gen
         /// The insert, update and delete commands have empty procedure names, so this set has no
         /// working save path. Its schema comes from a dedicated procedure.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             mDataAdapter = Utilities.GetDataAdapter(this.mConnection.Connection);
             this.mBaseGetSchemaCommandText = "GEN_spSheetStockUsageGetSchema";

@@ -391,7 +391,7 @@ namespace MideRo.DataLayer.Gen
         /// Maps column names to ordinals in the first table. The core columns must always be
         /// present and are marked updatable. The primary key ordinal is taken from SheetStockGUID.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // SheetStockGUID :
             this.mcolSheetStockGUID = mDataSet.Tables[0].Columns.IndexOf("SheetStockGUID");
@@ -610,7 +610,7 @@ namespace MideRo.DataLayer.Gen
         /// Writes go through the Add, Update and Del stored procedures, and every write is stamped
         /// with the connection's UserGUID.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             mDataAdapter = Utilities.GetDataAdapter(this.mConnection.Connection);
             this.mBaseSelectOneCommandText = string.Empty;

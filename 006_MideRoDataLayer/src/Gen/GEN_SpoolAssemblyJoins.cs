@@ -26,7 +26,7 @@ namespace MideRo.DataLayer.Gen
 
         #region MemberFunctions
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
 
@@ -63,7 +63,7 @@ namespace MideRo.DataLayer.Gen
             GC.KeepAlive(this);
         }
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             mcolSpoolAssemblyJoinGUID = mDataSet.Tables[0].Columns.IndexOf("SpoolAssemblyJoinGUID");
 			// The key, spool and assembly columns are needed at every data level and are

@@ -5,7 +5,7 @@ using System.Collections;
 using System.Linq;
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using Utilities = MideRo.DataLayer.Utilities;
+using Utilities = MideRo.DataLayer.Gen.Utilities;
 using MideRo.DataLayer;
 
 namespace MideRo.DataLayer.Gen
@@ -30,7 +30,7 @@ namespace MideRo.DataLayer.Gen
         private int mcolFinishName;
         private int mcolFinishTypeName;
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parm = null;
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -106,7 +106,7 @@ namespace MideRo.DataLayer.Gen
             GC.KeepAlive(this);
         }
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             System.Data.DataColumnCollection columns;
             string primaryKeyName;

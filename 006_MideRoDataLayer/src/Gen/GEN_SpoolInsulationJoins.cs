@@ -35,7 +35,7 @@ public class GEN_SpoolInsulationJoins : BelviNor, IGEN_SpoolInsulationJoins, ISp
 	// This function separates the loading of the data adapter
 	// from construction of the object. Allows the data adapter to be
 	// loaded after the properties are set.
-	protected override void GetDataAdapter()
+	public override void GetDataAdapter()
 	{
 		// Declared up front because it is reused for the RowVersion parameters of both the insert
 		// and update commands.
@@ -100,7 +100,7 @@ public class GEN_SpoolInsulationJoins : BelviNor, IGEN_SpoolInsulationJoins, ISp
 	// This function is used by the constructor to create the ordinals for
 	// all the properties. It is virtual because CodeSmith might need to
 	// modify the order that the database columns are accessed.
-	protected override void GetOrdinals()
+	public override void GetOrdinals()
 	{
 		// Every fill must return the four stored columns. A missing one throws instead of leaving
 		// an ordinal of -1 that later reads would use.

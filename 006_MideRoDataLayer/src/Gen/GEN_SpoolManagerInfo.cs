@@ -34,7 +34,7 @@ public class GEN_SpoolManagerInfo : SCDataSet, IGEN_SpoolManagerInfo
 	// This function separates the loading of the data adapter
 	// from construction of the object. Allows the data adapter to be
 	// loaded after the properties are set.
-	protected override void GetDataAdapter()
+	public override void GetDataAdapter()
 	{
 		IDataParameter parm = null;
 		// Built from the shared connection, so mConnection must be assigned before this runs.
@@ -77,7 +77,7 @@ public class GEN_SpoolManagerInfo : SCDataSet, IGEN_SpoolManagerInfo
 	// This function is used by the constructor to create the ordinals for
 	// all the properties. It is virtual because CodeSmith might need to
 	// modify the order that the database columns are accessed.
-	protected override void GetOrdinals()
+	public override void GetOrdinals()
 	{
 		// SpoolGUID is the key. It is the only column added to the updatable list.
 		mcolSpoolGUID = mDataSet.Tables[0].Columns.IndexOf("SpoolGUID");

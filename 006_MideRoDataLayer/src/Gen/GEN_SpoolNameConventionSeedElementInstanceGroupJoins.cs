@@ -11,7 +11,7 @@ namespace MideRo.DataLayer.Gen
         private int mcolNameConventionGUID;
         private int mcolSeedElementInstanceGroupGUID;
         private int mcolInstanceAutoNum;
-        protected override void GetDataAdapter() {
+        public override void GetDataAdapter() {
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
             // No select-one or select-all procedure is named; rows are read through the array
             // procedure, as mRetrieveDataAsArray asks.
@@ -71,7 +71,7 @@ namespace MideRo.DataLayer.Gen
         /// Resolves column positions from the first table of the filled dataset. It throws if any
         /// of the four columns is absent, so every select procedure must return all of them.
         /// </summary>
-        protected override void GetOrdinals() {
+        public override void GetOrdinals() {
             string mssg;
             #region "  GetOrdinals  "
             mcolItemGUID = mDataSet.Tables[0].Columns.IndexOf("ItemGUID");

@@ -6,7 +6,6 @@ namespace MideRo.DataLayer.Gen
 	using Microsoft.Win32;
 	using System.Runtime.InteropServices;
 	using MideRo.DataLayer;
-	using MideRo.DataLayer.Implementation;
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Linq;
@@ -17,9 +16,9 @@ namespace MideRo.DataLayer.Gen
 	[Guid("049E436C-7D6D-4D28-B3D3-D1D412D24242")]
 	public class GEN_SpoolStringAttributeValues : BelviNor , IGEN_SpoolStringAttributeValues, ISCDataSet, IBelviNor, IStringAttributeValues, ISpoolPropertyJoin
 	{
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
-			mDataAdapter = MideRo.DataLayer.Utilities.GetDataAdapter(mConnection.Connection);
+			mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(mConnection.Connection);
 			IDataParameter para;
 
 			mBaseSelectOneCommandText = string.Empty;
@@ -35,35 +34,35 @@ namespace MideRo.DataLayer.Gen
 			mPKColumnName = "SpoolStringAttributeValueGUID";
 			para = null;
 			string sPKSpoolStringAttributeValueGUID = "SpoolStringAttributeValueGUID";
-			MideRo.DataLayer.Utilities.AddParameterGuid(mDataAdapter.InsertCommand, sPKSpoolStringAttributeValueGUID);
+			MideRo.DataLayer.Gen.Utilities.AddParameterGuid(mDataAdapter.InsertCommand, sPKSpoolStringAttributeValueGUID);
 			string sSpoolStringAttributeGUID = "SpoolStringAttributeGUID";
-			MideRo.DataLayer.Utilities.AddParameterGuid(mDataAdapter.InsertCommand, sSpoolStringAttributeGUID);
+			MideRo.DataLayer.Gen.Utilities.AddParameterGuid(mDataAdapter.InsertCommand, sSpoolStringAttributeGUID);
 			string sSpoolGUID = "SpoolGUID";
-			MideRo.DataLayer.Utilities.AddParameterGuid(mDataAdapter.InsertCommand, sSpoolGUID);
+			MideRo.DataLayer.Gen.Utilities.AddParameterGuid(mDataAdapter.InsertCommand, sSpoolGUID);
 			string sAttributeValue = "AttributeValue";
-			MideRo.DataLayer.Utilities.AddParameterString(mDataAdapter.InsertCommand, sAttributeValue, 255);
+			MideRo.DataLayer.Gen.Utilities.AddParameterString(mDataAdapter.InsertCommand, sAttributeValue, 255);
 
 			string sPKSpoolStringAttributeValueGUID1 = "SpoolStringAttributeValueGUID";
-			MideRo.DataLayer.Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, sPKSpoolStringAttributeValueGUID1);
+			MideRo.DataLayer.Gen.Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, sPKSpoolStringAttributeValueGUID1);
 			string sSpoolStringAttributeGUID1 = "SpoolStringAttributeGUID";
-			MideRo.DataLayer.Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, sSpoolStringAttributeGUID1);
+			MideRo.DataLayer.Gen.Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, sSpoolStringAttributeGUID1);
 			string sSpoolGUID1 = "SpoolGUID";
-			MideRo.DataLayer.Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, sSpoolGUID1);
+			MideRo.DataLayer.Gen.Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, sSpoolGUID1);
 			string sAttributeValue1 = "AttributeValue";
-			MideRo.DataLayer.Utilities.AddParameterString(mDataAdapter.UpdateCommand, sAttributeValue1, 255);
+			MideRo.DataLayer.Gen.Utilities.AddParameterString(mDataAdapter.UpdateCommand, sAttributeValue1, 255);
 
 			string sPKSpoolStringAttributeValueGUID2 = "SpoolStringAttributeValueGUID";
-			MideRo.DataLayer.Utilities.AddParameterGuid(mDataAdapter.DeleteCommand, sPKSpoolStringAttributeValueGUID2);
+			MideRo.DataLayer.Gen.Utilities.AddParameterGuid(mDataAdapter.DeleteCommand, sPKSpoolStringAttributeValueGUID2);
 
 			Guid UserGUID = mConnection.UserGUID;
 			string col = "UserGUID";
-			MideRo.DataLayer.Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, col, UserGUID);
+			MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, col, UserGUID);
 			UserGUID = mConnection.UserGUID;
 			col = "UserGUID";
-			MideRo.DataLayer.Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, col, UserGUID);
+			MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, col, UserGUID);
 			UserGUID = mConnection.UserGUID;
 			col = "UserGUID";
-			MideRo.DataLayer.Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, col, UserGUID);
+			MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, col, UserGUID);
 			GC.KeepAlive(this);
 		}
 
@@ -77,7 +76,7 @@ namespace MideRo.DataLayer.Gen
 
 		private int mcolStringAttributeName;
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mcolSpoolStringAttributeValueGUID = mDataSet.Tables[0].Columns.IndexOf("SpoolStringAttributeValueGUID");
 			if (mcolSpoolStringAttributeValueGUID == -1)
@@ -373,7 +372,7 @@ namespace MideRo.DataLayer.Gen
 			if (pks != null) pks = pks.Distinct();
 			if ( mRetrieveDataUsingTVP)
 			{
-				dtvp = MideRo.DataLayer.Utilities.arr_to_distinct_tvp(pks);
+				dtvp = MideRo.DataLayer.Gen.Utilities.arr_to_distinct_tvp(pks);
 				if ((mMaxPrevFill >= (int)DataLevel) && (dtvp.Rows.Count == 0))
 				{
 					QueueNextFill = false;
@@ -381,11 +380,11 @@ namespace MideRo.DataLayer.Gen
 				}
 
 				string col = "PKs";
-				MideRo.DataLayer.Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, col, dtvp );
+				MideRo.DataLayer.Gen.Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, col, dtvp );
 			}
 			else
 			{
-				ea = MideRo.DataLayer.Utilities.arr_to_csv(pks);
+				ea = MideRo.DataLayer.Gen.Utilities.arr_to_csv(pks);
 				if ((mMaxPrevFill >= (int)DataLevel) && (ea.Length == 0))
 				{
 					QueueNextFill = false;
@@ -393,7 +392,7 @@ namespace MideRo.DataLayer.Gen
 				}
 
 				string col = "PKs";
-				MideRo.DataLayer.Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, col, ea);
+				MideRo.DataLayer.Gen.Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, col, ea);
 			}
 			GC.KeepAlive(this);
 			int ret = Fill();
@@ -426,7 +425,7 @@ namespace MideRo.DataLayer.Gen
 			if (pks != null) pks = pks.Distinct();
 			if ( mRetrieveDataUsingTVP)
 			{
-				dtvp = MideRo.DataLayer.Utilities.arr_to_distinct_tvp(pks);
+				dtvp = MideRo.DataLayer.Gen.Utilities.arr_to_distinct_tvp(pks);
 				if ((mMaxPrevFill >= (int)DataLevel) && (dtvp.Rows.Count == 0))
 				{
 					QueueNextFill = false;
@@ -434,11 +433,11 @@ namespace MideRo.DataLayer.Gen
 				}
 
 				string col = "PKs";
-				MideRo.DataLayer.Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, col, dtvp );
+				MideRo.DataLayer.Gen.Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, col, dtvp );
 			}
 			else
 			{
-				ea = MideRo.DataLayer.Utilities.arr_to_csv(pks);
+				ea = MideRo.DataLayer.Gen.Utilities.arr_to_csv(pks);
 				if ((mMaxPrevFill >= (int)DataLevel) && (ea.Length == 0))
 				{
 					QueueNextFill = false;
@@ -446,7 +445,7 @@ namespace MideRo.DataLayer.Gen
 				}
 
 				string col = "PKs";
-				MideRo.DataLayer.Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, col, ea);
+				MideRo.DataLayer.Gen.Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, col, ea);
 			}
 			GC.KeepAlive(this);
 			int ret = Fill();

@@ -5,7 +5,7 @@ namespace MideRo.DataLayer.Gen {
   [System.Runtime.InteropServices.ComVisibleAttribute(true)]
   [System.Runtime.InteropServices.GuidAttribute("19DEBDC4-7563-4545-84B2-2B82F3F24242")]
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-  [MideRo.BaseClassLibrary.WorkShareTypeAttribute(MideRo.BaseClassLibrary.WorkShareTypeAttribute.WorkShareType.SharedStandard,MideRo.BaseClassLibrary.WorkShareTypeAttribute.ImportOptions.CheckForIdentical)]
+  [MideRo.DataLayer.Gen.WorkShareTypeAttribute(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.SharedStandard,MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.CheckForIdentical)]
   public class GEN_SpoolStringAttributes:BelviNor,IGEN_SpoolStringAttributes {
     private int mcolSpoolStringAttributeGUID;
     private int mcolStringAttributeGUID;
@@ -18,8 +18,8 @@ namespace MideRo.DataLayer.Gen {
     /// single-row and select-all texts stay empty, so rows load only through the array procedure or
     /// a FillFrom method.
     /// </summary>
-    protected override void GetDataAdapter() {
-      mDataAdapter=BaseClassLibrary.Utilities.GetDataAdapter(mConnection.Connection);
+    public override void GetDataAdapter() {
+      mDataAdapter=Utilities.GetDataAdapter(mConnection.Connection);
       // Columns are:
       //  1 -       SpoolStringAttributeGUID uniqueidentifier   Y
       //  2 -              StringAttributeGUID uniqueidentifier   Y
@@ -88,7 +88,7 @@ namespace MideRo.DataLayer.Gen {
       System.GC.KeepAlive(this);
     }
 
-    protected override void GetOrdinals() {
+    public override void GetOrdinals() {
       // Each base column must be present in the first table or the load fails at once, naming this
       // class; base columns are added to mUpdatableColumnOrdinals only once even if this runs
       // again.
@@ -219,7 +219,7 @@ namespace MideRo.DataLayer.Gen {
       }
     }
 
-    [MideRo.BaseClassLibrary.ForeignKeyAttribute(typeof(GEN_StringAttributes))]
+    [MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(GEN_StringAttributes))]
     public virtual System.Guid StringAttributeGUID{
       get {
         System.Guid value=(System.Guid)GetColumnValue(mcolStringAttributeGUID);

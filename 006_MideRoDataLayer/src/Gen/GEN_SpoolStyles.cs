@@ -67,7 +67,7 @@ namespace MideRo.DataLayer.Gen
 		#endregion
 
 		#region Private Methods
-		protected override void GetDataAdapter() {
+		public override void GetDataAdapter() {
 			//This keeps track of additional parameters that are
 			// not exposed to csharp methods,
 			// like rowversion.
@@ -219,7 +219,7 @@ namespace MideRo.DataLayer.Gen
 		// Called by GetDataSetColumnOrdinals to determine dataset column indices
 		// of interest. This function stores those indices for
 		// use in by the Column properties.
-		protected override void GetOrdinals() {
+		public override void GetOrdinals() {
 			// GetOrdinals get the dataset ordinals for all the columns we are interested in looking at
 			mcolSpoolStyleGUID = mDataSet.Tables[0].Columns.IndexOf("SpoolStyleGUID");
 			// A missing column fails immediately with the class name. Otherwise the -1 ordinal

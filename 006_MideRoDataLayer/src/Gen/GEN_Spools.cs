@@ -6,24 +6,10 @@ namespace MideRo.DataLayer.Gen
     using System.Linq;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
-    using MideRo.DataLayer.Asset;//using all external ref DL's
-    using MideRo.DataLayer.Blk;
-    using MideRo.DataLayer.BOM;
-    using MideRo.DataLayer.Budg;
-    using MideRo.DataLayer.CI;
-    using MideRo.DataLayer.CII;
-    using MideRo.DataLayer.Collab;
-    using MideRo.DataLayer.Dwg;
-    using MideRo.DataLayer.Equip;
-    using MideRo.DataLayer.Fab;
     using MideRo.DataLayer.HVAC;
-    using MideRo.DataLayer.Map;
     using MideRo.DataLayer.Pipe;
-    using MideRo.DataLayer.Plan;
     using MideRo.DataLayer.SA;
-    using MideRo.DataLayer.SF;
     using MideRo.DataLayer.Struct;
-    using MideRo.DataLayer.Work;
 
     /// <summary>Class that holds DataSet for GEN.vSpool row(s).</summary>
     [Guid("92C62A67-7304-45D5-B1C6-22D9DDF25242")]
@@ -79,7 +65,7 @@ namespace MideRo.DataLayer.Gen
         }
         
         /// <summary>Gets DataAdapter for this object and sets Commands to let ADO create necessary underlying datastructures dynamically.</summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter param = null;
             // Every command is built before base.GetDataAdapter() runs, so the base class sees the
@@ -188,7 +174,7 @@ namespace MideRo.DataLayer.Gen
         }
 
         /// <summary>Fetch ordinals of result set columns once for this DataSet.</summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // Every column below is looked up by name once, and its ordinal is cached for the
             // typed properties. If a key column is missing, this throws at fill time rather than
@@ -836,8 +822,7 @@ namespace MideRo.DataLayer.Gen
         
         /// <summary>Gets or sets NEW, Etc.CALC - DateTime (Year, Month, Day, Hour, Minute, Second) that the Drawing was created</summary>
         public virtual System.DateTime eDrawingCreatedDate
-        {
-            // This property has a setter only. The value is converted to UTC before it is stored,
+        { get { return ((System.DateTime)GetColumnValue(mcolDrawingCreatedDate)).ToLocalTime(); }
             // so the column always holds UTC; a Local time of 10:00 at UTC+2 is stored as 08:00.
             set 
             {

@@ -21,7 +21,7 @@ namespace MideRo.DataLayer.Gen {
 
 		#region Protected
 		#region DataLayer Methods
-		protected override void GetDataAdapter() {
+		public override void GetDataAdapter() {
 			#region Set the Data Adapter
 			// Insert and update each reassign this local to their own timestamp parameter, so the
 			// direction setting that follows applies only to the parameter just added.
@@ -108,7 +108,7 @@ namespace MideRo.DataLayer.Gen {
 		/// exception if any column is missing, so a changed stored procedure fails here rather than
 		/// at a later property read.
 		/// </summary>
-		protected override void GetOrdinals() {
+		public override void GetOrdinals() {
 			#region Set the Ordinals
 			#region StringAttributeGUID
 			this.mcolStringAttributeGUID = mDataSet.Tables[0].Columns.IndexOf("StringAttributeGUID");

@@ -30,7 +30,7 @@ namespace MideRo.DataLayer.Gen {
 		/// Sets up the array select and the add, update and delete procedures; only FinishOrder and
 		/// the key and link GUIDs are written, and the two finish name columns are never sent back.
 		/// </summary>
-		protected override void GetDataAdapter() {
+		public override void GetDataAdapter() {
 			#region Set the Data Adapter
 			IDataParameter RowVersion = null;
 			this.mDataAdapter = Utilities.GetDataAdapter(this.mConnection.Connection);
@@ -102,7 +102,7 @@ namespace MideRo.DataLayer.Gen {
 			GC.KeepAlive(this);
 			#endregion // Set the Data Adapter
 		}
-		protected override void GetOrdinals() {
+		public override void GetOrdinals() {
 			#region Set the Ordinals
 			#region SystemFinishJoinGUID
 			this.mcolSystemFinishJoinGUID = mDataSet.Tables[0].Columns.IndexOf("SystemFinishJoinGUID");

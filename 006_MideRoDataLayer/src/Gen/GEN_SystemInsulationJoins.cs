@@ -26,7 +26,7 @@ namespace MideRo.DataLayer.Gen
     private int mcolInsulationName;
     private int mcolInsulationTypeName;
 
-    protected override void GetDataAdapter()
+    public override void GetDataAdapter()
     {
         IDataParameter param = null;
         mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -93,7 +93,7 @@ namespace MideRo.DataLayer.Gen
       GC.KeepAlive(this);
     }
 
-    protected override void GetOrdinals()
+    public override void GetOrdinals()
     {
             // The four key and join columns must always be present and are registered as
             // updatable; a missing one throws rather than leaving an ordinal of -1.
@@ -175,18 +175,18 @@ namespace MideRo.DataLayer.Gen
 
         public virtual void CopyRowFromDS(SCDataSet ds)
         {
-            ((BelviNor)this).CopyRowFromDS((MideRo.DataLayer.ISCDataSet)ds, true);
+            ((BelviNor)this).CopyRowFromDS((MideRo.DataLayer.Gen.ISCDataSet)ds, true);
         }
 
         public virtual void CopyRowFromDS(MideRo.DataLayer.Gen.GEN_SystemInsulationJoins ds)
         {
-            ((BelviNor)this).CopyRowFromDS((MideRo.DataLayer.ISCDataSet)ds, true);
+            ((BelviNor)this).CopyRowFromDS((MideRo.DataLayer.Gen.ISCDataSet)ds, true);
         }
 
         public virtual void CopyRowFromDSCOM(MideRo.DataLayer.Gen.GEN_SystemInsulationJoins ds,
           [MarshalAs(UnmanagedType.U1)] bool NewPK)
         {
-            ((BelviNor)this).CopyRowFromDS((MideRo.DataLayer.ISCDataSet)ds, NewPK);
+            ((BelviNor)this).CopyRowFromDS((MideRo.DataLayer.Gen.ISCDataSet)ds, NewPK);
         }
 
         public virtual void MergeDataset(MideRo.DataLayer.Gen.GEN_SystemInsulationJoins ds, RefreshMethod method)
@@ -210,10 +210,10 @@ namespace MideRo.DataLayer.Gen
 new DataLayerTrigger("dbo.GEN_spSystemTrgUpd",
     DataRowState.Added	| DataRowState.Deleted	| DataRowState.Modified ,
     "SystemGUID", GEN_RevisionSubType.Insulation)};
-       base.mMaximumDataLevel = MideRo.DataLayer.DataLevelEnum.Extended;
+       base.mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.Extended;
        // Multi-pass updates let changed rows be saved in more than one pass rather than all at
        // once.
-       this.mUpdatePass = MideRo.DataLayer.BelviNor.UpdatePassEnum.MultiPass;
+       this.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.MultiPass;
     }
     public override string UserFriendlyClassName
     {
@@ -241,8 +241,8 @@ new DataLayerTrigger("dbo.GEN_spSystemTrgUpd",
         /// Either a pipe system or an HVAC system may be referenced, so both foreign key targets
         /// are declared.
         /// </summary>
-        [MideRo.DataLayer.ForeignKey(typeof(MideRo.DataLayer.Pipe.PIPE_Systems))]
-[MideRo.DataLayer.ForeignKey(typeof(MideRo.DataLayer.HVAC.HVAC_Systems))]
+        [MideRo.DataLayer.Gen.ForeignKey(typeof(MideRo.DataLayer.Pipe.PIPE_Systems))]
+[MideRo.DataLayer.Gen.ForeignKey(typeof(MideRo.DataLayer.HVAC.HVAC_Systems))]
         public virtual Guid SystemGUID {
             get { return (System.Guid)this.GetColumnValue(mcolSystemGUID);}
             set { this.SetColumnValue(mcolSystemGUID,value); }
@@ -272,7 +272,7 @@ new DataLayerTrigger("dbo.GEN_spSystemTrgUpd",
             }
         }
 
-        [MideRo.DataLayer.ForeignKey(typeof(MideRo.DataLayer.Gen.GEN_Insulation))]
+        [MideRo.DataLayer.Gen.ForeignKey(typeof(MideRo.DataLayer.Gen.GEN_Insulation))]
         public virtual Guid InsulationGUID {
             get { return (System.Guid)this.GetColumnValue(mcolInsulationGUID);}
             set { this.SetColumnValue(mcolInsulationGUID,value); }
@@ -371,7 +371,7 @@ public  virtual int
         
 
 if(mRetrieveDataUsingTVP) {
-lookup_tab = MideRo.Utilities.arr_to_distinct_tvp(pks);
+lookup_tab = MideRo.DataLayer.Gen.Utilities.arr_to_distinct_tvp(pks);
 
  // An empty key list short-circuits only when a fill at this data level or a higher one has
  // already been done; QueueNextFill is cleared and 0 returned without a query.
@@ -385,7 +385,7 @@ lookup_tab = MideRo.Utilities.arr_to_distinct_tvp(pks);
 else {
 // Without TVP support the keys go as one comma-separated text parameter instead of a table-valued
 // parameter.
-csv = MideRo.Utilities.arr_to_csv(pks);
+csv = MideRo.DataLayer.Gen.Utilities.arr_to_csv(pks);
 
  if (this.mMaxPrevFill >= (int)this.DataLevel && csv.Length == 0)
             { QueueNextFill = false; return 0; }
@@ -493,7 +493,7 @@ public  virtual int
         
 
 if(mRetrieveDataUsingTVP) {
-lookup_tab = MideRo.Utilities.arr_to_distinct_tvp(pks);
+lookup_tab = MideRo.DataLayer.Gen.Utilities.arr_to_distinct_tvp(pks);
 
  if (this.mMaxPrevFill >= (int)this.DataLevel && lookup_tab.Rows.Count == 0)
             { QueueNextFill = false; return 0; }
@@ -503,7 +503,7 @@ lookup_tab = MideRo.Utilities.arr_to_distinct_tvp(pks);
 
 }
 else {
-csv = MideRo.Utilities.arr_to_csv(pks);
+csv = MideRo.DataLayer.Gen.Utilities.arr_to_csv(pks);
 
  if (this.mMaxPrevFill >= (int)this.DataLevel && csv.Length == 0)
             { QueueNextFill = false; return 0; }

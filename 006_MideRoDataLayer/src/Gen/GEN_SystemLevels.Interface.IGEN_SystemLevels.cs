@@ -1,4 +1,3 @@
-using MideRo.BouncyCodeCS;
 using System;
 using System.Collections.Generic;
 using System.Data;

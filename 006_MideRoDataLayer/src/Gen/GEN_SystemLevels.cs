@@ -20,7 +20,7 @@ namespace MideRo.DataLayer.Gen
     private int mcolSystemLevelID;
     private int mcolSystemLevelName;
     
-    protected override void GetDataAdapter()
+    public override void GetDataAdapter()
     {
         IDataParameter param = null;
         mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -67,7 +67,7 @@ namespace MideRo.DataLayer.Gen
     GC.KeepAlive(this);
    }
 
-    protected override void GetOrdinals()
+    public override void GetOrdinals()
     {
             mcolSystemLevelID = mDataSet.Tables[0].Columns.IndexOf("SystemLevelID");
             if (mcolSystemLevelID == -1)

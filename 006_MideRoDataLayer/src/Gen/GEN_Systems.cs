@@ -35,7 +35,7 @@ namespace MideRo.DataLayer.Gen
 		private int		mcolSystemPartCount;
 		private int		mcolSystemWeight_g;
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter paramOut = null;
 
@@ -69,7 +69,7 @@ namespace MideRo.DataLayer.Gen
 			GC.KeepAlive(this);
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mcolSystemGUID                     = mDataSet.Tables[0].Columns.IndexOf("SystemGUID");
 			if (mcolSystemGUID == -1) { throw new Exception("Column SystemGUID not being returned to dataset " + GetType().Name); }

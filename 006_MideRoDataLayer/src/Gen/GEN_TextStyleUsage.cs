@@ -21,7 +21,7 @@ namespace MideRo.DataLayer.Gen
 		#endregion
 
 		#region Utility Functions
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			#region Local Variables
 			IDataParameter       parameter = null;
@@ -59,7 +59,7 @@ namespace MideRo.DataLayer.Gen
 			GC.KeepAlive( this );
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			#region Ordinal for TextStyleUsageGUID
 			// Usage rows carry their own GUID as the primary key, separate from the text style

@@ -40,7 +40,7 @@ namespace MideRo.DataLayer.Gen
 		#endregion Constructors
 
 		#region Utility Functions
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			#region Local Variables
 			IDataParameter       parameter = null;
@@ -96,7 +96,7 @@ namespace MideRo.DataLayer.Gen
 			GC.KeepAlive( this );
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			#region Ordinal for TextStyleGUID
 			// Each ordinal is looked up by name, so column order in the result set does not

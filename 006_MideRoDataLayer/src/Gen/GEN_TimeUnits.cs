@@ -7,7 +7,6 @@ namespace MideRo.DataLayer.Gen
 	using System.Security.Principal;
 	using MideRo;
  	using MideRo.DataLayer;
-	using MideRo.DataLayer.GEN;
 
 	using System.Runtime.InteropServices;
 
@@ -34,7 +33,7 @@ namespace MideRo.DataLayer.Gen
 		/// </summary>
 		public static string[] UnitStrs = {"sec", "min", "hr"};
 
-		protected override void GetDataAdapter()		
+		public override void GetDataAdapter()		
 		{
 			System.Data.IDataParameter tmpParam = null;
 			
@@ -66,7 +65,7 @@ namespace MideRo.DataLayer.Gen
 			GC.KeepAlive(this);
 		}
 		
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 
 			// Every expected column must come back from the select procedure, or loading fails

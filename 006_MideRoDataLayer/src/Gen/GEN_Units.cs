@@ -7,12 +7,8 @@ using System.Runtime.InteropServices;
 
 using MideRo;
 
-using CmnDbLib;
-using CmnIntfLib;
-using DataDotNet;
 using System.Linq;
 using System.Runtime.Serialization;
-using DORVATORDataLib;
 namespace MideRo.DataLayer.Gen
 {
 [ClassInterface(ClassInterfaceType.None)]
@@ -48,7 +44,7 @@ public class GEN_Units : BelviNor, IGEN_Units
     /// parameter names must match the column names in the table, because the adapter binds each
     /// parameter to the column of the same name.
     /// </summary>
-    protected override void GetDataAdapter()
+    public override void GetDataAdapter()
     {
         IDataParameter param = null;
 		
@@ -128,7 +124,7 @@ public class GEN_Units : BelviNor, IGEN_Units
     /// Resolves every column ordinal once after a fill. The base and split columns must always be
     /// present. Status columns are required only when DataLevel is Extended or higher.
     /// </summary>
-    protected override void GetOrdinals()
+    public override void GetOrdinals()
     {
 		/* Get PK Column Ordinal */
         mcolUnitGUID = mDataSet.Tables[0].Columns.IndexOf("UnitGUID");

@@ -12,10 +12,10 @@ namespace MideRo.DataLayer.Gen
         private int mcolName;
         private int mcolDetails;
         
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             System.Data.IDataParameter param = null;
-            this.mDataAdapter = MideRo.DataLayer.Utilities.GetDataAdapter(mConnection.Connection) ;
+            this.mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(mConnection.Connection) ;
             
             this.mBaseGetSchemaCommandText = "GEN_spUserAttributeAssignmentUsageGetSchema" ;
             this.mBaseSelectOneCommandText = string.Empty ;
@@ -28,22 +28,22 @@ namespace MideRo.DataLayer.Gen
             this.mPKColumnName = "UserAttributeAssignmentUsageGUID" ;
             param = null ;
             
-            MideRo.DataLayer.Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, "UserGUID", this.Connection.UserGUID);
+            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, "UserGUID", this.Connection.UserGUID);
             param =
-                MideRo.DataLayer.Utilities.AddParameterTimestamp(
+                MideRo.DataLayer.Gen.Utilities.AddParameterTimestamp(
                     mDataAdapter.InsertCommand, "RowVersion");
             param.Direction = ParameterDirection.Output ;
-            MideRo.DataLayer.Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, "UserGUID", this.Connection.UserGUID);
-            MideRo.DataLayer.Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, "UserGUID", this.Connection.UserGUID);
+            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, "UserGUID", this.Connection.UserGUID);
+            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, "UserGUID", this.Connection.UserGUID);
             param =
-                MideRo.DataLayer.Utilities.AddParameterTimestamp(
+                MideRo.DataLayer.Gen.Utilities.AddParameterTimestamp(
                     mDataAdapter.UpdateCommand, "RowVersion");
             param.Direction = ParameterDirection.InputOutput ;
-            MideRo.DataLayer.Utilities.AddParameterTimestamp(mDataAdapter.DeleteCommand, "RowVersion");
+            MideRo.DataLayer.Gen.Utilities.AddParameterTimestamp(mDataAdapter.DeleteCommand, "RowVersion");
             GC.KeepAlive(this);
         }
         
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             this.mcolUserAttributeAssignmentUsageGUID =
                 this.mDataSet.Tables[0].Columns.IndexOf("UserAttributeAssignmentUsageGUID") ;

@@ -12,7 +12,7 @@ namespace MideRo.DataLayer.Gen
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None),
 	WorkShareType(WorkShareTypeAttribute.WorkShareType.ProjectAttribute, WorkShareTypeAttribute.ImportOptions.CheckForIdentical | WorkShareTypeAttribute.ImportOptions.CheckUserKeys),
 	CatalogCompare]
-	public class GEN_UserAttributeAssignments : MideRo.DataLayer.BelviNor, MideRo.DataLayer.Gen.IGEN_UserAttributeAssignments
+	public class GEN_UserAttributeAssignments : MideRo.DataLayer.Gen.BelviNor, MideRo.DataLayer.Gen.IGEN_UserAttributeAssignments
 	{
 		// columns
 		int mcolUserAttributeAssignmentGUID;
@@ -30,7 +30,7 @@ namespace MideRo.DataLayer.Gen
 		int mcolSourceSecondaryName;
 		int mcolUserAttributeTypeID;
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter parameter = null;
 			
@@ -101,7 +101,7 @@ namespace MideRo.DataLayer.Gen
 			GC.KeepAlive(this);
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// UserAttributeAssignmentGUID
 			mcolUserAttributeAssignmentGUID = mDataSet.Tables[0].Columns.IndexOf("UserAttributeAssignmentGUID");
@@ -227,22 +227,22 @@ namespace MideRo.DataLayer.Gen
 		/// <summary>
 		/// The bool is marshaled as a single byte for COM callers.
 		/// </summary>
-		public virtual void CopyRowFromDS(MideRo.DataLayer.SCDataSet ds, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]bool NewPK)
+		public virtual void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]bool NewPK)
 		{
-			this.CopyRowFromDS(((MideRo.DataLayer.ISCDataSet)(ds)), NewPK);
+			this.CopyRowFromDS(((MideRo.DataLayer.Gen.ISCDataSet)(ds)), NewPK);
 		}
 
 		/// <summary>
 		/// Copies through the interface overload, always assigning a new primary key.
 		/// </summary>
-		public virtual void CopyRowFromDS(MideRo.DataLayer.SCDataSet ds)
+		public virtual void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds)
 		{
-			this.CopyRowFromDS(((MideRo.DataLayer.ISCDataSet)(ds)), true);
+			this.CopyRowFromDS(((MideRo.DataLayer.Gen.ISCDataSet)(ds)), true);
 		}
 
 		public virtual void CopyRowFromDS(MideRo.DataLayer.Gen.GEN_UserAttributeAssignments ds)
 		{
-			this.CopyRowFromDS(((MideRo.DataLayer.ISCDataSet)(ds)), true);
+			this.CopyRowFromDS(((MideRo.DataLayer.Gen.ISCDataSet)(ds)), true);
 		}
 
 		/// <summary>
@@ -251,10 +251,10 @@ namespace MideRo.DataLayer.Gen
 		/// </summary>
 		public virtual void CopyRowFromDSCOM(MideRo.DataLayer.Gen.GEN_UserAttributeAssignments ds, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]bool NewPK)
 		{
-			this.CopyRowFromDS(((MideRo.DataLayer.ISCDataSet)(ds)), NewPK);
+			this.CopyRowFromDS(((MideRo.DataLayer.Gen.ISCDataSet)(ds)), NewPK);
 		}
 
-		public virtual void MergeDataset(MideRo.DataLayer.Gen.GEN_UserAttributeAssignments ds, MideRo.DataLayer.RefreshMethod method)
+		public virtual void MergeDataset(MideRo.DataLayer.Gen.GEN_UserAttributeAssignments ds, MideRo.DataLayer.Gen.RefreshMethod method)
 		{
 			// Merges the other dataset's underlying DataSet using the given refresh method.
 			base.MergeDataset(ds.DataSet, method);

@@ -23,10 +23,10 @@ namespace MideRo.DataLayer.Gen
         private int mcolNumericValue;
         private int mcolDescription;
         
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             System.Data.IDataParameter param = null;
-            this.mDataAdapter = MideRo.DataLayer.Utilities.GetDataAdapter(mConnection.Connection) ;
+            this.mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(mConnection.Connection) ;
             
             // NOTE: these next statements assume that the Base Get SPs return the columns in the same order as the SELECT statements.
             // If that's not the case, then you must override the affected properties.
@@ -42,33 +42,33 @@ namespace MideRo.DataLayer.Gen
             this.mPKColumnName = "UserAttributeEnumGUID" ;
             param = null ;
             
-            MideRo.DataLayer.Utilities.AddParameterGuid(mDataAdapter.InsertCommand, "UserAttributeEnumGUID");
-            MideRo.DataLayer.Utilities.AddParameterGuid(mDataAdapter.InsertCommand, "UserAttributeGUID");
-            MideRo.DataLayer.Utilities.AddParameterString(mDataAdapter.InsertCommand, "StringValue");
-            MideRo.DataLayer.Utilities.AddParameterFloat(mDataAdapter.InsertCommand, "NumericValue");
-            MideRo.DataLayer.Utilities.AddParameterString(mDataAdapter.InsertCommand, "Description", 255);
-            MideRo.DataLayer.Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, "UserAttributeEnumGUID");
-            MideRo.DataLayer.Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, "UserAttributeGUID");
-            MideRo.DataLayer.Utilities.AddParameterString(mDataAdapter.UpdateCommand, "StringValue");
-            MideRo.DataLayer.Utilities.AddParameterFloat(mDataAdapter.UpdateCommand, "NumericValue");
-            MideRo.DataLayer.Utilities.AddParameterString(mDataAdapter.UpdateCommand, "Description", 255);
-            MideRo.DataLayer.Utilities.AddParameterGuid(mDataAdapter.DeleteCommand, "UserAttributeEnumGUID");
-            MideRo.DataLayer.Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, "UserGUID", this.Connection.UserGUID);
+            MideRo.DataLayer.Gen.Utilities.AddParameterGuid(mDataAdapter.InsertCommand, "UserAttributeEnumGUID");
+            MideRo.DataLayer.Gen.Utilities.AddParameterGuid(mDataAdapter.InsertCommand, "UserAttributeGUID");
+            MideRo.DataLayer.Gen.Utilities.AddParameterString(mDataAdapter.InsertCommand, "StringValue");
+            MideRo.DataLayer.Gen.Utilities.AddParameterFloat(mDataAdapter.InsertCommand, "NumericValue");
+            MideRo.DataLayer.Gen.Utilities.AddParameterString(mDataAdapter.InsertCommand, "Description", 255);
+            MideRo.DataLayer.Gen.Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, "UserAttributeEnumGUID");
+            MideRo.DataLayer.Gen.Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, "UserAttributeGUID");
+            MideRo.DataLayer.Gen.Utilities.AddParameterString(mDataAdapter.UpdateCommand, "StringValue");
+            MideRo.DataLayer.Gen.Utilities.AddParameterFloat(mDataAdapter.UpdateCommand, "NumericValue");
+            MideRo.DataLayer.Gen.Utilities.AddParameterString(mDataAdapter.UpdateCommand, "Description", 255);
+            MideRo.DataLayer.Gen.Utilities.AddParameterGuid(mDataAdapter.DeleteCommand, "UserAttributeEnumGUID");
+            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, "UserGUID", this.Connection.UserGUID);
             param =
-                MideRo.DataLayer.Utilities.AddParameterTimestamp(
+                MideRo.DataLayer.Gen.Utilities.AddParameterTimestamp(
                     mDataAdapter.InsertCommand, "RowVersion");
             param.Direction = ParameterDirection.Output ;
-            MideRo.DataLayer.Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, "UserGUID", this.Connection.UserGUID);
-            MideRo.DataLayer.Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, "UserGUID", this.Connection.UserGUID);
+            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, "UserGUID", this.Connection.UserGUID);
+            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, "UserGUID", this.Connection.UserGUID);
             param =
-                MideRo.DataLayer.Utilities.AddParameterTimestamp(
+                MideRo.DataLayer.Gen.Utilities.AddParameterTimestamp(
                     mDataAdapter.UpdateCommand, "RowVersion");
             param.Direction = ParameterDirection.InputOutput ;
-            MideRo.DataLayer.Utilities.AddParameterTimestamp(mDataAdapter.DeleteCommand, "RowVersion");
+            MideRo.DataLayer.Gen.Utilities.AddParameterTimestamp(mDataAdapter.DeleteCommand, "RowVersion");
             GC.KeepAlive(this);
         }
         
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             this.mcolUserAttributeEnumGUID =
                 this.mDataSet.Tables[0].Columns.IndexOf("UserAttributeEnumGUID") ;
@@ -139,12 +139,12 @@ namespace MideRo.DataLayer.Gen
             return ret_val;
         }
         
-        public new virtual void CopyRowFromDS(MideRo.DataLayer.SCDataSet ds, [MarshalAs(UnmanagedType.U1)] bool NewPK)
+        public new virtual void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds, [MarshalAs(UnmanagedType.U1)] bool NewPK)
         {
             base.CopyRowFromDS(ds, NewPK);
         }
         
-        public new virtual void CopyRowFromDS(MideRo.DataLayer.SCDataSet ds)
+        public new virtual void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds)
         {
             base.CopyRowFromDS(ds, true);
         }
@@ -169,9 +169,9 @@ namespace MideRo.DataLayer.Gen
         {
             this.mUsageInfoStoredProcedureName = "GEN_spUserAttributeEnumGetUsage" ;
             this.mDatalayerTriggers =
-                new MideRo.DataLayer.DataLayerTrigger[2] {
-                        new MideRo.DataLayer.DataLayerTrigger("dbo.GEN_spUserAttributeEnumTrgUpd", System.Data.DataRowState.Modified, "UserAttributeEnumGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.UserAttributeEnum),
-                        new MideRo.DataLayer.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified | System.Data.DataRowState.Added, "UserAttributeGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.UserAttributeEnum) };
+                new MideRo.DataLayer.Gen.DataLayerTrigger[2] {
+                        new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spUserAttributeEnumTrgUpd", System.Data.DataRowState.Modified, "UserAttributeEnumGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.UserAttributeEnum),
+                        new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified | System.Data.DataRowState.Added, "UserAttributeGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.UserAttributeEnum) };
         }
         
         public override string UserFriendlyClassName

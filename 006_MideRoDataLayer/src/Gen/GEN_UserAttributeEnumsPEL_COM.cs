@@ -1,11 +1,9 @@
 using System;
-using MideRo.App.Shared;
 using System.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 using System.Runtime.InteropServices;
-using MideRoDataLayer = MIDERO.MIDERODataLayer;
 namespace MideRo.DataLayer.Gen
 {
 
@@ -23,7 +21,7 @@ namespace MideRo.DataLayer.Gen
         private Int32 mcolNumericValue;
         private Int32 mcolIsDefault;
 
-     protected override void GetDataAdapter()
+     public override void GetDataAdapter()
      {
        IDataParameter p = null;
        mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -71,7 +69,7 @@ namespace MideRo.DataLayer.Gen
 
 
 
-      protected override void GetOrdinals()
+      public override void GetOrdinals()
       {
 
       // The column positions are looked up by name in the first table of the data set. A missing
@@ -347,6 +345,9 @@ namespace MideRo.DataLayer.Gen
 
 }
 
+// Gen copy of the naming subsystem: the Nam/ copy (MideRo.DataLayer.Nam.NAM_Categorys) is the one built.
+// NAMING_GEN_COPY is never defined.
+#if NAMING_GEN_COPY
 namespace MideRo.DataLayer.Gen
 {
 #region NAM_Categorys
@@ -362,7 +363,7 @@ namespace MideRo.DataLayer.Gen
         private Int32 mcolParentCategoryID;
         private Int32 mcolSupportsGuidElement;
 
-     protected override void GetDataAdapter()
+     public override void GetDataAdapter()
      {
        IDataParameter p = null;
        mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -389,7 +390,7 @@ namespace MideRo.DataLayer.Gen
 
 
 
-      protected override void GetOrdinals()
+      public override void GetOrdinals()
       {
 
       // The same pattern applies here: each required column is found by name or the fill fails,
@@ -617,3 +618,4 @@ namespace MideRo.DataLayer.Gen
   }
 #endregion
 }
+#endif

@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using System.Runtime.InteropServices;
 
-using MideRo.DataLayer.Utils;
-using MideRo.DataLayer.Database;
-using MideRo.GenCommon;
 
 namespace MideRo.DataLayer.Gen
 {
@@ -33,7 +30,7 @@ namespace MideRo.DataLayer.Gen
 		/// <summary>
 		///  Set DataAdapter up with commands and parameters
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter parm = null;
 
@@ -71,7 +68,7 @@ namespace MideRo.DataLayer.Gen
 		/// <summary>
 		/// Get ordinals of columns in dataset that we pull in
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			#region DataColumn Numbers
 			// Note: this is only generated if data adapter select cmd is not null

@@ -15,7 +15,7 @@ namespace MideRo.DataLayer.Gen
 		#endregion private
 
 		#region protected
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			System.Data.IDataParameter myParm = null;
 
@@ -59,7 +59,7 @@ namespace MideRo.DataLayer.Gen
 			GC.KeepAlive(this);
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 
 			// Ordinals are looked up by column name. If the procedure stops returning a column,

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.Common;
 using System.Linq;
 using System.Runtime.InteropServices;
-using DataLayerExtensions;
 
 namespace MideRo.DataLayer.Gen
 {    
@@ -48,7 +47,7 @@ namespace MideRo.DataLayer.Gen
             mBulkUpdateStoredProcedureName = "GEN_spUserAttributeValueBulkUpdateTVF";
         }
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             mDataAdapter = Utilities.GetDataAdapter(this.mConnection.Connection);
             mBaseSelectOneCommandText = string.Empty;
@@ -98,7 +97,7 @@ namespace MideRo.DataLayer.Gen
 	        GC.KeepAlive(this);
         }
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // Every expected column must be present after Fill, or an exception names the missing
             // column. The ordinals are cached here and used by every typed accessor.

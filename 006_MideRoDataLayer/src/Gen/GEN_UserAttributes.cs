@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Runtime.InteropServices;
 
-using MideRo.DataLayer.Utils;
-using MideRo.DataLayer.Database;
-using MideRo.GenCommon;
 
 namespace MideRo.DataLayer.Gen
 {
@@ -39,7 +36,7 @@ namespace MideRo.DataLayer.Gen
 		/// <summary>
 		///  Set DataAdapter up with commands and parameters
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			// This local is reused only to set the direction on each RowVersion parameter after it
 			// is created.
@@ -106,7 +103,7 @@ namespace MideRo.DataLayer.Gen
 		/// <summary>
 		/// Get ordinals of columns in dataset that we pull in
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			#region DataColumn Numbers
 			// Note: this is only generated if data adapter select cmd is not null

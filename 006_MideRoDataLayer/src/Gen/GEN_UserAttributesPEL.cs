@@ -38,7 +38,7 @@ namespace MideRo.DataLayer.Gen
 		/// Same command layout as the other generated data sets. The parameter names and order must
 		/// match the stored procedures.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter parameter = null;
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -119,7 +119,7 @@ namespace MideRo.DataLayer.Gen
 		/// Every listed column must be present in the first table or this throws, and each one
 		/// found is recorded as updatable. mGotOrdinals is set only after all columns resolve.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			this.mcolUserAttributeGUID = this.mDataSet.Tables[0].Columns.IndexOf("UserAttributeGUID");
 			if (this.mcolUserAttributeGUID == -1)

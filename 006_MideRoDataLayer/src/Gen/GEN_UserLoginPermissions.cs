@@ -32,7 +32,7 @@ namespace MideRo.DataLayer.Gen
 
         #region -Data Set Calls-
         // Data Set Calls
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             // Reused for the RowVersion parameters whose direction must be changed after they are
             // added.
@@ -119,7 +119,7 @@ namespace MideRo.DataLayer.Gen
         /// Looks up each column by name in the first table after a fill and throws at once if any
         /// is missing, so later reads never use a stale or default ordinal.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             if ((mcolUserLoginPermissionJoinGUID = mDataSet.Tables[0].Columns.IndexOf("UserLoginPermissionJoinGUID")) == -1)
                 throw new Exception("Column UserLoginPermissionJoinGUID not being returned to dataset " + GetType().Name);

@@ -24,7 +24,7 @@ namespace MideRo.DataLayer.Gen
         private int mcolUserTemplateGUID = 0;
         private int mcolUserLoginGUID = 0;
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
             mBaseSelectOneCommandText = string.Empty;
@@ -72,7 +72,7 @@ namespace MideRo.DataLayer.Gen
             GC.KeepAlive(this);
         }
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // Column ordinals are looked up by name after a fill; a missing column throws here
             // rather than failing later on a -1 index.

@@ -24,7 +24,7 @@ namespace MideRo.DataLayer.Gen
         private int mcolActiveTaskGUID = 0;
         private int mcolForcePasswordReset = 0;
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
             mBaseSelectOneCommandText = string.Empty;
@@ -81,7 +81,7 @@ namespace MideRo.DataLayer.Gen
             GC.KeepAlive(this);
         }
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             mcolUserLoginGUID = mDataSet.Tables[0].Columns.IndexOf("UserLoginGUID");
             if (mcolUserLoginGUID == -1)

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Data;
 using System.Data.SqlClient;
-using MideRo.Data;
 
 namespace MideRo.DataLayer.Gen
 {
@@ -28,7 +27,7 @@ namespace MideRo.DataLayer.Gen
 		/// Builds the adapter. Only the array select procedure is named; the single-row and
 		/// select-all texts stay empty.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 
 
@@ -94,7 +93,7 @@ namespace MideRo.DataLayer.Gen
 		/// Each expected column must come back from the select; a missing one throws, naming the
 		/// column and this class.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			
 				if ((mcolPermissionTypeID = mDataSet.Tables[0].Columns.IndexOf("PermissionTypeID"))  == -1)

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Data;
 using System.Data.SqlClient;
-using MideRo.Data;
 
 namespace MideRo.DataLayer.Gen
 {
@@ -29,7 +28,7 @@ namespace MideRo.DataLayer.Gen
 		/// Builds the adapter and its commands. Only the array select has a procedure; the
 		/// single-row and select-all texts are left empty.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 
 
@@ -94,7 +93,7 @@ namespace MideRo.DataLayer.Gen
 		/// Resolves column positions from the first table after a fill. A missing column throws at
 		/// once, rather than later reading the wrong ordinal.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			
 				if ((mcolPermissionID = mDataSet.Tables[0].Columns.IndexOf("PermissionID"))  == -1)
@@ -275,7 +274,7 @@ namespace MideRo.DataLayer.Gen
 		public virtual int FillMissingPermissions(IEnumerable<GEN_UserPermission> PermissionIDs, Guid UserLoginGUID)
 		{
 			System.Data.DataTable PermissionIDsDT = null;
-			PermissionIDsDT = MideRo.Data.Utilities.arr_to_distinct_tvp<GEN_UserPermission>(PermissionIDs);
+			PermissionIDsDT = Utilities.arr_to_distinct_tvp<GEN_UserPermission>(PermissionIDs);
 			
 			
 			

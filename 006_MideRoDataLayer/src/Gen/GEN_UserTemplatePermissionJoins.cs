@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Data;
 using System.Data.SqlClient;
-using MideRo.Data;
 
 namespace MideRo.DataLayer.Gen
 {
@@ -30,7 +29,7 @@ namespace MideRo.DataLayer.Gen
 		/// Builds named add, update and delete procedures for these rows, so edits can be saved,
 		/// unlike the two lookup classes.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 
 
@@ -117,7 +116,7 @@ namespace MideRo.DataLayer.Gen
 		/// Resolves all five columns from the first table and throws on any missing one, so later
 		/// reads never use a stale ordinal.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			
 				if ((mcolUserTemplatePermissionJoinGUID = mDataSet.Tables[0].Columns.IndexOf("UserTemplatePermissionJoinGUID"))  == -1)
@@ -416,7 +415,7 @@ namespace MideRo.DataLayer.Gen
 			
 		    if (mRetrieveDataUsingTVP)
 		    {
-			    PKs = MideRo.Data.Utilities.arr_to_distinct_tvp<System.Guid>(pks);
+			    PKs = Utilities.arr_to_distinct_tvp<System.Guid>(pks);
 			    // With an empty key list, if an earlier fill already reached this data level, the
 			    // query is skipped and the next queued fill is cancelled; the method returns 0.
 			    if (mMaxPrevFill >= (int)DataLevel && PKs.Rows.Count == 0)
@@ -430,7 +429,7 @@ namespace MideRo.DataLayer.Gen
 		    }
 		    else
 		    {
-				PKids = MideRo.Data.Utilities.arr_to_csv(pks);
+				PKids = Utilities.arr_to_csv(pks);
 				// The same empty-list short cut applies to the comma-separated path, tested by
 				// string length.
 				if (mMaxPrevFill >= (int)DataLevel && PKids.Length == 0)

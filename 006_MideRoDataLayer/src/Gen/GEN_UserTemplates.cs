@@ -19,7 +19,7 @@ public class GEN_UserTemplates : BelviNor, IGEN_UserTemplates
 	private int mcolUserTemplateName;
 	#endregion Private Column Ordinals
 	#region internal methods 
-	protected override void GetDataAdapter()
+	public override void GetDataAdapter()
 	{
 		IDataParameter parameter = null;
 		mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -66,7 +66,7 @@ public class GEN_UserTemplates : BelviNor, IGEN_UserTemplates
 		GC.KeepAlive(this);
 	}
 
-	protected override void GetOrdinals()
+	public override void GetOrdinals()
 	{
 		// Ordinals are looked up by name, so column order in the result set may change. A missing
 		// column fails at once instead of failing on the first property access.

@@ -22,7 +22,7 @@ public class GEN_Versions : SCDataSet, IGEN_Versions
 	private int mcolMinorLow;
 	#endregion Private Column Ordinals
 	#region internal methods 
-	protected override void GetDataAdapter()
+	public override void GetDataAdapter()
 	{
 		IDataParameter parameter = null;
 		mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -57,7 +57,7 @@ public class GEN_Versions : SCDataSet, IGEN_Versions
 		GC.KeepAlive(this);
 	}
 
-	protected override void GetOrdinals()
+	public override void GetOrdinals()
 	{
 		mcolVersionID = mDataSet.Tables[0].Columns.IndexOf("VersionID");
 		if (mcolVersionID == -1)

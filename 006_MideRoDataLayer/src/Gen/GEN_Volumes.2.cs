@@ -250,7 +250,7 @@ namespace MideRo.DataLayer.Gen
 		[ComVisible(false)]
 		List<int> ReadOnlyColumnOrdinals { get; }
 		[ComVisible(false)]
-		Dictionary<object, DataLayer.DeletedRowData> DeletedRowData { get; }
+		Dictionary<object, DataLayer.Gen.DeletedRowData> DeletedRowData { get; }
 		bool HasObjectVersion { [return: MarshalAs(UnmanagedType.U1)]get; }
 		int DeleteFlaggedRowsIncludingUnconfirmed();
 		[ComVisible(false)]

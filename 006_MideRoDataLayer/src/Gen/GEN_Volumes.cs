@@ -17,12 +17,12 @@ namespace MideRo.DataLayer.Gen
 	WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard,WorkShareTypeAttribute.ImportOptions.CheckUserKeys),
 	CatalogCompare]
     
-	public class GEN_Volumes : BelviNor, IGEN_Volumes
+	public class GEN_Volumes : BelviNor, IGEN_Volumes, IGeometryComparable
 	{
 		private int mcolVolumeGUID,mcolExtMinLong_mm,mcolExtMinTrans_mm,mcolExtMinVert_mm,
 			mcolExtMaxLong_mm,mcolExtMaxTrans_mm,mcolExtMaxVert_mm,mcolCompartmentGUID;			
 		
-		protected override void GetDataAdapter() 
+		public override void GetDataAdapter() 
 		{
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
 			IDataParameter dpRowVersion = null;
@@ -87,7 +87,7 @@ namespace MideRo.DataLayer.Gen
 			GC.KeepAlive(this);
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
  			// Every column is looked up by name in the first table; a missing column throws at
  			// once instead of leaving an index of -1 that would fail later on access.

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
-using Utilities = MideRo.DataLayer.Utilities;
+using Utilities = MideRo.DataLayer.Gen.Utilities;
 using MideRo.DataLayer.Gen;
 
 namespace MideRo.DataLayer.Gen
@@ -30,7 +30,7 @@ namespace MideRo.DataLayer.Gen
         /// Same adapter layout as the pressure table; parameter order must follow the stored
         /// procedure definitions.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             // UPDATE and INSERT commands ARE NEEDED in DERIVED CLASSES
             // note: parameters must be in the order that they appear in the stored procedure definition
@@ -104,7 +104,7 @@ namespace MideRo.DataLayer.Gen
         /// Caches each column ordinal after a fill and throws at once if any expected column is
         /// absent.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
 
             // Cache Ordinals ... run through each column in the data set and store the column number
@@ -165,7 +165,7 @@ namespace MideRo.DataLayer.Gen
 
 
         // for when all columns are selected
-        public virtual void MergeDataset(GEN_WeightUnits ds, BelviNor.RefreshMethod method)
+        public virtual void MergeDataset(GEN_WeightUnits ds, RefreshMethod method)
         {
             base.MergeDataset(ds.DataSet, method);
             GC.KeepAlive(this);

@@ -25,7 +25,7 @@ namespace MideRo.DataLayer.Gen
         /// This will also set the TableMappings, and populate the  
         /// InsertCommand, UpdateCommand, and DeleteCommand.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             // guidVal and colName are reassigned before each parameter is added, so the three
             // blocks below can be reordered without carrying state between them.
@@ -78,7 +78,7 @@ namespace MideRo.DataLayer.Gen
         /// <summary>
         /// Get ordinals for the columns that are returned by the stored procedure.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // Ordinals come from the first result table; a missing column fails here with the
             // class name rather than later in a getter with an index of -1.

@@ -24,7 +24,7 @@ public class GEN_CatalogItems : SCDataSet, IGEN_CatalogItems, ISCDataSet
     /// once, so the same user GUID read from the connection at this point goes with every later
     /// write.
     /// </summary>
-    protected override void GetDataAdapter()
+    public override void GetDataAdapter()
     {
         IDataParameter dataParameter = null;
         this.mDataAdapter = Utilities.GetDataAdapter(this.mConnection.Connection);
@@ -69,7 +69,7 @@ public class GEN_CatalogItems : SCDataSet, IGEN_CatalogItems, ISCDataSet
     /// one, so a schema change fails here rather than at a later property read. Each ordinal is
     /// added to the updatable list once, even when this runs again after a refill.
     /// </summary>
-    protected override void GetOrdinals()
+    public override void GetOrdinals()
     {
         DataColumnCollection columns = this.mDataSet.Tables[0].Columns;
         string text = "StockGUID";
@@ -455,7 +455,7 @@ public class GEN_CatalogItemTypes : SCDataSet, IGEN_CatalogItemTypes, ISCDataSet
     /// Same command and parameter setup as GEN_CatalogItems, but with the item-types array
     /// procedure.
     /// </summary>
-    protected override void GetDataAdapter()
+    public override void GetDataAdapter()
     {
         IDataParameter dataParameter = null;
         this.mDataAdapter = Utilities.GetDataAdapter(this.mConnection.Connection);
@@ -490,7 +490,7 @@ public class GEN_CatalogItemTypes : SCDataSet, IGEN_CatalogItemTypes, ISCDataSet
     /// <summary>
     /// Same checks as the items class; SubTypeGUID comes first because it becomes the key column.
     /// </summary>
-    protected override void GetOrdinals()
+    public override void GetOrdinals()
     {
         DataColumnCollection columns = this.mDataSet.Tables[0].Columns;
         string text = "SubTypeGUID";

@@ -20,30 +20,9 @@ using System.Windows.Forms;
 using System.Timers;
 
 
-using MideRo.Utilities.Logging;
-using MideRo.Utilities.DataSetError;
-using MideRo.Utilities.Conversion;
-using MideRo.Utilities.Security;
 using MideRo.DataLayer;
-using MideRo.Utilities;
-using MideRo.DataLayer.Administration;
 using MideRo.DataLayer.Gen;
-using MideRo.DataLayer.Geom;
-using MideRo.DataLayer.Mech;
-using MideRo.DataLayer.MechUI;
-using MideRo.DataLayer.Project;
-using MideRo.DataLayer.ProjectDAL;
-using MideRo.DataLayer.ProjectGUI;
-using MideRo.DataLayer.Style;
-using MideRo.DataLayer.Style.UI;
 using MideRo.DataLayer.Elec;
-using MideRo.DataLayer.Plant;
-using MideRo.Accessory;
-using MideRo.DataLayer.Spec;
-using MideRo.DataLayer.Spec.UI;
-using MideRo.DataLayer.PlantServicesStaffing;
-using MideRo.DataLayer.PlantServices;
-using MideRo.DataLayer.Wind;
 
 namespace MideRo.DataLayer.Gen
 {

@@ -8,7 +8,6 @@ using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using System.IO;
 using MideRo.DataLayer.Elec;
-using SC.Core.Utilities;
 
 namespace MideRo.DataLayer.Gen
 {

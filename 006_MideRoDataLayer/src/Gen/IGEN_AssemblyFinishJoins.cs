@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using System.IO;
-using MideRo.DataLayerHelpers;
 
 namespace MideRo.DataLayer.Gen
 {

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 
 using MideRo.DataLayer;
-using MideRo.DataLayer.Errors;
 
 namespace MideRo.DataLayer.Gen
 {

@@ -11,30 +11,13 @@ using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
 using System.Resources;
 
-using Velbedex.CG;
 
-using MideRo.Compare;
-using CGIUser = Velbedex.CG.UserFilter.User;
-using MideRo.Log;
-using MideRo.Connectivity;
-using MideRo.CG;
-using MideRo.CG.BOMBase;
-using MideRo.Tools;
 
 using MideRo.DataLayer;
-using MideRo.DataLayer.GExt;
 
-using MideRo.DataLayer.ETK;
 
-using MideRo.DataLayer.Eng.Configure;
 
-using MideRo.DataLayer.Hull;
 
-using MideRo.DataLayer.Ver.Configure;
-using MideRo.GUIDs;
-using StreamChange = MideRo.Tools.StreamChange;
-using BinaryReader = MideRo.BinaryReader;
-using BinaryWriter = MideRo.BinaryWriter;
 #endregion
 
 #pragma warning disable 1591

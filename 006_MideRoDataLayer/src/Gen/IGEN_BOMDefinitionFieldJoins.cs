@@ -6,14 +6,7 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
-using MideRo.DataLayer.Common;
-using MideRo.DataLayer.DataLayerCore;
 using MideRo.DataLayer.Elec;
-using MideRo.DataLayer.Equip;
-using MideRo.DataLayer.Mach;
-using MideRo.DataLayer.Proc;
-using MideRo.DataLayer.HPCR;
-using MideRo.DataLayer.Admin;
 
 namespace MideRo.DataLayer.Gen
 {

@@ -10,22 +10,9 @@ namespace MideRo.DataLayer.Gen
 
 	using MideRo;
 	using MideRo.DataLayer;
-	using MideRo.UTILS.LogFile;
-	using MideRo.FND.RES;
-	using MideRo.FND.LNK;
-	using MideRo.UTILS.Log.Service.Logger;
-	using MideRo.FND.LCK;
-	using MideRo.UTILS.Exceptions;
-	using MideRo.FND.SEC;
 
-	using MideRo.DataLayer.Geo;
 	using MideRo.DataLayer.Gen;
 	using MideRo.DataLayer.Nam;
-	using MideRo.DataLayer.Rev;
-	using MideRo.DataLayer.Cex;
-	using MideRo.DataLayer.Fes;
-	using MideRo.DataLayer.Fst;
-	using MideRo.DataLayer.Iec;
 	using MideRo.DataLayer.Elec;
 
 	#endregion
@@ -508,7 +495,7 @@ namespace MideRo.DataLayer.Gen
 		[ComVisible(false)]
 		int GetRowUsageInfo();
 
-		void SetRelatedDataSet(MideRo.DataLayer.SCDataSet dataSet);
+		void SetRelatedDataSet(MideRo.DataLayer.Gen.SCDataSet dataSet);
 		[ComVisible(false)]
 		DataLayerDataSetsBase RelatedDataSets { get; set; }
 
@@ -528,7 +515,7 @@ namespace MideRo.DataLayer.Gen
 		List<int> HullEffectivity_ColumnsToUpdate { get; }
 		[ComVisible(false)]
 		[return: MarshalAs(UnmanagedType.U1)]
-		bool HullEffectivity_CompareEntity(MideRo.DataLayer.BelviNor other, MideRo.DataLayer.DataLayerDataSetsBase local, MideRo.DataLayer.DataLayerDataSetsBase remote);
+		bool HullEffectivity_CompareEntity(MideRo.DataLayer.Gen.BelviNor other, MideRo.DataLayer.Gen.DataLayerDataSetsBase local, MideRo.DataLayer.Gen.DataLayerDataSetsBase remote);
 
 		//
 		// Var:		 UsageInfoStoredProcedureName 
@@ -542,7 +529,7 @@ namespace MideRo.DataLayer.Gen
 		string UsageInfoStoredProcedureName { get; }
 
 		[ComVisible(false)]
-		MideRo.DataLayer.DataLayerTrigger[] DatalayerTriggers { get; }
+		MideRo.DataLayer.Gen.DataLayerTrigger[] DatalayerTriggers { get; }
 
 		#endregion
 
@@ -583,7 +570,7 @@ namespace MideRo.DataLayer.Gen
 		void RecycleName();
 
 		[ComVisible(false)]
-		void AddNameRelatedDataSet(MideRo.DataLayer.DataLayerDataSetsBase collection);
+		void AddNameRelatedDataSet(MideRo.DataLayer.Gen.DataLayerDataSetsBase collection);
 		void AddNameRelatedDataSet(ISCNameableDataSet DataSet);
 		[ComVisible(false)]
 		void ClearNameRelatedDataSets();
@@ -640,7 +627,7 @@ namespace MideRo.DataLayer.Gen
 		void AddNameHook(Guid ItemGUID, Guid NameConventionGUID, Guid SeedElementInstanceGroupGUID, int InstanceAutoNum);
 
 		[ComVisible(false)]
-		System.Collections.Generic.Dictionary<Type, MideRo.DataLayer.SCNameableDataSet> GetNameRelatedDataSets();
+		System.Collections.Generic.Dictionary<Type, MideRo.DataLayer.Gen.SCNameableDataSet> GetNameRelatedDataSets();
 
 		[ComVisible(false)]
 		System.Collections.Generic.List<Type> GetNameRelatedTypes();
@@ -656,7 +643,7 @@ namespace MideRo.DataLayer.Gen
 		int FillFromNames(IEnumerable<string> Names);
 
 		[ComVisible(false)]
-		MideRo.DataLayer.SCNameableDataSet GetRelatedRowWithName(string name);
+		MideRo.DataLayer.Gen.SCNameableDataSet GetRelatedRowWithName(string name);
 
 		//
 		// Fast name lookups
@@ -805,16 +792,16 @@ namespace MideRo.DataLayer.Gen
 		int colExtMaxVert { get; }
 
 		[ComVisible(false)]
-		MideRo.DataLayer.SCPoint3D CGPoint { get; set; }
+		MideRo.DataLayer.Gen.SCPoint3D CGPoint { get; set; }
 		/// <summary>
 		/// The COM forms take ISCPoint3DCOM because SCPoint3D itself is not COM-visible.
 		/// </summary>
 		ISCPoint3DCOM CGPointCOM { get; set; }
 		[ComVisible(false)]
-		MideRo.DataLayer.SCPoint3D ExtMinPoint { get; set; }
+		MideRo.DataLayer.Gen.SCPoint3D ExtMinPoint { get; set; }
 		ISCPoint3DCOM ExtMinPointCOM { get; set; }
 		[ComVisible(false)]
-		MideRo.DataLayer.SCPoint3D ExtMaxPoint { get; set; }
+		MideRo.DataLayer.Gen.SCPoint3D ExtMaxPoint { get; set; }
 		ISCPoint3DCOM ExtMaxPointCOM { get; set; }
 		#endregion
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 
-using MideRo.Utilities;
 using MideRo.DataLayer;
 using MideRo.DataLayer.Gen;
 

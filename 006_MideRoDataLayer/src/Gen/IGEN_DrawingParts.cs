@@ -3,7 +3,6 @@ using System.Data;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 
-using MideRo.Utilities;
 using MideRo.DataLayer;
 using MideRo.DataLayer.Gen;
 

@@ -8,8 +8,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-using SC.Units;
-using SC.Utils;
 using MideRo.DataLayer.Elec;
 
 /// <summary>

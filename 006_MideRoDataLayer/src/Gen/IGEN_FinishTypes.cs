@@ -6,8 +6,6 @@ using System.Runtime.Remoting;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.InteropServices;
 using System.Data;
-using MideRo.Data;
-using MideRo.Dialogs;
 using System.Xml.Serialization;
 using MideRo.DataLayer;
 

@@ -6,13 +6,10 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
-using MideRo.Debug;
 using System.Windows.Forms;
 
-using MideRo.DataLayer.BaseClasses;
 using HelpProvider = System.Windows.Forms.HelpProvider;
 
-using IDerivedDataSetInternal = MideRo.DataLayer.BaseClasses.IDerivedDataSetInternal;
 
 
 namespace MideRo.DataLayer.Gen
@@ -450,7 +447,7 @@ namespace MideRo.DataLayer.Gen
         List<int> ReadOnlyColumnOrdinals { get; }
 
         [ComVisible(false)]
-        Dictionary<Object /* *should* be both T and TD where T as BelviNor, as well as DataLayerPK*/, DataLayer.BaseClasses.DeletedRowData> DeletedRowData { get; }
+        Dictionary<Object /* *should* be both T and TD where T as BelviNor, as well as DataLayerPK*/, DataLayer.Gen.DeletedRowData> DeletedRowData { get; }
 
         bool HasObjectVersion { [return: MarshalAs(UnmanagedType.U1)]get; }
 
@@ -590,7 +587,7 @@ namespace MideRo.DataLayer.Gen
         int GetRowUsageInfo();
 
         // Related datasets:
-        void SetRelatedDataSet(DataLayer.BaseClasses.SCDataSet dataSet);
+        void SetRelatedDataSet(DataLayer.Gen.SCDataSet dataSet);
 
         [ComVisible(false)]
         DataLayerDataSetsBase RelatedDataSets

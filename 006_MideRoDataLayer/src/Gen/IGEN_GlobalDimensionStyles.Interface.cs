@@ -16,8 +16,6 @@ namespace MideRo.DataLayer.Gen
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
 	using System.Data.SqlClient;
-	using XmlSerializing;
-	using MideRo.TWHashSetForArrays;
 
 	#region System.Runtime.InteropServices
 
@@ -326,7 +324,7 @@ void	SetNull( int column );
 int	GetUsageInfo( );
 [ComVisible(false)]
 int	GetRowUsageInfo();
-void	SetRelatedDataSet( MideRo.DataLayer.SCDataSet dataSet );
+void	SetRelatedDataSet( MideRo.DataLayer.Gen.SCDataSet dataSet );
 [ComVisible(false)]
 DataLayerDataSetsBase RelatedDataSets { get; set; }
 [return:MarshalAs(UnmanagedType.U1)]

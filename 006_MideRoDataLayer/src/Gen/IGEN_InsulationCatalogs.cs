@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Runtime.InteropServices; 
-using MideRo.Utility;
 namespace MideRo.DataLayer.Gen
 {
 	/// <summary>

@@ -20,9 +20,9 @@ namespace MideRo.DataLayer.Gen
         /// code. COM callers use the GEN_InsulationTypes overloads instead.
         /// </summary>
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        void CopyRowFromDS(global::MideRo.DataLayer.Framework.ISCDataSet dsi);
+        void CopyRowFromDS(global::MideRo.DataLayer.Gen.ISCDataSet dsi);
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        void CopyRowFromDS(global::MideRo.DataLayer.Framework.ISCDataSet dsi, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+        void CopyRowFromDS(global::MideRo.DataLayer.Gen.ISCDataSet dsi, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         bool NewPK);
         /// <summary>
         /// COM has no overloading, so visible overloads are exported under decorated names.
@@ -37,8 +37,8 @@ namespace MideRo.DataLayer.Gen
         /// overload below is exposed.
         /// </summary>
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        void MergeDataset(global::System.Data.DataSet srcDataSet, global::MideRo.DataLayer.RefreshMethod method);
-        void MergeDataset(global::MideRo.DataLayer.Gen.GEN_InsulationTypes ds, global::MideRo.DataLayer.RefreshMethod method);
+        void MergeDataset(global::System.Data.DataSet srcDataSet, global::MideRo.DataLayer.Gen.RefreshMethod method);
+        void MergeDataset(global::MideRo.DataLayer.Gen.GEN_InsulationTypes ds, global::MideRo.DataLayer.Gen.RefreshMethod method);
         string ClassName { get; }
         string UserFriendlyClassName { get; }
 
@@ -54,7 +54,7 @@ namespace MideRo.DataLayer.Gen
         /// <summary>
         /// The setter parameter is inbound only, like the [In] strings on the methods.
         /// </summary>
-        global::MideRo.DataLayer.Framework.ISCConnection Connection { get; [param: global::System.Runtime.InteropServices.In] set; }
+        global::MideRo.DataLayer.Gen.ISCConnection Connection { get; [param: global::System.Runtime.InteropServices.In] set; }
         [global::System.Runtime.InteropServices.ComVisible(false)]
         global::System.Data.DataTable Table { get; }
         void Clear();
@@ -69,7 +69,7 @@ namespace MideRo.DataLayer.Gen
         /// lookups.
         /// </summary>
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        int SelectFromIndex(params global::MideRo.DataLayer.ColumnValuePair[] valuePairs);
+        int SelectFromIndex(params global::MideRo.DataLayer.Gen.ColumnValuePair[] valuePairs);
         [global::System.Runtime.InteropServices.ComVisible(false)]
         int SelectFromIndex(int column, object value);
         /// <summary>
@@ -81,14 +81,14 @@ namespace MideRo.DataLayer.Gen
         int SelectFromIndexInt(int column, int value);
         int SelectFromIndexByte(int column, byte value);
         int SelectFromIndexString(int column, [global::System.Runtime.InteropServices.In] string value);
-        void Serialize(string filename, global::MideRo.DataLayer.SerializeMethod method);
+        void Serialize(string filename, global::MideRo.DataLayer.Gen.SerializeMethod method);
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        void Serialize(System.IO.Stream sw, global::MideRo.DataLayer.SerializeMethod method);
-        string SerializeToString(global::MideRo.DataLayer.SerializeMethod method);
-        void Deserialize(string filename, global::MideRo.DataLayer.SerializeMethod format, global::MideRo.DataLayer.RefreshMethod method);
+        void Serialize(System.IO.Stream sw, global::MideRo.DataLayer.Gen.SerializeMethod method);
+        string SerializeToString(global::MideRo.DataLayer.Gen.SerializeMethod method);
+        void Deserialize(string filename, global::MideRo.DataLayer.Gen.SerializeMethod format, global::MideRo.DataLayer.Gen.RefreshMethod method);
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        void Deserialize(System.IO.Stream sw, global::MideRo.DataLayer.SerializeMethod format, global::MideRo.DataLayer.RefreshMethod method);
-        void DeserializeFromString(string str, global::MideRo.DataLayer.SerializeMethod format, global::MideRo.DataLayer.RefreshMethod method);
+        void Deserialize(System.IO.Stream sw, global::MideRo.DataLayer.Gen.SerializeMethod format, global::MideRo.DataLayer.Gen.RefreshMethod method);
+        void DeserializeFromString(string str, global::MideRo.DataLayer.Gen.SerializeMethod format, global::MideRo.DataLayer.Gen.RefreshMethod method);
         int Select();
         [global::System.Runtime.InteropServices.ComVisible(false)]
         int SelectFromPKs(global::System.Collections.Generic.IEnumerable<global::System.Guid> guids);
@@ -104,35 +104,35 @@ namespace MideRo.DataLayer.Gen
         bool ascending);
         string CustomFilter { get; [param: global::System.Runtime.InteropServices.In] set; }
         void ClearFilter();
-        void AddFilterString(int col, [global::System.Runtime.InteropServices.In] string value, global::MideRo.DataLayer.Filter filter);
-        void AddFilterGUID(int col, global::System.Guid value, global::MideRo.DataLayer.Filter filter);
-        void AddFilterInt(int col, int value, global::MideRo.DataLayer.Filter filter);
-        void AddFilterFloat(int col, double value, global::MideRo.DataLayer.Filter filter);
+        void AddFilterString(int col, [global::System.Runtime.InteropServices.In] string value, global::MideRo.DataLayer.Gen.Filter filter);
+        void AddFilterGUID(int col, global::System.Guid value, global::MideRo.DataLayer.Gen.Filter filter);
+        void AddFilterInt(int col, int value, global::MideRo.DataLayer.Gen.Filter filter);
+        void AddFilterFloat(int col, double value, global::MideRo.DataLayer.Gen.Filter filter);
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        void AddFilterDateTime(int col, System.DateTime value, global::MideRo.DataLayer.Filter filter);
+        void AddFilterDateTime(int col, System.DateTime value, global::MideRo.DataLayer.Gen.Filter filter);
         void AddFilterBool(int col, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        bool value, global::MideRo.DataLayer.Filter filter);
-        void AddFilterByte(int col, byte value, global::MideRo.DataLayer.Filter filter);
-        void AddFilterNull(int col, global::MideRo.DataLayer.Filter filter);
+        bool value, global::MideRo.DataLayer.Gen.Filter filter);
+        void AddFilterByte(int col, byte value, global::MideRo.DataLayer.Gen.Filter filter);
+        void AddFilterNull(int col, global::MideRo.DataLayer.Gen.Filter filter);
         /// <summary>
         /// The unit-typed filters are managed-only and sit beside the COM-visible Length, Weight,
         /// Angle, Pressure and Power conversion unit properties. Changing those properties can
         /// change how values passed here are read.
         /// </summary>
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        void AddFilterLength(int col, double value, global::MideRo.DataLayer.Filter filter);
+        void AddFilterLength(int col, double value, global::MideRo.DataLayer.Gen.Filter filter);
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        void AddFilterArea(int col, double value, global::MideRo.DataLayer.Filter filter);
+        void AddFilterArea(int col, double value, global::MideRo.DataLayer.Gen.Filter filter);
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        void AddFilterVolume(int col, double value, global::MideRo.DataLayer.Filter filter);
+        void AddFilterVolume(int col, double value, global::MideRo.DataLayer.Gen.Filter filter);
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        void AddFilterWeight(int col, double value, global::MideRo.DataLayer.Filter filter);
+        void AddFilterWeight(int col, double value, global::MideRo.DataLayer.Gen.Filter filter);
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        void AddFilterAngle(int col, double value, global::MideRo.DataLayer.Filter filter);
+        void AddFilterAngle(int col, double value, global::MideRo.DataLayer.Gen.Filter filter);
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        void AddFilterPressure(int col, double value, global::MideRo.DataLayer.Filter filter);
+        void AddFilterPressure(int col, double value, global::MideRo.DataLayer.Gen.Filter filter);
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        void AddFilterPower(int col, double value, global::MideRo.DataLayer.Filter filter);
+        void AddFilterPower(int col, double value, global::MideRo.DataLayer.Gen.Filter filter);
         [global::System.Runtime.InteropServices.ComVisible(false)]
         string FilterString { get; }
 
@@ -163,7 +163,7 @@ namespace MideRo.DataLayer.Gen
         bool HasBeenFillAlled { [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         get; [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         set; }
-        global::MideRo.DataLayer.DataLevelEnum DataLevel { get; set; }
+        global::MideRo.DataLayer.Gen.DataLevelEnum DataLevel { get; set; }
 
 
         string GetStringColumnValue(int col);
@@ -176,7 +176,7 @@ namespace MideRo.DataLayer.Gen
         global::System.Guid GetGuidColumnValueOrDefault(int col);
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         bool IsNull(int column);
-        int GetRecordCount(global::MideRo.DataLayer.RecordCountMethod method);
+        int GetRecordCount(global::MideRo.DataLayer.Gen.RecordCountMethod method);
         string GetColumnName(int columnOrdinal);
         bool CurrentRowDeleted { [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         get; }
@@ -196,7 +196,7 @@ namespace MideRo.DataLayer.Gen
         bool FindID(int value);
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         bool FindGUID(global::System.Guid value);
-        void RefreshFromDB(global::MideRo.DataLayer.RefreshMethod method);
+        void RefreshFromDB(global::MideRo.DataLayer.Gen.RefreshMethod method);
         int FillAll();
         int FillAllOnce();
         int ExecuteFill();
@@ -256,10 +256,10 @@ namespace MideRo.DataLayer.Gen
         /// this interface.
         /// </summary>
         [global::System.Runtime.InteropServices.ComVisible(true)]
-        global::MideRo.DataLayer.Framework.ISCDataSet _GetReadOnlyView();
-        int GetRowsWithChanges(global::MideRo.DataLayer.EditType editType);
+        global::MideRo.DataLayer.Gen.ISCDataSet _GetReadOnlyView();
+        int GetRowsWithChanges(global::MideRo.DataLayer.Gen.EditType editType);
         [global::System.Runtime.InteropServices.ComVisible(true)]
-        global::System.Guid[] GetOriginalGUIDsWithChanges(global::MideRo.DataLayer.EditType editType, int col);
+        global::System.Guid[] GetOriginalGUIDsWithChanges(global::MideRo.DataLayer.Gen.EditType editType, int col);
         [global::System.Runtime.InteropServices.ComVisible(false)]
         object GetColumnValue(string colName);
         [global::System.Runtime.InteropServices.ComVisible(false)]
@@ -302,7 +302,7 @@ namespace MideRo.DataLayer.Gen
         global::MideRo.DataLayer.Elec.ELEC_PowerUnit PowerConversionUnit { get; set; }
 
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        global::MideRo.DataLayer.DataLevelEnum MaximumDataLevel { get; }
+        global::MideRo.DataLayer.Gen.DataLevelEnum MaximumDataLevel { get; }
         [global::System.Runtime.InteropServices.ComVisible(false)]
         bool ThrowImmediatelyOnLoginFailure { [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         get; [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -325,7 +325,7 @@ namespace MideRo.DataLayer.Gen
         /// exposed to COM.
         /// </summary>
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        global::System.Collections.Generic.Dictionary<object, global::MideRo.DataLayer.DeletedRowData> DeletedRowData { get; }
+        global::System.Collections.Generic.Dictionary<object, global::MideRo.DataLayer.Gen.DeletedRowData> DeletedRowData { get; }
         bool HasObjectVersion { [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         get; }
 
@@ -347,8 +347,8 @@ namespace MideRo.DataLayer.Gen
         void RejectChanges();
         void CurrentRowRejectChanges();
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        bool GetCurrentRowHasChanges(global::MideRo.DataLayer.EditType editType);
-        void SetCurrentRowHasChanges(global::MideRo.DataLayer.EditType editType);
+        bool GetCurrentRowHasChanges(global::MideRo.DataLayer.Gen.EditType editType);
+        void SetCurrentRowHasChanges(global::MideRo.DataLayer.Gen.EditType editType);
         [global::System.Runtime.InteropServices.ComVisible(false)]
         global::System.Data.DataRowState CurrentRowState { get; set; }
 
@@ -365,29 +365,29 @@ namespace MideRo.DataLayer.Gen
         /// list.
         /// </summary>
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        int Update(global::MideRo.DataLayer.UpdateMethod method, global::System.Collections.IEnumerable rowPksToUpdate);
-        int Update(global::MideRo.DataLayer.UpdateMethod method);
+        int Update(global::MideRo.DataLayer.Gen.UpdateMethod method, global::System.Collections.IEnumerable rowPksToUpdate);
+        int Update(global::MideRo.DataLayer.Gen.UpdateMethod method);
         [global::System.Runtime.InteropServices.ComVisible(false)]
         bool BulkUpdateSupported { [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         get; }
         int BulkUpdate();
         [global::System.Runtime.InteropServices.ComVisible(false)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        bool UpdateAllowPartial(global::MideRo.DataLayer.Framework.IUpdateResults results, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+        bool UpdateAllowPartial(global::MideRo.DataLayer.Gen.IUpdateResults results, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         bool ignoreConflicts);
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        bool GetDataSetHasErrors(global::MideRo.DataLayer.ErrorSeverity minSeverity, global::MideRo.DataLayer.ErrorNumber errorNum);
+        bool GetDataSetHasErrors(global::MideRo.DataLayer.Gen.ErrorSeverity minSeverity, global::MideRo.DataLayer.Gen.ErrorNumber errorNum);
         [global::System.Runtime.InteropServices.ComVisible(false)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        bool GetCurrentRowHasErrors(global::MideRo.DataLayer.ErrorSeverity minSeverity, global::MideRo.DataLayer.ErrorNumber errorNum);
+        bool GetCurrentRowHasErrors(global::MideRo.DataLayer.Gen.ErrorSeverity minSeverity, global::MideRo.DataLayer.Gen.ErrorNumber errorNum);
         /// <summary>
         /// The overload with an error number is hidden. COM uses the severity-only overload, while
         /// GetDataSetHasErrors and GetCurrentRowErrors stay visible.
         /// </summary>
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        int GetRowsWithErrors(global::MideRo.DataLayer.ErrorSeverity minSeverity, global::MideRo.DataLayer.ErrorNumber errorNum);
-        int GetRowsWithErrors(global::MideRo.DataLayer.ErrorSeverity minSeverity);
-        global::MideRo.DataLayer.DSErrorInfo GetCurrentRowErrors(global::MideRo.DataLayer.ErrorSeverity minSeverity);
+        int GetRowsWithErrors(global::MideRo.DataLayer.Gen.ErrorSeverity minSeverity, global::MideRo.DataLayer.Gen.ErrorNumber errorNum);
+        int GetRowsWithErrors(global::MideRo.DataLayer.Gen.ErrorSeverity minSeverity);
+        global::MideRo.DataLayer.Gen.DSErrorInfo GetCurrentRowErrors(global::MideRo.DataLayer.Gen.ErrorSeverity minSeverity);
         void ShowErrorDialog([global::System.Runtime.InteropServices.In] string userErrorString, [global::System.Runtime.InteropServices.In] string details);
         string ErrorStringDump { get; }
         void SetStringColumnValue(int col, [global::System.Runtime.InteropServices.In] string value);
@@ -399,9 +399,9 @@ namespace MideRo.DataLayer.Gen
         int GetUsageInfo();
         [global::System.Runtime.InteropServices.ComVisible(false)]
         int GetRowUsageInfo();
-        void SetRelatedDataSet(global::MideRo.DataLayer.SCDataSet dataSet);
+        void SetRelatedDataSet(global::MideRo.DataLayer.Gen.SCDataSet dataSet);
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        global::MideRo.DataLayer.DataLayerDataSetsBase RelatedDataSets { get; set; }
+        global::MideRo.DataLayer.Gen.DataLayerDataSetsBase RelatedDataSets { get; set; }
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         bool ContainsRelatedDataSetFromName([global::System.Runtime.InteropServices.In] string name);
         void GetCurrentRowVersionFromDB();
@@ -425,11 +425,11 @@ namespace MideRo.DataLayer.Gen
         /// </summary>
         [global::System.Runtime.InteropServices.ComVisible(false)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-        bool HullEffectivity_CompareEntity(global::MideRo.DataLayer.Framework.BelviNor other, global::MideRo.DataLayer.DataLayerDataSetsBase local, global::MideRo.DataLayer.DataLayerDataSetsBase remote);
+        bool HullEffectivity_CompareEntity(global::MideRo.DataLayer.Gen.BelviNor other, global::MideRo.DataLayer.Gen.DataLayerDataSetsBase local, global::MideRo.DataLayer.Gen.DataLayerDataSetsBase remote);
         [global::System.Runtime.InteropServices.ComVisible(false)]
         string UsageInfoStoredProcedureName { get; }
         [global::System.Runtime.InteropServices.ComVisible(false)]
-        global::MideRo.DataLayer.DataLayerTrigger[] DatalayerTriggers { get; }
+        global::MideRo.DataLayer.Gen.DataLayerTrigger[] DatalayerTriggers { get; }
 
 
 

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Runtime.InteropServices;
-using MideRo.ClientServices;
-using MideRo.DbSchema;
 namespace MideRo.DataLayer.Gen
 {
     /// <summary>
@@ -445,12 +443,12 @@ namespace MideRo.DataLayer.Gen
         [return: MarshalAs(UnmanagedType.U1)]
         bool UpdateAllowPartial(IUpdateResults results, [MarshalAs(UnmanagedType.U1)] bool ignoreConflicts);
         [return: MarshalAs(UnmanagedType.U1)]
-        bool GetDataSetHasErrors(ErrorSeverity minSeverity, MideRo.DataLayer.ErrorNumber errorNum);
+        bool GetDataSetHasErrors(ErrorSeverity minSeverity, MideRo.DataLayer.Gen.ErrorNumber errorNum);
         [ComVisible(false)]
         [return: MarshalAs(UnmanagedType.U1)]
-        bool GetCurrentRowHasErrors(ErrorSeverity minSeverity, MideRo.DataLayer.ErrorNumber errorNum);
+        bool GetCurrentRowHasErrors(ErrorSeverity minSeverity, MideRo.DataLayer.Gen.ErrorNumber errorNum);
         [ComVisible(false)]
-        int GetRowsWithErrors(ErrorSeverity minSeverity, MideRo.DataLayer.ErrorNumber errorNum);
+        int GetRowsWithErrors(ErrorSeverity minSeverity, MideRo.DataLayer.Gen.ErrorNumber errorNum);
         int GetRowsWithErrors(ErrorSeverity minSeverity);
         DSErrorInfo GetCurrentRowErrors(ErrorSeverity minSeverity);
         void ShowErrorDialog([In] string userErrorString, [In] string details);
@@ -469,7 +467,7 @@ namespace MideRo.DataLayer.Gen
         int GetRowUsageInfo();
         void SetRelatedDataSet(SCDataSet dataSet);
         [ComVisible(false)]
-        MideRo.DataLayer.DataLayerDataSetsBase RelatedDataSets
+        MideRo.DataLayer.Gen.DataLayerDataSetsBase RelatedDataSets
         {
             get; set;
         }
@@ -497,14 +495,14 @@ namespace MideRo.DataLayer.Gen
         }
         [ComVisible(false)]
         [return: MarshalAs(UnmanagedType.U1)]
-        bool HullEffectivity_CompareEntity(MideRo.DataLayer.BelviNor other, MideRo.DataLayer.DataLayerDataSetsBase local, MideRo.DataLayer.DataLayerDataSetsBase remote);
+        bool HullEffectivity_CompareEntity(MideRo.DataLayer.Gen.BelviNor other, MideRo.DataLayer.Gen.DataLayerDataSetsBase local, MideRo.DataLayer.Gen.DataLayerDataSetsBase remote);
         [ComVisible(false)]
         string UsageInfoStoredProcedureName
         {
             get;
         }
         [ComVisible(false)]
-        MideRo.DataLayer.DataLayerTrigger[] DatalayerTriggers
+        MideRo.DataLayer.Gen.DataLayerTrigger[] DatalayerTriggers
         {
             get;
         }

@@ -75,14 +75,14 @@ namespace MideRo.DataLayer.Gen
 		int SelectFromIndexInt( int column, int value );
 		int SelectFromIndexByte( int column, byte value );
 		int SelectFromIndexString(int column, [In]String value );
-		void Serialize(String filename, MideRo.DataLayer.SerializeMethod method);
+		void Serialize(String filename, MideRo.DataLayer.Gen.SerializeMethod method);
 		[ComVisible(false)]
-		void Serialize(System.IO.Stream sw, MideRo.DataLayer.SerializeMethod method);
-		String SerializeToString(MideRo.DataLayer.SerializeMethod method);
-		void Deserialize(String filename, MideRo.DataLayer.SerializeMethod format, MideRo.DataLayer.RefreshMethod method);
+		void Serialize(System.IO.Stream sw, MideRo.DataLayer.Gen.SerializeMethod method);
+		String SerializeToString(MideRo.DataLayer.Gen.SerializeMethod method);
+		void Deserialize(String filename, MideRo.DataLayer.Gen.SerializeMethod format, MideRo.DataLayer.Gen.RefreshMethod method);
 		[ComVisible(false)]
-		void Deserialize(System.IO.Stream sw, MideRo.DataLayer.SerializeMethod format, MideRo.DataLayer.RefreshMethod method);
-		void DeserializeFromString(String str, MideRo.DataLayer.SerializeMethod format, MideRo.DataLayer.RefreshMethod method);
+		void Deserialize(System.IO.Stream sw, MideRo.DataLayer.Gen.SerializeMethod format, MideRo.DataLayer.Gen.RefreshMethod method);
+		void DeserializeFromString(String str, MideRo.DataLayer.Gen.SerializeMethod format, MideRo.DataLayer.Gen.RefreshMethod method);
 		int Select();
 		[ComVisible(false)]
 		int SelectFromPKs(IEnumerable<Guid> guids);
@@ -95,37 +95,37 @@ namespace MideRo.DataLayer.Gen
 		void SetSort(int col, [MarshalAs(UnmanagedType.U1)]bool ascending);
 		String CustomFilter { get; [param: In]set; }
 		void ClearFilter();
-		void AddFilterString( int col, [In]String value, MideRo.DataLayer.Filter filter);
-		void AddFilterGUID( int col, System.Guid value, MideRo.DataLayer.Filter filter);
-		void AddFilterInt(int col, int value, MideRo.DataLayer.Filter filter);
-		void AddFilterFloat(int col, double value, MideRo.DataLayer.Filter filter);
+		void AddFilterString( int col, [In]String value, MideRo.DataLayer.Gen.Filter filter);
+		void AddFilterGUID( int col, System.Guid value, MideRo.DataLayer.Gen.Filter filter);
+		void AddFilterInt(int col, int value, MideRo.DataLayer.Gen.Filter filter);
+		void AddFilterFloat(int col, double value, MideRo.DataLayer.Gen.Filter filter);
 		/// <summary>
 		/// DateTime filters are hidden from COM; COM clients have AddFilterString, AddFilterInt,
 		/// AddFilterFloat and the other typed filter calls.
 		/// </summary>
 		[ComVisible(false)]		
-		void AddFilterDateTime(int col, DateTime value, MideRo.DataLayer.Filter filter);
-		void AddFilterBool( int col, [MarshalAs(UnmanagedType.U1)]bool value, MideRo.DataLayer.Filter filter);
-		void AddFilterByte( int col, byte value, MideRo.DataLayer.Filter filter);
-		void AddFilterNull( int col, MideRo.DataLayer.Filter filter);
+		void AddFilterDateTime(int col, DateTime value, MideRo.DataLayer.Gen.Filter filter);
+		void AddFilterBool( int col, [MarshalAs(UnmanagedType.U1)]bool value, MideRo.DataLayer.Gen.Filter filter);
+		void AddFilterByte( int col, byte value, MideRo.DataLayer.Gen.Filter filter);
+		void AddFilterNull( int col, MideRo.DataLayer.Gen.Filter filter);
 		/// <summary>
 		/// Unit-aware filters are for managed callers only, and the value is read in the matching
 		/// ConversionUnit property below, so set the unit before adding the filter.
 		/// </summary>
 		[ComVisible(false)]		
-		void AddFilterLength(int col, double value, MideRo.DataLayer.Filter filter);
+		void AddFilterLength(int col, double value, MideRo.DataLayer.Gen.Filter filter);
 		[ComVisible(false)]		
-		void AddFilterArea(int col, double value, MideRo.DataLayer.Filter filter);
+		void AddFilterArea(int col, double value, MideRo.DataLayer.Gen.Filter filter);
 		[ComVisible(false)]		
-		void AddFilterVolume(int col, double value, MideRo.DataLayer.Filter filter);
+		void AddFilterVolume(int col, double value, MideRo.DataLayer.Gen.Filter filter);
 		[ComVisible(false)]		
-		void AddFilterWeight(int col, double value, MideRo.DataLayer.Filter filter);
+		void AddFilterWeight(int col, double value, MideRo.DataLayer.Gen.Filter filter);
 		[ComVisible(false)]		
-		void AddFilterAngle(int col, double value, MideRo.DataLayer.Filter filter);
+		void AddFilterAngle(int col, double value, MideRo.DataLayer.Gen.Filter filter);
 		[ComVisible(false)]		
-		void AddFilterPressure(int col, double value, MideRo.DataLayer.Filter filter);
+		void AddFilterPressure(int col, double value, MideRo.DataLayer.Gen.Filter filter);
 		[ComVisible(false)]		
-		void AddFilterPower(	int col, double value, MideRo.DataLayer.Filter filter);
+		void AddFilterPower(	int col, double value, MideRo.DataLayer.Gen.Filter filter);
 		[ComVisible(false)]		
 		String FilterString { get; }
 		/// <summary>
@@ -180,7 +180,7 @@ namespace MideRo.DataLayer.Gen
 		bool			FindID(Int32 value);
 		[return: MarshalAs(UnmanagedType.U1)]		
 		bool			FindGUID(System.Guid value);
-		void			RefreshFromDB(MideRo.DataLayer.RefreshMethod method);
+		void			RefreshFromDB(MideRo.DataLayer.Gen.RefreshMethod method);
 		/// <summary>
 		/// FillAllOnce is the one-time form of FillAll; HasBeenFillAlled tracks whether a full fill
 		/// has already run.

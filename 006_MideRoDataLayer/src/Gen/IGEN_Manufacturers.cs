@@ -6,8 +6,6 @@ using System.Data;
 using System.Runtime.InteropServices;
 using System.Collections;
 
-using MideRo.DataLayer.SC;
-using SCLibrary;
 using MideRo.DataLayer.Elec;
 
 namespace MideRo.DataLayer.Gen

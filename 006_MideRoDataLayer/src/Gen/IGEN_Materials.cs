@@ -1,7 +1,6 @@
 using System; 
 using System.Data; 
 using System.Data.SqlClient; 
-using MideRo.App;
 using MideRo.DataLayer; 
 
 
@@ -764,7 +763,7 @@ namespace MideRo.DataLayer.Gen
 		/// Takes the concrete SCDataSet class, not an interface. Only that type, or types derived
 		/// from it, can be passed.
 		/// </summary>
-		void SetRelatedDataSet(MideRo.DataLayer.SCDataSet dataSet); 
+		void SetRelatedDataSet(MideRo.DataLayer.Gen.SCDataSet dataSet); 
 		[System.Runtime.InteropServices.ComVisible(false)]
 		DataLayerDataSetsBase RelatedDataSets
 		{

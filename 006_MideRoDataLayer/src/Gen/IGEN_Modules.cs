@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.IO;
 using System.Data;
-using MideRo.DataLayer.Station;
-using MideRo.DataLayer.Civil; //DataLevelEnum
 using System.Collections;
 using System.Windows.Forms;
 

@@ -5,13 +5,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 using MideRo.DataLayer;
-using MideRo.DataLayer.DataWork;
 using MideRo.DataLayer.Elec;
-using MideRo.DataLayer.Res;
-using MideRo.DataLayer.Syst;
-using MideRo.DataLayer.Xlog;
-using MideRo.DataLayer.Xplor;
-using MideRo.DataLayer.Xstp;
 
 namespace MideRo.DataLayer.Gen {
 	/// <summary>

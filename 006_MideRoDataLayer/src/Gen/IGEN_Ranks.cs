@@ -13,7 +13,6 @@ using System.Runtime.Serialization.Formatters;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Cryptography;
 
-using MideRo.DataLayer.ErrorLevelHandler;
 
 
 namespace MideRo.DataLayer.Gen

@@ -6,7 +6,6 @@ using System.IO;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
-using MideRo.DataLayer.Sys;
 using MideRo.DataLayer.Gen;
 
 #endregion

@@ -51,8 +51,8 @@ namespace MideRo.DataLayer.Gen
         /// </summary>
         void CopyRowFromDSCOM(GEN_Revisions ds, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool NewPK);
         [ComVisible(false)]
-        void MergeDataset(DataSet srcDataSet, DataLayer.RefreshMethod method);
-        void MergeDataset(GEN_Revisions ds, DataLayer.RefreshMethod method);
+        void MergeDataset(DataSet srcDataSet, DataLayer.Gen.RefreshMethod method);
+        void MergeDataset(GEN_Revisions ds, DataLayer.Gen.RefreshMethod method);
         string ClassName { get; }
         string UserFriendlyClassName { get; }
         [ComVisible(false)]
@@ -60,7 +60,7 @@ namespace MideRo.DataLayer.Gen
         [ComVisible(false)]
         System.Data.IDbDataAdapter DataAdapter { get; }
         void SetConnection([In] string value, Guid UserGUID);
-        DataLayer.ISCConnection Connection { get; [param: In] set; }
+        DataLayer.Gen.ISCConnection Connection { get; [param: In] set; }
         [ComVisible(false)]
         System.Data.DataTable Table { get; }
         void Clear();
@@ -71,7 +71,7 @@ namespace MideRo.DataLayer.Gen
         void ClearViewSavePoint([In] string name);
         void BuildIndex(int column);
         [ComVisible(false)]
-        int SelectFromIndex(params DataLayer.ColumnValuePair[] valuePairs);
+        int SelectFromIndex(params DataLayer.Gen.ColumnValuePair[] valuePairs);
         [ComVisible(false)]
         int SelectFromIndex(int column, object value);
         /// <summary>
@@ -112,34 +112,34 @@ namespace MideRo.DataLayer.Gen
         string CustomFilter { get; [param: In] set; }
         void ClearFilter();
 
-        void AddFilterString(int col, [In] string value, DataLayer.Filter filter);
-        void AddFilterGUID(int col, Guid value, DataLayer.Filter filter);
-        void AddFilterInt(int col, int value, DataLayer.Filter filter);
-        void AddFilterFloat(int col, double value, DataLayer.Filter filter);
+        void AddFilterString(int col, [In] string value, DataLayer.Gen.Filter filter);
+        void AddFilterGUID(int col, Guid value, DataLayer.Gen.Filter filter);
+        void AddFilterInt(int col, int value, DataLayer.Gen.Filter filter);
+        void AddFilterFloat(int col, double value, DataLayer.Gen.Filter filter);
         [ComVisible(false)]
-        void AddFilterDateTime(int col, DateTime value, DataLayer.Filter filter);
-        void AddFilterBool(int col, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool value, DataLayer.Filter filter);
-        void AddFilterByte(int col, byte value, DataLayer.Filter filter);
-        void AddFilterNull(int col, DataLayer.Filter filter);
+        void AddFilterDateTime(int col, DateTime value, DataLayer.Gen.Filter filter);
+        void AddFilterBool(int col, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool value, DataLayer.Gen.Filter filter);
+        void AddFilterByte(int col, byte value, DataLayer.Gen.Filter filter);
+        void AddFilterNull(int col, DataLayer.Gen.Filter filter);
         /// <summary>
         /// The unit-based filters are hidden from COM and take doubles. They presumably pair with
         /// the matching ConversionUnit properties below, so changing a unit changes how these
         /// values are meant.
         /// </summary>
         [ComVisible(false)]
-        void AddFilterLength(int col, double value, DataLayer.Filter filter);
+        void AddFilterLength(int col, double value, DataLayer.Gen.Filter filter);
         [ComVisible(false)]
-        void AddFilterArea(int col, double value, DataLayer.Filter filter);
+        void AddFilterArea(int col, double value, DataLayer.Gen.Filter filter);
         [ComVisible(false)]
-        void AddFilterVolume(int col, double value, DataLayer.Filter filter);
+        void AddFilterVolume(int col, double value, DataLayer.Gen.Filter filter);
         [ComVisible(false)]
-        void AddFilterWeight(int col, double value, DataLayer.Filter filter);
+        void AddFilterWeight(int col, double value, DataLayer.Gen.Filter filter);
         [ComVisible(false)]
-        void AddFilterAngle(int col, double value, DataLayer.Filter filter);
+        void AddFilterAngle(int col, double value, DataLayer.Gen.Filter filter);
         [ComVisible(false)]
-        void AddFilterPressure(int col, double value, DataLayer.Filter filter);
+        void AddFilterPressure(int col, double value, DataLayer.Gen.Filter filter);
         [ComVisible(false)]
-        void AddFilterPower(int col, double value, DataLayer.Filter filter);
+        void AddFilterPower(int col, double value, DataLayer.Gen.Filter filter);
         [ComVisible(false)]
         string FilterString { get; }
 
@@ -175,7 +175,7 @@ namespace MideRo.DataLayer.Gen
         bool HasBeenFilled { [return: MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]get; }
         [ComVisible(false)]
         bool HasBeenFillAlled { [return: MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]get; [param: MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]set; }
-        DataLayer.DataLevelEnum DataLevel { get; set; }
+        DataLayer.Gen.DataLevelEnum DataLevel { get; set; }
 
         // Get Current Row's Column Information
         string GetStringColumnValue(int col);
@@ -252,7 +252,7 @@ namespace MideRo.DataLayer.Gen
 
         int GetRowsWithChanges(EditType editType);
         [ComVisible(true)]
-        Guid[] GetOriginalGUIDsWithChanges(DataLayer.EditType editType, int col);
+        Guid[] GetOriginalGUIDsWithChanges(DataLayer.Gen.EditType editType, int col);
 
         [ComVisible(false)]
         object GetColumnValue(string colName);
@@ -295,7 +295,7 @@ namespace MideRo.DataLayer.Gen
 
         // Universal DataSet Properties
         [ComVisible(false)]
-        DataLayer.DataLevelEnum MaximumDataLevel { get; }
+        DataLayer.Gen.DataLevelEnum MaximumDataLevel { get; }
         [ComVisible(false)]
         bool ThrowImmediatelyOnLoginFailure { [return: MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]get; [param: MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]set; }
         [ComVisible(false)]
@@ -373,7 +373,7 @@ namespace MideRo.DataLayer.Gen
         [ComVisible(false)]
         int GetRowsWithErrors(ErrorSeverity minSeverity, ErrorNumber errorNum);
         int GetRowsWithErrors(ErrorSeverity minSeverity);
-        DataLayer.DSErrorInfo GetCurrentRowErrors(ErrorSeverity minSeverity);
+        DataLayer.Gen.DSErrorInfo GetCurrentRowErrors(ErrorSeverity minSeverity);
         void ShowErrorDialog([In] string userErrorString, [In] string details);
         string ErrorStringDump { get; }
 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using MideRo.ClassLib.Common;
 using System.Runtime.InteropServices;
 using System.IO;
 

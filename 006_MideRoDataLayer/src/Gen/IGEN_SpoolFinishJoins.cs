@@ -8,8 +8,6 @@ namespace MideRo.DataLayer.Gen
 	using MideRo.DataLayer;
 	using System.Runtime.InteropServices;
 	using System.Collections;
-	using MideRo.DataLayer.Util;
-	using MideRo.DataLayer.Exceptions;
 	using System.Collections.Generic;
 	
 		/// <summary>

@@ -4,23 +4,9 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.IO;
-using MideRo.Collections;
 using MideRo.DataLayer;
-using MideRo.DataLayer.Generated;
-using MideRo.DataLayer.Catalog;
-using MideRo.DataLayer.Constants;
-using MideRo.DataLayer.Generated.Constants;
 using MideRo.DataLayer.Elec; 
-using MideRo.DataLayer.Elec.Generated;
-using MideRo.DataLayer.Elec.Objectify;
-using MideRo.DataLayer.Elec.Factories;
-using MideRo.DataLayer.Elec.Constants;
-using MM = MideRo.DataLayer.Elec.Generated.ELEC_Modules;
-using MideRo.GuidList;
-using MideRo.PDMS.PDMSEntities;
 using System.Linq;
-using MideRo.DataLayer.CTS.Generated;
-using MideRo.DataLayer.DigitalTwin.Generated;
 namespace MideRo.DataLayer.Gen
 {
     /// <summary>

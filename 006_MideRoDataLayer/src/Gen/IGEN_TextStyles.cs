@@ -8,11 +8,8 @@ using System.IO.Compression;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
-using DataLayer.Exceptions;
 using MideRo;
-using MideRo.Data;
 using MideRo.DataLayer.Elec;
-using MideRo.DataLayerBase;
 
 namespace MideRo.DataLayer.Gen
 {

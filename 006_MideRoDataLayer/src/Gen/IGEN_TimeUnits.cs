@@ -8,7 +8,6 @@ using System.Xml.Schema;
 using System.Data;
 using System.Data.SqlClient;
 using System.Runtime.InteropServices;
-using MideRo.DataLayer.Net;
 using MideRo.DataLayer.Gen;
 
 namespace MideRo.DataLayer.Gen

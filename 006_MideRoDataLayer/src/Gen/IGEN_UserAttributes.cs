@@ -8,11 +8,7 @@ using System.IO;
 using System.Xml.Serialization;
 using Microsoft.Win32;
 using System.Windows.Forms;
-using MideRo.Controls;
 using MideRo.DataLayer;
-using MideRo.DataLayer.LogHelper;
-using MideRo.DataLayer.ISCClient;
-using MideRo.DataLayer.ISCDB;
 using MideRo.DataLayer.Gen; using MideRo.DataLayer.Elec;
 
 namespace MideRo.DataLayer.Gen

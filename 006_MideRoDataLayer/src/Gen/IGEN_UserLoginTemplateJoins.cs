@@ -6,9 +6,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Data.Common;
 using MideRo.DataLayer;
-using MideRo.DataLayer.DataLayerUtilities;
 using MideRo.DataLayer.Gen;
-using MideRo.DataLayer.BID;
 using System.Collections.Concurrent;
 
 namespace MideRo.DataLayer.Gen

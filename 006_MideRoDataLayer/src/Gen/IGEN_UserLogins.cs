@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using TurboDataAccess;
-using MideRo.Utilities;
 using MideRo.DataLayer.Elec;
 using System.Collections.Generic;
 namespace MideRo.DataLayer.Gen

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Runtime.InteropServices;
-using MideRo.Diagnostics;
 
 namespace MideRo.DataLayer.Gen
 {

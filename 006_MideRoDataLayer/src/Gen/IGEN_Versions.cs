@@ -5,7 +5,6 @@ namespace MideRo.DataLayer.Gen
 	using System.Data.SqlClient;
 	using System.Collections;
 	using System.Collections.Generic;
-	using MideRo.DataLayer.Common;
 	using System.IO;
 	using System.Runtime.InteropServices;
 

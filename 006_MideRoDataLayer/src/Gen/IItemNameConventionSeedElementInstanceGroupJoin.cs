@@ -10,13 +10,8 @@ namespace MideRo.DataLayer.Gen
 	using System.Runtime;
 
 	using DataLayer;
-	using MideRo.DataLayerSupport;
-	using MideRo.DataLayer.GenSupport;
 	using MideRo.DataLayer.Gen;
-	using MideRo.DataLayer.Rev;
 	using MideRo.DataLayer.Nam;
-	using MideRo.DataLayer.Cad;
-	using MideRo.DataLayer.Mat;
 
 	using SCErrString = System.String;
 

@@ -6,7 +6,6 @@ namespace MideRo.DataLayer.Gen
     using System.IO;
     using System.Runtime.InteropServices;
 
-    using MideRo.Util;
 
     /// <summary>
     /// The GUID is this interface's identity for COM clients, and the member order fixes its vtable

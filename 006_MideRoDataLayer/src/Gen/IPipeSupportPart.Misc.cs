@@ -7,9 +7,6 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
-using SCEnums;
-using XSDataAccess;
-using SCLib;
 
 namespace MideRo.DataLayer.Gen
 {

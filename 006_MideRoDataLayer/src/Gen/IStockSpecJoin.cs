@@ -13,7 +13,7 @@ namespace MideRo.DataLayer.Gen {
     /// reordering members breaks existing COM clients unless the Guid is changed too.
     /// </summary>
     [ComVisible(true), InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("98A0B2B3-8042-49EF-876E-86E615B25242")]
-    public interface IStockSpecJoin : MideRo.DataLayer.IBelviNor {
+    public interface IStockSpecJoin : MideRo.DataLayer.Gen.IBelviNor {
         string ClassName { get; }
 
         string UserFriendlyClassName { get; }
@@ -34,7 +34,7 @@ namespace MideRo.DataLayer.Gen {
         /// </summary>
         void SetConnection([In]string value, Guid UserGUID);
 
-        MideRo.DataLayer.ISCConnection Connection { get; [param: In] set; }
+        MideRo.DataLayer.Gen.ISCConnection Connection { get; [param: In] set; }
 
         [ComVisible(false)]
         System.Data.DataTable Table { get; }
@@ -62,7 +62,7 @@ namespace MideRo.DataLayer.Gen {
         /// SelectFromIndexString are exposed instead.
         /// </summary>
         [ComVisible(false)]
-        int SelectFromIndex(params MideRo.DataLayer.ColumnValuePair[] valuePairs);
+        int SelectFromIndex(params MideRo.DataLayer.Gen.ColumnValuePair[] valuePairs);
 
         [ComVisible(false)]
         int SelectFromIndex(int column, object value);
@@ -81,19 +81,19 @@ namespace MideRo.DataLayer.Gen {
 
         int SelectFromIndexString(int column, [In] string value);
 
-        void Serialize(string filename, MideRo.DataLayer.SerializeMethod method);
+        void Serialize(string filename, MideRo.DataLayer.Gen.SerializeMethod method);
 
         [ComVisible(false)]
-        void Serialize(System.IO.Stream sw, MideRo.DataLayer.SerializeMethod method);
+        void Serialize(System.IO.Stream sw, MideRo.DataLayer.Gen.SerializeMethod method);
 
-        string SerializeToString(MideRo.DataLayer.SerializeMethod method);
+        string SerializeToString(MideRo.DataLayer.Gen.SerializeMethod method);
 
-        void Deserialize(string filename, MideRo.DataLayer.SerializeMethod format, MideRo.DataLayer.RefreshMethod method);
+        void Deserialize(string filename, MideRo.DataLayer.Gen.SerializeMethod format, MideRo.DataLayer.Gen.RefreshMethod method);
 
         [ComVisible(false)]
-        void Deserialize(System.IO.Stream sw, MideRo.DataLayer.SerializeMethod format, MideRo.DataLayer.RefreshMethod method);
+        void Deserialize(System.IO.Stream sw, MideRo.DataLayer.Gen.SerializeMethod format, MideRo.DataLayer.Gen.RefreshMethod method);
 
-        void DeserializeFromString(string str, MideRo.DataLayer.SerializeMethod format, MideRo.DataLayer.RefreshMethod method);
+        void DeserializeFromString(string str, MideRo.DataLayer.Gen.SerializeMethod format, MideRo.DataLayer.Gen.RefreshMethod method);
 
         int Select();
 
@@ -115,50 +115,50 @@ namespace MideRo.DataLayer.Gen {
 
         void ClearFilter();
 
-        void AddFilterString(int col, [In] string value, MideRo.DataLayer.Filter filter);
+        void AddFilterString(int col, [In] string value, MideRo.DataLayer.Gen.Filter filter);
 
-        void AddFilterGUID(int col, Guid value, MideRo.DataLayer.Filter filter);
+        void AddFilterGUID(int col, Guid value, MideRo.DataLayer.Gen.Filter filter);
 
-        void AddFilterInt(int col, int value, MideRo.DataLayer.Filter filter);
+        void AddFilterInt(int col, int value, MideRo.DataLayer.Gen.Filter filter);
 
-        void AddFilterFloat(int col, double value, MideRo.DataLayer.Filter filter);
+        void AddFilterFloat(int col, double value, MideRo.DataLayer.Gen.Filter filter);
 
         /// <summary>
         /// DateTime is kept off COM; COM callers have no DateTime filter on this interface.
         /// </summary>
         [ComVisible(false)]
-        void AddFilterDateTime(int col, System.DateTime value, MideRo.DataLayer.Filter filter);
+        void AddFilterDateTime(int col, System.DateTime value, MideRo.DataLayer.Gen.Filter filter);
 
-        void AddFilterBool(int col, [MarshalAs(UnmanagedType.U1)] bool value, MideRo.DataLayer.Filter filter);
+        void AddFilterBool(int col, [MarshalAs(UnmanagedType.U1)] bool value, MideRo.DataLayer.Gen.Filter filter);
 
-        void AddFilterByte(int col, byte value, MideRo.DataLayer.Filter filter);
+        void AddFilterByte(int col, byte value, MideRo.DataLayer.Gen.Filter filter);
 
-        void AddFilterNull(int col, MideRo.DataLayer.Filter filter);
+        void AddFilterNull(int col, MideRo.DataLayer.Gen.Filter filter);
 
         /// <summary>
         /// The unit-specific filters are hidden from COM; COM clients filter on these quantities
         /// through AddFilterFloat.
         /// </summary>
         [ComVisible(false)]
-        void AddFilterLength(int col, double value, MideRo.DataLayer.Filter filter);
+        void AddFilterLength(int col, double value, MideRo.DataLayer.Gen.Filter filter);
 
         [ComVisible(false)]
-        void AddFilterArea(int col, double value, MideRo.DataLayer.Filter filter);
+        void AddFilterArea(int col, double value, MideRo.DataLayer.Gen.Filter filter);
 
         [ComVisible(false)]
-        void AddFilterVolume(int col, double value, MideRo.DataLayer.Filter filter);
+        void AddFilterVolume(int col, double value, MideRo.DataLayer.Gen.Filter filter);
 
         [ComVisible(false)]
-        void AddFilterWeight(int col, double value, MideRo.DataLayer.Filter filter);
+        void AddFilterWeight(int col, double value, MideRo.DataLayer.Gen.Filter filter);
 
         [ComVisible(false)]
-        void AddFilterAngle(int col, double value, MideRo.DataLayer.Filter filter);
+        void AddFilterAngle(int col, double value, MideRo.DataLayer.Gen.Filter filter);
 
         [ComVisible(false)]
-        void AddFilterPressure(int col, double value, MideRo.DataLayer.Filter filter);
+        void AddFilterPressure(int col, double value, MideRo.DataLayer.Gen.Filter filter);
 
         [ComVisible(false)]
-        void AddFilterPower(int col, double value, MideRo.DataLayer.Filter filter);
+        void AddFilterPower(int col, double value, MideRo.DataLayer.Gen.Filter filter);
 
         [ComVisible(false)]
         string FilterString { get; }
@@ -192,7 +192,7 @@ namespace MideRo.DataLayer.Gen {
         [ComVisible(false)]
         bool HasBeenFillAlled { [return: MarshalAs(UnmanagedType.U1)] get; [param: MarshalAs(UnmanagedType.U1)] set; }
 
-        MideRo.DataLayer.DataLevelEnum DataLevel { get; set; }
+        MideRo.DataLayer.Gen.DataLevelEnum DataLevel { get; set; }
 
         string GetStringColumnValue(int col);
 
@@ -209,14 +209,14 @@ namespace MideRo.DataLayer.Gen {
         [return: MarshalAs(UnmanagedType.U1)]
         bool IsNull(int column);
 
-        int GetRecordCount(MideRo.DataLayer.RecordCountMethod method);
+        int GetRecordCount(MideRo.DataLayer.Gen.RecordCountMethod method);
 
         string GetColumnName(int columnOrdinal);
 
         bool CurrentRowDeleted { [return: MarshalAs(UnmanagedType.U1)] get; }
 
         [ComVisible(false)]
-        void MergeDataset(System.Data.DataSet srcDataSet, MideRo.DataLayer.RefreshMethod method);
+        void MergeDataset(System.Data.DataSet srcDataSet, MideRo.DataLayer.Gen.RefreshMethod method);
 
         [ComVisible(false)][return: MarshalAs(UnmanagedType.U1)]
         bool Find(object value);
@@ -239,7 +239,7 @@ namespace MideRo.DataLayer.Gen {
         [return: MarshalAs(UnmanagedType.U1)]
         bool FindGUID(Guid value);
 
-        void RefreshFromDB(MideRo.DataLayer.RefreshMethod method);
+        void RefreshFromDB(MideRo.DataLayer.Gen.RefreshMethod method);
 
         int FillAll();
 
@@ -306,12 +306,12 @@ namespace MideRo.DataLayer.Gen {
         DataRow CurrentRow { get; }
 
         [ComVisible(true)]
-        MideRo.DataLayer.ISCDataSet _GetReadOnlyView();
+        MideRo.DataLayer.Gen.ISCDataSet _GetReadOnlyView();
 
-        int GetRowsWithChanges(MideRo.DataLayer.EditType editType);
+        int GetRowsWithChanges(MideRo.DataLayer.Gen.EditType editType);
 
         [ComVisible(true)]
-        Guid[] GetOriginalGUIDsWithChanges(MideRo.DataLayer.EditType editType, int col);
+        Guid[] GetOriginalGUIDsWithChanges(MideRo.DataLayer.Gen.EditType editType, int col);
 
         [ComVisible(false)]
         object GetColumnValue(string colName);
@@ -345,18 +345,18 @@ namespace MideRo.DataLayer.Gen {
         /// for this set. Power uses the Elec unit enum, while length, weight, angle and pressure
         /// use GEN enums.
         /// </summary>
-        MideRo.DataLayer.GEN_LengthUnit LengthConversionUnit { get; set; }
+        MideRo.DataLayer.Gen.GEN_LengthUnit LengthConversionUnit { get; set; }
 
-        MideRo.DataLayer.GEN_WeightUnit WeightConversionUnit { get; set; }
+        MideRo.DataLayer.Gen.GEN_WeightUnit WeightConversionUnit { get; set; }
 
-        MideRo.DataLayer.GEN_AngleUnit AngleConversionUnit { get; set; }
+        MideRo.DataLayer.Gen.GEN_AngleUnit AngleConversionUnit { get; set; }
 
-        MideRo.DataLayer.GEN_PressureUnit PressureConversionUnit { get; set; }
+        MideRo.DataLayer.Gen.GEN_PressureUnit PressureConversionUnit { get; set; }
 
         MideRo.DataLayer.Elec.ELEC_PowerUnit PowerConversionUnit { get; set; }
 
         [ComVisible(false)]
-        MideRo.DataLayer.DataLevelEnum MaximumDataLevel { get; }
+        MideRo.DataLayer.Gen.DataLevelEnum MaximumDataLevel { get; }
 
         [ComVisible(false)]
         bool ThrowImmediatelyOnLoginFailure { [return: MarshalAs(UnmanagedType.U1)] get; [param: MarshalAs(UnmanagedType.U1)] set; }
@@ -380,7 +380,7 @@ namespace MideRo.DataLayer.Gen {
         List<int> ReadOnlyColumnOrdinals { get; }
 
         [ComVisible(false)]
-        Dictionary<Object, MideRo.DataLayer.DeletedRowData> DeletedRowData { get; }
+        Dictionary<Object, MideRo.DataLayer.Gen.DeletedRowData> DeletedRowData { get; }
 
         bool HasObjectVersion { [return: MarshalAs(UnmanagedType.U1)] get; }
 
@@ -407,9 +407,9 @@ namespace MideRo.DataLayer.Gen {
         void CurrentRowRejectChanges();
 
         [return: MarshalAs(UnmanagedType.U1)]
-        bool GetCurrentRowHasChanges(MideRo.DataLayer.EditType editType);
+        bool GetCurrentRowHasChanges(MideRo.DataLayer.Gen.EditType editType);
 
-        void SetCurrentRowHasChanges(MideRo.DataLayer.EditType editType);
+        void SetCurrentRowHasChanges(MideRo.DataLayer.Gen.EditType editType);
 
         [ComVisible(false)]
         System.Data.DataRowState CurrentRowState { get; set; }
@@ -431,13 +431,13 @@ namespace MideRo.DataLayer.Gen {
         bool UndeleteRow(Guid pkGUID);
 
         [ComVisible(false)]
-        int Update(MideRo.DataLayer.UpdateMethod method, IEnumerable rowPksToUpdate);
+        int Update(MideRo.DataLayer.Gen.UpdateMethod method, IEnumerable rowPksToUpdate);
 
         /// <summary>
         /// Only the overload without a row list is COM-visible, so COM callers have no way to
         /// choose which rows this updates.
         /// </summary>
-        int Update(MideRo.DataLayer.UpdateMethod method);
+        int Update(MideRo.DataLayer.Gen.UpdateMethod method);
 
         [ComVisible(false)]
         bool BulkUpdateSupported { [return: MarshalAs(UnmanagedType.U1)] get; }
@@ -445,20 +445,20 @@ namespace MideRo.DataLayer.Gen {
         int BulkUpdate();
 
         [ComVisible(false)][return: MarshalAs(UnmanagedType.U1)]
-        bool UpdateAllowPartial(MideRo.DataLayer.IUpdateResults results, [MarshalAs(UnmanagedType.U1)] bool ignoreConflicts);
+        bool UpdateAllowPartial(MideRo.DataLayer.Gen.IUpdateResults results, [MarshalAs(UnmanagedType.U1)] bool ignoreConflicts);
 
         [return: MarshalAs(UnmanagedType.U1)]
-        bool GetDataSetHasErrors(MideRo.DataLayer.ErrorSeverity minSeverity, MideRo.DataLayer.ErrorNumber errorNum);
+        bool GetDataSetHasErrors(MideRo.DataLayer.Gen.ErrorSeverity minSeverity, MideRo.DataLayer.Gen.ErrorNumber errorNum);
 
         [ComVisible(false)][return: MarshalAs(UnmanagedType.U1)]
-        bool GetCurrentRowHasErrors(MideRo.DataLayer.ErrorSeverity minSeverity, MideRo.DataLayer.ErrorNumber errorNum);
+        bool GetCurrentRowHasErrors(MideRo.DataLayer.Gen.ErrorSeverity minSeverity, MideRo.DataLayer.Gen.ErrorNumber errorNum);
 
         [ComVisible(false)]
-        int GetRowsWithErrors(MideRo.DataLayer.ErrorSeverity minSeverity, MideRo.DataLayer.ErrorNumber errorNum);
+        int GetRowsWithErrors(MideRo.DataLayer.Gen.ErrorSeverity minSeverity, MideRo.DataLayer.Gen.ErrorNumber errorNum);
 
-        int GetRowsWithErrors(MideRo.DataLayer.ErrorSeverity minSeverity);
+        int GetRowsWithErrors(MideRo.DataLayer.Gen.ErrorSeverity minSeverity);
 
-        MideRo.DataLayer.DSErrorInfo GetCurrentRowErrors(MideRo.DataLayer.ErrorSeverity minSeverity);
+        MideRo.DataLayer.Gen.DSErrorInfo GetCurrentRowErrors(MideRo.DataLayer.Gen.ErrorSeverity minSeverity);
 
         void ShowErrorDialog([In] string userErrorString, [In] string details);
 
@@ -480,19 +480,19 @@ namespace MideRo.DataLayer.Gen {
         [ComVisible(false)]
         int GetRowUsageInfo();
 
-        void SetRelatedDataSet(MideRo.DataLayer.SCDataSet dataSet);
+        void SetRelatedDataSet(MideRo.DataLayer.Gen.SCDataSet dataSet);
 
         [ComVisible(false)]
-        MideRo.DataLayer.DataLayerDataSetsBase RelatedDataSets { get; set; }
+        MideRo.DataLayer.Gen.DataLayerDataSetsBase RelatedDataSets { get; set; }
 
         [return: MarshalAs(UnmanagedType.U1)]
         bool ContainsRelatedDataSetFromName([In] string name);
 
         [ComVisible(false)]
-        void CopyRowFromDS(MideRo.DataLayer.ISCDataSet dsi);
+        void CopyRowFromDS(MideRo.DataLayer.Gen.ISCDataSet dsi);
 
         [ComVisible(false)]
-        void CopyRowFromDS(MideRo.DataLayer.ISCDataSet dsi, [MarshalAs(UnmanagedType.U1)] bool NewPK);
+        void CopyRowFromDS(MideRo.DataLayer.Gen.ISCDataSet dsi, [MarshalAs(UnmanagedType.U1)] bool NewPK);
 
         void GetCurrentRowVersionFromDB();
 
@@ -507,13 +507,13 @@ namespace MideRo.DataLayer.Gen {
         List<int> HullEffectivity_ColumnsToUpdate { get; }
 
         [ComVisible(false)][return: MarshalAs(UnmanagedType.U1)]
-        bool HullEffectivity_CompareEntity(MideRo.DataLayer.BelviNor other, MideRo.DataLayer.DataLayerDataSetsBase local, MideRo.DataLayer.DataLayerDataSetsBase remote);
+        bool HullEffectivity_CompareEntity(MideRo.DataLayer.Gen.BelviNor other, MideRo.DataLayer.Gen.DataLayerDataSetsBase local, MideRo.DataLayer.Gen.DataLayerDataSetsBase remote);
 
         [ComVisible(false)]
         string UsageInfoStoredProcedureName { get; }
 
         [ComVisible(false)]
-        MideRo.DataLayer.DataLayerTrigger[] DatalayerTriggers { get; }
+        MideRo.DataLayer.Gen.DataLayerTrigger[] DatalayerTriggers { get; }
 
         /// <summary>
         /// StockGUID and SpecGUID hold the two keys that link a stock item to a specification;

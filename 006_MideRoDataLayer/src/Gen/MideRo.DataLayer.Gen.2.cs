@@ -14,5 +14,6 @@ namespace MideRo.DataLayer.Gen
         AllowPartial = 0,
         AbortOnErrorDEPRECATED = 1,
         QuickAbort = 2,
+        NoTransaction = 3,
     }
 }

@@ -545,6 +545,9 @@ namespace MideRo.DataLayer.Gen {
 
     }
     
+    // Gen copy of the naming subsystem: the Nam/ copy (MideRo.DataLayer.Nam.INAM_Categorys) is the one built.
+    // NAMING_GEN_COPY is never defined.
+#if NAMING_GEN_COPY
     /// <summary>
     /// This is a separate interface identity from IGEN_UserAttributesPEL. The two are versioned
     /// independently, and the same rules about GUID and member order apply.
@@ -851,4 +854,5 @@ namespace MideRo.DataLayer.Gen {
         int colSupportsGuidElement { get; }
 
     }
+#endif
 }

@@ -7,7 +7,6 @@ namespace MideRo.DataLayer.Gen
     using System.Reflection;
     using System.ComponentModel;
 
-    using MideRo.Tools.Diagnostics;
 
 
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Linq;
-using DataLayerCore;
 namespace MideRo.DataLayer.Gen
 {
     [global::System.Runtime.InteropServices.ComVisible(true)]
@@ -19,7 +18,7 @@ namespace MideRo.DataLayer.Gen
         /// Builds the shared data adapter. Only array selects are used, through
         /// GEN_spObjectGetArray. The single-row and select-all texts are left empty.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter prm = null;
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -65,7 +64,7 @@ namespace MideRo.DataLayer.Gen
         /// Resolves the column positions from the first table after a fill. A missing column throws
         /// at once rather than failing later in a typed accessor.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             mcolPartGUID = mDataSet.Tables[0].Columns.IndexOf("PartGUID");
             if (mcolPartGUID == -1)
@@ -211,7 +210,7 @@ namespace MideRo.DataLayer.Gen
             const string cPKS_71DBBB59FA84481199CE1FB209E59A77 = "PKs";
             Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, cPKS_71DBBB59FA84481199CE1FB209E59A77, tabPKs);
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -315,7 +314,7 @@ namespace MideRo.DataLayer.Gen
                 Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, cPKS_832A612B849E477F9583B39A70CE788B, strPKs);
             }
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -371,7 +370,7 @@ namespace MideRo.DataLayer.Gen
                 Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, cPKS_0AC7FC8C2C6D4C09B652A502F62B0E47, strPKs);
             }
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -423,7 +422,7 @@ namespace MideRo.DataLayer.Gen
                 Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, cPKS_2E929DFBFE6042BFA509CD2326BB3F58, strPKs);
             }
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -475,7 +474,7 @@ namespace MideRo.DataLayer.Gen
                 Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, cPKS_CB300FA091CF47C4859E477865633EFB, strPKs);
             }
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -693,7 +692,7 @@ namespace MideRo.DataLayer.Gen
                 Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, cPKS_36ED14D50541426391F2B55CBDDFE2F2, strPKs);
             }
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -751,7 +750,7 @@ namespace MideRo.DataLayer.Gen
             // The option is sent as a byte, so its values must fit in 0..255.
             Utilities.AddParameterByteVal(mDataAdapter.SelectCommand, sCOL_E9E3B6843E82497E8C17CA5BA678F760, (byte)AssemblyOptionID);
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -793,7 +792,7 @@ namespace MideRo.DataLayer.Gen
                 Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, cPKS_54F8B91F7C6841FCA688C2971CAA8CA7, strPKs);
             }
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -845,7 +844,7 @@ namespace MideRo.DataLayer.Gen
                 Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, cPKS_5FCC1FB5537C442691AB155ACDC7616F, strPKs);
             }
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -897,7 +896,7 @@ namespace MideRo.DataLayer.Gen
                 Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, cPKS_D76A59F4A9224A1F919DF3D9CD6B1584, strPKs);
             }
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -949,7 +948,7 @@ namespace MideRo.DataLayer.Gen
                 Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, cPKS_EA148E2A85DB4146B1072F40DC4584CB, strPKs);
             }
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -1001,7 +1000,7 @@ namespace MideRo.DataLayer.Gen
                 Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, cPKS_045B364A889C41D6A31ED140C72B130A, strPKs);
             }
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -1053,7 +1052,7 @@ namespace MideRo.DataLayer.Gen
                 Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, cPKS_07FADD2821C5476EB1B33D6C67D7EC1C, strPKs);
             }
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -1087,7 +1086,7 @@ namespace MideRo.DataLayer.Gen
             // parameter is built.
             Utilities.AddParameterUdtExtentList(mDataAdapter.SelectCommand, cEXTENTS_0FEAD0433A01469AACECD031BC1CF40B, extents, mLengthConversionUnit);
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -1120,7 +1119,7 @@ namespace MideRo.DataLayer.Gen
             endDateEnd = endDate.ToUniversalTime();
             Utilities.AddParameterDateVal(mDataAdapter.SelectCommand, sCOL_E2EB622E8E8F4B889AFC17ADADC510E0, endDateEnd);
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -1135,7 +1134,7 @@ namespace MideRo.DataLayer.Gen
             base._SetSelectCommand("GEN_spObjectGetDrawingsFromUDAs");
             Utilities.AddParameterUdtUDAList(mDataAdapter.SelectCommand,"udas", udas);
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -1147,7 +1146,7 @@ namespace MideRo.DataLayer.Gen
             base._SetSelectCommand("GEN_spObjectGetAllFromUDAs");
             Utilities.AddParameterUdtUDAList(mDataAdapter.SelectCommand,"udas", udas);
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -1168,7 +1167,7 @@ namespace MideRo.DataLayer.Gen
                             select (int)bspt;
             Utilities.AddParameterUdtIntList(mDataAdapter.SelectCommand, "BuildStrategyPartTypeIDs", bsPartTypeIds);
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
 
@@ -1208,7 +1207,7 @@ namespace MideRo.DataLayer.Gen
             const string cMODELDRAWINGGUID_035BE82F8FE743AF94C803DEBE74D9C4 = "ModelDrawingGUID";
             Utilities.AddParameterGuidVal(mDataAdapter.SelectCommand, cMODELDRAWINGGUID_035BE82F8FE743AF94C803DEBE74D9C4, ModelDrawingGUID);
             GC.KeepAlive(this);
-            retVal = mockThis.Fill();
+            retVal = Fill();
             return retVal;
         }
     }

@@ -7,7 +7,6 @@ using System.Data.SqlTypes;
 using System.Linq;
 using System.Runtime.InteropServices;
 using MideRo;
-using SCCOMControlLib;
 using dl = MideRo.DataLayer;
 namespace MideRo.DataLayer.Gen
 {
@@ -127,7 +126,7 @@ namespace MideRo.DataLayer.Gen
 		/// <summary>
 		/// Get the DataAdapter for Fill and Update
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter param= null;
 			mDataAdapter= Utilities.GetDataAdapter(mConnection.Connection);
@@ -226,7 +225,7 @@ namespace MideRo.DataLayer.Gen
 		/// <summary>
 		/// Get the ordinals of all of the columns so that they can be accessed as obj[ordinal]
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Every updatable column is mandatory at all data levels. A result set missing one
 			// throws here instead of failing later inside the insert or update commands.

@@ -283,7 +283,7 @@ namespace MideRo.DataLayer.Gen {
 
         #region Protected Methods
 
-        protected override void GetDataAdapter() {
+        public override void GetDataAdapter() {
             System.Data.IDataParameter Param=null;
             mDataAdapter= Utilities.GetDataAdapter(mConnection.Connection);
             // Single-row and select-all texts are empty, so reads go through the array procedure,
@@ -353,7 +353,7 @@ namespace MideRo.DataLayer.Gen {
         /// wrong ordinal being used later. All five columns, the key included, are marked
         /// updatable, and the Contains checks keep a refill from adding an ordinal twice.
         /// </summary>
-        protected override void GetOrdinals() {
+        public override void GetOrdinals() {
             mcolNameConventionGUID = mDataSet.Tables[0].Columns.IndexOf("NameConventionGUID");
             if (mcolNameConventionGUID == (-1)) {
                 throw new System.Exception("Column NameConventionGUID not being returned to dataset " + GetType().Name);

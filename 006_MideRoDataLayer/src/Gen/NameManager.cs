@@ -6,8 +6,6 @@ using System.Data.SqlClient;
 using System.Reflection;
 
 using MideRo.DataLayer.SA;
-using MideRo.DataLayer.ORG;
-using MideRo.DataLayer.GPH;
 
 namespace MideRo.DataLayer.Gen
 {

@@ -25,7 +25,7 @@ namespace MideRo.DataLayer.Gen
         /// setting the command objects and SELECT, INSERT, UPDATE and DELETE
         /// stored procedures for this object
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parameter = null;
 
@@ -115,7 +115,7 @@ namespace MideRo.DataLayer.Gen
         // 1. coming out of the custom 'GetData' procedure if one exists,
         // 2. if not then in the schema table
         // (schema only returns columns in the DS that are in the database!)
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // Each lookup throws if the procedure did not return the column, so a result set with
             // a missing column fails here and not later at a property access. Contains keeps the
@@ -388,7 +388,7 @@ namespace MideRo.DataLayer.Gen
         /// setting the command objects and SELECT, INSERT, UPDATE and DELETE
         /// stored procedures for this object
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parameter = null;
 
@@ -457,7 +457,7 @@ namespace MideRo.DataLayer.Gen
         // 1. coming out of the custom 'GetData' procedure if one exists,
         // 2. if not then in the schema table
         // (schema only returns columns in the DS that are in the database!)
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // Each lookup throws if the column is missing; Contains keeps repeated fills from
             // adding the same ordinal twice.
@@ -636,7 +636,7 @@ namespace MideRo.DataLayer.Gen
         /// setting the command objects and SELECT, INSERT, UPDATE and DELETE
         /// stored procedures for this object
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parameter = null;
 
@@ -705,7 +705,7 @@ namespace MideRo.DataLayer.Gen
         // 1. coming out of the custom 'GetData' procedure if one exists,
         // 2. if not then in the schema table
         // (schema only returns columns in the DS that are in the database!)
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // Each lookup throws if the column is missing; Contains keeps repeated fills from
             // adding the same ordinal twice.

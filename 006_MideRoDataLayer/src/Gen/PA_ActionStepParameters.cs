@@ -20,7 +20,7 @@ namespace MideRo.DataLayer.Gen
 		/// Only array retrieval is configured: the single-row and select-all texts are left empty,
 		/// so rows are loaded through PA_spActionStepParameterGetArray.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
 			mBaseSelectOneCommandText = string.Empty;
@@ -126,7 +126,7 @@ namespace MideRo.DataLayer.Gen
 		/// Resolves every expected column's position in the first table. It fails fast with the
 		/// class name when the database does not return one of them.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// IndexOf returns -1 for a missing column, which would otherwise surface later as a
 			// bad index in GetColumnValue.

@@ -50,7 +50,7 @@ namespace MideRo.DataLayer.Gen
 		/// <summary>
 		/// Returns a data adapter for this type, with the needed commands
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			// The adapter is built on the current connection; all three write commands share it.
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -130,7 +130,7 @@ namespace MideRo.DataLayer.Gen
 		/// <summary>
 		/// Returns all the ordinals to an object as members
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Columns are found by name, so their order in the result does not matter. A missing
 			// column throws and ends the load.

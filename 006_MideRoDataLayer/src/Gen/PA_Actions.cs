@@ -42,7 +42,7 @@ namespace MideRo.DataLayer.Gen
 		/// <summary>
 		/// Returns a data adapter for this type, with the needed commands
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			// The adapter is rebuilt from the current connection, so every command below shares
 			// that connection.
@@ -113,7 +113,7 @@ namespace MideRo.DataLayer.Gen
 		/// <summary>
 		/// Returns all the ordinals to an object as members
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Ordinals are looked up by name, so the procedure may return the columns in any
 			// order. A missing column stops the load with an exception.

@@ -21,7 +21,7 @@ namespace MideRo.DataLayer.Gen
       /// Defines the database commands used to build this dataset
       /// and also initializes ADO.Net internals
       /// </summary>
-      protected override void GetDataAdapter()
+      public override void GetDataAdapter()
       {
          IDataParameter workParam = null;
          mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -80,7 +80,7 @@ namespace MideRo.DataLayer.Gen
       /// Runs after the first load; any column the select procedure fails to return stops the load
       /// with an exception instead of failing later on a -1 ordinal.
       /// </summary>
-      protected override void GetOrdinals()
+      public override void GetOrdinals()
       {
          // Obtain column ordinals for easy access later
          mcolParameterValueGUID = mDataSet.Tables[0].Columns.IndexOf("ParameterValueGUID");

@@ -22,7 +22,7 @@ namespace MideRo.DataLayer.Gen
       /// Defines the database commands used to build this dataset
       /// and also initializes ADO.Net internals
       /// </summary>
-      protected override void GetDataAdapter()
+      public override void GetDataAdapter()
       {
          IDataParameter workParam = null;
          mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -80,7 +80,7 @@ namespace MideRo.DataLayer.Gen
       /// Runs after a load; a column missing from the select result throws here and never leaves a
       /// -1 ordinal behind.
       /// </summary>
-      protected override void GetOrdinals()
+      public override void GetOrdinals()
       {
          // Obtain column ordinals for easy access later
          mcolScheduleGUID = mDataSet.Tables[0].Columns.IndexOf("ScheduleGUID");

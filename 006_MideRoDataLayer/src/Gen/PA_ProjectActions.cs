@@ -21,7 +21,7 @@ namespace MideRo.DataLayer.Gen
       /// Defines the database commands used to build this dataset
       /// and also initializes ADO.Net internals
       /// </summary>
-      protected override void GetDataAdapter()
+      public override void GetDataAdapter()
       {
          IDataParameter workParam = null;
          mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -76,7 +76,7 @@ namespace MideRo.DataLayer.Gen
       /// Reads each column's position after a load and throws if the select procedure did not
       /// return it, so later access never uses -1.
       /// </summary>
-      protected override void GetOrdinals()
+      public override void GetOrdinals()
       {
          // Obtain column ordinals for easy access later
          mcolProjectActionGUID = mDataSet.Tables[0].Columns.IndexOf("ProjectActionGUID");

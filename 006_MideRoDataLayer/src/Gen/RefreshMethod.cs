@@ -6,12 +6,17 @@ namespace MideRo.DataLayer.Gen
     public enum RefreshMethod : byte
     {
         /// <summary>
-        /// Flags on a byte: 16 is used, so only 32, 64 and 128 remain free for new flags.
+        /// Flags on a byte: 32 is used, so only 64 and 128 remain free for new flags.
         /// </summary>
         KeepModifiedRows = 1,
         OverwriteModifiedRows = 2,
         OnlyMissingRows = 4,
         NoSchemaLoaded = 8,
         UnsafeSource = 16,
+        /// <summary>
+        /// Into a data set with nothing loaded yet, the source table is moved across whole instead
+        /// of merged.
+        /// </summary>
+        TakeSourceTable = 32,
     }
 }

@@ -391,8 +391,8 @@ namespace MideRo.DataLayer.Gen
         [ComVisible(false)]
         public virtual void Serialize(System.IO.Stream sw, SerializeMethod method)
         {
-            // The CommaDelimited flag actually writes tab-separated text.
-            if ((method & SerializeMethod.CommaDelimited) == SerializeMethod.CommaDelimited)
+            // The FormatTSV flag writes tab-separated text.
+            if ((method & SerializeMethod.FormatTSV) == SerializeMethod.FormatTSV)
                 WriteTSV(sw, method);
             else
             {
@@ -459,7 +459,7 @@ namespace MideRo.DataLayer.Gen
             if (mIsReadOnlyView)
                 throw new Exception("Dataset is READ-ONLY!");
 
-            if ((format & SerializeMethod.CommaDelimited) == SerializeMethod.CommaDelimited)
+            if ((format & SerializeMethod.FormatTSV) == SerializeMethod.FormatTSV)
                 throw(new ArgumentException("Unable to deserialize from TSV"));
 
             // A whole-table load clears the DataSet first, which would discard pending edits, so
@@ -1338,6 +1338,12 @@ Sort: {1}", this.FilterString, sortString), string.Empty, ex);
                 if (mDataLevel == DataLevelEnum.Full && this.mSelectCommandTimeout == 3 * 60)
                     this.mSelectCommandTimeout = 4 * 60;
             }
+        }
+
+        public virtual string GetStringColumnValue(int col)
+        {
+            string tmp = (string)GetColumnValue(col);
+            return tmp;
         }
 
         public virtual byte GetByteColumnValue(int col)
@@ -2738,8 +2744,8 @@ Sort: {1}", this.FilterString, sortString), string.Empty, ex);
             // derived classes can override
         }
 
-        protected abstract void GetDataAdapter();
-        protected abstract void GetOrdinals();
+        public abstract void GetDataAdapter();
+        public abstract void GetOrdinals();
 
         protected virtual void CopyCurrentRowToTable(DataTable dest)
         {

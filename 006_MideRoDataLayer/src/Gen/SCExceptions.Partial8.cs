@@ -259,11 +259,14 @@ namespace MideRo.DataLayer.Gen
     }
     public class InvalidDesiredAutoNumberException : Exception
     {
-        /// <summary>
-        /// The private constructor means no code outside this class can create this exception.
-        /// </summary>
         private InvalidDesiredAutoNumberException()
         {
+        }
+
+        public InvalidDesiredAutoNumberException(int desiredAutoNumber)
+            : base("Invalid desired auto number " + desiredAutoNumber + ". The desired auto number must be at least 1.")
+        {
+            base.HResult = -2147220904;
         }
     }
     public class MultipleAutoNumberException : Exception

@@ -373,7 +373,7 @@ namespace MideRo.DataLayer.Gen
 			foreach(KeyValuePair<Type, SCNameableDataSet> kvp in this.mNameManager.NameRelatedDataSets)
 			{
 				nameset = kvp.Value;
-				nds = nameset._GetReadOnlyView();
+				nds = (SCDataSet)nameset._GetReadOnlyView();
 
 				if (this.mNameManager.IsPartNameValidInMemory(this.PKGUID))
 					continue;
@@ -933,7 +933,7 @@ namespace MideRo.DataLayer.Gen
 
 			// The filter compares the recycler ItemGUID with the current primary key as a quoted
 			// literal.
-			filter = string.Format("[{2}] {0} '{1}'", mFilterStrings[(int)ValueConditionAttribute.TypeEnum.Equal], this.mCurrentRow[mcolPrimaryKey].ToString(), mItemNameConventionSeedElementInstanceGroupJoinTable.Columns[this.mcolNameTableRecyclerItemGUID].ColumnName);
+			filter = string.Format("[{2}] {0} '{1}'", mFilterStrings[(int)Filter.Equal], this.mCurrentRow[mcolPrimaryKey].ToString(), mItemNameConventionSeedElementInstanceGroupJoinTable.Columns[this.mcolNameTableRecyclerItemGUID].ColumnName);
 			rows = this.mItemNameConventionSeedElementInstanceGroupJoinTable.Select(filter);
 
 			for (int i = 0; i < rows.Length; ++i)
@@ -1400,7 +1400,7 @@ namespace MideRo.DataLayer.Gen
 			this.mGotNameableOrdinals = true;
 		}
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			GetNameableDataAdapterExplicit();
 		}
@@ -1461,7 +1461,7 @@ namespace MideRo.DataLayer.Gen
 
 				// CONVERT makes the DataTable expression compare Guid to Guid rather than a Guid
 				// column to a string literal.
-				filter = string.Format("[{2}] {0} CONVERT('{1}','System.Guid')", mFilterStrings[(int)ValueConditionAttribute.TypeEnum.Equal], pk_string, this.mItemNameConventionJoinTable.Columns[this.mcolNameTableTrackerItemGUID].ColumnName);
+				filter = string.Format("[{2}] {0} CONVERT('{1}','System.Guid')", mFilterStrings[(int)Filter.Equal], pk_string, this.mItemNameConventionJoinTable.Columns[this.mcolNameTableTrackerItemGUID].ColumnName);
 				// Deletes are sent before adds and modifications. A tracker row replaced through
 				// SetGeneratedNameTrackerData leaves a deleted and an added row for the same
 				// ItemGUID, and the old one must be removed first.
@@ -1473,7 +1473,7 @@ namespace MideRo.DataLayer.Gen
 
 				// Same delete-then-add order for the recycler table, keyed on the same primary key
 				// string.
-				filter = string.Format("[{2}] {0} CONVERT('{1}','System.Guid')", this.mFilterStrings[(int)ValueConditionAttribute.TypeEnum.Equal], pk_string, this.mItemNameConventionSeedElementInstanceGroupJoinTable.Columns[this.mcolNameTableRecyclerItemGUID].ColumnName);
+				filter = string.Format("[{2}] {0} CONVERT('{1}','System.Guid')", mFilterStrings[(int)Filter.Equal], pk_string, this.mItemNameConventionSeedElementInstanceGroupJoinTable.Columns[this.mcolNameTableRecyclerItemGUID].ColumnName);
 				rows = this.mItemNameConventionSeedElementInstanceGroupJoinTable.Select(filter, null, DataViewRowState.Deleted);
 				numRows = (this.mNameableDataAdapterRecycler as System.Data.Common.DbDataAdapter).Update(rows);
 
@@ -1507,7 +1507,7 @@ namespace MideRo.DataLayer.Gen
 		
 			this.DeleteRelatedTrackerRows(PKGUID);
 
-			filter = string.Format("[{2}] {0} '{1}'", mFilterStrings[(int)ValueConditionAttribute.TypeEnum.Equal], PKGUID.ToString(), this.mItemNameConventionSeedElementInstanceGroupJoinTable.Columns[this.mcolNameTableRecyclerItemGUID].ColumnName);
+			filter = string.Format("[{2}] {0} '{1}'", mFilterStrings[(int)Filter.Equal], PKGUID.ToString(), this.mItemNameConventionSeedElementInstanceGroupJoinTable.Columns[this.mcolNameTableRecyclerItemGUID].ColumnName);
 			rows = this.mItemNameConventionSeedElementInstanceGroupJoinTable.Select(filter);
 			for (int i = 0; i < rows.Length; ++i)
 			{

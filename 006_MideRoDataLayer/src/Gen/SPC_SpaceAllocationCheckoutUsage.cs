@@ -34,7 +34,7 @@ namespace MideRo.DataLayer.Gen
 		private int mcolSpaceAllocationGUID;
 		
 		
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			
 			// initialize select command
@@ -94,7 +94,7 @@ namespace MideRo.DataLayer.Gen
 		}
 		
 		
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Each expected column is checked before its ordinal is stored, so a changed procedure
 			// fails with the column name in the message.

@@ -11,7 +11,7 @@ namespace MideRo.DataLayer.Gen
     /// </summary>
     public class SYS_CheckProject : SCDataSet
     {
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter _param = null;
             mDataAdapter = Utilities.GetDataAdapter(this.mConnection.Connection);
@@ -41,7 +41,7 @@ namespace MideRo.DataLayer.Gen
             GC.KeepAlive(this);
         }
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             mGotOrdinals = true;
         }

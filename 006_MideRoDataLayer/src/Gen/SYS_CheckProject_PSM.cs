@@ -10,7 +10,7 @@ namespace MideRo.DataLayer.Gen
     /// </summary>
     public class SYS_CheckProject_PSM : SCDataSet
     {
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter _param = null;
             mDataAdapter = Utilities.GetDataAdapter(this.mConnection.Connection);
@@ -39,7 +39,7 @@ namespace MideRo.DataLayer.Gen
             GC.KeepAlive(this);
         }
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             mGotOrdinals = true;
         }

@@ -17,7 +17,7 @@ namespace MideRo.DataLayer.Gen
 
         int mcolMBFree;
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter _param = null;
             mDataAdapter = Utilities.GetDataAdapter(this.mConnection.Connection);
@@ -49,7 +49,7 @@ namespace MideRo.DataLayer.Gen
         /// matching the procedure's column order. A change in that order would mix up the two
         /// values.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             mcoldrive = 0;
             // The Contains check keeps repeat calls from adding duplicate ordinals.

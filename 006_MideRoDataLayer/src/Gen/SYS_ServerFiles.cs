@@ -14,7 +14,7 @@ namespace MideRo.DataLayer.Gen
     {
         int mcolPath;
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter _param = null;
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -45,7 +45,7 @@ namespace MideRo.DataLayer.Gen
             GC.KeepAlive(this);
         }
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             string _ThisClassName;
             // Unlike the fixed-ordinal classes, Path is found by name in the first table, and a

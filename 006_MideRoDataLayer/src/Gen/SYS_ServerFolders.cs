@@ -14,7 +14,7 @@ namespace MideRo.DataLayer.Gen
     {
         int mcolsubdirectory;
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter _param = null;
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -44,7 +44,7 @@ namespace MideRo.DataLayer.Gen
             GC.KeepAlive(this);
         }
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             string _ThisClassName;
             // subdirectory is found by name in the first table; if it is missing, the code throws

@@ -42,7 +42,7 @@ namespace MideRo.DataLayer.Gen
         /// Code that sets up mDataAdapter object 
         /// - including setting a connection and commands on it
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             System.Data.IDataParameter param = null;
 
@@ -125,7 +125,7 @@ namespace MideRo.DataLayer.Gen
         /// Called by Fill() method. Code that gets ordinal positions of every column. 
         /// - and sets the column based class variable that stores them
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             string strMessage;
             string colname;

@@ -849,6 +849,14 @@ namespace MideRo.DataLayer.Gen
         /// Problem communicating with database
         /// </summary>
         CommLinkFailure = 10054,
+
+        /// <summary>
+        /// Connection failures while reaching the server: the connection was refused, the
+        /// network path was not found, or every pipe instance was busy.
+        /// </summary>
+        TransportFailure = 10061,
+        NetworkPathNotFound = 53,
+        ConnBusy = 231,
         
         /// <summary>
         /// Deadlock Error

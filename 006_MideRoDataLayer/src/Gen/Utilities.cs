@@ -1287,6 +1287,22 @@ public static bool BinariesEqual(byte[] rv1, byte[] rv2)
             return l;
         }
 
+        /// <summary>
+        /// Same single-column table as arr_to_distinct_tvp, keeping repeats and order.
+        /// </summary>
+        public static DataTable arr_to_tvp<T>(IEnumerable<T> arr)
+        {
+            DataTable l = arr_to_distinct_tvp<T>(null);
+            if (arr != null)
+            {
+                foreach (T t in arr)
+                {
+                    l.Rows.Add(t);
+                }
+            }
+            return l;
+        }
+
         public static DataTable arr_to_tvp(IEnumerable<SCPoint3D> arr, GEN_LengthUnit lu)
         {
             DataTable l = null;

@@ -29,7 +29,7 @@ namespace MideRo.DataLayer.HVAC
 		private int mcolSystemPartCount;
 		private int mcolSystemWeight_g;
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter dummy = null;
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -109,7 +109,7 @@ namespace MideRo.DataLayer.HVAC
 			GC.KeepAlive(this);
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 
 			#region SystemGUID

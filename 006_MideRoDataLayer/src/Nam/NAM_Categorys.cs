@@ -21,7 +21,7 @@ namespace MideRo.DataLayer.Nam
         private int mcolParentCategoryID;         // Category ID that is the parent of this category... 
         private int mcolSupportsGuidElement;         // Flag to allow for GUID based naming elements
      
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
             System.Data.IDataParameter param = null;
@@ -65,7 +65,7 @@ namespace MideRo.DataLayer.Nam
             GC.KeepAlive(this);
         }
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             mcolCategoryID = mDataSet.Tables[0].Columns.IndexOf("CategoryID");
             if (mcolCategoryID == -1)

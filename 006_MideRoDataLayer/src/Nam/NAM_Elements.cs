@@ -42,7 +42,7 @@ namespace MideRo.DataLayer.Nam
 		private int mcolBuildStrategyGUID;
 		private int mcolUserAttributeName;
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter param = null;
 			mDataAdapter = Utilities.GetDataAdapter(this.mConnection.Connection);
@@ -129,7 +129,7 @@ namespace MideRo.DataLayer.Nam
 			GC.KeepAlive(this);
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			this.mcolElementGUID = this.mDataSet.Tables[0].Columns.IndexOf("ElementGUID");
 			// Every column that is written back must come back from the select procedure. A

@@ -27,7 +27,7 @@ namespace MideRo.DataLayer.Nam
 		#region "Data Layer Auto Gen Code"
         #line default
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter parm = null;
 			mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(mConnection.Connection);
@@ -79,7 +79,7 @@ namespace MideRo.DataLayer.Nam
 			// Keeps this COM-visible object reachable until the adapter setup has finished.
 			GC.KeepAlive(this);
 		}
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// A missing column throws at once instead of leaving an ordinal of -1 for the
 			// accessors to use.

@@ -70,9 +70,9 @@ namespace MideRo.DataLayer.Nam
             if( lNameConventionGUID != Guid.Empty )
             {
                 mDSElements = mDataset.RelatedDataSets.GetDataSet<NAM_Elements>();
-                // An unloaded element dataset is cleared and raised to Extended before any fill,
+                // An element dataset still at the default Basic level is cleared and raised to Extended before any fill,
                 // so the rows it receives carry the extended columns.
-                if( mDSElements.DataLevel == DataLevelEnum.Unloaded )
+                if( mDSElements.DataLevel == DataLevelEnum.Basic )
                 {
                     mDSElements.Clear();
                     mDSElements.DataLevel = DataLevelEnum.Extended;

@@ -53,7 +53,7 @@ namespace MideRo.DataLayer.Pipe
         /// same order, and delete binds only the key, user and row version. Parameter names must
         /// match the stored procedures' parameter names.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parameter = null;
             this.mDataAdapter = Utilities.GetDataAdapter(this.mConnection.Connection);
@@ -120,7 +120,7 @@ namespace MideRo.DataLayer.Pipe
         /// Ordinals are resolved by column name, not position, so the procedures may return columns
         /// in any order. Every core column must be present or the fill throws naming this class.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             System.Data.DataColumnCollection columns = this.mDataSet.Tables[0].Columns;
             string columnName = "SystemGUID";
@@ -287,9 +287,9 @@ namespace MideRo.DataLayer.Pipe
             columns = this.mDataSet.Tables[0].Columns;
             columnName = "PipePartCount";
             this.mcolPipePartCount = columns.IndexOf(columnName);
-            // The four extended columns are required only when DataLevel is at least CommonlyUsed.
+            // The four extended columns are required only when DataLevel is at least Extended.
             // At lower levels a missing column leaves its ordinal at -1 instead of throwing.
-            if (((this.DataLevel >= DataLevelEnum.CommonlyUsed) 
+            if (((this.DataLevel >= DataLevelEnum.Extended) 
                         && (this.mcolPipePartCount == -1)))
             {
                 string typeName = this.GetType().Name;
@@ -304,7 +304,7 @@ namespace MideRo.DataLayer.Pipe
             columns = this.mDataSet.Tables[0].Columns;
             columnName = "PipePartWeight_g";
             this.mcolPipePartWeight_g = columns.IndexOf(columnName);
-            if (((this.DataLevel >= DataLevelEnum.CommonlyUsed) 
+            if (((this.DataLevel >= DataLevelEnum.Extended) 
                         && (this.mcolPipePartWeight_g == -1)))
             {
                 string typeName = this.GetType().Name;
@@ -317,7 +317,7 @@ namespace MideRo.DataLayer.Pipe
             columns = this.mDataSet.Tables[0].Columns;
             columnName = "SystemPartCount";
             this.mcolSystemPartCount = columns.IndexOf(columnName);
-            if (((this.DataLevel >= DataLevelEnum.CommonlyUsed) 
+            if (((this.DataLevel >= DataLevelEnum.Extended) 
                         && (this.mcolSystemPartCount == -1)))
             {
                 string typeName = this.GetType().Name;
@@ -330,7 +330,7 @@ namespace MideRo.DataLayer.Pipe
             columns = this.mDataSet.Tables[0].Columns;
             columnName = "SystemWeight_g";
             this.mcolSystemWeight_g = columns.IndexOf(columnName);
-            if (((this.DataLevel >= DataLevelEnum.CommonlyUsed) 
+            if (((this.DataLevel >= DataLevelEnum.Extended) 
                         && (this.mcolSystemWeight_g == -1)))
             {
                 string typeName = this.GetType().Name;

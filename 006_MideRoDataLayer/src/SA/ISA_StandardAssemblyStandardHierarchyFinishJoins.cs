@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Data;
 using System.ComponentModel; // for CancelEventArgs
-using MideRo.DataLayer.Generic;
 using MideRo.DataLayer.Gen;
 using MideRo.DataLayer.Elec;
 

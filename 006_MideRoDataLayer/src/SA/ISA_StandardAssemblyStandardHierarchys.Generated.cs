@@ -6,7 +6,6 @@ namespace MideRo.DataLayer.SA
 	using System.Collections.Generic;
 	using System.Data;
     using System.Runtime.InteropServices;
-	using MideRo.Util;
 	
 
 		using E = DataLayer.Elec;

@@ -33,7 +33,7 @@ namespace MideRo.DataLayer.SA
 		/// procedure, so that procedure must handle a row that is not yet in the table as well as
 		/// one that is.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
 			mBaseSelectOneCommandText = string.Empty;
@@ -87,7 +87,7 @@ namespace MideRo.DataLayer.SA
 		/// a change to the procedure's result set shows up on the first load rather than as wrong
 		/// values later.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mcolStandardAssemblyInstanceAssemblyJoinGUID = mDataSet.Tables[0].Columns.IndexOf("StandardAssemblyInstanceAssemblyJoinGUID");
 			if (mcolStandardAssemblyInstanceAssemblyJoinGUID == -1 )

@@ -24,7 +24,7 @@ namespace MideRo.DataLayer.SA
 		
 		#region Load Strategy / Parameters / Columns
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
 			mBaseSelectOneCommandText = string.Empty;
@@ -78,7 +78,7 @@ namespace MideRo.DataLayer.SA
 		/// Each required column is checked and recorded in the same way as the assembly join; a
 		/// missing column throws with the class name.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mcolItemGUID = mDataSet.Tables[0].Columns.IndexOf("ItemGUID");
 			if (mcolItemGUID == -1 )

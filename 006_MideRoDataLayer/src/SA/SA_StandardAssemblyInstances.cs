@@ -23,7 +23,7 @@ namespace MideRo.DataLayer.SA
         private int mcolIsAnchored;
         private int mcolFullAssemblyName;
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parm = null;
             this.mDataAdapter = Utilities.GetDataAdapter(this.mConnection.Connection);
@@ -122,7 +122,7 @@ namespace MideRo.DataLayer.SA
             GC.KeepAlive(this);
         }
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             //Get the ordinal from this object's calling process
             //Catch if this column or any others are missing.

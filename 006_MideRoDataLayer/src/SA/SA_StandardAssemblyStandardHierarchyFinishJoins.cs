@@ -41,7 +41,7 @@ namespace MideRo.DataLayer.SA
 		#endregion
 
 		#region GetDataAdapter
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter prm;
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -98,7 +98,7 @@ namespace MideRo.DataLayer.SA
 		/// absent. Every column is marked updatable, and the Contains check stops a repeat fill
 		/// from adding the same ordinal twice.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mcolStandardAssemblyStandardHierarchyFinishJoinGUID = mDataSet.Tables[0].Columns.IndexOf("StandardAssemblyStandardHierarchyFinishJoinGUID");
 			if (mcolStandardAssemblyStandardHierarchyFinishJoinGUID == -1)

@@ -33,7 +33,7 @@ namespace MideRo.DataLayer.SA
         /// single-row and select-all texts are left empty. Inserts, updates and deletes each go
         /// through their own stored procedure in the dbo schema.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             System.Data.IDataParameter parameter = null;
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -110,7 +110,7 @@ namespace MideRo.DataLayer.SA
         /// expected column is missing, so a changed procedure result fails here rather than on a
         /// later property read.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             mcolStandardAssemblyStandardHierarchyGUID = mDataSet.Tables[0].Columns.IndexOf("StandardAssemblyStandardHierarchyGUID");
             if ((mcolStandardAssemblyStandardHierarchyGUID == -1))

@@ -23,7 +23,7 @@ namespace MideRo.DataLayer.SA
 		private int mcolStandardAssemblyStandardGUID;
 		private int mcolPlacementPoint; 
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{ 
 			IDataParameter prm;
 			mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(mConnection.Connection);
@@ -78,7 +78,7 @@ namespace MideRo.DataLayer.SA
 		/// Fails fast when a column is absent. The Contains checks stop repeated fills from adding
 		/// the same ordinal twice to mUpdatableColumnOrdinals.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mcolStandardAssemblyStandardPlacementPointGUID = mDataSet.Tables[0].Columns.IndexOf("StandardAssemblyStandardPlacementPointGUID");
 			if (mcolStandardAssemblyStandardPlacementPointGUID == -1)

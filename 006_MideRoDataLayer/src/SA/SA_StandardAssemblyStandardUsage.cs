@@ -26,7 +26,7 @@ namespace MideRo.DataLayer.SA
 			/// Select texts are left empty because rows are read only by FillFromObject, which sets
 			/// its own select command. Only the schema procedure is named here.
 			/// </summary>
-			protected override void GetDataAdapter()
+			public override void GetDataAdapter()
             {
                 System.Data.IDataParameter iDP = null;
 
@@ -113,7 +113,7 @@ namespace MideRo.DataLayer.SA
             /// expected column is missing, so a change to the schema procedure's output shows up
             /// here and not at first access.
             /// </summary>
-            protected override void GetOrdinals()
+            public override void GetOrdinals()
             {
                 string sColumnName;
 

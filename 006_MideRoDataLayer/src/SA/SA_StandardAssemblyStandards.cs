@@ -42,7 +42,7 @@ namespace MideRo.DataLayer.SA
 		#endregion
 
 		#region 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter paramRowVersion = null;
 
@@ -131,7 +131,7 @@ namespace MideRo.DataLayer.SA
 		/// Ordinals are resolved by name, because the procedures may return the columns in any
 		/// order.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Set up ordinals for the columns that we can edit
             
@@ -148,7 +148,7 @@ namespace MideRo.DataLayer.SA
 				throw new Exception("Column StandardAssemblyStandardGUID not being returned to dataset " + this.GetType().Name);
 			}
 			// The duplicate check makes repeated calls after later fills safe.
-			if (this.mUpdatableColumnOrdinals.Contains((object)mcolStandardAssemblyStandardGUID) == false)
+			if (this.mUpdatableColumnOrdinals.Contains(mcolStandardAssemblyStandardGUID) == false)
 				this.mUpdatableColumnOrdinals.Add(mcolStandardAssemblyStandardGUID);
 
 			// Set up primary key
@@ -158,7 +158,7 @@ namespace MideRo.DataLayer.SA
 			{
 				throw new Exception("Column TypeGUID not being returned to dataset " + this.GetType().Name);
 			}
-			if (this.mUpdatableColumnOrdinals.Contains((object)mcolTypeGUID) == false)
+			if (this.mUpdatableColumnOrdinals.Contains(mcolTypeGUID) == false)
 				this.mUpdatableColumnOrdinals.Add(mcolTypeGUID);
 
 			mcolName = this.mDataSet.Tables[0].Columns.IndexOf("Name");
@@ -166,7 +166,7 @@ namespace MideRo.DataLayer.SA
 			{
 				throw new Exception("Column Name not being returned to dataset " + this.GetType().Name);
 			}
-			if (this.mUpdatableColumnOrdinals.Contains((object)mcolName) == false)
+			if (this.mUpdatableColumnOrdinals.Contains(mcolName) == false)
 				this.mUpdatableColumnOrdinals.Add(mcolName);
 
 			// The preview has to be among the returned columns even when it is not needed, or this
@@ -176,7 +176,7 @@ namespace MideRo.DataLayer.SA
 			{
 				throw new Exception("Column DwgPreview not being returned to dataset " + this.GetType().Name);
 			}
-			if (this.mUpdatableColumnOrdinals.Contains((object)mcolDwgPreview) == false)
+			if (this.mUpdatableColumnOrdinals.Contains(mcolDwgPreview) == false)
 				this.mUpdatableColumnOrdinals.Add(mcolDwgPreview);
 
 			mcolModelDrawingGUID = this.mDataSet.Tables[0].Columns.IndexOf("ModelDrawingGUID");
@@ -184,7 +184,7 @@ namespace MideRo.DataLayer.SA
 			{
 				throw new Exception("Column ModelDrawingGUID not being returned to dataset " + this.GetType().Name);
 			}
-			if (this.mUpdatableColumnOrdinals.Contains((object)mcolModelDrawingGUID) == false)
+			if (this.mUpdatableColumnOrdinals.Contains(mcolModelDrawingGUID) == false)
 				this.mUpdatableColumnOrdinals.Add(mcolModelDrawingGUID);
 
 			// Until this is set, every col* property throws.

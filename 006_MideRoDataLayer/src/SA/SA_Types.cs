@@ -41,7 +41,7 @@ namespace MideRo.DataLayer.SA
 		#endregion
 
 		#region 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter paramRowVersion = null;
 
@@ -123,7 +123,7 @@ namespace MideRo.DataLayer.SA
 		/// Ordinals are looked up by name because the fill procedures may return the columns in a
 		/// different order than the table.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Set up ordinals for the columns that we can edit
             
@@ -140,7 +140,7 @@ namespace MideRo.DataLayer.SA
 				throw new Exception("Column TypeGUID not being returned to dataset " + this.GetType().Name);
 			}
 			// The check against duplicates makes repeated calls after later fills safe.
-			if (this.mUpdatableColumnOrdinals.Contains((object)mcolTypeGUID) == false)
+			if (this.mUpdatableColumnOrdinals.Contains(mcolTypeGUID) == false)
 				this.mUpdatableColumnOrdinals.Add(mcolTypeGUID);
 
 			// Set up primary key
@@ -152,7 +152,7 @@ namespace MideRo.DataLayer.SA
 			{
 				throw new Exception("Column ParentTypeGUID not being returned to dataset " + this.GetType().Name);
 			}
-			if (this.mUpdatableColumnOrdinals.Contains((object)mcolParentTypeGUID) == false)
+			if (this.mUpdatableColumnOrdinals.Contains(mcolParentTypeGUID) == false)
 				this.mUpdatableColumnOrdinals.Add(mcolParentTypeGUID);
 
 			mcolName = this.mDataSet.Tables[0].Columns.IndexOf("Name");
@@ -160,7 +160,7 @@ namespace MideRo.DataLayer.SA
 			{
 				throw new Exception("Column Name not being returned to dataset " + this.GetType().Name);
 			}
-			if (this.mUpdatableColumnOrdinals.Contains((object)mcolName) == false)
+			if (this.mUpdatableColumnOrdinals.Contains(mcolName) == false)
 				this.mUpdatableColumnOrdinals.Add(mcolName);
 
 			// The col* properties check this flag before returning an ordinal.

@@ -19,7 +19,7 @@ namespace MideRo.DataLayer.Spc
 		private int mcolModelDrawingLoadStrategyGUID;
 		private int mcolSpaceAllocationGUID;
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection );
 
@@ -73,7 +73,7 @@ namespace MideRo.DataLayer.Spc
 
 
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 
 			// Each ordinal is looked up by name from the first table, and a missing column throws

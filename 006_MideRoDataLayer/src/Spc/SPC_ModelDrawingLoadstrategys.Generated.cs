@@ -35,7 +35,7 @@ namespace MideRo.DataLayer.Spc
 		/// <remarks>
 		/// Must set base* properties BEFORE calling this function.
 		/// </remarks>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
 		
             IDbDataParameter param = null;
@@ -109,7 +109,7 @@ namespace MideRo.DataLayer.Spc
 		/// <summary>
 		/// Gets the ordinals for the table from the dataset columns.
 		/// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // Ordinals are looked up by name against the first table. A missing column fails the
             // whole load here rather than at first property access.
@@ -506,13 +506,13 @@ namespace MideRo.DataLayer.Spc
 				// A zero factor would make every read return 0 whatever is stored, so the getter
 				// fails instead. This keeps reads consistent with the setter, which cannot divide
 				// by zero.
-				if(GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit] == 0.0)
+				if(GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0.0)
 					throw new Exception("_mm Conversion factor not set.");
                 
 				// The stored column holds millimetres and the getter multiplies by the factor for
 				// the current unit. With a factor of 0.001, a stored 2500 reads back as 2.5.
 				double retVal = ((double)GetColumnValue(mcolExtMinLong_mm)) *
-					GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit];
+					GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit];
 				return retVal;
 			}
 			set
@@ -522,14 +522,14 @@ namespace MideRo.DataLayer.Spc
 				// Infinity raises the same message as NaN.
 				if(double.IsNaN(value) || double.IsInfinity(value))
 					throw new Exception("Value passed into column is NaN!");
-				if(GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit] == 0.0)
+				if(GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0.0)
 					throw new Exception("_mm Conversion factor not set.");
 
 				// The setter divides by the same factor so that reading back returns what was
 				// written. With a factor of 0.001, writing 2.5 stores 2500. The zero check above
 				// keeps this from becoming a division by zero.
 				SetColumnValue(mcolExtMinLong_mm, value /
-					GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit]);
+					GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit]);
 			}
 		} 
 		/// <summary>
@@ -554,22 +554,22 @@ namespace MideRo.DataLayer.Spc
 		{
 			get
 			{ // get colum value...
-				if(GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit] == 0.0)
+				if(GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0.0)
 					throw new Exception("_mm Conversion factor not set.");
                 
 				double retVal = ((double)GetColumnValue(mcolExtMinTrans_mm)) *
-					GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit];
+					GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit];
 				return retVal;
 			}
 			set
 			{ // set column value...
 				if(double.IsNaN(value) || double.IsInfinity(value))
 					throw new Exception("Value passed into column is NaN!");
-				if(GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit] == 0.0)
+				if(GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0.0)
 					throw new Exception("_mm Conversion factor not set.");
 
 				SetColumnValue(mcolExtMinTrans_mm, value /
-					GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit]);
+					GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit]);
 			}
 		} 
 		/// <summary>
@@ -592,22 +592,22 @@ namespace MideRo.DataLayer.Spc
 		{
 			get
 			{ // get colum value...
-				if(GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit] == 0.0)
+				if(GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0.0)
 					throw new Exception("_mm Conversion factor not set.");
                 
 				double retVal = ((double)GetColumnValue(mcolExtMinVert_mm)) *
-					GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit];
+					GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit];
 				return retVal;
 			}
 			set
 			{ // set column value...
 				if(double.IsNaN(value) || double.IsInfinity(value))
 					throw new Exception("Value passed into column is NaN!");
-				if(GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit] == 0.0)
+				if(GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0.0)
 					throw new Exception("_mm Conversion factor not set.");
 
 				SetColumnValue(mcolExtMinVert_mm, value /
-					GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit]);
+					GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit]);
 			}
 		} 
 		/// <summary>
@@ -630,22 +630,22 @@ namespace MideRo.DataLayer.Spc
 		{
 			get
 			{ // get colum value...
-				if(GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit] == 0.0)
+				if(GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0.0)
 					throw new Exception("_mm Conversion factor not set.");
                 
 				double retVal = ((double)GetColumnValue(mcolExtMaxLong_mm)) *
-					GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit];
+					GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit];
 				return retVal;
 			}
 			set
 			{ // set column value...
 				if(double.IsNaN(value) || double.IsInfinity(value))
 					throw new Exception("Value passed into column is NaN!");
-				if(GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit] == 0.0)
+				if(GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0.0)
 					throw new Exception("_mm Conversion factor not set.");
 
 				SetColumnValue(mcolExtMaxLong_mm, value /
-					GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit]);
+					GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit]);
 			}
 		} 
 		/// <summary>
@@ -668,22 +668,22 @@ namespace MideRo.DataLayer.Spc
 		{
 			get
 			{ // get colum value...
-				if(GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit] == 0.0)
+				if(GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0.0)
 					throw new Exception("_mm Conversion factor not set.");
                 
 				double retVal = ((double)GetColumnValue(mcolExtMaxTrans_mm)) *
-					GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit];
+					GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit];
 				return retVal;
 			}
 			set
 			{ // set column value...
 				if(double.IsNaN(value) || double.IsInfinity(value))
 					throw new Exception("Value passed into column is NaN!");
-				if(GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit] == 0.0)
+				if(GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0.0)
 					throw new Exception("_mm Conversion factor not set.");
 
 				SetColumnValue(mcolExtMaxTrans_mm, value /
-					GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit]);
+					GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit]);
 			}
 		} 
 		/// <summary>
@@ -706,22 +706,22 @@ namespace MideRo.DataLayer.Spc
 		{
 			get
 			{ // get colum value...
-				if(GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit] == 0.0)
+				if(GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0.0)
 					throw new Exception("_mm Conversion factor not set.");
                 
 				double retVal = ((double)GetColumnValue(mcolExtMaxVert_mm)) *
-					GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit];
+					GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit];
 				return retVal;
 			}
 			set
 			{ // set column value...
 				if(double.IsNaN(value) || double.IsInfinity(value))
 					throw new Exception("Value passed into column is NaN!");
-				if(GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit] == 0.0)
+				if(GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit] == 0.0)
 					throw new Exception("_mm Conversion factor not set.");
 
 				SetColumnValue(mcolExtMaxVert_mm, value /
-					GEN_LengthUnits.ConversionFactors[this.mLengthConversionUnit]);
+					GEN_LengthUnits.ConversionFactors[(int)this.mLengthConversionUnit]);
 			}
 		} 
 		/// <summary>

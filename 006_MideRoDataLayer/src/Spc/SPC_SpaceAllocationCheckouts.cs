@@ -28,7 +28,7 @@ namespace MideRo.DataLayer.Spc
 		private int mcolModelDrawingGUID;
 		
 		
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			
 			// initialize select command
@@ -96,7 +96,7 @@ namespace MideRo.DataLayer.Spc
 		}
 		
 		
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// A result set missing the key column fails here at once, not later with a bad
 			// ordinal.

@@ -50,7 +50,7 @@ namespace MideRo.DataLayer.Spc
 		/// are added by name and must match the stored procedure signatures. Insert and update
 		/// carry all fifteen columns, while delete carries only the primary key.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			System.Data.IDataParameter param;
 			param=null;
@@ -177,7 +177,7 @@ namespace MideRo.DataLayer.Spc
 		/// returned table can change between fills. Any missing column throws an exception instead
 		/// of leaving a -1 ordinal.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			#region All Ordinals
 			mcolSpaceAllocationGeomArcGUID = mDataSet.Tables[0].Columns.IndexOf("SpaceAllocationGeomArcGUID");

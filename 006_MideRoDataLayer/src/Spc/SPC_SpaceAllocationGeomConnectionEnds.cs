@@ -33,7 +33,7 @@ namespace MideRo.DataLayer.Spc
         /// <summary>
         /// Builds the data adapter with its insert, update and delete commands.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter weakPara = null;
                 mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -200,7 +200,7 @@ namespace MideRo.DataLayer.Spc
         /// <summary>
         /// Obtains all the ordinal fields for the table
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             string col, idField;
             idField = "SpaceAllocationGeomConnectionEndGUID";

@@ -24,7 +24,7 @@ namespace MideRo.DataLayer.Spc
 		private int mcolPolyline;
 		private int mcolIsDeleted;
 	
-		protected override void GetDataAdapter ()
+		public override void GetDataAdapter ()
 		{
 			IDataParameter objColVersion = null;
 			mDataAdapter = Utilities.GetDataAdapter (mConnection.Connection);
@@ -87,7 +87,7 @@ namespace MideRo.DataLayer.Spc
 		/// throws, naming this class. Each ordinal is added once to the updatable list, even if
 		/// this runs again.
 		/// </summary>
-		protected override void GetOrdinals ()
+		public override void GetOrdinals ()
 		{		
 			   
 			mcolSpaceAllocationGeomConnectionGUID = mDataSet.Tables [ 0 ].Columns.IndexOf ("SpaceAllocationGeomConnectionGUID");

@@ -41,7 +41,7 @@ namespace MideRo.DataLayer.Spc
     private int mcolMorphTypeID;
     private int mcolRoll;
 
-    protected override void GetDataAdapter() 
+    public override void GetDataAdapter() 
     {
       IDataParameter param = null;
 
@@ -122,7 +122,7 @@ namespace MideRo.DataLayer.Spc
         GC.KeepAlive(this);
     }
 
-    protected override void GetOrdinals() 
+    public override void GetOrdinals() 
     {
         mcolSpaceAllocationGeomStraightGUID = GetUpdatableOrdinal("SpaceAllocationGeomStraightGUID");
         // The primary key ordinal is the segment GUID column. mPKColumnName is set to the same

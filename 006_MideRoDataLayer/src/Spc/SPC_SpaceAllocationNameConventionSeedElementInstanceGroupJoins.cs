@@ -17,7 +17,7 @@ namespace MideRo.DataLayer.Spc {
   /// Builds the adapter and its stored-procedure commands. Select-one and select-all stay empty, so
   /// loading goes through the array procedure or FillFromSeedElementInstanceGroupAndAutoNumbers.
   /// </summary>
-  protected override void GetDataAdapter() {
+  public override void GetDataAdapter() {
     mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
     mBaseSelectOneCommandText = String.Empty;
     mBaseSelectArrayCommandText = "SPC_spSpaceAllocationNameConventionSeedElementInstanceGroupJoinGetArray";
@@ -86,7 +86,7 @@ namespace MideRo.DataLayer.Spc {
   /// Runs after the first fill. It throws if any expected column is missing, so a changed procedure
   /// result fails early instead of casting the wrong column later.
   /// </summary>
-  protected override void GetOrdinals() {
+  public override void GetOrdinals() {
     mcolItemGUID = mDataSet.Tables[0].Columns.IndexOf("ItemGUID");
     if (mcolItemGUID == -1) {
       throw new Exception($"Column ItemGUID not being returned to dataset {GetType().Name}");

@@ -12,7 +12,7 @@ namespace MideRo.DataLayer.Spc {
   private int mcolSpaceAllocationGUID;
   private int mcolModelDrawingLoadStrategyGUID;
 
-  protected override void GetDataAdapter() {
+  public override void GetDataAdapter() {
     mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
     // The schema procedure supplies the table layout when no fill has run, so GetOrdinals can
     // still find the columns.
@@ -49,7 +49,7 @@ namespace MideRo.DataLayer.Spc {
   /// <summary>
   /// All three columns must be present, or this throws at the first fill.
   /// </summary>
-  protected override void GetOrdinals() {
+  public override void GetOrdinals() {
     mcolSpaceAllocationSourceGUID = mDataSet.Tables[0].Columns.IndexOf("SpaceAllocationSourceGUID");
     if (mcolSpaceAllocationSourceGUID == -1) {
       throw new Exception($"Column SpaceAllocationSourceGUID not being returned to dataset {GetType().Name}");

@@ -15,7 +15,7 @@ namespace MideRo.DataLayer.Spc {
   private int mcolSpaceAllocationGUID;
   private int mcolUserLogin;
 
-  protected override void GetDataAdapter() {
+  public override void GetDataAdapter() {
     mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
     mBaseSelectOneCommandText = String.Empty;
     mBaseSelectArrayCommandText = "SPC_spSpaceAllocationUserPinGetArray";
@@ -62,7 +62,7 @@ namespace MideRo.DataLayer.Spc {
     GC.KeepAlive(this);
   }
 
-  protected override void GetOrdinals() {
+  public override void GetOrdinals() {
     mcolSpaceAllocationGUID = mDataSet.Tables[0].Columns.IndexOf("SpaceAllocationGUID");
     if (mcolSpaceAllocationGUID == -1) {
       throw new Exception($"Column SpaceAllocationGUID not being returned to dataset {GetType().Name}");

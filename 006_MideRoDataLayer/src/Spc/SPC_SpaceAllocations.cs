@@ -43,7 +43,7 @@ namespace MideRo.DataLayer.Spc
     /// base.GetDataAdapter() runs, so the base call can read them. UserGUID and RowVersion are
     /// added only after that call.
     /// </summary>
-    protected override void GetDataAdapter( ) 
+    public override void GetDataAdapter( ) 
     {
       IDataParameter tempParam;
 
@@ -142,7 +142,7 @@ namespace MideRo.DataLayer.Spc
     /// once, so the typed properties never read a wrong ordinal. Each ordinal is added to the
     /// updatable list only if it is not already there, so repeated fills do not add duplicates.
     /// </summary>
-    protected override void GetOrdinals() 
+    public override void GetOrdinals() 
     {
 							mcolSpaceAllocationGUID = mDataSet.Tables[0].Columns.IndexOf("SpaceAllocationGUID");
 							if (mcolSpaceAllocationGUID == -1) 

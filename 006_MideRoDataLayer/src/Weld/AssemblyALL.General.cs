@@ -28,7 +28,7 @@ namespace MideRo.DataLayer.Weld
 		/// <summary>
 		/// Creates the data adapter with its insert, update and delete commands
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			// Builds the adapter once for this dataset; the select, insert, update and delete
 			// procedures and their parameter names must match the procedure signatures in the
@@ -109,7 +109,7 @@ namespace MideRo.DataLayer.Weld
 		/// <summary>
 		/// Reads the column ordinals from the filled dataset
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Looks up every column by name in the first table and caches its ordinal; any
 			// required column that is missing throws, so a changed procedure result shows up at
@@ -422,7 +422,7 @@ namespace MideRo.DataLayer.Weld
 		/// <summary>
 		/// Creates the data adapter with its insert, update and delete commands
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			
 			// Same adapter layout as the thickness dataset, but with no row-version parameters, so
@@ -487,7 +487,7 @@ namespace MideRo.DataLayer.Weld
 		/// <summary>
 		/// Reads the column ordinals from the filled dataset
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			int ordcol;
 			string ColName;

@@ -10,7 +10,7 @@ namespace MideRo.DataLayer.Weld
     /// members must not be reordered, inserted or removed without breaking compiled clients.
     /// </summary>
     [Guid("452E8CE8-5F9D-4DAC-BA0C-88ED7F725242"), ComVisible(true), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IWELD_PartWeldJoins
+    public partial interface IWELD_PartWeldJoins
     {
         IWELD_PartWeldJoins GetReadOnlyView();
         /// <summary>

@@ -10,26 +10,8 @@ namespace MideRo.DataLayer.Weld {
     using System.Security.Principal;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using MideRo.Network;
-    using MideRo.GraphicsLibrary;
-    using MideRo.GraphicsLibrary.Gen;
     using MideRo.DataLayer.Gen;
     using MideRo.DataLayer.Elec;
-    using MideRo.DataLayer.Hull;
-    using MideRo.DataLayer.Moulded;
-    using MideRo.DataLayer.Weight;
-    using MideRo.DataLayer.Freeboard;
-    using MideRo.DataLayer.Stability;
-    using MideRo.DataLayer.LongStrength;
-    using MideRo.DataLayer.Resistance;
-    using MideRo.DataLayer.Propeller;
-    using MideRo.DataLayer.Wagen;
-    using MideRo.DataLayer.HydroStatic;
-    using MideRo.DataLayer.Openings;
-    using MideRo.DataLayer.ForceInputs;
-    using MideRo.DataLayer.Cargo;
-    using MideRo.DataLayer.YardStack;
-    using MideRo.DataLayer.Generic;
     using MideRo.DataLayer.Weld;
     
     

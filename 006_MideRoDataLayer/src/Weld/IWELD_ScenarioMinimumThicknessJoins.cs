@@ -3,12 +3,9 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
-using MideRo.Automation;
 using System.Runtime.InteropServices;
 using MideRo.DataLayer.Gen;
 using MideRo.DataLayer.Elec;
-using MideRo.DataLayer.View.Gen;
-using MideRo.DataLayer.View.WELD;
 
 namespace MideRo.DataLayer.Weld
 {

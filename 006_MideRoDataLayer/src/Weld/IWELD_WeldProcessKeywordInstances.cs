@@ -7,15 +7,6 @@ using System.Runtime.InteropServices;
 using MideRo.DataLayer.Gen;
 using MideRo.DataLayer.Weld;
 using MideRo.DataLayer.Elec;
-using MideRo.DataLayer.Inst;
-using MideRo.DataLayer.TankContainer;
-using MideRo.DataLayer.Hull;
-using MideRo.DataLayer.Cyto;
-using MideRo.DataLayer.Files;
-using MideRo.DataLayer.Piping;
-using MideRo.DataLayer.Access;
-using MideRo.DataLayer.ProjectAtt;
-using MideRo.DataLayer.Plm;
 
 
 

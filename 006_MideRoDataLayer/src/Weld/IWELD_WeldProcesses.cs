@@ -8,10 +8,6 @@ namespace MideRo.DataLayer.Weld
 	using System.Windows.Forms;
 	using MideRo.DataLayer.Gen;
 	using MideRo.DataLayer.Elec;
-	using MideRo.DataLayer.Mech;
-	using MideRo.DataLayer.Mech.Pipe;
-	using MideRo.DataLayer.Elec.Cable;
-	using MideRo.DataLayer.Mat;
 	using System.Linq;
 
 	/// <summary>

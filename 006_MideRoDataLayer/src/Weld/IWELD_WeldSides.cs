@@ -16,7 +16,7 @@ using System.Runtime.InteropServices;
 [InterfaceType(ComInterfaceType.InterfaceIsDual)]
 [Guid("12656167-C40D-4695-A035-A9D995625242")]
 [ComVisible(true)]
-public interface IWELD_WeldSides
+public partial interface IWELD_WeldSides
 {
     IWELD_WeldSides GetReadOnlyView();
     string ClassName { get; }

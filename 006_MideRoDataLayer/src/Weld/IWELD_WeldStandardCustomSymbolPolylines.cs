@@ -20,7 +20,7 @@ namespace MideRo.DataLayer.Weld
     [ComVisible(true)]
     [Guid("40E4689D-F069-44A7-A424-BCF307325242")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    public interface IWELD_WeldStandardCustomSymbolPolylines
+    public partial interface IWELD_WeldStandardCustomSymbolPolylines
     {
         /// <summary>
         /// Returns the same contract, so a caller can keep working through this interface on the

@@ -20,7 +20,7 @@ namespace MideRo.DataLayer.Weld {
    [ComVisible( true )]
    [Guid( "75D9A8A3-C6B7-432D-AB1D-5DF771025242" )]
    [InterfaceType( ComInterfaceType.InterfaceIsDual )]
-   public interface IWELD_WeldTypeSubSymbolPolylines {
+   public partial interface IWELD_WeldTypeSubSymbolPolylines {
       // dummy function to expose GetReadOnlyView
       IWELD_WeldTypeSubSymbolPolylines GetReadOnlyView();
 

@@ -47,7 +47,7 @@ namespace MideRo.DataLayer.Weld
         /// Code that sets up mDataAdapter object 
         /// - including setting a connection and commands on it
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             System.Data.IDataParameter param = null;
 
@@ -130,7 +130,7 @@ namespace MideRo.DataLayer.Weld
         /// Called by Fill() method. Code that gets ordinal positions of every column. 
         /// - and sets the column based class variable that stores them
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             string strMessage;
             string colname;

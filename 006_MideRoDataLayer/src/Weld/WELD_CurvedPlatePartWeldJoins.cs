@@ -22,7 +22,7 @@ namespace MideRo.DataLayer.Weld
 		/// three GUID columns, delete takes only the primary key, and every command carries the
 		/// current user.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(mConnection.Connection);
 			mBaseSelectOneCommandText = string.Empty;
@@ -71,7 +71,7 @@ namespace MideRo.DataLayer.Weld
 		/// columns are required and a missing one throws; they are also recorded as updatable so
 		/// saves write them back.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			string ColumnName;
 			mcolCurvedPlatePartWeldJoinGUID = mDataSet.Tables[0].Columns.IndexOf(ColumnName = "CurvedPlatePartWeldJoinGUID");

@@ -26,7 +26,7 @@ namespace MideRo.DataLayer.Weld
 		/// only the key on delete, and the current user fixed into each command when the adapter is
 		/// built.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			mDataAdapter = DataLayer.Gen.Utilities.GetDataAdapter(mConnection.Connection);
 			mBaseSelectOneCommandText = string.Empty;
@@ -70,7 +70,7 @@ namespace MideRo.DataLayer.Weld
 		/// The key columns must come back from the select or this throws. They are marked updatable
 		/// so saves send them.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			string ColumnName;
 			mcolExtrusionPartWeldJoinGUID = mDataSet.Tables[0].Columns.IndexOf(ColumnName = "ExtrusionPartWeldJoinGUID");

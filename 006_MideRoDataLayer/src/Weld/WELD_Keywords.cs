@@ -35,7 +35,7 @@ namespace MideRo.DataLayer.Weld
         /// Builds the adapter and its commands; the insert, update and delete commands here carry
         /// an empty procedure name, so only the parameters below are set for them.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter param = null;
             
@@ -110,7 +110,7 @@ namespace MideRo.DataLayer.Weld
         /// Maps each expected column name to its ordinal and throws if the select procedure did not
         /// return it, so a changed result set fails here rather than on a later read.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
              mcolKeywordID = mDataSet.Tables[0].Columns.IndexOf("KeywordID");
             if (mcolKeywordID == -1)

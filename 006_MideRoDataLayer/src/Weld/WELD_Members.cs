@@ -34,7 +34,7 @@ namespace MideRo.DataLayer.Weld
         /// Builds the adapter with add, update and delete procedures; the key and name parameters
         /// are bound to the row columns of the same name.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter param = null;
             
@@ -112,7 +112,7 @@ namespace MideRo.DataLayer.Weld
         /// Throws if the select result lacks an expected column, so a changed procedure fails at
         /// fill time.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
              mcolMemberGUID = mDataSet.Tables[0].Columns.IndexOf("MemberGUID");
             if (mcolMemberGUID == -1)

@@ -1,6 +1,5 @@
 namespace MideRo.DataLayer.Weld {
     using MideRo.DataLayer.Gen;
-    using MideRo.DataLayer.Piping;
     using System;
     using System.Collections.Generic;
     using System.Data;
@@ -12,24 +11,7 @@ namespace MideRo.DataLayer.Weld {
     /// RevisionObjectTypeID and the e-prefixed member to column PartName, so the ordinal error
     /// messages use the prefixed names.
     /// </summary>
-    public interface IWELD_PartWeldJoins : IBelviNor {
-        System.Guid PartWeldJoinGUID { get; set; }
-        int colPartWeldJoinGUID { get; }
-        MideRo.DataLayer.Gen.GEN_RevisionObjectType rRevisionObjectTypeID { get; set; }
-        int colrRevisionObjectTypeID { get; }
-        System.Guid PartGUID { get; set; }
-        int colPartGUID { get; }
-        System.Guid WeldGUID { get; set; }
-        int colWeldGUID { get; }
-        string ePartName { get; set; }
-        int colePartName { get; }
-        int FillFromNotProjectSplit();
-        int FillFromWelds([System.Runtime.InteropServices.OptionalAttribute()] System.Guid[] pks, [System.Runtime.InteropServices.OptionalAttribute()] int size);
-        int FillFromWelds([System.Runtime.InteropServices.OptionalAttribute()] IEnumerable<System.Guid> pks);
-        int FillFromWeld(System.Guid WeldGUID);
-        int FillFromParts([System.Runtime.InteropServices.OptionalAttribute()] System.Guid[] pks, [System.Runtime.InteropServices.OptionalAttribute()] int size);
-        int FillFromParts([System.Runtime.InteropServices.OptionalAttribute()] IEnumerable<System.Guid> pks);
-        int FillFromPart(System.Guid PartGUID);
+    public partial interface IWELD_PartWeldJoins : IBelviNor {
     }
     
     /// <summary>
@@ -49,7 +31,7 @@ namespace MideRo.DataLayer.Weld {
         /// Unlike the polyline set, these commands carry no RowVersion parameter, so saves here are
         /// not checked against the version that was read. No revision trigger is registered either.
         /// </summary>
-        protected override void GetDataAdapter() {
+        public override void GetDataAdapter() {
             System.Data.IDataParameter RowVersionParameter = null;
             this.mDataAdapter = Utilities.GetDataAdapter(this.mConnection.Connection);
             this.mBaseSelectOneCommandText = System.String.Empty;
@@ -94,7 +76,7 @@ namespace MideRo.DataLayer.Weld {
             System.GC.KeepAlive(this);
         }
         
-        protected override void GetOrdinals() {
+        public override void GetOrdinals() {
             int temp;
             if ((this.mDataSet.Tables[0].Columns == null)) {
                 temp = -1;

@@ -48,7 +48,7 @@ public class WELD_PlatePartWeldJoins : BelviNor, IWELD_PlatePartWeldJoins
 	/// Builds the adapter's insert, update and delete commands. Parameters are named after the
 	/// columns they fill, and each stored procedure must accept exactly the names added here.
 	/// </summary>
-	protected override void GetDataAdapter()
+	public override void GetDataAdapter()
 	{
 		string sTrigger;
 		Guid gUserGUID_TriggerCondition;
@@ -117,7 +117,7 @@ mPKColumnName = "PlatePartWeldJoinGUID";
 	/// is missing, so a procedure that drops a column fails here rather than on a later property
 	/// read.
 	/// </summary>
-	protected override void GetOrdinals()
+	public override void GetOrdinals()
 	{
 
 		string sFields;
@@ -162,10 +162,10 @@ mPKColumnName = "PlatePartWeldJoinGUID";
 
 			// PlatePartName column ordinal
 			mcolPlatePartName = mDataSet.Tables[0].Columns.IndexOf("PlatePartName");
-			// PlatePartName is only required at the Common data level or higher. At lower levels
+			// PlatePartName is only required at the Extended data level or higher. At lower levels
 			// it may be absent and the ordinal stays -1, but it is still recorded as an extended
 			// column.
-			if ((int)DataLevel >= (int)(DataLevelEnum.Common) && mcolPlatePartName == -1)
+			if ((int)DataLevel >= (int)(DataLevelEnum.Extended) && mcolPlatePartName == -1)
 			{
 				sTrigger = GetType().Name;
 				throw new Exception("Column PlatePartName not being returned to dataset " + sTrigger);

@@ -32,7 +32,7 @@ namespace MideRo.DataLayer.Weld {
 		/// Binds the Add, Update and Del procedures and their parameters; the parameter names must
 		/// match the procedure parameters and the dataset column names.
 		/// </summary>
-		protected override void GetDataAdapter() {
+		public override void GetDataAdapter() {
 			mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(mConnection.Connection);
 
 			mBaseSelectOneCommandText = String.Empty;
@@ -73,7 +73,7 @@ namespace MideRo.DataLayer.Weld {
 		/// the wrong column later. All three columns are saved on insert and update, and the join
 		/// GUID is the primary key.
 		/// </summary>
-		protected override void GetOrdinals() {
+		public override void GetOrdinals() {
 			mcolScenarioMinimumThicknessJoinGUID = mDataSet.Tables[0].Columns.IndexOf("ScenarioMinimumThicknessJoinGUID");
 			if (mcolScenarioMinimumThicknessJoinGUID == -1) throw new System.Exception("Column ScenarioMinimumThicknessJoinGUID not being returned to dataset " + this.GetType().Name);
 			if(!mUpdatableColumnOrdinals.Contains(mcolScenarioMinimumThicknessJoinGUID)) mUpdatableColumnOrdinals.Add(mcolScenarioMinimumThicknessJoinGUID);

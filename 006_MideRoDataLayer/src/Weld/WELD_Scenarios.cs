@@ -54,7 +54,7 @@ public class WELD_Scenarios : BelviNor, IWELD_Scenarios
 	/// Unlike the join rows, scenarios carry a RowVersion timestamp for optimistic concurrency.
 	/// Insert returns it, update sends and refreshes it, and delete sends it.
 	/// </summary>
-	protected override void GetDataAdapter()
+	public override void GetDataAdapter()
 	{
 		IDataParameter oParm = null;
 		mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -127,7 +127,7 @@ mPKColumnName = "ScenarioGUID";
 	/// Every scenario column, including Sequence, is required and updatable. There are no extended
 	/// columns here, so a missing column always throws, whatever the data level.
 	/// </summary>
-	protected override void GetOrdinals()
+	public override void GetOrdinals()
 	{
 
 		string sFields;

@@ -23,7 +23,7 @@ namespace MideRo.DataLayer.Weld {
 		private int mcolTwistedExtrusionPartName = 0 ;
 		#endregion
 
-		protected override void GetDataAdapter() {
+		public override void GetDataAdapter() {
 			mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(mConnection.Connection);
 
 			mBaseSelectOneCommandText = String.Empty;
@@ -51,7 +51,7 @@ namespace MideRo.DataLayer.Weld {
 			GC.KeepAlive(this);
 		}
 
-		protected override void GetOrdinals() {
+		public override void GetOrdinals() {
 			mcolTwistedExtrusionPartWeldJoinGUID = mDataSet.Tables[0].Columns.IndexOf("TwistedExtrusionPartWeldJoinGUID");
 			if (mcolTwistedExtrusionPartWeldJoinGUID == -1) throw new System.Exception("Column TwistedExtrusionPartWeldJoinGUID not being returned to dataset " + this.GetType().Name);
 			if(!mUpdatableColumnOrdinals.Contains(mcolTwistedExtrusionPartWeldJoinGUID)) mUpdatableColumnOrdinals.Add(mcolTwistedExtrusionPartWeldJoinGUID);

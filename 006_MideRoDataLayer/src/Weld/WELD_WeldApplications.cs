@@ -41,7 +41,7 @@ namespace MideRo.DataLayer.Weld
 
 		#region Getting the DataAdapters and DataSets
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter parm = null;
 
@@ -102,7 +102,7 @@ String RowVersion3 = "RowVersion";
 		// This method may set the column ordinal variables :
 		//     mcolWeldApplicationID
 		//     mcolWeldApplicationName
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// Every column named here must come back from the procedure, otherwise Fill fails with
 			// the column name in the message.

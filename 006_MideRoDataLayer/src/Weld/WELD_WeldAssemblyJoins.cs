@@ -44,7 +44,7 @@ namespace MideRo.DataLayer.Weld
 
 		#region Getting the DataAdapters and DataSets
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter parm = null;
 
@@ -111,7 +111,7 @@ gUserGUID3 = Connection.UserGUID;
 		//     mcolAssemblyGUID
 		//     mcolInWeldBS
 		//     mcolIsOverridden
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			System.Data.DataColumnCollection cols = mDataSet.Tables[0].Columns;
 			const String WeldAssemblyJoinGUID = "WeldAssemblyJoinGUID";

@@ -35,7 +35,7 @@ namespace MideRo.DataLayer.Weld
         /// <summary>
         /// Initialize the Data Adapter and define all the Insert, Update, and DeleteCommand
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             // Declared for the shared generated pattern; this class never gives it a value it
             // reads, because its commands have no RowVersion parameter.
@@ -83,11 +83,11 @@ namespace MideRo.DataLayer.Weld
         /// <summary>
         /// Obtain the ordinals for the DataColumns defined for this DataSet
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // IndexOf returns -1 for a missing column, so a procedure that stops returning a
             // column fails here rather than at the first read or write.
-            mcolItemGUID = mDataSet.Tables[MainTableID].Columns.IndexOf("ItemGUID");
+            mcolItemGUID = mDataSet.Tables[0].Columns.IndexOf("ItemGUID");
             if (mcolItemGUID == -1)
             {
                 string name = GetType().Name;
@@ -102,7 +102,7 @@ namespace MideRo.DataLayer.Weld
             // The key ordinal is kept on its own as well, so the base class can find rows by
             // ItemGUID.
             mcolPrimaryKey = mcolItemGUID;
-            mcolNameConventionGUID = mDataSet.Tables[MainTableID].Columns.IndexOf("NameConventionGUID");
+            mcolNameConventionGUID = mDataSet.Tables[0].Columns.IndexOf("NameConventionGUID");
             if (mcolNameConventionGUID == -1)
             {
                 string name = GetType().Name;
@@ -112,7 +112,7 @@ namespace MideRo.DataLayer.Weld
             {
                 this.mUpdatableColumnOrdinals.Add(mcolNameConventionGUID);
             }
-            mcolSeedElementInstanceGroupGUID = mDataSet.Tables[MainTableID].Columns.IndexOf("SeedElementInstanceGroupGUID");
+            mcolSeedElementInstanceGroupGUID = mDataSet.Tables[0].Columns.IndexOf("SeedElementInstanceGroupGUID");
             if (mcolSeedElementInstanceGroupGUID == -1)
             {
                 string name = GetType().Name;
@@ -122,7 +122,7 @@ namespace MideRo.DataLayer.Weld
             {
                 this.mUpdatableColumnOrdinals.Add(mcolSeedElementInstanceGroupGUID);
             }
-            mcolInstanceAutoNum = mDataSet.Tables[MainTableID].Columns.IndexOf("InstanceAutoNum");
+            mcolInstanceAutoNum = mDataSet.Tables[0].Columns.IndexOf("InstanceAutoNum");
             if (mcolInstanceAutoNum == -1)
             {
                 string name = GetType().Name;

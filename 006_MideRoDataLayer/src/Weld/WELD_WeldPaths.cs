@@ -26,7 +26,7 @@ namespace MideRo.DataLayer.Weld
         /// Builds the adapter that the base class uses for saves. Only the array select is
         /// configured here, since every fill in this class sets its own select command first.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter objDeletedRowsParam = null;
 
@@ -116,7 +116,7 @@ namespace MideRo.DataLayer.Weld
         /// expected column, so a mismatch between the procedure and this class fails at load time
         /// rather than at first access.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
 			mcolWeldPathGUID = mDataSet.Tables[0].Columns.IndexOf("WeldPathGUID");
 			if (mcolWeldPathGUID == -1)

@@ -48,13 +48,13 @@ namespace MideRo.DataLayer.Weld
         /// <summary>
         /// Given the connection param, this gets the base query type and command text for the class, and instantiates a class level data adapter for use by later methods to Fill or Update the class.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             // The adapter is built once per connection; every command below reads its parameters
             // by name, so each name must match a column returned by the select and a parameter of
             // the stored procedure.
             System.Data.IDataParameter param = default(System.Data.IDataParameter);
-            mDataAdapter = mConnection.Connection.GetDataAdapter();
+            mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
             mBaseSelectOneCommandText = string.Empty;
             // Only the array query is set; select-one and select-all stay empty, and
             // mRetrieveDataAsArray below makes fills go through the array form.
@@ -74,48 +74,48 @@ namespace MideRo.DataLayer.Weld
             param = null;
             // Insert and update send the same eight columns in the same order; a column added to
             // one list must be added to the other and to GetOrdinals.
-            mDataAdapter.InsertCommand.AddParameterGuid("WeldProcessKeywordInstanceGUID");
-            mDataAdapter.InsertCommand.AddParameterInt("WeldTypeKeywordJoinID");
-            mDataAdapter.InsertCommand.AddParameterGuid("WeldProcessGUID");
+            Utilities.AddParameterGuid(mDataAdapter.InsertCommand, "WeldProcessKeywordInstanceGUID");
+            Utilities.AddParameterInt(mDataAdapter.InsertCommand, "WeldTypeKeywordJoinID");
+            Utilities.AddParameterGuid(mDataAdapter.InsertCommand, "WeldProcessGUID");
             // The text is sent with a size of 100, so the stored procedure receives at most that
             // length.
-            mDataAdapter.InsertCommand.AddParameterString("WeldProcessKeywordInstanceText", 100);
+            Utilities.AddParameterString(mDataAdapter.InsertCommand, "WeldProcessKeywordInstanceText", 100);
             // The transform travels as a binary blob of 128 bytes, the serialized form that the
             // TextLocationTransform getter turns back into an SCTransform.
-            mDataAdapter.InsertCommand.AddParameterBinary("TextLocationTransform", 128);
-            mDataAdapter.InsertCommand.AddParameterGuid("TextStyleGUID");
+            Utilities.AddParameterBinary(mDataAdapter.InsertCommand, "TextLocationTransform", 128);
+            Utilities.AddParameterGuid(mDataAdapter.InsertCommand, "TextStyleGUID");
             // The stored value is always millimetres; the TextSize property converts to and from
             // the connection's length unit.
-            mDataAdapter.InsertCommand.AddParameterFloat("TextSize_mm");
-            mDataAdapter.InsertCommand.AddParameterBool("IsRemoved");
-            mDataAdapter.UpdateCommand.AddParameterGuid("WeldProcessKeywordInstanceGUID");
-            mDataAdapter.UpdateCommand.AddParameterInt("WeldTypeKeywordJoinID");
-            mDataAdapter.UpdateCommand.AddParameterGuid("WeldProcessGUID");
-            mDataAdapter.UpdateCommand.AddParameterString("WeldProcessKeywordInstanceText", 100);
-            mDataAdapter.UpdateCommand.AddParameterBinary("TextLocationTransform", 128);
-            mDataAdapter.UpdateCommand.AddParameterGuid("TextStyleGUID");
-            mDataAdapter.UpdateCommand.AddParameterFloat("TextSize_mm");
-            mDataAdapter.UpdateCommand.AddParameterBool("IsRemoved");
+            Utilities.AddParameterFloat(mDataAdapter.InsertCommand, "TextSize_mm");
+            Utilities.AddParameterBool(mDataAdapter.InsertCommand, "IsRemoved");
+            Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, "WeldProcessKeywordInstanceGUID");
+            Utilities.AddParameterInt(mDataAdapter.UpdateCommand, "WeldTypeKeywordJoinID");
+            Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, "WeldProcessGUID");
+            Utilities.AddParameterString(mDataAdapter.UpdateCommand, "WeldProcessKeywordInstanceText", 100);
+            Utilities.AddParameterBinary(mDataAdapter.UpdateCommand, "TextLocationTransform", 128);
+            Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, "TextStyleGUID");
+            Utilities.AddParameterFloat(mDataAdapter.UpdateCommand, "TextSize_mm");
+            Utilities.AddParameterBool(mDataAdapter.UpdateCommand, "IsRemoved");
             // Delete needs only the key, plus the user and row version added below.
-            mDataAdapter.DeleteCommand.AddParameterGuid("WeldProcessKeywordInstanceGUID");
+            Utilities.AddParameterGuid(mDataAdapter.DeleteCommand, "WeldProcessKeywordInstanceGUID");
 
             // The user GUID is taken from the connection when the adapter is built, so every write
             // on this adapter is stamped with that user.
-            mDataAdapter.InsertCommand.AddParameterGuidVal("UserGUID", Connection.UserGUID);
+            Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, "UserGUID", Connection.UserGUID);
             // On insert the row version is output only: the server creates it and hands it back to
             // the row.
-            param = mDataAdapter.InsertCommand.AddParameterTimestamp("RowVersion");
+            param = Utilities.AddParameterTimestamp(mDataAdapter.InsertCommand, "RowVersion");
             param.Direction = System.Data.ParameterDirection.Output;
-            mDataAdapter.UpdateCommand.AddParameterGuidVal("UserGUID", Connection.UserGUID);
-            mDataAdapter.DeleteCommand.AddParameterGuidVal("UserGUID", Connection.UserGUID);
+            Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, "UserGUID", Connection.UserGUID);
+            Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, "UserGUID", Connection.UserGUID);
             // On update the row version goes in and comes back out, so an update based on an older
             // row version can be refused by the procedure, and a successful one leaves the row
             // holding the new version.
-            param = mDataAdapter.UpdateCommand.AddParameterTimestamp("RowVersion");
+            param = Utilities.AddParameterTimestamp(mDataAdapter.UpdateCommand, "RowVersion");
             param.Direction = System.Data.ParameterDirection.InputOutput;
             // Delete sends the row version as input only, for the same check against concurrent
             // changes.
-            mDataAdapter.DeleteCommand.AddParameterTimestamp("RowVersion");
+            Utilities.AddParameterTimestamp(mDataAdapter.DeleteCommand, "RowVersion");
 
             // Keeps this COM-visible object alive until the adapter setup is done.
             GC.KeepAlive(this);
@@ -124,7 +124,7 @@ namespace MideRo.DataLayer.Weld
         /// <summary>
         /// This function instantiates the column ordinal private variables to the columns returned in the DataSet, used to get and set the public properties exposed for this dataset.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // Ordinals are looked up by name, so the column order returned by the procedure does
             // not matter, but every named column must be present or the fill fails here with an
@@ -722,7 +722,7 @@ namespace MideRo.DataLayer.Weld
                 }
                 else
                 {
-                    this.mDataAdapter.SelectCommand.AddParameterStructuredVal("PKs", tvpPKs);
+                    Utilities.AddParameterStructuredVal(this.mDataAdapter.SelectCommand, "PKs", tvpPKs);
                 }
             }
             else
@@ -737,7 +737,7 @@ namespace MideRo.DataLayer.Weld
                 }
                 else
                 {
-                    this.mDataAdapter.SelectCommand.AddParameterTextVal("PKs", spksCSV);
+                    Utilities.AddParameterTextVal(this.mDataAdapter.SelectCommand, "PKs", spksCSV);
                 }
             }
             System.GC.KeepAlive(this);
@@ -803,7 +803,7 @@ namespace MideRo.DataLayer.Weld
                 }
                 else
                 {
-                    this.mDataAdapter.SelectCommand.AddParameterStructuredVal("PKs", tvpPKs);
+                    Utilities.AddParameterStructuredVal(this.mDataAdapter.SelectCommand, "PKs", tvpPKs);
                 }
             }
             else
@@ -816,7 +816,7 @@ namespace MideRo.DataLayer.Weld
                 }
                 else
                 {
-                    this.mDataAdapter.SelectCommand.AddParameterTextVal("PKs", spksCSV);
+                    Utilities.AddParameterTextVal(this.mDataAdapter.SelectCommand, "PKs", spksCSV);
                 }
             }
             System.GC.KeepAlive(this);

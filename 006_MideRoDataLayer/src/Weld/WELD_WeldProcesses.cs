@@ -327,7 +327,7 @@ public class WELD_WeldProcesses: BelviNor, IWELD_WeldProcesses
     #endregion
 
     #region Overridden functions
-    protected override void GetDataAdapter()
+    public override void GetDataAdapter()
     {
         IDataParameter param = null;
 
@@ -395,7 +395,7 @@ public class WELD_WeldProcesses: BelviNor, IWELD_WeldProcesses
     /// missing column. Every column found is also marked updatable once, because the Contains check
     /// stops duplicates on repeated fills.
     /// </summary>
-    protected override void GetOrdinals()
+    public override void GetOrdinals()
     {
         if (mDataSet.Tables[0].Columns.IndexOf("WeldProcessGUID") == -1)
             throw new Exception("Column WeldProcessGUID not being returned to dataset " + GetType().Name);

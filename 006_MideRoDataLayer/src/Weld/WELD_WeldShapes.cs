@@ -29,12 +29,12 @@ namespace MideRo.DataLayer.Weld
         /// <summary>
         /// Given the connection param, this gets the base query type and command text for the class, and instantiates a class level data adapter for use by later methods to Fill or Update the class.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             // Shapes are a lookup list: the write commands get empty procedure names, so this
             // adapter has no stored procedure to save rows through.
             System.Data.IDataParameter param = default(System.Data.IDataParameter);
-            mDataAdapter = mConnection.Connection.GetDataAdapter();
+            mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
             mBaseSelectOneCommandText = string.Empty;
             mBaseSelectArrayCommandText = "WELD_spWeldShapeGetArray";
             mBaseSelectAllCommandText = string.Empty;
@@ -49,14 +49,14 @@ namespace MideRo.DataLayer.Weld
             mPKColumnName = "WeldShapeID";
 
             param = null;
-            mDataAdapter.InsertCommand.AddParameterGuidVal("UserGUID", Connection.UserGUID);
-            param = mDataAdapter.InsertCommand.AddParameterTimestamp("RowVersion");
+            Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, "UserGUID", Connection.UserGUID);
+            param = Utilities.AddParameterTimestamp(mDataAdapter.InsertCommand, "RowVersion");
             param.Direction = System.Data.ParameterDirection.Output;
-            mDataAdapter.UpdateCommand.AddParameterGuidVal("UserGUID", Connection.UserGUID);
-            mDataAdapter.DeleteCommand.AddParameterGuidVal("UserGUID", Connection.UserGUID);
-            param = mDataAdapter.UpdateCommand.AddParameterTimestamp("RowVersion");
+            Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, "UserGUID", Connection.UserGUID);
+            Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, "UserGUID", Connection.UserGUID);
+            param = Utilities.AddParameterTimestamp(mDataAdapter.UpdateCommand, "RowVersion");
             param.Direction = System.Data.ParameterDirection.InputOutput;
-            mDataAdapter.DeleteCommand.AddParameterTimestamp("RowVersion");
+            Utilities.AddParameterTimestamp(mDataAdapter.DeleteCommand, "RowVersion");
 
             GC.KeepAlive(this);
         }
@@ -64,7 +64,7 @@ namespace MideRo.DataLayer.Weld
         /// <summary>
         /// This function instantiates the column ordinal private variables to the columns returned in the DataSet, used to get and set the public properties exposed for this dataset.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // Both columns must come back from WELD_spWeldShapeGetArray or the fill throws here.
             mcolWeldShapeID = mDataSet.Tables[0].Columns.IndexOf("WeldShapeID");

@@ -8,10 +8,9 @@ using MideRo.DataLayer.Gen;
 namespace MideRo.DataLayer.Weld
 {
     // Interface for exposing methods, etc. to COM.
-    public interface IWELD_WeldSides
+    public partial interface IWELD_WeldSides
     {
         
-        IWELD_WeldSides GetReadOnlyView();
         
     }
 
@@ -29,7 +28,7 @@ namespace MideRo.DataLayer.Weld
         private int mcolWeldSideID;
         private int mcolWeldSideName;
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parm = null;
             // The select text stays empty here, so rows come only through the array procedure
@@ -73,7 +72,7 @@ namespace MideRo.DataLayer.Weld
         /// <summary>
         /// Assign ordinal numbers to dataset columns for efficiency.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             string columnName;
             // Ordinals are cached once after Fill; a missing column fails here instead of on first

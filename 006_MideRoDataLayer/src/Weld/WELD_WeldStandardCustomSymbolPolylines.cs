@@ -10,10 +10,9 @@ using MideRo.DataLayer.Gen;
 namespace MideRo.DataLayer.Weld
 {
     // Interface for exposing methods, etc. to COM.
-    public interface IWELD_WeldStandardCustomSymbolPolylines
+    public partial interface IWELD_WeldStandardCustomSymbolPolylines
     {
         
-        IWELD_WeldStandardCustomSymbolPolylines GetReadOnlyView();
         void CopyRowFromDS(SCDataSet ds, bool NewPK = true);
     }
 
@@ -31,7 +30,7 @@ namespace MideRo.DataLayer.Weld
         private int mcolWeldStandardGUID;
         private int mcolPolyline;
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parm = null;
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -88,7 +87,7 @@ namespace MideRo.DataLayer.Weld
         /// <summary>
         /// Assign ordinal numbers to dataset columns for efficiency.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             string columnName;
             if ((mcolWeldStandardCustomSymbolPolylineGUID = mDataSet.Tables[0].Columns.IndexOf(columnName = "WeldStandardCustomSymbolPolylineGUID")) == -1)

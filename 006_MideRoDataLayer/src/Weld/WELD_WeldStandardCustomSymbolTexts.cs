@@ -24,7 +24,7 @@ namespace MideRo.DataLayer.Weld
 
         // Methods
 
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter parameter = null;
             this.mDataAdapter = Utilities.GetDataAdapter(this.mConnection.Connection);
@@ -99,7 +99,7 @@ namespace MideRo.DataLayer.Weld
             GC.KeepAlive(this);
         }
 
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             string str5;
             // Each column must be present in the returned table, otherwise an exception names the

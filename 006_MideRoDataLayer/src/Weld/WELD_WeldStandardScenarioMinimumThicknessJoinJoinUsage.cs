@@ -42,7 +42,7 @@ namespace MideRo.DataLayer.Weld
 		#region Base Class Overrides 
 
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter						Parm = null;
 
@@ -85,7 +85,7 @@ namespace MideRo.DataLayer.Weld
 		}
 
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			// The key column is looked up as
 			// WeldStandardScenarioMinimumThicknessJoinJoinUsageGUID, while mPKColumnName carries a

@@ -35,7 +35,7 @@ namespace MideRo.DataLayer.Weld
         /// <summary>
         /// Initialize the Data Adapter and define all the Insert, Update, and DeleteCommand
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             // Holds each RowVersion parameter just long enough to set its direction.
             IDataParameter workParameter;
@@ -80,11 +80,11 @@ namespace MideRo.DataLayer.Weld
         /// <summary>
         /// Obtain the ordinals for the DataColumns defined for this DataSet
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             // A missing column fails the load at once with the column named, rather than failing
             // later on a -1 ordinal.
-            mcolWeldStandardScenarioMinimumThicknessJoinJoinGUID = mDataSet.Tables[MainTableID].Columns.IndexOf("WeldStandardScenarioMinimumThicknessJoinJoinGUID");
+            mcolWeldStandardScenarioMinimumThicknessJoinJoinGUID = mDataSet.Tables[0].Columns.IndexOf("WeldStandardScenarioMinimumThicknessJoinJoinGUID");
             if (mcolWeldStandardScenarioMinimumThicknessJoinJoinGUID == -1)
             {
                 string name = GetType().Name;
@@ -97,7 +97,7 @@ namespace MideRo.DataLayer.Weld
                 this.mUpdatableColumnOrdinals.Add(mcolWeldStandardScenarioMinimumThicknessJoinJoinGUID);
             }
             mcolPrimaryKey = mcolWeldStandardScenarioMinimumThicknessJoinJoinGUID;
-            mcolWeldStandardGUID = mDataSet.Tables[MainTableID].Columns.IndexOf("WeldStandardGUID");
+            mcolWeldStandardGUID = mDataSet.Tables[0].Columns.IndexOf("WeldStandardGUID");
             if (mcolWeldStandardGUID == -1)
             {
                 string name = GetType().Name;
@@ -107,7 +107,7 @@ namespace MideRo.DataLayer.Weld
             {
                 this.mUpdatableColumnOrdinals.Add(mcolWeldStandardGUID);
             }
-            mcolScenarioMinimumThicknessJoinGUID = mDataSet.Tables[MainTableID].Columns.IndexOf("ScenarioMinimumThicknessJoinGUID");
+            mcolScenarioMinimumThicknessJoinGUID = mDataSet.Tables[0].Columns.IndexOf("ScenarioMinimumThicknessJoinGUID");
             if (mcolScenarioMinimumThicknessJoinGUID == -1)
             {
                 string name = GetType().Name;

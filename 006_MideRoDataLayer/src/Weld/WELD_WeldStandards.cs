@@ -30,7 +30,7 @@ namespace MideRo.DataLayer.Weld
 		/// <summary>
 		/// A private methods that configures the actual data set and data adapter.
 		/// </summary>
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
             IDataParameter param = null;
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -134,7 +134,7 @@ namespace MideRo.DataLayer.Weld
 		/// <summary>
 		/// A private methods that configures the actual data set and data adapter.
 		/// </summary>
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 
 

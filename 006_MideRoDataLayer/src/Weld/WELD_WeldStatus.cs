@@ -70,7 +70,7 @@ namespace MideRo.DataLayer.Weld
 		#region Base Class Overrides 
 
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 			IDataParameter						Parm = null;
 
@@ -130,7 +130,7 @@ namespace MideRo.DataLayer.Weld
 		}
 
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 			mcolWeldStatusGUID = mDataSet.Tables[0].Columns.IndexOf("WeldStatusGUID");
 

@@ -24,7 +24,7 @@ namespace MideRo.DataLayer.Weld
 		private int mcolEndLength_mm;
 		private int mcolFractionalEndLength;
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 
 			IDataParameter prmRowVersion = null;
@@ -79,7 +79,7 @@ namespace MideRo.DataLayer.Weld
 			GC.KeepAlive(this);
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 
 			// Each expected column must be present in the first table, or filling fails here with

@@ -25,7 +25,7 @@ namespace MideRo.DataLayer.Weld
 		private int mcolKeywordName;
 		private int mcolWeldTypeName;
 
-		protected override void GetDataAdapter()
+		public override void GetDataAdapter()
 		{
 
 			IDataParameter prmRowVersion = null;
@@ -56,7 +56,7 @@ namespace MideRo.DataLayer.Weld
 			GC.KeepAlive(this);
 		}
 
-		protected override void GetOrdinals()
+		public override void GetOrdinals()
 		{
 
 			mcolWeldTypeKeywordJoinID = mDataSet.Tables[0].Columns.IndexOf("WeldTypeKeywordJoinID");

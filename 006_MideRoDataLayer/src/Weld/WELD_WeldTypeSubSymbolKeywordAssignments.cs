@@ -13,7 +13,7 @@ namespace MideRo.DataLayer.Weld {
 
 		#region "Database Set up Related"
 
-		protected override void GetDataAdapter () {
+		public override void GetDataAdapter () {
 		System.Data.IDataParameter param = null;
 			mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(mConnection.Connection);
 			mBaseSelectOneCommandText = "" ;
@@ -99,7 +99,7 @@ namespace MideRo.DataLayer.Weld {
 						MideRo.DataLayer.Gen.Utilities.AddParameterTimestamp(mDataAdapter.DeleteCommand, RowVersion31);
 			System.GC.KeepAlive(this);
 		}
-		protected override void GetOrdinals () {
+		public override void GetOrdinals () {
 			// All six columns must be returned by every fill procedure, or this throws. The join
 			// ID becomes the primary-key ordinal.
 			mcolWeldTypeKeywordJoinID = mDataSet.Tables[0].Columns.IndexOf("WeldTypeKeywordJoinID");

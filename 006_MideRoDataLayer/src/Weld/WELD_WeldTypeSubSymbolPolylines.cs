@@ -10,17 +10,7 @@ namespace MideRo.DataLayer.Weld {
     /// Contract for the sub-symbol polyline set. Each property has a matching col* ordinal, and
     /// that ordinal can only be read after a fill has resolved the column positions.
     /// </summary>
-    public interface IWELD_WeldTypeSubSymbolPolylines : IBelviNor {
-        System.Guid WeldTypeSubSymbolPolylineGUID { get; set; }
-        int colWeldTypeSubSymbolPolylineGUID { get; }
-        WELD_WeldType WeldTypeID { get; set; }
-        int colWeldTypeID { get; }
-        SCPolyline2D Polyline { get; set; }
-        int colPolyline { get; }
-        int FillFromWeldType(WELD_WeldType WeldTypeID);
-        int FillFromWeldStandards([System.Runtime.InteropServices.OptionalAttribute()] System.Guid[] pks, [System.Runtime.InteropServices.OptionalAttribute()] int size);
-        int FillFromWeldStandards([System.Runtime.InteropServices.OptionalAttribute()] IEnumerable<System.Guid> pks);
-        int FillFromWeldStandard(System.Guid WeldStandardGUID);
+    public partial interface IWELD_WeldTypeSubSymbolPolylines : IBelviNor {
     }
     
     /// <summary>
@@ -38,7 +28,7 @@ namespace MideRo.DataLayer.Weld {
         /// Builds the adapter and the insert, update and delete procedure commands. It also sets
         /// the row-version parameters that give optimistic concurrency on save.
         /// </summary>
-        protected override void GetDataAdapter() {
+        public override void GetDataAdapter() {
             System.Data.IDataParameter RowVersionParameter = null;
             this.mDataAdapter = Utilities.GetDataAdapter(this.mConnection.Connection);
             this.mBaseSelectOneCommandText = System.String.Empty;
@@ -107,7 +97,7 @@ namespace MideRo.DataLayer.Weld {
         /// Resolves column positions after a fill. A missing column throws at once instead of
         /// surfacing later as a bad index.
         /// </summary>
-        protected override void GetOrdinals() {
+        public override void GetOrdinals() {
             int temp;
             if ((this.mDataSet.Tables[0].Columns == null)) {
                 temp = -1;

@@ -11,7 +11,7 @@ namespace MideRo.DataLayer.Weld {
 
 		#region "Database Set up Related"
 
-		protected override void GetDataAdapter () {
+		public override void GetDataAdapter () {
 		System.Data.IDataParameter param = null;
 			mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(mConnection.Connection);
 			mBaseSelectOneCommandText = "" ;
@@ -69,7 +69,7 @@ namespace MideRo.DataLayer.Weld {
 						MideRo.DataLayer.Gen.Utilities.AddParameterTimestamp(mDataAdapter.DeleteCommand, RowVersion18);
 			System.GC.KeepAlive(this);
 		}
-		protected override void GetOrdinals () {
+		public override void GetOrdinals () {
 			// Every column must be present in the result set. A missing column throws here instead
 			// of failing later in an accessor.
 			mcolWeldTypeID = mDataSet.Tables[0].Columns.IndexOf("WeldTypeID");

@@ -20,6 +20,8 @@ namespace MideRo.DataLayer.Weld
     [WorkShareType(WorkShareTypeAttribute.WorkShareType.Part)]
     public class WELD_Welds : SCNameableDataSet, IWELD_Welds
     {
+        // Procedure names of the weld data side table, set in GetDataAdapter.
+        private string mdata_AddcommandText, mdata_GetAndLockcommandText, mdata_UnlockcommandText, mdata_Updatecommandtext_Local, mdata_DelAllForEventGroupJoin_commandText;
 
         public WELD_Welds() : base()
         {
@@ -51,7 +53,7 @@ namespace MideRo.DataLayer.Weld
         /// Sets the array select procedure, the add, update and delete procedures and their
         /// parameters, and the naming and name-search procedure names used by the base class.
         /// </summary>
-        protected override void GetDataAdapter()
+        public override void GetDataAdapter()
         {
             IDataParameter param1 = null;
             mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -133,7 +135,7 @@ namespace MideRo.DataLayer.Weld
         /// Resolves each column's ordinal in the first table after a fill and records which ones
         /// are updatable or extended; the col* properties throw until this has run.
         /// </summary>
-        protected override void GetOrdinals()
+        public override void GetOrdinals()
         {
             string colName = "WeldGUID";
             mcolWeldGUID = mDataSet.Tables[0].Columns.IndexOf(colName);
@@ -667,7 +669,7 @@ namespace MideRo.DataLayer.Weld
             Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "Strings", strParams);
             // explicitly set datalevel, leads to generic calcs being done
             // load with unknown / basic dl first and deal with generic calcs
-            mDataLevel = DataLevelEnum.Basic2;
+            mDataLevel = DataLevelEnum.Basic;
                 rcdsAffected = Fill();
             // set back to real dl, will have zero rows, generic calcs done already
             mDataLevel = DataLevel;
