@@ -1,5 +1,6 @@
 using System;
 using BRASATEC.Base;
+using MideRo.DataLayer.Gen;
 
 namespace BRASATEC.Base.UI.FlexGrid
 {

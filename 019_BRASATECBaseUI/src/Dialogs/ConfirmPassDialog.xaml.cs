@@ -58,6 +58,9 @@ namespace BRASATEC.Base.UI.Dialogs
 
 		private void Ok()
 		{
+			// The XAML binds no password box to the view model, so the typed new password is
+			// taken over here; Password reads it from the view model.
+			ViewModel.NewPassword = NewPassword.Password.ConvertToSecureString();
 			// Setting DialogResult closes a modal dialog, so the Close that follows is not needed
 			// when the dialog is modal.
 			DialogResult = true;

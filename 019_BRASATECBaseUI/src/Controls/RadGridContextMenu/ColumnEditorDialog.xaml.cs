@@ -169,7 +169,7 @@ namespace BRASATEC.Base.UI.Controls.RadGridContextMenu
         /// discards them.
         /// </summary>
         public static void EditGridColumns(GridViewDataControl gridView,
-            ICollection<GridViewColumn> columnsToIgnore, Window owner = null, int fixedColumnCount = 0)
+            ICollection<GridViewColumn> columnsToIgnore, System.Windows.Window owner = null, int fixedColumnCount = 0)
         {
             var dlg = new ColumnEditorDialog() { Owner = owner };
             dlg.SetGrid(gridView, columnsToIgnore, fixedColumnCount);
