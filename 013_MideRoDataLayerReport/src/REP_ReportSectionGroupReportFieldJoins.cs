@@ -322,7 +322,7 @@ namespace MideRo.DataLayer.Report
 			// The Extended data level lets the joined field type, name, table and imperial flag be
 			// loaded along with the row.
 			this.mMaximumDataLevel = DataLevelEnum.Extended;
-			this.mUpdatePass = UpdatePassEnum.FirstPass;
+			this.mUpdatePass = UpdatePassEnum.SinglePass;
 
 		}
 

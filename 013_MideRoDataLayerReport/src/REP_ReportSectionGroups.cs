@@ -303,13 +303,13 @@ namespace MideRo.DataLayer.Report
         }
 
         /// <summary>
-        /// Extended is the highest data level this set allows. Updates run in the
-        /// PostSectionAndGroup pass.
+        /// Extended is the highest data level this set allows. Updates may take a
+        /// second pass.
         /// </summary>
         public REP_ReportSectionGroups()
         {
             this.mMaximumDataLevel = DataLevelEnum.Extended;
-            this.mUpdatePass = UpdatePassEnum.PostSectionAndGroup;
+            this.mUpdatePass = UpdatePassEnum.DualPass;
         }
 
         /// <summary>

@@ -231,8 +231,8 @@ namespace MideRo.DataLayer.Report
 			// Extended is the highest data level this class allows, which permits the read-only
 			// field details to be requested.
 			mMaximumDataLevel = DataLevelEnum.Extended;
-			// Changes are saved after the second update pass.
-			mUpdatePass = UpdatePassEnum.AfterSecondPass;
+			// Saves may take a second update pass.
+			mUpdatePass = UpdatePassEnum.DualPass;
 
 		}
 		

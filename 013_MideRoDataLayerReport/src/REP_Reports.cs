@@ -190,9 +190,9 @@ namespace MideRo.DataLayer.Report
 			
 			
 			mcolModuleID	=	mDataSet.Tables[0].Columns.IndexOf("ModuleID");
-			// ModuleID and SourceTypeID are required only when the data level is MostOfTable or
+			// ModuleID and SourceTypeID are required only when the data level is Extended or
 			// higher. At lower levels they may be missing and their ordinal stays at -1.
-			if(DataLevel >= DataLevelEnum.MostOfTable && mcolModuleID == -1)
+			if(DataLevel >= DataLevelEnum.Extended && mcolModuleID == -1)
 			{
 				String nameofclass = this.GetType().Name;
 				throw new Exception("Column ModuleID not being returned to dataset " + nameofclass);
@@ -201,7 +201,7 @@ namespace MideRo.DataLayer.Report
 			// when the data level is low.
 			if(!mExtendedColumnOrdinals.Contains(mcolModuleID)){mExtendedColumnOrdinals.Add(mcolModuleID);}
 			mcolSourceTypeID	=	mDataSet.Tables[0].Columns.IndexOf("SourceTypeID");
-			if(DataLevel >= DataLevelEnum.MostOfTable && mcolSourceTypeID == -1)
+			if(DataLevel >= DataLevelEnum.Extended && mcolSourceTypeID == -1)
 			{
 				String nameofclass = this.GetType().Name;
 				throw new Exception("Column SourceTypeID not being returned to dataset " + nameofclass);
@@ -219,9 +219,9 @@ namespace MideRo.DataLayer.Report
 		
 		public REP_Reports() : base()
 		{
-			// MostOfTable is the highest data level this set allows, and it is also the level at
+			// Extended is the highest data level this set allows, and it is also the level at
 			// which the extended columns become required.
-			mMaximumDataLevel = DataLevelEnum.MostOfTable;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 		}
 		
 		#endregion

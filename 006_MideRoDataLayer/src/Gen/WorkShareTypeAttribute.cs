@@ -42,6 +42,8 @@ namespace MideRo.DataLayer.Gen
             CheckUserKeysTree = 0x20,
             IsProjectForReference = 0x40,
             IgnorePK = 0x80,
+            DataSource = Default,
+            Import_Timestamp = Default,
         }
 
         public enum WorkShareType : byte
@@ -65,6 +67,12 @@ namespace MideRo.DataLayer.Gen
             Lookup,
             ProfileNest,
             ProfileNestAttribute,
+            UpdateSingleTableOnly,
+            ForSharing,
+            ReadWrite,
+            Hull,
+            PlateNest_PGMD,
+            AutotrolElement,
             /// <summary>
             /// INVALID is last, so new values must go before it to keep the existing numbering.
             /// </summary>
