@@ -13,7 +13,7 @@ namespace MideRo.DataLayer.Nam {
     /// </summary>
     [Guid("65205FCA-C108-444C-BD1D-D5D24A124211")]
     [ClassInterface(ClassInterfaceType.None)]
-    [WorkShareType(WorkShareTypeAttribute.WorkShareType.System_Naming)]
+    [WorkShareType(WorkShareTypeAttribute.WorkShareType.Lookup)]
     [ComVisible(true)]
     public class NAM_ElementDBDirectFieldNameConventionTypeJoins : MideRo.DataLayer.Gen.SCDataSet, INAM_ElementDBDirectFieldNameConventionTypeJoins  {
         

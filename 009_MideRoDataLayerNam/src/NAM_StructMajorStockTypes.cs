@@ -11,7 +11,7 @@ namespace MideRo.DataLayer.Nam
     /// </summary>
     [
         ComVisible(true),
-        WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.BackOffice),
+        WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.Lookup),
         Guid("0F495B3B-40F1-4ED6-ACCA-84936BD24211"),
         ClassInterfaceAttribute(ClassInterfaceType.None)
     ]
