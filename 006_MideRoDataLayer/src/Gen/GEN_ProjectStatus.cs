@@ -35,5 +35,10 @@ namespace MideRo.DataLayer.Gen
 		/// is in disabled state because of a failure when the platform was initially being configured.
 		/// </summary>
 		EnterprisePlatformPending       = 0x04,
+
+		/// <summary>
+		/// A split of this project may be taken from the enterprise platform.
+		/// </summary>
+		SplitFromEPEnabled              = 0x08,
 	}
 }
