@@ -367,6 +367,10 @@ namespace MideRo.DataLayer.Hull
         }
         public virtual DateTime rCreationDate
         {
+            get
+            {
+                return ((System.DateTime)GetColumnValue(mcolCreationDate)).ToLocalTime();
+            }
             set
             {
                 // The value is converted to UTC before it is stored, so a local time is saved
@@ -392,10 +396,13 @@ namespace MideRo.DataLayer.Hull
         }
         public virtual DateTime rLastModified
         {
+            get
+            {
+                return ((System.DateTime)GetColumnValue(mcolLastModified)).ToLocalTime();
+            }
             set
             {
-                // The value is stored as UTC just like rCreationDate. There is no getter, so the
-                // value is only read through the column ordinal.
+                // The value is stored as UTC just like rCreationDate.
                 DateTime value2 = value.ToUniversalTime();
                 SetColumnValue(mcolLastModified, value2);
                 GC.KeepAlive(this);

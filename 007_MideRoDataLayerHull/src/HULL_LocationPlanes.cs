@@ -501,7 +501,7 @@ namespace MideRo.DataLayer.Hull
             : base()
         {
             // Pass 1 (Split At This Level): Hull_LocationPlanes - Hull_LocationPlanes
-            this.mUpdatePass = UpdatePassEnum.Pass1;
+            this.mUpdatePass = UpdatePassEnum.SinglePass;
         }
   
 
