@@ -11,7 +11,7 @@ namespace MideRo.DataLayer.Struct {
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(true)]
     [global::System.Runtime.InteropServices.GuidAttribute("F315A201-D567-4396-9361-0FCC6BC25242")]
-    [global::MideRo.DataLayer.Gen.WorkShareType(global::MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.StructureBuilderStockLibrary, global::MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.UpdateReferencingWorkGroups)]
+    [global::MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.Stock)]
     public class STRUCT_PlankStocks : global::MideRo.DataLayer.Gen.BelviNor, global::MideRo.DataLayer.Struct.ISTRUCT_PlankStocks, global::MideRo.DataLayer.Gen.IGeometryComparable, global::MideRo.DataLayer.Struct.IStructStock {
 
         #region private variables
@@ -316,6 +316,25 @@ namespace MideRo.DataLayer.Struct {
         }
 
         /// <summary>
+        /// Two plank stocks are Interchangeable when their widths differ or their profile regions
+        /// are not the same geometry row. Otherwise the result is that of comparing their material
+        /// grades. Any other type is NotInterchangeable.
+        /// </summary>
+        public virtual global::MideRo.DataLayer.Gen.GEN_CompareGeometryEnum CompareGeometry(global::MideRo.DataLayer.Gen.IGeometryComparable other, global::MideRo.DataLayer.Gen.DataLayerDataSetsBase local, global::MideRo.DataLayer.Gen.DataLayerDataSetsBase remote) {
+            if (other.GetType() != typeof(global::MideRo.DataLayer.Struct.STRUCT_PlankStocks)) {
+                return global::MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.NotInterchangeable;
+            }
+            global::MideRo.DataLayer.Struct.STRUCT_PlankStocks otherPlankStocks = (global::MideRo.DataLayer.Struct.STRUCT_PlankStocks)other;
+            global::MideRo.DataLayer.Gen.GEN_CompareGeometryEnum retVal = global::MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Interchangeable;
+            if (StructGeometryCompare.SameDouble(this, this.colWidth, otherPlankStocks, otherPlankStocks.colWidth)
+                && StructGeometryCompare.SameGeometryRow(this, this.colProfileRegionGUID, otherPlankStocks, otherPlankStocks.colProfileRegionGUID)) {
+                retVal = StructGeometryCompare.CompareReferenced<global::MideRo.DataLayer.Gen.GEN_MaterialGrades>(this.MaterialGradeGUID, otherPlankStocks.MaterialGradeGUID, local, remote);
+            }
+            GC.KeepAlive(this);
+            return retVal;
+        }
+
+        /// <summary>
         /// Constructor for STRUCT_PlankStocks.
         /// </summary>
         public STRUCT_PlankStocks() {
@@ -324,15 +343,15 @@ namespace MideRo.DataLayer.Struct {
             this.mUsageInfoStoredProcedureName = "STRUCT_spPlankStockGetUsage";
 
             // There is one trigger, which fires for modified rows keyed by PlankStockGUID and
-            // records a library-modified revision subtype.
+            // records a Stock revision subtype.
             this.mDatalayerTriggers = new global::MideRo.DataLayer.Gen.DataLayerTrigger[1] {
-                new global::MideRo.DataLayer.Gen.DataLayerTrigger("dbo.STRUCT_spPlankStockTrgUpd", global::System.Data.DataRowState.Modified, "PlankStockGUID", global::MideRo.DataLayer.Gen.GEN_RevisionSubType.StructureBuilderLibraryPlankStocks_modified) };
+                new global::MideRo.DataLayer.Gen.DataLayerTrigger("dbo.STRUCT_spPlankStockTrgUpd", global::System.Data.DataRowState.Modified, "PlankStockGUID", global::MideRo.DataLayer.Gen.GEN_RevisionSubType.Stock) };
 
             // Extended is the highest data level this dataset supports, which matches the extended
             // columns checked in GetOrdinals.
             this.mMaximumDataLevel = global::MideRo.DataLayer.Gen.DataLevelEnum.Extended;
-            // This dataset is updated in the first pass.
-            this.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.First;
+            // Changes are saved in a single pass.
+            this.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.SinglePass;
             // This flags that a delete may fail on a foreign key from rows that still refer to the
             // stock.
             this.mMayThrowFKErrorOnDelete = true;

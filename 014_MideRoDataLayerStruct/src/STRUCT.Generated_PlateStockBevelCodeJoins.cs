@@ -19,7 +19,7 @@ namespace MideRo.DataLayer.Struct
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("D3C906C5-858D-41FE-83DF-236638B25242"), ComVisible(true)]
-	[WorkShareType(WorkShareTypeAttribute.WorkShareType.Content, WorkShareTypeAttribute.ImportOptions.HasParent)]
+	[WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute)]
 	[CatalogCompare]
 	public class STRUCT_PlateStockBevelCodeJoins : BelviNor, ISTRUCT_PlateStockBevelCodeJoins, IStockBevelCodeJoin
 	{
@@ -165,13 +165,13 @@ namespace MideRo.DataLayer.Struct
 			// BevelCodeGUID, so any change to a join revises the bevel code it references.
 			mDatalayerTriggers = new DataLayerTrigger[]
 			{
-				new DataLayerTrigger("dbo.STRUCT_spPlateStockBevelCodeJoinTrgUpd",DataRowState.Modified,"PlateStockBevelCodeJoinGUID", GEN_RevisionSubType.Sts_12_PlateStockBevelCodeJoin),
-				new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",DataRowState.Added|DataRowState.Deleted|DataRowState.Modified,"BevelCodeGUID", GEN_RevisionSubType.Sts_12_PlateStockBevelCodeJoin),
+				new DataLayerTrigger("dbo.STRUCT_spPlateStockBevelCodeJoinTrgUpd",DataRowState.Modified,"PlateStockBevelCodeJoinGUID", GEN_RevisionSubType.StockBevelCode),
+				new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",DataRowState.Added|DataRowState.Deleted|DataRowState.Modified,"BevelCodeGUID", GEN_RevisionSubType.StockBevelCode),
 			};
-			// Medium is the highest data level a fill can request for this table.
-			mMaximumDataLevel = DataLevelEnum.Medium;
-			// Rows are saved in the primary add pass.
-			mUpdatePass = UpdatePassEnum.PrimaryPassAdds;
+			// Extended is the highest data level a fill can request for this table.
+			mMaximumDataLevel = DataLevelEnum.Extended;
+			// Rows are saved in a single pass.
+			mUpdatePass = UpdatePassEnum.SinglePass;
 			mUsageInfoStoredProcedureName = "STRUCT_spPlateStockBevelCodeJoinGetUsage";
 			// Deleting a join may fail on a foreign key. Callers should expect that error when
 			// saving deletions.

@@ -27,7 +27,7 @@ namespace MideRo.DataLayer.Struct
 /// </summary>
 #endregion
 [System.Runtime.InteropServices.GuidAttribute("F25C24F9-9725-44F5-86F7-C39F8A925242")]
-[MideRo.DataLayer.Gen.WorkShareTypeAttribute(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.New)]
+[MideRo.DataLayer.Gen.WorkShareTypeAttribute(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.Geometry)]
 [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 [System.Runtime.InteropServices.ComVisible(true)]
 public class STRUCT_ConstructionLinePolylines : MideRo.DataLayer.Gen.BelviNor, ISTRUCT_ConstructionLinePolylines
@@ -188,7 +188,7 @@ public class STRUCT_ConstructionLinePolylines : MideRo.DataLayer.Gen.BelviNor, I
 		// Initialize constructs only
 		mUsageInfoStoredProcedureName =
 			"dbo.STRUCT_spConstructionLinePolylineGetUsage";
-		mMaximumDataLevel = DataLevelEnum.Base;
+		mMaximumDataLevel = DataLevelEnum.Basic;
 		// One trigger runs only for modified rows, keyed on the polyline GUID and recorded under
 		// the 2D polyline revision subtype. Added and deleted rows do not fire it.
 		mDatalayerTriggers = new DataLayerTrigger[1];
@@ -196,7 +196,7 @@ public class STRUCT_ConstructionLinePolylines : MideRo.DataLayer.Gen.BelviNor, I
 		DataLayerTrigger rule;
 		rule = new DataLayerTrigger(rule2, DataRowState.Modified,
 			"ConstructionLinePolylineGUID",
-			GEN_RevisionSubType.ConstructionLinePolyline2D);
+			GEN_RevisionSubType.ConstructionLine);
 		mDatalayerTriggers[0] = rule;
 		// Deletes may be refused by foreign keys from rows that still reference this polyline.
 		mMayThrowFKErrorOnDelete = true;

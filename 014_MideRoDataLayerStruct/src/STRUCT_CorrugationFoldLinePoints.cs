@@ -14,7 +14,7 @@ namespace MideRo.DataLayer.Struct
 {
 	[Guid("7423963F-CBB1-4DF4-9DD6-66E9F5925242")]
 	[ClassInterface(ClassInterfaceType.None)]
-	[WorkShareType(WorkShareTypeAttribute.WorkShareType.Individual)]
+	[WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute)]
 	[ComVisible(true)] 
 	public class STRUCT_CorrugationFoldLinePoints : BelviNor, ISTRUCT_CorrugationFoldLinePoints
 	{
@@ -183,7 +183,7 @@ namespace MideRo.DataLayer.Struct
        		       		// Both triggers key on CorrugationStockGUID for any added, modified or
        		       		// deleted row. A change to fold-line points is therefore reported as a
        		       		// change to its parent corrugation stock, which creates a revision for it.
-       		       		mDatalayerTriggers = new DataLayerTrigger[2]{		new DataLayerTrigger( "dbo.STRUCT_spCorrugationStockTrgUpd", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified, "CorrugationStockGUID", GEN_RevisionSubType.StructuralCorrugationStock ), 		new DataLayerTrigger( "dbo.GEN_spRevisionableObjectCreateRevisionsTrg", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified, "CorrugationStockGUID", GEN_RevisionSubType.StructuralCorrugationStock ) };
+       		       		mDatalayerTriggers = new DataLayerTrigger[2]{		new DataLayerTrigger( "dbo.STRUCT_spCorrugationStockTrgUpd", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified, "CorrugationStockGUID", GEN_RevisionSubType.CorrugationFoldlinePoint ), 		new DataLayerTrigger( "dbo.GEN_spRevisionableObjectCreateRevisionsTrg", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified, "CorrugationStockGUID", GEN_RevisionSubType.CorrugationFoldlinePoint ) };
        		} //STRUCT_CorrugationFoldLinePoints
 
 		#region properties

@@ -11,7 +11,7 @@ namespace MideRo.DataLayer.Struct
     [Guid("39B94884-832C-490C-BB8C-24890E125242")]
     [CatalogCompare]
     [ComVisible(true)]
-    [WorkShareType(WorkShareTypeAttribute.WorkShareType.MasterRef, WorkShareTypeAttribute.ImportOptions.CopyNoOverWrite)]
+    [WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute)]
     public class STRUCT_CorrugationStockBevelCodeJoins : BelviNor, ISTRUCT_CorrugationStockBevelCodeJoins, IStockBevelCodeJoin
     {
         private int mcolCorrugationStockBevelCodeJoinGUID;
@@ -171,8 +171,8 @@ namespace MideRo.DataLayer.Struct
             // change to a join is recorded against its stock.
             mDatalayerTriggers = new DataLayerTrigger[]
 				{
-					new DataLayerTrigger("dbo.STRUCT_spCorrugationStockBevelCodeJoinTrgUpd", DataRowState.Modified, "CorrugationStockBevelCodeJoinGUID",GEN_RevisionSubType.STRUCT_CorrugationStockBevelCodeJoinGUID),
-					new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CorrugationStockGUID",GEN_RevisionSubType.STRUCT_CorrugationStockBevelCodeJoinGUID),
+					new DataLayerTrigger("dbo.STRUCT_spCorrugationStockBevelCodeJoinTrgUpd", DataRowState.Modified, "CorrugationStockBevelCodeJoinGUID",GEN_RevisionSubType.StockBevelCode),
+					new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CorrugationStockGUID",GEN_RevisionSubType.StockBevelCode),
 				}
 				;
             mMaximumDataLevel = DataLevelEnum.Extended;
@@ -494,7 +494,7 @@ namespace MideRo.DataLayer.Struct
 			// The key list goes to the stored procedure either as a table-valued parameter or as
 			// one comma-separated text value. Both paths use the same parameter name, "PKs", so
 			// the procedure has to accept whichever form this setting selects.
-			if (RetrieveDataUsingTVP)
+			if (mRetrieveDataUsingTVP)
 			{
 				valueAsTVP = Utilities.arr_to_distinct_tvp<Guid>(pks);
 				// This returns early only when an earlier fill already reached the current data
@@ -576,7 +576,7 @@ namespace MideRo.DataLayer.Struct
 			
 			if (pks != null) pks = pks.Distinct();
 
-			if (RetrieveDataUsingTVP)
+			if (mRetrieveDataUsingTVP)
 			{
 				valueAsTVP = Utilities.arr_to_distinct_tvp<Guid>(pks);
 				if (mMaxPrevFill >= (int)DataLevel && valueAsTVP.Rows.Count == 0)
@@ -632,7 +632,7 @@ namespace MideRo.DataLayer.Struct
 			
 			if (pks != null) pks = pks.Distinct();
 
-			if (RetrieveDataUsingTVP)
+			if (mRetrieveDataUsingTVP)
 			{
 				valueAsTVP = Utilities.arr_to_distinct_tvp<Guid>(pks);
 				if (mMaxPrevFill >= (int)DataLevel && valueAsTVP.Rows.Count == 0)

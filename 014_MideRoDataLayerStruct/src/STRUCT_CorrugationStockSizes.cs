@@ -19,7 +19,7 @@ namespace MideRo.DataLayer.Struct
     [Guid("D3796D07-95AE-4B07-AF6A-898C57525242")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
-    [WorkShareType(WorkShareTypeAttribute.WorkShareType.CatalogChild, WorkShareTypeAttribute.ImportOptions.ReplaceExisting)]
+    [WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute)]
     public class STRUCT_CorrugationStockSizes : MideRo.DataLayer.Gen.BelviNor, ISTRUCT_CorrugationStockSizes
     {
         #region class public data
@@ -30,6 +30,8 @@ namespace MideRo.DataLayer.Struct
         int mcolCorrugationStockSizeWidth_mm;
         int mcolCorrugationStockSizeRegionGUID;
         int mcolCorrugationStockSizeNestPriority;
+        int mColCSSStatus;
+        int mColNestingGroup;
         #endregion
 
         
@@ -96,7 +98,7 @@ namespace MideRo.DataLayer.Struct
 		
 		public override void GetOrdinals()
 		{
-            // These two base ordinals are set to -1 because this result set does not carry those
+            // These two ordinals are set to -1 because this result set does not carry those
             // columns.
             mColCSSStatus = -1;
             mColNestingGroup = -1;

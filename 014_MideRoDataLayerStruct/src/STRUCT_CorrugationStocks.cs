@@ -12,7 +12,7 @@ namespace MideRo.DataLayer.Struct
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComVisible(true)]
 	[CatalogCompareAttribute]
-	[WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.Ignore, WorkShareTypeAttribute.ImportOptions.FillOnly)]
+	[WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.Stock)]
 	public class STRUCT_CorrugationStocks : BelviNor, MideRo.DataLayer.Struct.ISTRUCT_CorrugationStocks, MideRo.DataLayer.Gen.IGeometryComparable, IStructStock
 	{
 		/// <summary>
@@ -290,6 +290,26 @@ namespace MideRo.DataLayer.Struct
 			GC.KeepAlive(this);
 		}
 
+		/// <summary>
+		/// Two corrugation stocks are Interchangeable when their thicknesses differ or their profile
+		/// polylines are not the same geometry row. Otherwise the result is that of comparing their
+		/// material grades. Any other type is NotInterchangeable.
+		/// </summary>
+		public virtual MideRo.DataLayer.Gen.GEN_CompareGeometryEnum CompareGeometry(MideRo.DataLayer.Gen.IGeometryComparable other, MideRo.DataLayer.Gen.DataLayerDataSetsBase local, MideRo.DataLayer.Gen.DataLayerDataSetsBase remote)
+		{
+			if (other.GetType() != typeof(STRUCT_CorrugationStocks))
+				return MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.NotInterchangeable;
+			STRUCT_CorrugationStocks otherCorrugationStocks = (STRUCT_CorrugationStocks)other;
+			MideRo.DataLayer.Gen.GEN_CompareGeometryEnum retVal = MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Interchangeable;
+			if (StructGeometryCompare.SameDouble(this, this.colCorrugationStockThickness, otherCorrugationStocks, otherCorrugationStocks.colCorrugationStockThickness)
+				&& StructGeometryCompare.SameGeometryRow(this, this.colProfilePolylineGUID, otherCorrugationStocks, otherCorrugationStocks.colProfilePolylineGUID))
+			{
+				retVal = StructGeometryCompare.CompareReferenced<MideRo.DataLayer.Gen.GEN_MaterialGrades>(this.MaterialGradeGUID, otherCorrugationStocks.MaterialGradeGUID, local, remote);
+			}
+			GC.KeepAlive(this);
+			return retVal;
+		}
+
 		#endregion
 		#region Business Logic
 		
@@ -299,13 +319,12 @@ namespace MideRo.DataLayer.Struct
 			// There is one trigger. It runs the update-trigger procedure for rows in the Modified
 			// state, keyed on CorrugationStockGUID.
 			mDatalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[1];
-			mDatalayerTriggers[0] = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.STRUCT_spCorrugationStockTrgUpd", System.Data.DataRowState.Modified, "CorrugationStockGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.TYPE__106);
+			mDatalayerTriggers[0] = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.STRUCT_spCorrugationStockTrgUpd", System.Data.DataRowState.Modified, "CorrugationStockGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.Stock);
 			// Data levels stop at Extended, the level at which the joined name and density columns
 			// become required.
 			mMaximumDataLevel = DataLevelEnum.Extended;
-			// Updates use the pre-update pass with versioning, which depends on the RowVersion
-			// parameters set up in GetDataAdapter.
-			mUpdatePass = BelviNor.UpdatePassEnum.PreUpdateWithVersioning;
+			// Updates may take a second pass for rows that failed on save order.
+			mUpdatePass = BelviNor.UpdatePassEnum.DualPass;
 			// Deleting may raise a foreign key error when other records still reference the stock.
 			mMayThrowFKErrorOnDelete = true;
 		}
@@ -827,7 +846,7 @@ namespace MideRo.DataLayer.Struct
 		/// <summary>
 		/// Gets or sets the ProfilePolylineGUID column in the database,also allows child classes access to this value within the dataset.
 		/// </summary>
-		[ForeignKey(typeof(MideRo.DataLayer.Geom.GEOM_2DPolylines), ForeignKeyAttribute.ForeignKeyType.Default)]
+		[ForeignKey(typeof(MideRo.DataLayer.Geom.GEOM_2DPolylines), ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid ProfilePolylineGUID
 		{
 			get{

@@ -16,7 +16,7 @@ namespace MideRo.DataLayer.Struct
     [Guid("09944072-F5C3-40EE-8069-9376A3E25242")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
-    [WorkShareType(WorkShareTypeAttribute.WorkShareType.Catalog, WorkShareTypeAttribute.ImportOptions.ReplaceExisting)]
+    [WorkShareType(WorkShareTypeAttribute.WorkShareType.Lookup)]
     public class STRUCT_CutoutShapeTypes : MideRo.DataLayer.Gen.BelviNor, ISTRUCT_CutoutShapeTypes
     {
         #region class public data

@@ -13,8 +13,7 @@ using MideRo.DataLayer.Gen;
 [ComVisible(true)]
 [ClassInterface(ClassInterfaceType.None)]
 [Guid("65717C79-5D6F-442D-A1DA-08CFC0625242")]
-[WorkShareType(WorkShareTypeAttribute.WorkShareType.PreDefined,
-	  WorkShareTypeAttribute.ImportOptions.EntitysIdentifiedExternally)]
+[WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard)]
 [CatalogCompare]
 public class STRUCT_CutoutShapes : BelviNor, ISTRUCT_CutoutShapes
 {
@@ -202,11 +201,11 @@ public class STRUCT_CutoutShapes : BelviNor, ISTRUCT_CutoutShapes
 			 "dbo.STRUCT_spCutoutShapeTrgUpd",
 			DataRowState.Modified,
 			"CutoutShapeGUID",
-			GEN_RevisionSubType.CutoutShapes);
+			GEN_RevisionSubType.CutoutShape);
 		mDatalayerTriggers[0] = trigger;
 
-		// Rows of this class are written in the second update pass.
-		mUpdatePass = UpdatePassEnum.UpdatePass2;
+		// A second update pass is allowed for rows that failed on save order.
+		mUpdatePass = UpdatePassEnum.DualPass;
 		// A delete can fail with a foreign-key error while other rows still refer to a shape.
 		mMayThrowFKErrorOnDelete = true;
 	}
@@ -333,7 +332,7 @@ public class STRUCT_CutoutShapes : BelviNor, ISTRUCT_CutoutShapes
 	/// <summary>
 	/// Foreign key link to MideRo.DataLayer.Geom.GEOM_2DPolylines.PolylineGUID
 	/// </summary>
-	[ForeignKey(typeof(MideRo.DataLayer.Geom.GEOM_2DPolylines), ForeignKeyAttribute.ForeignKeyType.ReverseHierarchical)]
+	[ForeignKey(typeof(MideRo.DataLayer.Geom.GEOM_2DPolylines), ForeignKeyAttribute.ForeignKeyType.Internal)]
 	public virtual System.Guid PolylineGUID
 	{
 	  get

@@ -16,7 +16,7 @@ namespace MideRo.DataLayer.Struct
 
     [Guid("438C9D60-2717-4E2F-8B38-829B57A25242")]
     [System.Runtime.InteropServices.ComVisible(true)]
-    [WorkShareType(WorkShareTypeAttribute.WorkShareType.SelectionIntersect)]
+    [WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard)]
     [ClassInterface(ClassInterfaceType.None)]
     public class STRUCT_DynamicMarkingBlockStandardGeoms : BelviNor, ISTRUCT_DynamicMarkingBlockStandardGeoms , IGeometryComparable 
     {
@@ -157,6 +157,27 @@ Utilities.AddParameterTimestamp(mDataAdapter.DeleteCommand, "RowVersion");
             System.GC.KeepAlive(this);
 		}
 
+		/// <summary>
+		/// Two geometry rows are the Same when their line types are equal and their polylines are
+		/// equal point for point (SCPolyline2D equality), else Interchangeable. Any other type is
+		/// NotInterchangeable.
+		/// </summary>
+		public virtual GEN_CompareGeometryEnum CompareGeometry(IGeometryComparable other, DataLayerDataSetsBase local, DataLayerDataSetsBase remote)
+		{
+			if (other.GetType() != typeof(STRUCT_DynamicMarkingBlockStandardGeoms))
+				return GEN_CompareGeometryEnum.NotInterchangeable;
+			STRUCT_DynamicMarkingBlockStandardGeoms otherGeoms = (STRUCT_DynamicMarkingBlockStandardGeoms)other;
+			// Both polylines are read in one length unit; SIZE has no factor, so mm is used instead.
+			if (this.LengthConversionUnit == GEN_LengthUnit.SIZE)
+				this.LengthConversionUnit = GEN_LengthUnit.MM;
+			otherGeoms.LengthConversionUnit = this.LengthConversionUnit;
+			GEN_CompareGeometryEnum retVal = GEN_CompareGeometryEnum.Interchangeable;
+			if (LineType == otherGeoms.LineType && Polyline == otherGeoms.Polyline)
+				retVal = GEN_CompareGeometryEnum.Same;
+			System.GC.KeepAlive(this);
+			return retVal;
+		}
+
 		#endregion
 		/// <summary>
 		/// The triggers run on added, modified or deleted geometry rows and are keyed by the parent
@@ -165,8 +186,8 @@ Utilities.AddParameterTimestamp(mDataAdapter.DeleteCommand, "RowVersion");
 		public STRUCT_DynamicMarkingBlockStandardGeoms() : base()
         {
             this.mDatalayerTriggers = new DataLayerTrigger[] { 
-            new DataLayerTrigger("dbo.STRUCT_spDynamicMarkingBlockStandardTrgUpd", (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified), "DynamicMarkingBlockStandardGUID" , GEN_RevisionSubType.Vault_DynamicMarkingStandard),
-            new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified), "DynamicMarkingBlockStandardGUID"  , GEN_RevisionSubType.Vault_DynamicMarkingStandard)
+            new DataLayerTrigger("dbo.STRUCT_spDynamicMarkingBlockStandardTrgUpd", (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified), "DynamicMarkingBlockStandardGUID" , GEN_RevisionSubType.DynamicMarkingBlockStandard),
+            new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified), "DynamicMarkingBlockStandardGUID"  , GEN_RevisionSubType.DynamicMarkingBlockStandard)
 				};
 		}
 

@@ -16,7 +16,7 @@ namespace MideRo.DataLayer.Struct
 /// </summary>
 
 
-    [WorkShareType(WorkShareTypeAttribute.WorkShareType.Selection)]
+    [WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard)]
     [Guid("43B52F57-FEBE-47BA-9729-B8A9C4B25242")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]

@@ -14,7 +14,7 @@ namespace MideRo.DataLayer.Struct
     DataSet class for table 'STRUCT_DynamicMarkingBlockStandardTexts'.
     </summary>
     */
-    [WorkShareType(WorkShareTypeAttribute.WorkShareType.BothAutoLock, WorkShareTypeAttribute.ImportOptions.Public)]
+    [WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard)]
     [ComVisible(true), Guid("11C45EFD-7E80-4E80-B686-661240425242"), ClassInterface(ClassInterfaceType.None), CatalogCompare]
     public class STRUCT_DynamicMarkingBlockStandardTexts: BelviNor,
         ISTRUCT_DynamicMarkingBlockStandardTexts
@@ -393,8 +393,8 @@ namespace MideRo.DataLayer.Struct
             this.mDatalayerTriggers = new DataLayerTrigger[]
             {
 				
-                new DataLayerTrigger("dbo.STRUCT_spDynamicMarkingBlockStandardTrgUpd", DataRowState.Added| DataRowState.Deleted| DataRowState.Modified , "DynamicMarkingBlockStandardGUID", GEN_RevisionSubType.MultiPartImportStandardEdit),
-                new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added| DataRowState.Deleted| DataRowState.Modified , "DynamicMarkingBlockStandardGUID", GEN_RevisionSubType.MultiPartImportStandardEdit),
+                new DataLayerTrigger("dbo.STRUCT_spDynamicMarkingBlockStandardTrgUpd", DataRowState.Added| DataRowState.Deleted| DataRowState.Modified , "DynamicMarkingBlockStandardGUID", GEN_RevisionSubType.DynamicMarkingBlockStandard),
+                new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added| DataRowState.Deleted| DataRowState.Modified , "DynamicMarkingBlockStandardGUID", GEN_RevisionSubType.DynamicMarkingBlockStandard),
 			};
             // This tells the base class that a delete is not expected to fail on a foreign key.
             this.mMayThrowFKErrorOnDelete = false;
@@ -570,6 +570,10 @@ namespace MideRo.DataLayer.Struct
 		
 		public virtual SCTransform Transform
 		{
+			get
+			{
+				return new SCTransform((byte[])this.GetColumnValue(this.mcolTransform), mLengthConversionUnit, mAngleConversionUnit);
+			}
 			
 			set
 			{

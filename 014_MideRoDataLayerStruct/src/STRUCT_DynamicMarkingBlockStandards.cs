@@ -13,9 +13,7 @@ namespace MideRo.DataLayer.Struct {
 /// Project-level table of marking block standards. Each standard belongs to one type from the
 /// catalog table and carries a binary preview.
 /// </summary>
-[MideRo.DataLayer.Gen.WorkShareType (
-	type=MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.PROJECT,
-	imports=MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.OverWrite)]
+[MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.SharedStandard)]
 [ClassInterface(ClassInterfaceType.None)]
 [Guid("DB40F15A-6D75-4E76-A44A-E43F1D325242")] 
 [ComVisible(true)]
@@ -275,6 +273,23 @@ public class STRUCT_DynamicMarkingBlockStandards : BelviNor, ISTRUCT_DynamicMark
 		return;
 	}
 
+	/// <summary>
+	/// Two marking block standards are the Same when their geometry rows
+	/// (STRUCT_DynamicMarkingBlockStandardGeoms, joined by DynamicMarkingBlockStandardGUID) match
+	/// one for one, else Interchangeable. Any other type is NotInterchangeable.
+	/// </summary>
+	public virtual GEN_CompareGeometryEnum CompareGeometry(IGeometryComparable other, DataLayerDataSetsBase local, DataLayerDataSetsBase remote)
+	{
+		if (other.GetType() != typeof(STRUCT_DynamicMarkingBlockStandards))
+			return GEN_CompareGeometryEnum.NotInterchangeable;
+		STRUCT_DynamicMarkingBlockStandards otherStandards = (STRUCT_DynamicMarkingBlockStandards)other;
+		GEN_CompareGeometryEnum retVal = GEN_CompareGeometryEnum.Interchangeable;
+		if (CompareComparableJoinedItems(local, remote, typeof(STRUCT_DynamicMarkingBlockStandardGeoms), "DynamicMarkingBlockStandardGUID", otherStandards))
+			retVal = GEN_CompareGeometryEnum.Same;
+		GC.KeepAlive(this);
+		return retVal;
+	}
+
 	#region constructor-destructor
 	public STRUCT_DynamicMarkingBlockStandards()
 	{
@@ -285,7 +300,7 @@ public class STRUCT_DynamicMarkingBlockStandards : BelviNor, ISTRUCT_DynamicMark
 		// 
 		// On updating, do parent work, then do work in this table
 		// 
-		this.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.SECOND_PASS;
+		this.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.DualPass;
 	}
 	#endregion constructor-destructor
 	#region properties

@@ -8,12 +8,10 @@ using System.Linq;
 
 namespace MideRo.DataLayer.Struct {
 /// <summary>
-/// A catalog-level table of marking block types, imported with overwrite. A row may point at
+/// A catalog-level table of marking block types. A row may point at
 /// another row of this same table as its parent.
 /// </summary>
-[MideRo.DataLayer.Gen.WorkShareType (
-	type=MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.CATALOG,
-	imports=MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.OverWrite)]
+[MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.Lookup)]
 [ClassInterface(ClassInterfaceType.None)]
 [Guid("A5FD9A54-C7D1-4AD1-8057-B430C5A25242")] 
 [ComVisible(true)]
@@ -284,7 +282,7 @@ public class STRUCT_DynamicMarkingBlockTypes : BelviNor, ISTRUCT_DynamicMarkingB
 		// 
 		// On updating, do parent work, then do work in this table
 		// 
-		this.mUpdatePass = UpdatePassEnum.SECOND_PASS;
+		this.mUpdatePass = UpdatePassEnum.DualPass;
 		this.mMayThrowFKErrorOnDelete = true;
 	}
 	#endregion constructor-destructor

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using MideRo.DataLayer.Gen;
-using MideRo.DataLayer.DBConnection;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
@@ -15,7 +14,7 @@ namespace MideRo.DataLayer.Struct
     /// STRUCT_EndcutStandardShapeParamToken.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), ComVisible(true)]
-    [WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.ReferenceData)]
+    [WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.Lookup)]
     [Guid("C089F5A3-DCC8-40BD-B33C-3B45F5825242")]
     public class STRUCT_EndcutStandardShapeParamTokens : SCDataSet, ISTRUCT_EndcutStandardShapeParamTokens
     {

@@ -14,7 +14,7 @@ namespace MideRo.DataLayer.Struct
     /// Summary: List of standard shape endcut types, generally used as key values in Lookup tables.
     ///</summary>
     [ComVisible(true), Guid("EFDE729C-A4F3-4481-9E1F-40B6FC325242")]
-    [WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.ReferenceData)]
+    [WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.Lookup)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class STRUCT_EndcutStandardShapeTypes: MideRo.DataLayer.Gen.SCDataSet,MideRo.DataLayer.Struct.ISTRUCT_EndcutStandardShapeTypes
     {

@@ -14,7 +14,7 @@ namespace MideRo.DataLayer.Struct
 	/// Data set over the shape rows of end-cut standards, one row per shape, keyed by
 	/// EndcutStandardShapeGUID and tied to its standard by EndcutStandardGUID.
 	/// </summary>
-	[WorkShareType( WorkShareTypeAttribute.WorkShareType.Read )]
+	[WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard)]
 	[ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("B53EE613-B43F-41FC-84CE-CCEEDB425242")]
 	public class STRUCT_EndcutStandardShapes : BelviNor, ISTRUCT_EndcutStandardShapes
 	{
@@ -392,10 +392,10 @@ namespace MideRo.DataLayer.Struct
 		{
 			mDatalayerTriggers = new [] {
 				new DataLayerTrigger("dbo.STRUCT_spEndcutStandardTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
-					"EndcutStandardGUID", GEN_RevisionSubType.EndcutStandards)
+					"EndcutStandardGUID", GEN_RevisionSubType.EndcutStandardShape)
 			,
 				new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
-					"EndcutStandardGUID", GEN_RevisionSubType.EndcutStandards)
+					"EndcutStandardGUID", GEN_RevisionSubType.EndcutStandardShape)
 			};
 		}
 		#endregion
@@ -827,7 +827,7 @@ namespace MideRo.DataLayer.Struct
         table = Utilities.arr_to_distinct_tvp(pks);
         // With no keys and a fill of this level or higher already done, the server round trip is
         // skipped. The method returns 0 and stops the queued follow-up fill.
-        if ((mMaxPrevFill >= DataLevel) && (table.Rows.Count == 0))
+        if ((mMaxPrevFill >= (int)DataLevel) && (table.Rows.Count == 0))
         {
           QueueNextFill = false;
           return 0;
@@ -840,7 +840,7 @@ namespace MideRo.DataLayer.Struct
         csv = Utilities.arr_to_csv(pks);
 
         // Same early return for the text form, when the key list is empty.
-        if ((mMaxPrevFill >= DataLevel) && (csv.Length == 0))
+        if ((mMaxPrevFill >= (int)DataLevel) && (csv.Length == 0))
         {
           QueueNextFill = false;
           return 0;
@@ -881,7 +881,7 @@ namespace MideRo.DataLayer.Struct
       if (mRetrieveDataUsingTVP)
       {
         table = Utilities.arr_to_distinct_tvp(pks);
-        if ((mMaxPrevFill >= DataLevel) && (table.Rows.Count == 0))
+        if ((mMaxPrevFill >= (int)DataLevel) && (table.Rows.Count == 0))
         {
           QueueNextFill = false;
           return 0;
@@ -893,7 +893,7 @@ namespace MideRo.DataLayer.Struct
         {
         csv = Utilities.arr_to_csv(pks);
 
-        if ((mMaxPrevFill >= DataLevel) && (csv.Length == 0))
+        if ((mMaxPrevFill >= (int)DataLevel) && (csv.Length == 0))
         {
           QueueNextFill = false;
           return 0;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using MideRo.DataLayer.Gen;
-using MideRo.DataLayer.DBConnection;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
@@ -18,7 +17,7 @@ namespace MideRo.DataLayer.Struct
     /// </summary>
     [CatalogCompareAttribute()]
     [ClassInterface(ClassInterfaceType.None), ComVisible(true)]
-    [WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.Aggregate, WorkShareTypeAttribute.ImportOptions.Merge)]
+    [WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.SharedStandard)]
     [Guid("2FCAD003-3BA6-4E71-9BD7-5D6395425242")]
     public class STRUCT_EndcutStandards : BelviNor, ISTRUCT_EndcutStandards
     {
@@ -171,7 +170,7 @@ namespace MideRo.DataLayer.Struct
             // recorded as an EndcutStandard revision.
             DataLayerTrigger t0 = new DataLayerTrigger("dbo.STRUCT_spEndcutStandardTrgUpd", DataRowState.Modified, "EndcutStandardGUID", GEN_RevisionSubType.EndcutStandard);
             this.mDatalayerTriggers[0] = t0;
-            this.mUpdatePass = BelviNor.UpdatePassEnum.PRIMARY_PASS;
+            this.mUpdatePass = BelviNor.UpdatePassEnum.SinglePass;
             // Deleting a standard that other rows still reference may fail on a foreign key, so
             // callers should expect that error.
             this.mMayThrowFKErrorOnDelete = true;

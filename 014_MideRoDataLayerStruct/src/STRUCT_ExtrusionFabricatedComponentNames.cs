@@ -14,7 +14,7 @@ namespace MideRo.DataLayer.Struct
     /// Summary: List of fabricated profile names.
     ///</summary>
     [ComVisible(true), Guid("01C600F1-F1C0-4545-99EE-76A7DA725242")]
-    [WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.Shared)]
+    [WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.SharedStandard)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class STRUCT_ExtrusionFabricatedComponentNames: MideRo.DataLayer.Gen.BelviNor,MideRo.DataLayer.Struct.ISTRUCT_ExtrusionFabricatedComponentNames
     {

@@ -10,7 +10,7 @@ namespace MideRo.DataLayer.Struct
 	[ComVisible(true),
 	ClassInterface(ClassInterfaceType.None),
 	CatalogCompare,
-	WorkShareType(WorkShareTypeAttribute.WorkShareType.Global, WorkShareTypeAttribute.ImportOptions.DontAllowImport),
+	WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard),
 	Guid("388484BD-72E7-45A8-8726-6A6B8EB25242")
 	]
 	public class STRUCT_ExtrusionPartGreenStandards
@@ -29,10 +29,10 @@ namespace MideRo.DataLayer.Struct
 			mDatalayerTriggers = new DataLayerTrigger[] {
 				new DataLayerTrigger("dbo.STRUCT_spExtrusionPartGreenStandardTrgUpd", 
 				DataRowState.Modified, "ExtrusionPartGreenStandardGUID",
-				GEN_RevisionSubType.Specific)
+				GEN_RevisionSubType.GreenStandard)
 			};
-			// Rows of this set are written only after the containing class has been updated.
-			mUpdatePass = UpdatePassEnum.DoAfterContainingClassUpdate;
+			// A second update pass is allowed for rows that failed on save order.
+			mUpdatePass = UpdatePassEnum.DualPass;
 			// Deleting a standard can fail on a foreign key when other rows still refer to it.
 			mMayThrowFKErrorOnDelete = true;
 		}

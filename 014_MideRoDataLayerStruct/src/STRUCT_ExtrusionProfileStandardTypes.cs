@@ -16,7 +16,7 @@ namespace MideRo.DataLayer.Struct
 /// </summary>
 [ComVisible(true), Guid("EC08B6BE-1922-490E-B583-AD0E00925242"), 
 ClassInterface(ClassInterfaceType.None)]
-[WorkShareType(WorkShareTypeAttribute.WorkShareType.Structural)]
+[WorkShareType(WorkShareTypeAttribute.WorkShareType.Lookup)]
 	public class STRUCT_ExtrusionProfileStandardTypes:MideRo.DataLayer.Gen.SCDataSet,
 			ISTRUCT_ExtrusionProfileStandardTypes
 	{

@@ -6,7 +6,7 @@ namespace MideRo.DataLayer.Struct
 {
 [ComVisible(true)]
 [Guid("E4C29A94-C119-49D0-BAA8-9E84A3825242")]
-[MideRo.DataLayer.Gen.WorkShareType((MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.ProjectOwned_Catalog | MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.CentralOwned_Catalog), ((MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions)(MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.Export_WithIgnoreForImport | MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.AllocateRegionSubIDFromPartGUID)))]
+[MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.SharedStandard)]
 [MideRo.DataLayer.Gen.CatalogCompare]
 [ClassInterface(ClassInterfaceType.None)]
 public partial class STRUCT_ExtrusionProfileStandards : BelviNor, ISTRUCT_ExtrusionProfileStandards
@@ -76,6 +76,58 @@ public partial class STRUCT_ExtrusionProfileStandards : BelviNor, ISTRUCT_Extrus
         // Keeps this wrapper reachable until the merge returns, so a COM caller's object is not
         // finalized in the middle of the base call.
         GC.KeepAlive(this);
+    }
+
+    /// <summary>
+    /// Two profile standards are the Same when they have the same type and sub type, the same
+    /// stored dimensions (params A to H, flange and web offsets, bottom flange width), the same
+    /// outline region row, and their top flange, web and bottom flange plate stocks compare as the
+    /// Same. A differing plate stock gives that comparison's result, any other difference
+    /// Interchangeable, and any other type NotInterchangeable.
+    /// </summary>
+    public virtual GEN_CompareGeometryEnum CompareGeometry(IGeometryComparable other, DataLayerDataSetsBase local, DataLayerDataSetsBase remote)
+    {
+        if (other.GetType() != typeof(STRUCT_ExtrusionProfileStandards))
+            return GEN_CompareGeometryEnum.NotInterchangeable;
+        STRUCT_ExtrusionProfileStandards o = (STRUCT_ExtrusionProfileStandards)other;
+        // The type and sub type properties have setters only, so their stored values are compared.
+        if (!Equals(GetColumnValue(colExtrusionProfileStandardTypeID), o.GetColumnValue(o.colExtrusionProfileStandardTypeID))
+            || !Equals(GetColumnValue(colExtrusionProfileStandardSubTypeID), o.GetColumnValue(o.colExtrusionProfileStandardSubTypeID)))
+            return GEN_CompareGeometryEnum.Interchangeable;
+
+        int[] thisColumns = { colExtrusionProfileStandardParamA, colExtrusionProfileStandardParamB, colExtrusionProfileStandardParamC,
+            colExtrusionProfileStandardParamD, colExtrusionProfileStandardParamE, colExtrusionProfileStandardParamF,
+            colExtrusionProfileStandardParamG, colExtrusionProfileStandardParamH, colTopFlangeVerticalOffset, colTopFlangeHorizontalOffset,
+            colWebVerticalOffset, colWebHorizontalOffset, colBottomFlangeWidth, colBottomFlangeVerticalOffset, colBottomFlangeHorizontalOffset };
+        int[] otherColumns = { o.colExtrusionProfileStandardParamA, o.colExtrusionProfileStandardParamB, o.colExtrusionProfileStandardParamC,
+            o.colExtrusionProfileStandardParamD, o.colExtrusionProfileStandardParamE, o.colExtrusionProfileStandardParamF,
+            o.colExtrusionProfileStandardParamG, o.colExtrusionProfileStandardParamH, o.colTopFlangeVerticalOffset, o.colTopFlangeHorizontalOffset,
+            o.colWebVerticalOffset, o.colWebHorizontalOffset, o.colBottomFlangeWidth, o.colBottomFlangeVerticalOffset, o.colBottomFlangeHorizontalOffset };
+        for (int i = 0; i < thisColumns.Length; i++)
+        {
+            if (!StructGeometryCompare.SameDouble(this, thisColumns[i], o, otherColumns[i]))
+                return GEN_CompareGeometryEnum.Interchangeable;
+        }
+        if (!StructGeometryCompare.SameGeometryRow(this, colExtrusionProfileStandardRegionGUID, o, o.colExtrusionProfileStandardRegionGUID))
+            return GEN_CompareGeometryEnum.Interchangeable;
+
+        int[] thisStocks = { colTopFlangePlateStockGUID, colWebPlateStockGUID, colBottomFlangePlateStockGUID };
+        int[] otherStocks = { o.colTopFlangePlateStockGUID, o.colWebPlateStockGUID, o.colBottomFlangePlateStockGUID };
+        for (int i = 0; i < thisStocks.Length; i++)
+        {
+            if (IsNull(thisStocks[i]) || o.IsNull(otherStocks[i]))
+            {
+                if (IsNull(thisStocks[i]) != o.IsNull(otherStocks[i]))
+                    return GEN_CompareGeometryEnum.Interchangeable;
+                continue;
+            }
+            GEN_CompareGeometryEnum stockResult = StructGeometryCompare.CompareReferenced<STRUCT_PlateStocks>(
+                (Guid)GetColumnValue(thisStocks[i]), (Guid)o.GetColumnValue(otherStocks[i]), local, remote);
+            if (stockResult != GEN_CompareGeometryEnum.Same)
+                return stockResult;
+        }
+        GC.KeepAlive(this);
+        return GEN_CompareGeometryEnum.Same;
     }
     #endregion
 }}

@@ -68,10 +68,9 @@ namespace MideRo.DataLayer.Struct
 				new DataLayerTrigger("dbo.STRUCT_spExtrusionProfileStandardTrgUpd" // stored procedure name
                                                         , DataRowState.Modified // trigger only on update
                                                         , "ExtrusionProfileStandardGUID" // name the update const table to use
-                                                        , GEN_RevisionSubType.AffectProduction)}; // set it to revision or update for subtypes
-            // Selects which update pass saves this table, which sets its order relative to the
-            // other data sets in a save.
-            mUpdatePass = UpdatePassEnum.StandardWin;
+                                                        , GEN_RevisionSubType.ProfileStandard)}; // set it to revision or update for subtypes
+            // A second update pass is allowed for rows that failed on save order.
+            mUpdatePass = UpdatePassEnum.DualPass;
             // A delete can fail on a foreign key while plate or part rows still reference the
             // shape, so callers must expect that error.
             mMayThrowFKErrorOnDelete = true;

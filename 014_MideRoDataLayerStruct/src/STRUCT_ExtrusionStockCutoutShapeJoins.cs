@@ -16,7 +16,7 @@ namespace MideRo.DataLayer.Struct
 	/// </summary>
 	[CatalogCompare]
 [ClassInterface(ClassInterfaceType.None), Guid("E6F4B848-A7E4-4073-BDEB-6E86ADF25242")]
-[WorkShareType(WorkShareTypeAttribute.WorkShareType.Any, WorkShareTypeAttribute.ImportOptions.CopyTo|WorkShareTypeAttribute.ImportOptions.Extract)]
+[WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute)]
 	[ComVisible(true)]
 	public class STRUCT_ExtrusionStockCutoutShapeJoins :
 		  BelviNor, ISTRUCT_ExtrusionStockCutoutShapeJoins
@@ -162,15 +162,15 @@ namespace MideRo.DataLayer.Struct
 		public STRUCT_ExtrusionStockCutoutShapeJoins() : 
 				base()
 		{
-			// Rows are written in the SetKeys pass of the update sequence.
-			this.mUpdatePass = BelviNor.UpdatePassEnum.SetKeys;
+			// Rows are written in a single update pass.
+			this.mUpdatePass = BelviNor.UpdatePassEnum.SinglePass;
 			this.mUsageInfoStoredProcedureName = "STRUCT_spExtrusionStockCutoutShapeJoinGetUsage";
 			// The first trigger fires only on modified rows and passes the join key. The second
 			// fires on added, modified and deleted rows and passes ExtrusionStockGUID, so the
 			// owning stock gets a revision whenever its cutout list changes.
 			this.mDatalayerTriggers = new DataLayerTrigger[] {
-				new DataLayerTrigger("dbo.STRUCT_spExtrusionStockCutoutShapeJoinTrgUpd", DataRowState.Modified, "ExtrusionStockCutoutShapeJoinGUID", GEN_RevisionSubType.StructurePartCutout),
-				new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Modified | DataRowState.Deleted, "ExtrusionStockGUID", GEN_RevisionSubType.StructurePartCutout)
+				new DataLayerTrigger("dbo.STRUCT_spExtrusionStockCutoutShapeJoinTrgUpd", DataRowState.Modified, "ExtrusionStockCutoutShapeJoinGUID", GEN_RevisionSubType.StockCutoutShape),
+				new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Modified | DataRowState.Deleted, "ExtrusionStockGUID", GEN_RevisionSubType.StockCutoutShape)
 			};
 			// Deleting a link can fail on a foreign key held by another table. The base class is
 			// told to expect that.

@@ -15,7 +15,7 @@ using System.Runtime.InteropServices;
 /// 
 /// </summary>
 
-[WorkShareType(WorkShareTypeAttribute.WorkShareType.Standard, WorkShareTypeAttribute.ImportOptions.NonSkippable|WorkShareTypeAttribute.ImportOptions.SkipIfDifferenceAlreadyExist|WorkShareTypeAttribute.ImportOptions.SkipIfConflicts)]
+[WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute)]
 [ComVisible(true)]
 [Guid("5665F70C-CFBF-4EFE-B224-806BFB725242")]
 [ClassInterface(ClassInterfaceType.None)]
@@ -123,10 +123,10 @@ public STRUCT_ExtrusionStockEndcutStandardJoins()
 {
     mUsageInfoStoredProcedureName = "STRUCT_spExtrusionStockEndcutStandardJoinGetUsage";
     // Any added, modified or deleted row fires the revision trigger keyed on ExtrusionStockGUID. A
-    // change to one join therefore creates a Structure revision of the owning stock, not of the
+    // change to one join therefore creates a StockEndcutStandard revision of the owning stock, not of the
     // join row.
     mDatalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[]{
-new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "ExtrusionStockGUID", GEN_RevisionSubType.Structure)};
+new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "ExtrusionStockGUID", GEN_RevisionSubType.StockEndcutStandard)};
 	// Deleting a join may be refused by a foreign key in the database, so callers of delete must
 	// be ready for that error.
 	mMayThrowFKErrorOnDelete = true;

@@ -12,7 +12,7 @@ namespace MideRo.DataLayer.Struct
 	[Guid("13F04EBF-82B5-4753-A91B-AF6769B25242")]
 	[ComVisible(true)]
 	[ClassInterface(ClassInterfaceType.None)]
-	[WorkShareTypeAttribute(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.MasterAllProjectWithProjectSplit)]
+	[WorkShareTypeAttribute(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.Production)]
 	public class STRUCT_ExtrusionStockLengthItemPieces :  BelviNor, ISTRUCT_ExtrusionStockLengthItemPieces
 	{
 		private int mcolExtrusionStockLengthItemPieceGUID;

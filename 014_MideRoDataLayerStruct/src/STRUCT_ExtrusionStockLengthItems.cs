@@ -12,7 +12,7 @@ namespace MideRo.DataLayer.Struct {
 
   [ClassInterface(ClassInterfaceType.None)]
   [ComVisible(true)]
-  [MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.ExtrusionStockLength)]
+  [MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.Production)]
   [Guid("AE1E5603-98F3-4984-8882-4AA87B325242")]
   public class STRUCT_ExtrusionStockLengthItems : BelviNor, ISTRUCT_ExtrusionStockLengthItems
   {

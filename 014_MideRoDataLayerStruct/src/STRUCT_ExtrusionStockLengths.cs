@@ -33,7 +33,7 @@ namespace MideRo.DataLayer.Struct
 	
 	[ComVisible(true)]
 	[MideRo.DataLayer.Gen.CatalogCompareAttribute()]
-	[MideRo.DataLayer.Gen.WorkShareTypeAttribute(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.Catalog, MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.Merge)]
+	[MideRo.DataLayer.Gen.WorkShareTypeAttribute(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.StockAttribute)]
 	[Guid("0583E66E-047D-403C-B29D-1477FFE25242")]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class STRUCT_ExtrusionStockLengths : MideRo.DataLayer.Gen.BelviNor
@@ -159,9 +159,9 @@ namespace MideRo.DataLayer.Struct
 	    	    mUpdatableColumnOrdinals.Add(mcolExtrusionStockLengthNestPriority);
 	    	
 			mcolTotalExtrusionStockLengthItems = mDataSet.Tables[0].Columns.IndexOf("TotalExtrusionStockLengthItems");
-			// The two total columns are required only at DataLevel Master or above. At lower
+			// The two total columns are required only at DataLevel Extended or above. At lower
 			// levels a missing column is allowed, and its ordinal stays -1.
-			if (DataLevel >= DataLevelEnum.Master && mcolTotalExtrusionStockLengthItems == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolTotalExtrusionStockLengthItems == -1)
 			    throw new System.Exception("Column TotalExtrusionStockLengthItems not being returned to dataset " + this.GetType().Name);
 		    // The totals go into the extended ordinals, not the updatable ones, so they are never
 		    // sent by the insert or update commands. Both commands bind only the four base
@@ -170,7 +170,7 @@ namespace MideRo.DataLayer.Struct
 	    	    mExtendedColumnOrdinals.Add(mcolTotalExtrusionStockLengthItems);
 	    	
 			mcolTotalExtrusionStockLengthItemsUsed = mDataSet.Tables[0].Columns.IndexOf("TotalExtrusionStockLengthItemsUsed");
-			if (DataLevel >= DataLevelEnum.Master && mcolTotalExtrusionStockLengthItemsUsed == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolTotalExtrusionStockLengthItemsUsed == -1)
 			    throw new System.Exception("Column TotalExtrusionStockLengthItemsUsed not being returned to dataset " + this.GetType().Name);
 		    if (!mExtendedColumnOrdinals.Contains(mcolTotalExtrusionStockLengthItemsUsed))
 	    	    mExtendedColumnOrdinals.Add(mcolTotalExtrusionStockLengthItemsUsed);
@@ -522,7 +522,7 @@ namespace MideRo.DataLayer.Struct
 		public STRUCT_ExtrusionStockLengths()
 		{
 			// Set up class default properties.
-			mMaximumDataLevel = DataLevelEnum.Master;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			// Usage information, meaning what refers to a stock length, is looked up through this
 			// procedure.
 			mUsageInfoStoredProcedureName = "STRUCT_spExtrusionStockLengthGetUsage";

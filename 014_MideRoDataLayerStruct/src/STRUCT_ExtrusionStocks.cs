@@ -5,7 +5,7 @@ namespace MideRo.DataLayer.Struct
     
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [MideRo.DataLayer.Gen.CatalogCompareAttribute()]
-    [MideRo.DataLayer.Gen.WorkShareTypeAttribute(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.Transactional, MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.Ignore_IMPORTING)]
+    [MideRo.DataLayer.Gen.WorkShareTypeAttribute(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.Stock)]
     [System.Runtime.InteropServices.GuidAttribute("910013DA-F82B-4A4E-ACEC-2E5A50025242")]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
     public class STRUCT_ExtrusionStocks : MideRo.DataLayer.Gen.BelviNor, ISTRUCT_ExtrusionStocks, MideRo.DataLayer.Gen.IGeometryComparable, IStructStock
@@ -348,19 +348,39 @@ namespace MideRo.DataLayer.Struct
         }
         
         /// <summary>
+        /// Two profile stocks are compared through their profile standards first; when those are
+        /// not the Same, that result is returned. With the Same profile the result is that of
+        /// comparing their material grades. Any other type is NotInterchangeable.
+        /// </summary>
+        public virtual MideRo.DataLayer.Gen.GEN_CompareGeometryEnum CompareGeometry(MideRo.DataLayer.Gen.IGeometryComparable other, MideRo.DataLayer.Gen.DataLayerDataSetsBase local, MideRo.DataLayer.Gen.DataLayerDataSetsBase remote)
+        {
+            if (other.GetType() != typeof(STRUCT_ExtrusionStocks))
+            {
+                return MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.NotInterchangeable;
+            }
+            STRUCT_ExtrusionStocks otherExtrusionStocks = (STRUCT_ExtrusionStocks)other;
+            MideRo.DataLayer.Gen.GEN_CompareGeometryEnum retVal = StructGeometryCompare.CompareReferenced<STRUCT_ExtrusionProfileStandards>(this.ExtrusionProfileStandardGUID, otherExtrusionStocks.ExtrusionProfileStandardGUID, local, remote);
+            if (retVal == MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Same)
+            {
+                retVal = StructGeometryCompare.CompareReferenced<MideRo.DataLayer.Gen.GEN_MaterialGrades>(this.MaterialGradeGUID, otherExtrusionStocks.MaterialGradeGUID, local, remote);
+            }
+            System.GC.KeepAlive(this);
+            return retVal;
+        }
+        
+        /// <summary>
         /// Only modified rows fire the update trigger procedure, keyed by the stock GUID and
-        /// recorded under the extrusion-stock revision subtype. Added and deleted rows do not fire
+        /// recorded under the Stock revision subtype. Added and deleted rows do not fire
         /// it.
         /// </summary>
         public STRUCT_ExtrusionStocks()
         {
             this.mDatalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[] {
-                    new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.STRUCT_spExtrusionStockTrgUpd", System.Data.DataRowState.Modified, "ExtrusionStockGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.STRUCT_ExtrusionStock)};
+                    new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.STRUCT_spExtrusionStockTrgUpd", System.Data.DataRowState.Modified, "ExtrusionStockGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.Stock)};
             this.mUsageInfoStoredProcedureName = "STRUCT_spExtrusionStockGetUsage";
-            this.mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.Max;
-            // Assigns this table to the equipment update pass. That controls when its changes are
-            // saved relative to other tables.
-            this.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.EQUIPMENT;
+            this.mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.Extended;
+            // A second update pass is allowed for rows that failed on save order.
+            this.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.DualPass;
             // Deleting a stock that is still referenced elsewhere may fail with a foreign-key
             // error, and callers should expect that.
             this.mMayThrowFKErrorOnDelete = true;

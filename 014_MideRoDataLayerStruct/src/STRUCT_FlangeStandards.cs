@@ -10,10 +10,10 @@ namespace MideRo.DataLayer.Struct
 
 
     /// <summary>
-    /// All columns are merged on import, and the class is exposed to COM under a fixed GUID, so
+    /// The class is exposed to COM under a fixed GUID, so
     /// changing that GUID breaks COM clients that are already registered.
     /// </summary>
-    [WorkShareType( WorkShareTypeAttribute.WorkShareType.PxS, WorkShareTypeAttribute.ImportOptions.MergeAllColumns )]
+    [WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard)]
     [CatalogCompare()]
     [Guid("1A5E6508-FB2B-47C4-BBE9-1E9F01525242"),
      ClassInterface(ClassInterfaceType.None),
@@ -482,13 +482,13 @@ namespace MideRo.DataLayer.Struct
                 "dbo.STRUCT_spFlangeStandardTrgUpd",
                 DataRowState.Modified,
                 "FlangeStandardGUID",
-                GEN_RevisionSubType.STRUCT_FlangeStandards
+                GEN_RevisionSubType.FlangeStandard
                 );
             mDatalayerTriggers[0] = temp60_DataLayerTrigger;
         }
-        // Saved in the parent pass, and a delete may fail on a foreign key, since other tables can
+        // A second update pass is allowed, and a delete may fail on a foreign key, since other tables can
         // refer to a flange standard.
-        mUpdatePass = UpdatePassEnum.Parent;
+        mUpdatePass = UpdatePassEnum.DualPass;
         mMayThrowFKErrorOnDelete = true;
 
       }

@@ -12,7 +12,7 @@ namespace MideRo.DataLayer.Struct {
     
     
     [Guid("2375A3E3-0D3D-4646-8DC6-9E69C6525242")]
-    [WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.TrueTeamCopy, WorkShareTypeAttribute.ImportOptions.Standard)]
+    [WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.SharedStandard)]
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
     public class STRUCT_MarkSymbolPolylineJoins : BelviNor, ISTRUCT_MarkSymbolPolylineJoins {
@@ -190,11 +190,11 @@ namespace MideRo.DataLayer.Struct {
             DataLayerTrigger[] lUPDATEtrgs_ = null;
             lUPDATEtrgs_ = new DataLayerTrigger[2];
             {
-                DataLayerTrigger t = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (DataRowState.Added | (DataRowState.Deleted | DataRowState.Modified)), "MarkSymbolGUID", GEN_RevisionSubType.PouredConcreteStructuralPart);
+                DataLayerTrigger t = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (DataRowState.Added | (DataRowState.Deleted | DataRowState.Modified)), "MarkSymbolGUID", GEN_RevisionSubType.MarkSymbolPolyline);
                 lUPDATEtrgs_[0] = t;
             }
             {
-                DataLayerTrigger t = new DataLayerTrigger("dbo.STRUCT_spMarkSymbolTrgUpd", (DataRowState.Modified), "MarkSymbolGUID", GEN_RevisionSubType.PouredConcreteStructuralPart);
+                DataLayerTrigger t = new DataLayerTrigger("dbo.STRUCT_spMarkSymbolTrgUpd", (DataRowState.Modified), "MarkSymbolGUID", GEN_RevisionSubType.MarkSymbolPolyline);
                 lUPDATEtrgs_[1] = t;
             }
             mDatalayerTriggers = lUPDATEtrgs_;

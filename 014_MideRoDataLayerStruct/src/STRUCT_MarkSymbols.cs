@@ -10,7 +10,7 @@ namespace MideRo.DataLayer.Struct
 //----------------------------------------------------------
 // STRUCT_MarkSymbols
 //----------------------------------------------------------
-[WorkShareType(WorkShareTypeAttribute.WorkShareType.User, WorkShareTypeAttribute.ImportOptions.User)]
+[WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard)]
 [Guid("C18BF2EE-4554-4FDD-B448-DFAB66925242")]
 [ClassInterface(ClassInterfaceType.None)]
 [CatalogCompare()]
@@ -154,8 +154,8 @@ public class STRUCT_MarkSymbols : BelviNor, ISTRUCT_MarkSymbols
 	{
 		mUsageInfoStoredProcedureName = "STRUCT_spMarkSymbolGetUsage";
 		// One trigger procedure is registered for modified rows, keyed on MarkSymbolGUID.
-		mDatalayerTriggers = new DataLayerTrigger[1] {new DataLayerTrigger("dbo.STRUCT_spMarkSymbolTrgUpd", DataRowState.Modified, "MarkSymbolGUID", GEN_RevisionSubType.ST_MarkSymbolUpd)};
-		mUpdatePass = UpdatePassEnum.ePass1;
+		mDatalayerTriggers = new DataLayerTrigger[1] {new DataLayerTrigger("dbo.STRUCT_spMarkSymbolTrgUpd", DataRowState.Modified, "MarkSymbolGUID", GEN_RevisionSubType.MarkSymbol)};
+		mUpdatePass = UpdatePassEnum.SinglePass;
 		// This flag marks that deleting a symbol may fail with a foreign key error.
 		mMayThrowFKErrorOnDelete = true;
 	}

@@ -38,7 +38,7 @@ namespace MideRo.DataLayer.Struct
 	[System.Runtime.InteropServices.ClassInterface( ClassInterfaceType.None )]
 	[System.Runtime.InteropServices.Guid( "9847798F-BE3D-4347-8C44-C2ECA1325242" )]
 	[CatalogCompare]
-	[WorkShareType(WorkShareTypeAttribute.WorkShareType.MultiUser, WorkShareTypeAttribute.ImportOptions.Full)]
+	[WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard)]
 	[System.Runtime.InteropServices.ComVisible(true)]
 	public class STRUCT_MarklineStyleMarklineTypeJoins : MideRo.DataLayer.Gen.BelviNor,
 	ISTRUCT_MarklineStyleMarklineTypeJoins, ISCDataSet, IBelviNor, IGeometryComparable
@@ -162,6 +162,21 @@ namespace MideRo.DataLayer.Struct
 			MergeDataset( ds.DataSet, method );
 			GC.KeepAlive( this );
 		}
+
+		/// <summary>
+		/// Two links are the Same when they name the same markline type, else Interchangeable. Any
+		/// other type is NotInterchangeable.
+		/// </summary>
+		public virtual GEN_CompareGeometryEnum CompareGeometry( IGeometryComparable other, DataLayerDataSetsBase local, DataLayerDataSetsBase remote )
+		{
+			if( other.GetType() != typeof( STRUCT_MarklineStyleMarklineTypeJoins ) )
+				return GEN_CompareGeometryEnum.NotInterchangeable;
+			STRUCT_MarklineStyleMarklineTypeJoins otherJoins = (STRUCT_MarklineStyleMarklineTypeJoins)other;
+			GC.KeepAlive( this );
+			if( MarklineTypeID == otherJoins.MarklineTypeID )
+				return GEN_CompareGeometryEnum.Same;
+			return GEN_CompareGeometryEnum.Interchangeable;
+		}
 		#endregion
 
 		#region Constructors and Destructors
@@ -172,9 +187,9 @@ namespace MideRo.DataLayer.Struct
 			mDatalayerTriggers = new DataLayerTrigger[]
 			{
 				// apply revision when a row has been added, deleted, or modified.
-				new DataLayerTrigger( "dbo.GEN_spRevisionableObjectCreateRevisionsTrg",  DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "MarklineStyleGUID", GEN_RevisionSubType.STRUCT_MarklineStyles ),            
+				new DataLayerTrigger( "dbo.GEN_spRevisionableObjectCreateRevisionsTrg",  DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "MarklineStyleGUID", GEN_RevisionSubType.MarklineStyle ),            
 
-				new DataLayerTrigger( "dbo.STRUCT_spMarklineStyleMarklineTypeJoinTrgUpd",  DataRowState.Modified, "MarklineStyleMarklineTypeJoinGUID", GEN_RevisionSubType.STRUCT_MarklineStyles ),
+				new DataLayerTrigger( "dbo.STRUCT_spMarklineStyleMarklineTypeJoinTrgUpd",  DataRowState.Modified, "MarklineStyleMarklineTypeJoinGUID", GEN_RevisionSubType.MarklineStyleType ),
 			};
 
 			// Deleting a link may be refused by a foreign key in the database, so callers must

@@ -10,10 +10,9 @@ namespace MideRo.DataLayer.Struct
 {
 	/// <summary>
 	/// COM-visible with no generated class interface, so COM clients work only through
-	/// ISTRUCT_MarklineStyles. The share attributes make imports update existing rows that match by
-	/// reference.
+	/// ISTRUCT_MarklineStyles.
 	/// </summary>
-	[ClassInterface(ClassInterfaceType.None), Guid("67D503AD-9089-41B0-AD76-A2D730525242"), ComVisible(true), WorkShareType(WorkShareTypeAttribute.WorkShareType.Reference, WorkShareTypeAttribute.ImportOptions.UpdateExisting), CatalogCompareAttribute]
+	[ClassInterface(ClassInterfaceType.None), Guid("67D503AD-9089-41B0-AD76-A2D730525242"), ComVisible(true), WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard), CatalogCompareAttribute]
 	public class STRUCT_MarklineStyles : BelviNor, ISTRUCT_MarklineStyles
 	{
 		/// <summary>
@@ -72,13 +71,13 @@ namespace MideRo.DataLayer.Struct
 			// The trigger procedure runs only for rows in the Modified state and is keyed by
 			// MarklineStyleGUID. Added and deleted rows do not fire it. The revision subtype tags
 			// the change as a markline style change.
-			DataLayerTrigger trigger = new DataLayerTrigger("dbo.STRUCT_spMarklineStyleTrgUpd", DataRowState.Modified, "MarklineStyleGUID", GEN_RevisionSubType.MarklineStyles);
+			DataLayerTrigger trigger = new DataLayerTrigger("dbo.STRUCT_spMarklineStyleTrgUpd", DataRowState.Modified, "MarklineStyleGUID", GEN_RevisionSubType.MarklineStyle);
 			mDatalayerTriggers[0] = trigger;
 			// Extended is the highest level this dataset can load. That is the level at which the
 			// break-for-symbol columns are expected in GetOrdinals.
 			this.mMaximumDataLevel = DataLevelEnum.Extended;
-			// Saves run in the second update pass, after datasets saved in the first pass.
-			this.mUpdatePass = UpdatePassEnum.Second;
+			// A second update pass is allowed for rows that failed on save order.
+			this.mUpdatePass = UpdatePassEnum.DualPass;
 			// A delete can fail with a foreign key error. Other rows reference a style through its
 			// key, so the caller must be ready for that failure.
 			this.mMayThrowFKErrorOnDelete = true;	}
@@ -1119,7 +1118,7 @@ namespace MideRo.DataLayer.Struct
 		/// Populates the Assemblies, sorted by MarklineStyleGUID.
 		/// </summary>
 		/// <returns>The number of rows.</returns>
-		public virtual int FillFromAssemblies(Guid[] pks, int size, GEN_AssemblyOptions AssemblyOptionID) {return this.FillFromAssemblies((IEnumerable<Guid>)pks, GEN_AssemblyOptions._refAssdInThisAssy);}
+		public virtual int FillFromAssemblies(Guid[] pks, int size, GEN_AssemblyOptions AssemblyOptionID) {return this.FillFromAssemblies((IEnumerable<Guid>)pks, AssemblyOptionID);}
 
 		/// <summary>
 		/// Populates the Assemblies, sorted by MarklineStyleGUID.

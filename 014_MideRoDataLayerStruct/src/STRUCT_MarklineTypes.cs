@@ -30,7 +30,7 @@ namespace MideRo.DataLayer.Struct
 	//------------------------------------------------------------------------
 	[System.Runtime.InteropServices.ClassInterface( ClassInterfaceType.None )]
 	[System.Runtime.InteropServices.Guid( "ED71676E-2A55-447E-ABC1-7341C2225242" )]
-	[WorkShareType(WorkShareTypeAttribute.WorkShareType.Static)]
+	[WorkShareType(WorkShareTypeAttribute.WorkShareType.Lookup)]
 	[System.Runtime.InteropServices.ComVisible(true)]
 	public class STRUCT_MarklineTypes : MideRo.DataLayer.Gen.SCDataSet,
 	ISTRUCT_MarklineTypes, ISCDataSet

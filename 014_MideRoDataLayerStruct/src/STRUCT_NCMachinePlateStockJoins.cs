@@ -13,7 +13,7 @@ namespace MideRo.DataLayer.Struct
 	Guid("B8359888-1F09-4B4F-837C-397430D25242"),
 	ComVisible(true),
 	CatalogCompare(),
-	WorkShareType(WorkShareTypeAttribute.WorkShareType.Inherited, WorkShareTypeAttribute.ImportOptions.Leave),
+	WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute),
 	]
 	public class STRUCT_NCMachinePlateStockJoins : 
 		BelviNor, 
@@ -137,7 +137,7 @@ namespace MideRo.DataLayer.Struct
 			mColNCMachineName = mDataSet.Tables[0].Columns.IndexOf("NCMachineName");
 			// NCMachineName is only required at the extended data level; at lower levels it may be
 			// missing and its ordinal stays -1.
-			if ((this.DataLevel >= DataLevelEnum.eExtended) && (mColNCMachineName == -1))
+			if ((this.DataLevel >= DataLevelEnum.Extended) && (mColNCMachineName == -1))
 				throw new Exception("Column NCMachineName not being returned to dataset " + this.GetType().Name);
 			// The ordinal is recorded as extended even when it is -1, which happens only below the
 			// extended level.
@@ -189,12 +189,12 @@ namespace MideRo.DataLayer.Struct
 		{
 			// Any added, deleted or modified row fires the revision trigger keyed on
 			// NCMachineGUID, so edits to these settings create revisions for the owning machine
-			// under the cut-machine-settings subtype.
+			// under the StockNCMachine subtype.
 			mDatalayerTriggers = new DataLayerTrigger[1] {
-				new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "NCMachineGUID", GEN_RevisionSubType.eCutMachineSettings)
+				new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "NCMachineGUID", GEN_RevisionSubType.StockNCMachine)
 			};
 			// The extended level, which adds NCMachineName, is the highest this set supports.
-			mMaximumDataLevel = DataLevelEnum.eExtended;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			// Marks that deleting a row may fail on a foreign-key reference elsewhere.
 			mMayThrowFKErrorOnDelete = true;
 		}

@@ -10,7 +10,7 @@ namespace MideRo.DataLayer.Struct
 	/// <summary>
 	/// DataSet with Column and DataRow accessor properties for Microsoft .NET Framework clients.
 	/// </summary>
-	[WorkShareType(WorkShareTypeAttribute.WorkShareType.CopyLatest, WorkShareTypeAttribute.ImportOptions.MigrateCatalogWorkSharing)]
+	[WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard)]
 	[Guid("C41F9237-9B42-453F-B896-DD8B2D225242"), 
 		ComVisible(true), ClassInterface(ClassInterfaceType.None)
 	]
@@ -31,8 +31,8 @@ namespace MideRo.DataLayer.Struct
 			// The constructor only sets base-class switches; the commands themselves are built
 			// later in GetDataAdapter.
 			mUsageInfoStoredProcedureName = "STRUCT_spNCMachineGetUsage";
-			// Rows from this set are written in the second update pass rather than the first.
-			mUpdatePass = BelviNor.UpdatePassEnum.Second;
+			// A second update pass is allowed for rows that failed on save order.
+			mUpdatePass = BelviNor.UpdatePassEnum.DualPass;
 			// A delete can fail on a foreign key, so callers of delete must be ready for that
 			// error.
 			mMayThrowFKErrorOnDelete = true;

@@ -5,6 +5,9 @@ using MideRo.DataLayer.Gen;
 using MideRo.DataLayer.Geom;
 namespace MideRo.DataLayer.Struct
 {
+	// Short stub of ISTRUCT_OrientationIconSettings: the full interface in ISTRUCT_OrientationIconSettings.cs
+	// is the one built. ORIENTATION_ICON_STUB is never defined.
+#if ORIENTATION_ICON_STUB
 	[Guid("50E6808F-4941-4E65-A5D0-B538E5325242")]
 	[ComVisible(true)]
 	[WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.DirectlyAuthored)]
@@ -223,11 +226,12 @@ namespace MideRo.DataLayer.Struct
 		void MergeDataset(STRUCT_OrientationIconSettings ds, RefreshMethod method);
 		#endregion methods
 	}
+#endif
 	
 	[Guid("50E6808F-4941-4E65-A5D0-B538E5325242")]
 	[ComVisible(true)]
 	[ClassInterface(ClassInterfaceType.None)]
-	[WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.DirectlyAuthored)]
+	[WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.SharedStandard)]
 	public class STRUCT_OrientationIconSettings: BelviNor, ISTRUCT_OrientationIconSettings
 	{
 		#region constructors
@@ -627,11 +631,17 @@ namespace MideRo.DataLayer.Struct
 		}
 		
 		/// <summary>
-		/// Write-only: the enum is stored as its byte value, matching the byte parameter in the
-		/// procedures.
+		/// The enum is stored as its byte value, matching the byte parameter in the procedures.
 		/// </summary>
 		public virtual GEN_ArrowStyle ArrowStyleID
 		{
+			get
+			{
+				GEN_ArrowStyle retVal;
+				retVal =(GEN_ArrowStyle)(byte)this.GetColumnValue(this.mcolArrowStyleID);
+				return retVal;
+			}
+			
 			set
 			{
 			   this.SetColumnValue(this.mcolArrowStyleID, (byte)value);
@@ -1107,10 +1117,17 @@ namespace MideRo.DataLayer.Struct
 		}
 		
 		/// <summary>
-		/// Write-only; stored as a byte to match the NCProcessID procedure parameter.
+		/// Stored as a byte to match the NCProcessID procedure parameter.
 		/// </summary>
 		public virtual GEN_NCProcess NCProcessID
 		{
+			get
+			{
+				GEN_NCProcess retVal;
+				retVal =(GEN_NCProcess)(byte)this.GetColumnValue(this.mcolNCProcessID);
+				return retVal;
+			}
+			
 			set
 			{
 			   this.SetColumnValue(this.mcolNCProcessID, (byte)value);
@@ -1134,10 +1151,17 @@ namespace MideRo.DataLayer.Struct
 		}
 		
 		/// <summary>
-		/// Write-only; stored as a byte, the same as NCProcessID.
+		/// Stored as a byte, the same as NCProcessID.
 		/// </summary>
 		public virtual GEN_NCProcess TextNCProcessID
 		{
+			get
+			{
+				GEN_NCProcess retVal;
+				retVal =(GEN_NCProcess)(byte)this.GetColumnValue(this.mcolTextNCProcessID);
+				return retVal;
+			}
+			
 			set
 			{
 			   this.SetColumnValue(this.mcolTextNCProcessID, (byte)value);

@@ -16,7 +16,7 @@ namespace MideRo.DataLayer.Struct
 	[	ComVisible(true)  ,
 		Guid("2E5B0FE1-91C9-4E04-ADC5-330E27A25242"),
 		ClassInterface(ClassInterfaceType.None),
-		WorkShareType(ObjectInheritanceRights=WorkShareTypeAttribute.WorkShareType.LocalObjectInheritFromRemote)
+		WorkShareType(WorkShareTypeAttribute.WorkShareType.Lookup)
 	]
 	public class STRUCT_PartSides : MideRo.DataLayer.Gen.SCDataSet, ISTRUCT_PartSides
 	{

@@ -20,7 +20,7 @@ namespace MideRo.DataLayer.Struct
 
 
     [CatalogCompare()]
-    [WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.ShareProjectSetup, MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.ReplaceOnly)]
+    [WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.SharedStandard)]
     public class STRUCT_PiecemarkStylePiecemarkTypeJoins : MideRo.DataLayer.Gen.BelviNor, ISTRUCT_PiecemarkStylePiecemarkTypeJoins
     {
         #region private members and constructor
@@ -189,14 +189,14 @@ namespace MideRo.DataLayer.Struct
             trg = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
                                         System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified,
                                         "PiecemarkStyleGUID",
-                                        GEN_RevisionSubType.Struct_PiecemarkStyle);
+                                        GEN_RevisionSubType.PiecemarkStyle);
             mDatalayerTriggers[0] = trg;
 
 
             trg = new DataLayerTrigger("dbo.STRUCT_spPiecemarkStylePiecemarkTypeJoinTrgUpd",
                                          System.Data.DataRowState.Modified,
                                          "PiecemarkStylePiecemarkTypeJoinGUID",
-                                         GEN_RevisionSubType.Struct_PiecemarkStyle);
+                                         GEN_RevisionSubType.PiecemarkStyle);
             mDatalayerTriggers[1] = trg;
 
             // Deleting a row can hit a foreign key reference, so callers must expect that error.

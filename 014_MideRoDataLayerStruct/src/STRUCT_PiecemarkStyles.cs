@@ -10,17 +10,14 @@ using MideRo.DataLayer.Geom;
 namespace MideRo.DataLayer.Struct
 {
 	/// <summary>
-	/// COM-visible with a fixed GUID. The WorkShareType flags make rows import by merging,
-	/// overwriting only rows that have not been changed.
+	/// COM-visible with a fixed GUID.
 	/// </summary>
 	[	ComVisible(true)  ,
 		Guid("E0F2A62B-8B93-4FB1-A9E0-1480CA225242"),
 		ClassInterface(ClassInterfaceType.None),		
 		CatalogCompare,
 		
-		WorkShareType(ObjectInheritanceRights=WorkShareTypeAttribute.WorkShareType.Figure |
-			WorkShareTypeAttribute.WorkShareType.WorkShareSingle,
-			Import=WorkShareTypeAttribute.ImportOptions.MergeOverwriteUnchangedRows)
+		WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard)
 		]
 	public class STRUCT_PiecemarkStyles : MideRo.DataLayer.Gen.BelviNor, ISTRUCT_PiecemarkStyles
 	{
@@ -281,8 +278,8 @@ namespace MideRo.DataLayer.Struct
 			// PiecemarkStyleGUID. The revision subtype is Piecemark.
 			mDatalayerTriggers = new DataLayerTrigger[1] { new DataLayerTrigger("dbo.STRUCT_spPiecemarkStyleTrgUpd", DataRowState.Modified, "PiecemarkStyleGUID", GEN_RevisionSubType.Piecemark) };
 
-			// Updates run in the primary-key pass.
-			mUpdatePass = UpdatePassEnum.PrimaryKeyPass;
+			// Updates run in a single pass.
+			mUpdatePass = UpdatePassEnum.SinglePass;
 
 			// A style still in use may fail to delete on a foreign key. This flag lets that error
 			// be expected, not treated as unexpected.

@@ -8,14 +8,14 @@ using MideRo.DataLayer.Gen;
 namespace MideRo.DataLayer.Struct
 {
     /// <summary>
-    /// Read-only, COM-visible list of piecemark types and their names, marked as a ReadOnlyTable
+    /// Read-only, COM-visible list of piecemark types and their names, marked as a Lookup table
     /// for work sharing.
     /// </summary>
     [Guid("890FA925-6AC8-4A9F-9FE5-6FA918425242")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
 
-    [WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.ReadOnlyTable)]
+    [WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.Lookup)]
     public class STRUCT_PiecemarkTypes : MideRo.DataLayer.Gen.SCDataSet, ISTRUCT_PiecemarkTypes
     {
         #region private members and constructor

@@ -8,7 +8,7 @@ using MideRo.DataLayer.Gen;
 namespace MideRo.DataLayer.Struct
 {
 	[Guid("67A75960-7D0A-4137-9B58-F68791125242")]
-	[WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.AIA_ComponentType_PlatePartGreenStandard, WorkShareTypeAttribute.ImportOptions.AIA_Import)]
+	[WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.SharedStandard)]
 	[CatalogCompareAttribute()]
 	[ClassInterface(ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.ComVisible(true)]
@@ -161,6 +161,30 @@ namespace MideRo.DataLayer.Struct
 			GC.KeepAlive(this); 
 		}
 
+		/// <summary>
+		/// Two green standards are Interchangeable when their green widths differ (per
+		/// CompareDoubles). With equal widths the result is that of comparing the markline type
+		/// links they use. Any other type is NotInterchangeable.
+		/// </summary>
+		public virtual GEN_CompareGeometryEnum CompareGeometry(IGeometryComparable other, DataLayerDataSetsBase local, DataLayerDataSetsBase remote)
+		{
+			if (other.GetType() != typeof(STRUCT_PlatePartGreenStandards))
+				return GEN_CompareGeometryEnum.NotInterchangeable;
+			STRUCT_PlatePartGreenStandards otherStandards = (STRUCT_PlatePartGreenStandards)other;
+			// Both sides are read in one length unit; SIZE has no factor, so mm is used instead.
+			if (this.LengthConversionUnit == GEN_LengthUnit.SIZE)
+				this.LengthConversionUnit = GEN_LengthUnit.MM;
+			otherStandards.LengthConversionUnit = this.LengthConversionUnit;
+			if (Utilities.CompareDoubles(this.PlatePartGreenWidth, otherStandards.PlatePartGreenWidth) != 0)
+			{
+				GC.KeepAlive(this);
+				return GEN_CompareGeometryEnum.Interchangeable;
+			}
+			GEN_CompareGeometryEnum retVal = StructGeometryCompare.CompareReferenced<STRUCT_MarklineStyleMarklineTypeJoins>(this.MarklineStyleMarklineTypeJoinGUID, otherStandards.MarklineStyleMarklineTypeJoinGUID, local, remote);
+			GC.KeepAlive(this);
+			return retVal;
+		}
+
 		public STRUCT_PlatePartGreenStandards() 
 		{
 			mUsageInfoStoredProcedureName = "STRUCT_spPlatePartGreenStandardGetUsage";
@@ -171,13 +195,13 @@ namespace MideRo.DataLayer.Struct
 			DataLayerTrigger aTrigger;
 			aTrigger = new DataLayerTrigger("dbo.STRUCT_spPlatePartGreenStandardTrgUpd",
 				DataRowState.Modified, "PlatePartGreenStandardGUID",
-			 	MideRo.DataLayer.Gen.GEN_RevisionSubType.Plate_Part_Green_Standard_Name_Modified);
+			 	MideRo.DataLayer.Gen.GEN_RevisionSubType.GreenStandard);
 			Triggers[0] = aTrigger;
 			mDatalayerTriggers = Triggers;
 
 			this.mMayThrowFKErrorOnDelete= true;
 
-			this.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.PKAssignOrValidate;
+			this.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.SinglePass;
 		}
 
 		//Properties
@@ -320,7 +344,7 @@ namespace MideRo.DataLayer.Struct
 	public interface ISTRUCT_PlatePartGreenStandards : MideRo.DataLayer.Gen.IBelviNor, MideRo.DataLayer.Gen.IGeometryComparable, IStructPartGreenStandard
 	{
 		#region Properties and methods
-		MideRo.DataLayer.Gen.SCDataSet _GetReadOnlyView();
+		MideRo.DataLayer.Gen.ISCDataSet _GetReadOnlyView();
 		ISTRUCT_PlatePartGreenStandards GetReadOnlyView();
 		void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds, bool NewPK);
 		void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds);

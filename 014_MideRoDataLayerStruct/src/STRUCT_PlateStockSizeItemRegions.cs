@@ -10,7 +10,7 @@ namespace MideRo.DataLayer.Struct
 
 [ClassInterface(ClassInterfaceType.None)]
 [Guid(("9B26861B-377E-4E39-9884-890F12025242"))]
-	[WorkShareType(WorkShareTypeAttribute.WorkShareType.RevisionableObject)]
+	[WorkShareType(WorkShareTypeAttribute.WorkShareType.Production)]
 	[ComVisible(true)]
 	public class STRUCT_PlateStockSizeItemRegions : MideRo.DataLayer.Gen.BelviNor, ISTRUCT_PlateStockSizeItemRegions
 {
@@ -111,25 +111,25 @@ public override void GetDataAdapter()
 				mUpdatableColumnOrdinals.Add(mcolPlateStockSizeItemRegionParentRegionGUID);
 			mcolPlateStockSizeGUID = mDataSet.Tables[0].Columns.IndexOf("PlateStockSizeGUID");
 			// PlateStockSizeGUID, IsUsed, PlateStockGUID and the heat number are extended columns.
-			// They are required only at DataLevel Standard or above, they are never bound to the
+			// They are required only at DataLevel Extended or above, they are never bound to the
 			// insert or update procedures, and so changes to them are not saved through this
 			// class.
-			if (this.DataLevel >= DataLevelEnum.Standard && mcolPlateStockSizeGUID == -1)
+			if (this.DataLevel >= DataLevelEnum.Extended && mcolPlateStockSizeGUID == -1)
 				throw new Exception("Column PlateStockSizeGUID not being returned to dataset " + this.GetType().Name);
 			else if (!mExtendedColumnOrdinals.Contains(mcolPlateStockSizeGUID))
 				mExtendedColumnOrdinals.Add(mcolPlateStockSizeGUID);
 			mcolIsUsed = mDataSet.Tables[0].Columns.IndexOf("IsUsed");
-			if (this.DataLevel >= DataLevelEnum.Standard && mcolIsUsed == -1)
+			if (this.DataLevel >= DataLevelEnum.Extended && mcolIsUsed == -1)
 				throw new Exception("Column IsUsed not being returned to dataset " + this.GetType().Name);
 			else if (!mExtendedColumnOrdinals.Contains(mcolIsUsed))
 				mExtendedColumnOrdinals.Add(mcolIsUsed);
 			mcolPlateStockGUID = mDataSet.Tables[0].Columns.IndexOf("PlateStockGUID");
-			if (this.DataLevel >= DataLevelEnum.Standard && mcolPlateStockGUID == -1)
+			if (this.DataLevel >= DataLevelEnum.Extended && mcolPlateStockGUID == -1)
 				throw new Exception("Column PlateStockGUID not being returned to dataset " + this.GetType().Name);
 			else if (!mExtendedColumnOrdinals.Contains(mcolPlateStockGUID))
 				mExtendedColumnOrdinals.Add(mcolPlateStockGUID);
 			mcolPlateStockSizeItemHeatNumber = mDataSet.Tables[0].Columns.IndexOf("PlateStockSizeItemHeatNumber");
-			if (this.DataLevel >= DataLevelEnum.Standard && mcolPlateStockSizeItemHeatNumber == -1)
+			if (this.DataLevel >= DataLevelEnum.Extended && mcolPlateStockSizeItemHeatNumber == -1)
 				throw new Exception("Column PlateStockSizeItemHeatNumber not being returned to dataset " + this.GetType().Name);
 			else if (!mExtendedColumnOrdinals.Contains(mcolPlateStockSizeItemHeatNumber))
 				mExtendedColumnOrdinals.Add(mcolPlateStockSizeItemHeatNumber);
@@ -198,15 +198,15 @@ public override void GetDataAdapter()
 			// parent item, not a separate history for the region.
 			mDatalayerTriggers = new DataLayerTrigger[1] 
 			{
-				new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "PlateStockSizeItemGUID", GEN_RevisionSubType.PlateStockSizeItemGUID)
+				new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "PlateStockSizeItemGUID", GEN_RevisionSubType.Stock)
 			};
 			// Default settings for standard behaviors
 			mUsageInfoStoredProcedureName = "STRUCT_spPlateStockSizeItemRegionGetUsage";
-			// Standard is the highest level this class loads, which is also the level at which the
+			// Extended is the highest level this class loads, which is also the level at which the
 			// extended columns become mandatory.
-			mMaximumDataLevel = DataLevelEnum.Standard;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			// All changes are written in a single update pass.
-			mUpdatePass = UpdatePassEnum.OneUpdate;
+			mUpdatePass = UpdatePassEnum.SinglePass;
 			// Deleting a region can fail on a foreign key, for example while another region still
 			// names it as its parent region.
 			mMayThrowFKErrorOnDelete = true;

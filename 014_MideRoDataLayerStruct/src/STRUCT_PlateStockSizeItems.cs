@@ -21,7 +21,7 @@ namespace MideRo.DataLayer.Struct
 	/// stock sizes from the custom plate size or the clicking the details button next 
 	/// to the Size drop down in this dataset.
 	/// </summary>
-	[ComVisible(true), WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.None),
+	[ComVisible(true), WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.Production),
 		ClassInterface(ClassInterfaceType.None), Guid("561FBFF3-947E-4899-B78C-804569225242")]
 	public class STRUCT_PlateStockSizeItems : BelviNor , ISTRUCT_PlateStockSizeItems {
 		/// <summary>

@@ -17,7 +17,7 @@ namespace MideRo.DataLayer.Struct
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    [WorkShareType(WorkShareTypeAttribute.WorkShareType.ServerWorkingData, WorkShareTypeAttribute.ImportOptions.DeleteThenInsert)]
+    [WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute)]
     [CatalogCompare]
     [Guid("DCB4701F-92CF-445D-8F7A-6C2123525242")]
     public class STRUCT_PlateStockSizes : MideRo.DataLayer.Gen.BelviNor, ISTRUCT_PlateStockSizes
@@ -366,7 +366,7 @@ namespace MideRo.DataLayer.Struct
         public STRUCT_PlateStockSizes()
         {
             // Initialize the maximum data level
-            mMaximumDataLevel = DataLayer.Gen.DataLevelEnum.DataLevel1;
+            mMaximumDataLevel = DataLayer.Gen.DataLevelEnum.Extended;
 
             mUsageInfoStoredProcedureName = "STRUCT_spPlateStockSizeGetUsage";
             // Deleting a size that is still referenced elsewhere can fail on a foreign key. The

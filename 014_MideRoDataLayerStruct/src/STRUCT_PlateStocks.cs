@@ -11,7 +11,7 @@ using MideRo.DataLayer.Gen;
 	[Guid("7F1127AC-DEDB-4644-902F-DEE654925242")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComVisible(true)]
-	[WorkShareType(WorkShareTypeAttribute.WorkShareType.PartCatalog, WorkShareTypeAttribute.ImportOptions.EXPORTIMPORT)]
+	[WorkShareType(WorkShareTypeAttribute.WorkShareType.Stock)]
 	public class STRUCT_PlateStocks 
 		: MideRo.DataLayer.Gen.BelviNor, MideRo.DataLayer.Struct.ISTRUCT_PlateStocks, IStructStock , ISCDataSet , IBelviNor ,  IGeometryComparable 
 	{
@@ -240,18 +240,39 @@ using MideRo.DataLayer.Gen;
 			GC.KeepAlive(this);
 		}
 		//_MERGESET_END_
+		/// <summary>
+		/// Two plate stocks are Interchangeable when their thicknesses differ (per CompareDoubles).
+		/// With equal thicknesses the result is that of comparing their material grades. Any other
+		/// type is NotInterchangeable.
+		/// </summary>
+		public virtual GEN_CompareGeometryEnum CompareGeometry(IGeometryComparable other, DataLayerDataSetsBase local, DataLayerDataSetsBase remote) {
+			if (other.GetType() != typeof(STRUCT_PlateStocks))
+				return GEN_CompareGeometryEnum.NotInterchangeable;
+			STRUCT_PlateStocks otherPlateStocks = (STRUCT_PlateStocks)other;
+			// Both sides are read in one length unit; SIZE has no factor, so mm is used instead.
+			if (this.LengthConversionUnit == GEN_LengthUnit.SIZE)
+				this.LengthConversionUnit = GEN_LengthUnit.MM;
+			otherPlateStocks.LengthConversionUnit = this.LengthConversionUnit;
+			if (Utilities.CompareDoubles(this.PlateStockThickness, otherPlateStocks.PlateStockThickness) != 0) {
+				GC.KeepAlive(this);
+				return GEN_CompareGeometryEnum.Interchangeable;
+			}
+			GEN_CompareGeometryEnum retVal = StructGeometryCompare.CompareReferenced<GEN_MaterialGrades>(this.MaterialGradeGUID, otherPlateStocks.MaterialGradeGUID, local, remote);
+			GC.KeepAlive(this);
+			return retVal;
+		}
 		public STRUCT_PlateStocks() : base() {
 			this.mUsageInfoStoredProcedureName = "STRUCT_spPlateStockGetUsage";
 			// The trigger fires only for modified rows. It is keyed on PlateStockGUID and marks
-			// the change as a part size revision.
+			// the change as a Stock revision.
 			this.mDatalayerTriggers = new DataLayerTrigger[] {
-				new DataLayerTrigger("dbo.STRUCT_spPlateStockTrgUpd", DataRowState.Modified, "PlateStockGUID", GEN_RevisionSubType.PartSizeChange)
+				new DataLayerTrigger("dbo.STRUCT_spPlateStockTrgUpd", DataRowState.Modified, "PlateStockGUID", GEN_RevisionSubType.Stock)
 			};
 			// The extended level is the highest allowed. It is the level that makes GetOrdinals
 			// demand the name and density columns.
 			this.mMaximumDataLevel = DataLevelEnum.Extended;
-			// These rows are saved in the second update pass.
-			this.mUpdatePass = UpdatePassEnum.Pass2;
+			// A second update pass is allowed for rows that failed on save order.
+			this.mUpdatePass = UpdatePassEnum.DualPass;
 			// A delete may be refused by the database when other rows still reference the stock,
 			// so callers must expect a foreign key error.
 			this.mMayThrowFKErrorOnDelete = true;

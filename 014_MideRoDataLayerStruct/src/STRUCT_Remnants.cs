@@ -90,7 +90,7 @@ namespace MideRo.DataLayer.Struct
 	[Guid("61630EFD-2FF6-42AA-A3B5-2336A7C25242")]
 	[ComVisible(true)]
 	[ClassInterface(ClassInterfaceType.None)]
-	[WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.mData_And_OrdAndType)]
+	[WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.Production)]
 	public class STRUCT_Remnants: BelviNor, ISTRUCT_Remnants {
 		private int mcolRemnantGUID;
 		private int mcolRemnantName;

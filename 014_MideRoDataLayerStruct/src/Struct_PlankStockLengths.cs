@@ -15,7 +15,7 @@ namespace MideRo.DataLayer.Struct
 	/// <summary>
 	/// DataSet representing a record in the STRUCT_PlankStockLengths table.
 	/// </summary>
-	[WorkShareType(WorkShareTypeAttribute.WorkShareType.Regular, WorkShareTypeAttribute.ImportOptions.Low)]
+	[WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute)]
 	[ComVisible(true), Guid("1E9B211B-5A4D-4576-8C0C-73C611525242"), ClassInterface(ClassInterfaceType.None)]
 	[CatalogCompare]
 	public class STRUCT_PlankStockLengths : BelviNor, ISTRUCT_PlankStockLengths
