@@ -8,7 +8,7 @@ using BRASATEC.GenesisConnector.Base.Components.Pipes;
 using BRASATEC.GenesisConnector.Base.Components.Stocks;
 using BRASATEC.GenesisConnector.Base.Components.Stocks.Structure;
 using BRASATEC.GenesisConnector.Base.Enums;
-using BRASATEC.Utilities.DataLayer;
+using BRASATEC.DataLayer;
 
 namespace BRASATEC.GenesisConnector.Base;
 
@@ -19,7 +19,7 @@ namespace BRASATEC.GenesisConnector.Base;
 internal interface IDataServiceInternal : IDataService
 {
 	// Communication between internal method calls
-	IGenesisDataLayerDataSets DataSetFactory { get; set; }
+	IDataLayerDataSets DataSetFactory { get; set; }
 
 	/// <summary>
 	/// Returns false when the drawings could not be read; the out value is only meaningful on true.

@@ -1,5 +1,5 @@
 using System.ComponentModel;
-using BRASATEC.Utilities.DataLayer;
+using BRASATEC.DataLayer;
 
 namespace BRASATEC.GenesisConnector.Base;
 
@@ -15,126 +15,126 @@ public interface ILoadMethods
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadUserAndOffsetConstructionLineData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadUserAndOffsetConstructionLineData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Loads the hull trace construction line data.
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadHullTraceConstructionLineData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadHullTraceConstructionLineData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Loads the planar group plane construction line data.
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadPlanarGroupPlaneConstructionLineData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadPlanarGroupPlaneConstructionLineData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Loads the plate data.
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadPlateData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadPlateData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Loads the plate stock data.
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadPlateStockData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadPlateStockData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Loads the planar group drawing data.
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadPlanarGroupDrawingData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadPlanarGroupDrawingData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Loads the system model drawing data.
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadSystemModelDrawingData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadSystemModelDrawingData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Loads the stiffener data.
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadStiffenerData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadStiffenerData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Loads the attached data.
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadAttachedData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadAttachedData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Loads the faceplate data.
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadFaceplateData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadFaceplateData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Loads the twisted stiffener data.
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadTwistedStiffenerData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadTwistedStiffenerData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Loads the profile stock data.
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadProfileStockData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadProfileStockData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Loads the pipe bent data.
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadPipeBentData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadPipeBentData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Loads the pipe valve data.
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadPipeValveData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadPipeValveData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Loads the equipment data.
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadEquipmentData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadEquipmentData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Loads the equipment stock data.
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadEquipmentStockData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadEquipmentStockData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Loads the pipe stock data.
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadPipeStockData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadPipeStockData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Loads the pipe valve stock data.
 	/// </summary>
 	/// <param name="datasetFactory">The dataset factory.</param>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	void LoadPipeValveStockData(IGenesisDataLayerDataSets datasetFactory);
+	void LoadPipeValveStockData(IDataLayerDataSets datasetFactory);
 
 	/// <summary>
 	/// Validates the load.

@@ -1,3 +1,4 @@
+using BRASATEC.GenesisConnector.Base.Components;
 using BRASATEC.GenesisConnector.Base.Components.Drawings;
 using BRASATEC.GenesisConnector.Base;
 using BRASATEC.GenesisConnector.Base.Components.Equipment;

@@ -84,21 +84,21 @@ namespace BRASATEC.GenesisConnector.Base.Enums
       /// <summary>
       /// Gets the Structure (Detail) Unassigned Human friendly rank level string.
       /// </summary>
-      public static string UnassignedStructure => RankLevelsHumanFriendly[(int)GEN_RankLevel.UnSpooledStructure];
+      public static string UnassignedStructure => RankLevelsHumanFriendly[(int)GEN_RankLevel.UnassignedStructure];
 
       /// <summary>
       /// Gets the Piping System Unspooled Human friendly rank level string.
       /// </summary>
-      public static string UnspooledPipe => RankLevelsHumanFriendly[(int)GEN_RankLevel.UnSpooledPipe];
+      public static string UnspooledPipe => RankLevelsHumanFriendly[(int)GEN_RankLevel.UnspooledPipe];
 
       /// <summary>
       /// Gets the System Unassigned Human friendly rank level string.
       /// </summary>
-      public static string UnassignedPipe => RankLevelsHumanFriendly[(int)GEN_RankLevel.UnAssignedPipe];
+      public static string UnassignedPipe => RankLevelsHumanFriendly[(int)GEN_RankLevel.UnassignedPipe];
 
       /// <summary>
       /// Gets the Equipment Unassigned Human friendly rank level string.
       /// </summary>
-      public static string UnassignedEquipment => RankLevelsHumanFriendly[(int)GEN_RankLevel.UnAssignedEquipment];
+      public static string UnassignedEquipment => RankLevelsHumanFriendly[(int)GEN_RankLevel.UnassignedEquip];
    }
 }

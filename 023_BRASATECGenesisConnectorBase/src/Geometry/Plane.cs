@@ -16,10 +16,10 @@ namespace BRASATEC.GenesisConnector.Base.Geometry
     /// </remarks>
     public class Plane : IPlane, IEquatable<Plane>
     {
-        public Point3D Origin { get; }
-        public Vector3D Normal { get; }
-        public Vector3D XAxis { get; }
-        public Vector3D YAxis { get; }
+        public Point3D Origin { get; private set; }
+        public Vector3D Normal { get; private set; }
+        public Vector3D XAxis { get; private set; }
+        public Vector3D YAxis { get; private set; }
 
         /// <summary>
         /// The offset of the plane from the model origin along its normal.
@@ -169,6 +169,19 @@ namespace BRASATEC.GenesisConnector.Base.Geometry
                 throw new ArgumentException(ExceptionMessages.Points_Not_Planar, nameof(points));
             }
             return plane;
+        }
+
+        /// <summary>
+        /// Sets the plane to pass through <paramref name="origin"/>, spanned by the two axes as they
+        /// are given; the normal is <paramref name="uVec"/> x <paramref name="vVec"/> (zero for
+        /// parallel axes). Planes made by subclasses before their geometry is known use this.
+        /// </summary>
+        protected void SetFromData(Point3D origin, Vector3D uVec, Vector3D vVec)
+        {
+            Origin = new Point3D(origin);
+            XAxis = new Vector3D(uVec);
+            YAxis = new Vector3D(vVec);
+            Normal = UnitOrZero(uVec.CrossProduct(vVec));
         }
 
         public Line3D IntersectWith(IPlane otherPlane)

@@ -9,7 +9,7 @@ using BRASATEC.GenesisConnector.Base.Geometry;
 
 namespace BRASATEC.GenesisConnector.Base.Components.ConstructionLines;
 
-public interface IConstructionLineBase : IPlanarPart
+public interface IConstructionLineBase : IComponentBase, IPlanarPart, IPointConverter
 {
 	/// <summary>
 	/// Id of the underlying polyline, which may differ from the construction line's own Id.

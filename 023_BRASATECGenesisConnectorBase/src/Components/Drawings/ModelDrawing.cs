@@ -63,14 +63,14 @@ namespace BRASATEC.GenesisConnector.Base.Components.Drawings {
     /// <inheritdoc cref="IReadOnlyUserDefinedAttributesInternal.UdaSource"/>
     SMidero.GEN_UserAttributeSource IReadOnlyUserDefinedAttributesInternal.UdaSource =>
         ModelDrawingType switch {
-          DrawingType.Curved => SMidero.GEN_UserAttributeSource.DrawingCrvCategory,
-          DrawingType.Deck => SMidero.GEN_UserAttributeSource.DrawingGenCategory,
-          DrawingType.LngBhd => SMidero.GEN_UserAttributeSource.DrawingGenCategory,
-          DrawingType.Frame => SMidero.GEN_UserAttributeSource.DrawingGenCategory,
-          DrawingType.Pipe => SMidero.GEN_UserAttributeSource.DrawingPipCategory,
-          DrawingType.HVAC => SMidero.GEN_UserAttributeSource.DrawingHvaCategory,
-          DrawingType.Equipment => SMidero.GEN_UserAttributeSource.DrawingEquCategory,
-          DrawingType.Arbitrary => SMidero.GEN_UserAttributeSource.DrawingGenCategory,
+          DrawingType.Curved => SMidero.GEN_UserAttributeSource.DrawingCurvedPlanarGroupModel,
+          DrawingType.Deck => SMidero.GEN_UserAttributeSource.DrawingPlanarGroupModel,
+          DrawingType.LngBhd => SMidero.GEN_UserAttributeSource.DrawingPlanarGroupModel,
+          DrawingType.Frame => SMidero.GEN_UserAttributeSource.DrawingPlanarGroupModel,
+          DrawingType.Pipe => SMidero.GEN_UserAttributeSource.DrawingPipeSystemModel,
+          DrawingType.HVAC => SMidero.GEN_UserAttributeSource.DrawingHVACSystemModel,
+          DrawingType.Equipment => SMidero.GEN_UserAttributeSource.DrawingEquipmentSystemModel,
+          DrawingType.Arbitrary => SMidero.GEN_UserAttributeSource.DrawingPlanarGroupModel,
           _ => throw new NotImplementedException(ExceptionMessages.InvalidDrawingType)
         };
 
@@ -247,7 +247,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Drawings {
     private void ValidateString(string name) {
       // IsValidName fills invalidChars with the offending characters, which are then logged.
       var invalidChars = string.Empty;
-      if (name.IsValidName(ref invalidChars)) {
+      if (name.IsValidName(out invalidChars)) {
         return;
       }
       Log.Error(LogMessages.Error_UnsupportedCharacters_012, "drawing", "Name", invalidChars);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BRASATEC.GenesisConnector.Base.Components.Assemblies;
 using BRASATEC.Utilities.Collections;
 using SMidero = MideRo.DataLayer.Gen;
 using BRASATEC.GenesisConnector.Base.Enums;

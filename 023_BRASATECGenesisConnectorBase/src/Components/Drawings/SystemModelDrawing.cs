@@ -26,8 +26,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Drawings
         internal SystemModelDrawing()
             : base()
         {
-            // The parameterless constructor always starts as Pipe, which IsValidDrawingType itself
-            // does not accept.
+            // The parameterless constructor always starts as Pipe.
             ModelDrawingType = Enums.DrawingType.Pipe; 
             IsModified = false;
         }
@@ -56,10 +55,13 @@ namespace BRASATEC.GenesisConnector.Base.Components.Drawings
             // A missing drawing type is accepted rather than rejected.
             if (dwgType == null) { return true; }
 
-            // Only VirtualAnchor, Support and Hidden pass; every other category, including Pipe,
-            // returns false.
+            // The system model categories pass (pipe, HVAC, equipment, virtual anchor, support,
+            // hidden); the planar group categories return false.
             switch (dwgType.Value)
             {
+                case Enums.DrawingType.Pipe:
+                case Enums.DrawingType.HVAC:
+                case Enums.DrawingType.Equipment:
                 case Enums.DrawingType.VirtualAnchor:
                 case Enums.DrawingType.Support:
                 case Enums.DrawingType.Hidden:

@@ -10,6 +10,7 @@ using BRASATEC.GenesisConnector.Base.Geometry;
 using BRASATEC.GenesisConnector.Base.Logging;
 using BRASATEC.GenesisConnector.Base.Resources;
 using MideRo.DataLayer.Gen;
+using IStock = BRASATEC.GenesisConnector.Base.Components.Stocks.IStock;
 
 namespace BRASATEC.GenesisConnector.Base.Components.Equipment
 {
@@ -106,7 +107,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Equipment
 
         List<string> IHasUserDefinedAttributesInternal.DeletedUserDefinedAttributes => deletedUserDefinedAttributes;
 
-        GEN_UserAttributeSource IReadOnlyUserDefinedAttributesInternal.UdaSource => GEN_UserAttributeSource.Equipment;
+        GEN_UserAttributeSource IReadOnlyUserDefinedAttributesInternal.UdaSource => GEN_UserAttributeSource.PartEquipment;
 
         #endregion
 

@@ -84,7 +84,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Parts
             // When no end parameter has been set, the backing field is null and the getter follows
             // the line's current MaxParameter. Setting a value once fixes it and detaches it from
             // later changes to the line.
-            get { return constructionLineEndParam ?? ConstructionLine.MaxParameter; }
+            get { return constructionLineEndParam ?? internalConstructionLine.MaxParameter; }
             // Requires the construction line to be assigned before this is set, since ValidParam
             // is called on it.
             internal set
@@ -101,17 +101,17 @@ namespace BRASATEC.GenesisConnector.Base.Components.Parts
         /// <summary>
         /// The Start Point of this Extrusion. Found on the construction line at <see cref="ConstructionLineStartResultParam"/>.
         /// </summary>
-        public Point3D StartPoint { get => ConstructionLine.PointAtParam(ConstructionLineStartResultParam); }
+        public Point3D StartPoint { get => internalConstructionLine.PointAtParam(ConstructionLineStartResultParam); }
 
         /// <summary>
         /// The End Point of this Extrusion. Found on the construction line at <see cref="ConstructionLineEndResultParam"/>.
         /// </summary>
-        public Point3D EndPoint { get => ConstructionLine.PointAtParam(ConstructionLineEndResultParam); }
+        public Point3D EndPoint { get => internalConstructionLine.PointAtParam(ConstructionLineEndResultParam); }
 
         /// <summary>
         /// The second seamIntersectionResultParameter, defaults to the ConstructionLine.MaxParameter
         /// </summary>
-        public double ConstructionLineEndResultParam { get => constructionLineEndResultParam ?? ConstructionLine.MaxParameter; internal set => SetProperty(ref constructionLineEndResultParam, (double?)value); }
+        public double ConstructionLineEndResultParam { get => constructionLineEndResultParam ?? internalConstructionLine.MaxParameter; internal set => SetProperty(ref constructionLineEndResultParam, (double?)value); }
 
         double IExtrusionInternal.ConstructionLineEndResultParam { get => ConstructionLineEndResultParam; set => ConstructionLineEndResultParam = value; }
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using MoreLinq;
 using MideRo.DataLayer.Gen;
-using BRASATEC.GenesisConnector.Base.Common;
 using BRASATEC.GenesisConnector.Base.Components.ConstructionLines;
 using BRASATEC.GenesisConnector.Base.Components.Drawings;
 using BRASATEC.GenesisConnector.Base.Components.OrientationIcons;

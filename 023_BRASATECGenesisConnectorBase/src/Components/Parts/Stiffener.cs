@@ -577,6 +577,6 @@ namespace BRASATEC.GenesisConnector.Base.Components.Parts
 
         #endregion
 
-        protected override MideRo.DataLayer.Gen.GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.gua_Stiffener;
+        protected override MideRo.DataLayer.Gen.GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.PartProfileStiffener;
     }
 }

@@ -77,7 +77,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Parts
         /// <summary>
         /// Numeric identifier to query user attributes in the database.
         /// </summary>
-        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.TwistedStiffener;
+        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.PartProfileTwisted;
 
         /// <summary>
         /// Construction line as an ordered collection of points.

@@ -1,4 +1,5 @@
 using MideRo.DataLayer.Gen;
+using IStock = BRASATEC.GenesisConnector.Base.Components.Stocks.IStock;
 using BRASATEC.GenesisConnector.Base.Components.Parts;
 using BRASATEC.GenesisConnector.Base.Components.Stocks;
 using BRASATEC.GenesisConnector.Base.Enums;
@@ -50,7 +51,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Pipes
         #region ====Properties====
         /// <inheritDoc />
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.CSHARP_PIPE;
+        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.PartPipePipe;
 
         /// <inheritDoc />
         public double Length

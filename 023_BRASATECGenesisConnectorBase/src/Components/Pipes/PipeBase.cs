@@ -1,5 +1,7 @@
 using MoreLinq;
 using MideRo.DataLayer.Gen;
+using IStock = BRASATEC.GenesisConnector.Base.Components.Stocks.IStock;
+using IPart = BRASATEC.GenesisConnector.Base.Components.Parts.IPart;
 using BRASATEC.GenesisConnector.Base.Components.Drawings;
 using BRASATEC.GenesisConnector.Base.Components.Parts;
 using BRASATEC.GenesisConnector.Base.Components.Stocks;

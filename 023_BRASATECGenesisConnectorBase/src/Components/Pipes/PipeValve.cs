@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using MideRo.DataLayer.Gen;
+using IStock = BRASATEC.GenesisConnector.Base.Components.Stocks.IStock;
 using BRASATEC.GenesisConnector.Base.Components.Parts;
 using BRASATEC.GenesisConnector.Base.Components.Stocks;
 using BRASATEC.GenesisConnector.Base.Enums;
@@ -111,25 +112,25 @@ namespace BRASATEC.GenesisConnector.Base.Components.Pipes
                 switch (this.Stock.ValveType)
                 {
                     case PipeValveTypes.Ball:
-                        return GEN_UserAttributeSource.GEN_PIPE_VALVEBALL_UDAS;
+                        return GEN_UserAttributeSource.PartPipeValveBall;
                     case PipeValveTypes.Gate:
-                        return GEN_UserAttributeSource.GEN_PIPE_VALVEGATE_UDAS;
+                        return GEN_UserAttributeSource.PartPipeValveGate;
                     case PipeValveTypes.Butterfly:
-                        return GEN_UserAttributeSource.GEN_PIPE_VALVEBUTTERFLY_UDAS;
+                        return GEN_UserAttributeSource.PartPipeValveButterfly;
                     case PipeValveTypes.Check:
-                        return GEN_UserAttributeSource.GEN_PIPE_VALVECHECK_UDAS;
+                        return GEN_UserAttributeSource.PartPipeValveCheck;
                     case PipeValveTypes.SDNR:
-                        return GEN_UserAttributeSource.GEN_PIPE_VALVESDNR_UDAS;
+                        return GEN_UserAttributeSource.PartPipeValveSDNR;
                     case PipeValveTypes.Relief:
-                        return GEN_UserAttributeSource.GEN_PIPE_VALVERELIEF_UDAS;
+                        return GEN_UserAttributeSource.PartPipeValveRelief;
                     case PipeValveTypes.Diaphragm:
-                        return GEN_UserAttributeSource.GEN_PIPE_VALVEDIAPHRAGM_UDAS;
+                        return GEN_UserAttributeSource.PartPipeValveDiaphragm;
                     case PipeValveTypes.Plug:
-                        return GEN_UserAttributeSource.GEN_PIPE_VALVEPLUG_UDAS;
+                        return GEN_UserAttributeSource.PartPipeValvePlug;
                     case PipeValveTypes.Misc:
-                        return GEN_UserAttributeSource.GEN_PIPE_VALVEMISC_UDAS;
+                        return GEN_UserAttributeSource.PartPipeValveMisc;
                     case PipeValveTypes.Globe:
-                        return GEN_UserAttributeSource.GEN_PIPE_VALVEGLOBE_UDAS;
+                        return GEN_UserAttributeSource.PartPipeValveGlobe;
                     default:
                         throw new NotImplementedException(ExceptionMessages.ValveUnknownStockType);
                 }

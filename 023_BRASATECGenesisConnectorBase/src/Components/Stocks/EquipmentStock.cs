@@ -5,11 +5,9 @@ using System.IO;
 using System.Linq;
 using MideRo.DataLayer.Gen;
 using BRASATEC.Base;
-using BRASATEC.GenesisConnector.Base.Attributes;
 using BRASATEC.GenesisConnector.Base.Components.Hvac;
 using BRASATEC.GenesisConnector.Base.Components.Pipes;
 using BRASATEC.GenesisConnector.Base.Enums;
-using BRASATEC.GenesisConnector.Base.Extensions;
 using BRASATEC.GenesisConnector.Base.Geometry;
 using BRASATEC.GenesisConnector.Base.Logging;
 using BRASATEC.GenesisConnector.Base.Resources;
@@ -396,7 +394,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Stocks
 
         GEN_UserAttributeSource IReadOnlyUserDefinedAttributesInternal.UdaSource
         {
-            get { return GEN_UserAttributeSource.EquipmentStock; }
+            get { return GEN_UserAttributeSource.StockEquipment; }
         }
 
         internal readonly HashSet<IAccessoryPackage> accessoryPackages = new HashSet<IAccessoryPackage>();

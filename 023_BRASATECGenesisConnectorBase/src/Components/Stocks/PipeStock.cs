@@ -78,7 +78,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Stocks
         protected override GEN_UserAttributeSource UdaSource
         {
             // Tags attributes of this stock as pipe stock attributes.
-            get { return GEN_UserAttributeSource.PipeStock; }
+            get { return GEN_UserAttributeSource.StockPipePipe; }
         }
 
         #endregion

@@ -162,25 +162,25 @@ namespace BRASATEC.GenesisConnector.Base.Components.Stocks {
                 // NotImplementedException when the category is requested.
                 switch (ValveType) {
                     case PipeValveTypes.Ball:
-                        return GEN_UserAttributeSource.Ball_Valve;
+                        return GEN_UserAttributeSource.StockPipeValveBall;
                     case PipeValveTypes.Gate:
-                        return GEN_UserAttributeSource.Gate_Valve;
+                        return GEN_UserAttributeSource.StockPipeValveGate;
                     case PipeValveTypes.Butterfly:
-                        return GEN_UserAttributeSource.Butterfly_Valve;
+                        return GEN_UserAttributeSource.StockPipeValveButterfly;
                     case PipeValveTypes.Check:
-                        return GEN_UserAttributeSource.Check_Valve;
+                        return GEN_UserAttributeSource.StockPipeValveCheck;
                     case PipeValveTypes.SDNR:
-                        return GEN_UserAttributeSource.SDNR_Valve;
+                        return GEN_UserAttributeSource.StockPipeValveSDNR;
                     case PipeValveTypes.Relief:
-                        return GEN_UserAttributeSource.Relief_Valve;
+                        return GEN_UserAttributeSource.StockPipeValveRelief;
                     case PipeValveTypes.Diaphragm:
-                        return GEN_UserAttributeSource.Diaphram_Valve;
+                        return GEN_UserAttributeSource.StockPipeValveDiaphragm;
                     case PipeValveTypes.Plug:
-                        return GEN_UserAttributeSource.Plug_Valve;
+                        return GEN_UserAttributeSource.StockPipeValvePlug;
                     case PipeValveTypes.Misc:
-                        return GEN_UserAttributeSource.Misc_Valve;
+                        return GEN_UserAttributeSource.StockPipeValveMisc;
                     case PipeValveTypes.Globe:
-                        return GEN_UserAttributeSource.Globe_Valve;
+                        return GEN_UserAttributeSource.StockPipeValveGlobe;
                     default:
                         throw new NotImplementedException(ExceptionMessages.ValveUnknownStockType);
                 }

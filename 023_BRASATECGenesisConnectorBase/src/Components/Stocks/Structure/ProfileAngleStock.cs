@@ -78,7 +78,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Stocks.Structure {
 
         /// <inheritdoc />
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.Structure;
+        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.StockExtrusionAngle;
 
         #endregion
 

@@ -93,7 +93,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Stocks.Structure {
 
         #region Protected Members
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.Structure - 1;
+        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.StockExtrusionAngle - 1;
         #endregion
 
 

@@ -35,7 +35,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Stocks.Structure
 		public override ProfileStockType ProfileStockType => ProfileStockType.RoundBar;
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.ID_MIL_PROFILE_STOCK_LIQ_BAR_U;
+		protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.StockExtrusionRoundbar;
 
 		internal ProfileRoundBarStock()
 		{

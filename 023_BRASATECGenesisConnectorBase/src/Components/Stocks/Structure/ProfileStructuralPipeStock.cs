@@ -37,7 +37,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Stocks.Structure
 		public override ProfileStockType ProfileStockType => ProfileStockType.StructuralPipe;
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.ID_MIL_PROFILE_STOCK_STR_PP_U;
+		protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.StockExtrusionStructuralPipe;
 
 		internal ProfileStructuralPipeStock()
 		{

@@ -109,7 +109,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Stocks.Structure
 		public override ProfileStockType ProfileStockType => ProfileStockType.Tee;
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.ID_MIL_PROFILE_STOCK_STR_TEE_U;
+		protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.StockExtrusionTee;
 
 		internal ProfileTeeStock()
 		{

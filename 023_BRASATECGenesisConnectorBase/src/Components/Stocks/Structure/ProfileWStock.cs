@@ -121,7 +121,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Stocks.Structure
 		public override ProfileStockType ProfileStockType => ProfileStockType.W;
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.ID_MIL_PROFILE_STOCK_STR_WSECT_U;
+		protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.StockExtrusionW;
 
 		internal ProfileWStock()
 		{

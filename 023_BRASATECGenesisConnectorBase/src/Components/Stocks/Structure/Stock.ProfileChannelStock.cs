@@ -68,7 +68,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Stocks.Structure
 
         /// <inheritdoc />
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.StockChannelProfile;
+        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.StockExtrusionChannel;
 
         #endregion
 

@@ -26,7 +26,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Stocks.Structure
 
         /// <inheritdoc />
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.StockCustomProfile;
+        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.StockExtrusionCustom;
 
         #endregion
 

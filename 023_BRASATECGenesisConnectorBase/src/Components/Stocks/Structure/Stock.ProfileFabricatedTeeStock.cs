@@ -68,7 +68,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Stocks.Structure
 
         /// <inheritdoc />
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.StockFabricatedTeeProfile;
+        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.StockExtrusionFabricatedTee;
 
         #endregion
 

@@ -88,7 +88,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Stocks.Structure
 
         /// <inheritdoc />
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.StockFabricatedWProfile;
+        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.StockExtrusionFabricatedW;
 
         #endregion
 

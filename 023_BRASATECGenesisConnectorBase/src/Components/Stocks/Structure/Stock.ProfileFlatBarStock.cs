@@ -39,7 +39,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Stocks.Structure
 
         /// <inheritdoc />
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.StockFlatBarProfile;
+        protected override GEN_UserAttributeSource UdaSource => GEN_UserAttributeSource.StockExtrusionFlatbar;
 
         #endregion
 
