@@ -15,6 +15,11 @@ namespace MideRo.DataLayer.Dwg
         {
         }
 
+        protected override NAM_Category CategoryOfCurrentRow
+        {
+            get { return NAM_Category.GeneralAssemblyDrawing; }
+        }
+
         public override Guid ActiveNameConventionGUID
         {
             // Returns the first active convention, in category order, that matches the assembly's
@@ -36,9 +41,9 @@ namespace MideRo.DataLayer.Dwg
 
                         var pairs = new[]
                         {
-                            new ColumnValuePair(col: nc.colCategoryID, val: (int)category),
-                            new ColumnValuePair(col: nc.colBuildStrategyGUID, val: drawAssemblies.rBuildStrategyGUID),
-                            new ColumnValuePair(col: nc.colIsActive, val: true)
+                            new ColumnValuePair(column: nc.colCategoryID, value: (int)category),
+                            new ColumnValuePair(column: nc.colBuildStrategyGUID, value: drawAssemblies.rBuildStrategyGUID),
+                            new ColumnValuePair(column: nc.colIsActive, value: true)
                         };
                         nc.SelectFromIndex(pairs);
                         if(nc.MoveNext())
@@ -54,8 +59,8 @@ namespace MideRo.DataLayer.Dwg
         }
 
         /// <summary>
-        /// Only the Format element type is specific to assembly drawings. Any Format element other
-        /// than a file name element, and any unknown element type, throws.
+        /// Only the DB element type is specific to assembly drawings. Any DB element other than an
+        /// assembly element, and any unknown element type, throws.
         /// </summary>
         protected override void GenerateElement()
         {
@@ -67,7 +72,7 @@ namespace MideRo.DataLayer.Dwg
             {
                 base.GenerateStaticElement();
             }
-            else if(mDSElements.ElementType == NAM_ElementTypes.AutoNumber)
+            else if(mDSElements.ElementType == NAM_ElementTypes.AutoNum)
             {
                 base.GenerateAutoNumberElement();
             }
@@ -75,9 +80,9 @@ namespace MideRo.DataLayer.Dwg
             {
                 base.GenerateGUIDElement();
             }
-            else if(mDSElements.ElementType == NAM_ElementTypes.Format)
+            else if(mDSElements.ElementType == NAM_ElementTypes.DB)
             {
-                if(mDSElements.ElementDBType == NAM_ElementDBTypes.AssemblyDrawingFileName)
+                if(mDSElements.ElementDBType == NAM_ElementDBTypes.Assembly)
                 {
                     tData = (DWG_AssemblyDrawings)mDataset;
                     // The check is on the drawing GUID column, but the name itself is derived from
@@ -90,7 +95,7 @@ namespace MideRo.DataLayer.Dwg
                     // A null rank is passed as Guid.Empty.
                     Guid rankGUID = (mDSElements.IsNull(mDSElements.colRankGUID) == t) ? Guid.Empty : mDSElements.RankGUID;
                     GEN_Assemblies drawAssemblies = mDataset.RelatedDataSets.GetDataSet<GEN_Assemblies>();
-                    base.AddFormatNameElement(base.GetMemAssemblyNameAtRankAboveAssembly(drawAssemblies: drawAssemblies, rankGUID: rankGUID, assemblyGUID: drawingAssemblyGUID));
+                    base.AddFormatNameElement(base.GetMemAssemblyNameAtRankAboveAssembly(ds: drawAssemblies, RankGUID: rankGUID, AssemblyGUID: drawingAssemblyGUID));
                 }
                 else
                 {
@@ -138,8 +143,8 @@ namespace MideRo.DataLayer.Dwg
             Guid pkGUID = usdataset.PKGUID;
             // The database validates the file name for this drawing and unit. An empty assembly
             // feature is passed because assembly drawings have none.
-            bool tempRet = mDBFunctions.DWG_ProductionDrawingFileNameIsValid(dwgGUID: pkGUID, dType: DWG_DrawingType.AssemblyDrawing, unitGUID: unitGUID,
-                assyFeature: "", dName: usdataset.AssemblyDrawingFileName);
+            bool tempRet = mDBFunctions.DWG_ProductionDrawingFileNameIsValid(ProductionDrawingGUID: pkGUID, DrawingTypeID: DWG_DrawingType.AssemblyDrawing, UnitGUID: unitGUID,
+                ProductionDrawingPath: "", ProductionDrawingFileName: usdataset.AssemblyDrawingFileName);
             GC.KeepAlive(this);
             return tempRet;
         }

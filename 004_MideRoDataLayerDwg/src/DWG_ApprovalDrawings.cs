@@ -12,9 +12,9 @@ public class DWG_ApprovalDrawings : MideRo.DataLayer.Gen.BelviNor, IDWG_Approval
 {
 	public DWG_ApprovalDrawings() : base()
 	{
-		// TwoTwo is the highest data level this set supports, and it is the level at which the
+		// Extended is the highest data level this set supports, and it is the level at which the
 		// extended login name and full path columns must be present.
-		mMaximumDataLevel = DataLevelEnum.TwoTwo;
+		mMaximumDataLevel = DataLevelEnum.Extended;
 	}
 	public override string UserFriendlyClassName
 	{
@@ -154,9 +154,9 @@ public class DWG_ApprovalDrawings : MideRo.DataLayer.Gen.BelviNor, IDWG_Approval
 			mUpdatableColumnOrdinals.Add(mcolProjectSplitGUID);
 		}
 		mcolCurrentUserLoginName = mDataSet.Tables[0].Columns.IndexOf("CurrentUserLoginName");
-		// The extended columns are required only when the requested DataLevel is TwoTwo or higher.
+		// The extended columns are required only when the requested DataLevel is Extended or higher.
 		// At lower levels the query may leave them out without an error.
-		if (((int) (DataLevel) >= (int) DataLevelEnum.TwoTwo) && (mcolCurrentUserLoginName == -1))
+		if (((int) (DataLevel) >= (int) DataLevelEnum.Extended) && (mcolCurrentUserLoginName == -1))
 		{
 			throw new System.Exception("Column CurrentUserLoginName not being returned to dataset " + GetType().Name);
 		}
@@ -167,7 +167,7 @@ public class DWG_ApprovalDrawings : MideRo.DataLayer.Gen.BelviNor, IDWG_Approval
 			mExtendedColumnOrdinals.Add(mcolCurrentUserLoginName); // extended; retrieved as needed
 		}
 		mcolFullApprovalDrawingPath = mDataSet.Tables[0].Columns.IndexOf("FullApprovalDrawingPath");
-		if (((int) (DataLevel) >= (int) DataLevelEnum.TwoTwo) && (mcolFullApprovalDrawingPath == -1))
+		if (((int) (DataLevel) >= (int) DataLevelEnum.Extended) && (mcolFullApprovalDrawingPath == -1))
 		{
 			throw new System.Exception("Column FullApprovalDrawingPath not being returned to dataset " + GetType().Name);
 		}
@@ -248,7 +248,7 @@ public class DWG_ApprovalDrawings : MideRo.DataLayer.Gen.BelviNor, IDWG_Approval
 		}
 	}
 	/// <summary>
-	/// Full path is an extended column and is filled only at data level TwoTwo.
+	/// Full path is an extended column and is filled only at data level Extended.
 	/// </summary>
 	public virtual string eFullDrawingPath
 	{
@@ -385,7 +385,7 @@ public class DWG_ApprovalDrawings : MideRo.DataLayer.Gen.BelviNor, IDWG_Approval
 		}
 	}
 	/// <summary>
-	/// Extended column; present only when the fill ran at data level TwoTwo.
+	/// Extended column; present only when the fill ran at data level Extended.
 	/// </summary>
 	public virtual string eCurrentUserLoginName
 	{

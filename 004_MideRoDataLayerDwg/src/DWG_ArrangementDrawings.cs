@@ -281,8 +281,8 @@ namespace MideRo.DataLayer.Dwg
         public DWG_ArrangementDrawings()
         {
             mMaximumDataLevel = DataLevelEnum.Extended;
-            // Arrangement drawings are written in the first update pass.
-            mUpdatePass = UpdatePassEnum.FirstPass;
+            // Arrangement drawings are written in a single update pass.
+            mUpdatePass = UpdatePassEnum.SinglePass;
         }
 
         public virtual IDWG_ArrangementDrawings GetReadOnlyView()
@@ -301,7 +301,7 @@ namespace MideRo.DataLayer.Dwg
 
         public virtual void MergeDataset(DWG_ArrangementDrawings ds, RefreshMethod method)
         {
-            base.MergeDataset(ds: ds.DataSet, method: method);
+            base.MergeDataset(srcDataSet: ds.DataSet, method: method);
             GC.KeepAlive(this);
         }
 

@@ -607,7 +607,7 @@ namespace MideRo.DataLayer.Dwg
       }
     }
 
-    public override void SetNameManager ()
+    protected override void SetNameManager ()
     {
 
       // The name manager is created only once per instance; later calls keep the existing one.
@@ -656,7 +656,7 @@ namespace MideRo.DataLayer.Dwg
           // An empty key list returns 0 without a database call, but only once a previous fill
           // reached at least the current data level; otherwise the fill still runs so the dataset
           // gets its columns. QueueNextFill is cleared so no follow-up fill is queued.
-          if (mMaxPrevFill >=this.DataLevel && dtPK.Rows.Count == 0)
+          if (mMaxPrevFill >=(int)this.DataLevel && dtPK.Rows.Count == 0)
           {
             this.QueueNextFill = false;
             fillsize = 0;
@@ -671,7 +671,7 @@ namespace MideRo.DataLayer.Dwg
             // The non-table-parameter path sends the keys as one comma-separated text value in the
             // same PKs parameter.
             pkstr = Utilities.arr_to_csv(pks  );
-            if (mMaxPrevFill >=this.DataLevel && pkstr.Length == 0)
+            if (mMaxPrevFill >=(int)this.DataLevel && pkstr.Length == 0)
             {
               this.QueueNextFill = false;
               fillsize = 0;
@@ -799,7 +799,7 @@ namespace MideRo.DataLayer.Dwg
         if (this.mRetrieveDataUsingTVP)
         {
           dtPK = Utilities.arr_to_distinct_tvp(pks );
-          if (mMaxPrevFill >=this.DataLevel && dtPK.Rows.Count == 0)
+          if (mMaxPrevFill >=(int)this.DataLevel && dtPK.Rows.Count == 0)
           {
             this.QueueNextFill = false;
             fillsize = 0;
@@ -812,7 +812,7 @@ namespace MideRo.DataLayer.Dwg
         else
         {
             pkstr = Utilities.arr_to_csv(pks  );
-            if (mMaxPrevFill >=this.DataLevel && pkstr.Length == 0)
+            if (mMaxPrevFill >=(int)this.DataLevel && pkstr.Length == 0)
             {
               this.QueueNextFill = false;
               fillsize = 0;

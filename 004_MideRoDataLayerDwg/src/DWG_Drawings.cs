@@ -24,8 +24,8 @@ namespace MideRo.DataLayer.Dwg
 		#region Constructors & Initializers
 		public DWG_Drawings()
 		{
-			// MulLKP is the highest data level this set may be filled at.
-			mMaximumDataLevel = DataLevelEnum.MulLKP;
+			// Extended is the highest data level this set may be filled at.
+			mMaximumDataLevel = DataLevelEnum.Extended;
 		}
 		#endregion
 		#region Properties
@@ -191,9 +191,9 @@ namespace MideRo.DataLayer.Dwg
 				DataColumnCollection mDataColumnCollection = mDataSet.Tables[0].Columns;
 				string columnName = "DrawingTypeName";
 				mcolDrawingTypeName = mDataColumnCollection.IndexOf(columnName);
-				// DrawingTypeName is a joined column and is only required above NoExt. At NoExt
+				// DrawingTypeName is a joined column and is only required above Basic. At Basic
 				// its ordinal can be -1, and that -1 is still added to the extended list.
-				if ( DataLevel != DataLevelEnum.NoExt && mcolDrawingTypeName == -1 )
+				if ( DataLevel != DataLevelEnum.Basic && mcolDrawingTypeName == -1 )
 				{
 					throw new Exception( "Column " + "DrawingTypeName" + " not being returned to dataset " + this.GetType().Name );
 				}

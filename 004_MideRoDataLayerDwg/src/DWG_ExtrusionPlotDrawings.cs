@@ -151,9 +151,9 @@ public class DWG_ExtrusionPlotDrawings : BelviNor, IDWG_ExtrusionPlotDrawings, I
 		columns = mDataSet.Tables[0].Columns;
 		name = "CurrentUserLoginName";
 		mcolCurrentUserLoginName = columns.IndexOf(name);
-		// The two extended columns are only required when DataLevel is Base or higher; below that
+		// The two extended columns are only required when DataLevel is Basic or higher; below that
 		// a missing column leaves the position at -1.
-		if (DataLevel >= DataLevelEnum.Base && mcolCurrentUserLoginName == -1)
+		if (DataLevel >= DataLevelEnum.Basic && mcolCurrentUserLoginName == -1)
 		{
 			string name2 = GetType().Name;
 			throw new Exception("Column CurrentUserLoginName not being returned to dataset " + name2);
@@ -167,7 +167,7 @@ public class DWG_ExtrusionPlotDrawings : BelviNor, IDWG_ExtrusionPlotDrawings, I
 		columns = mDataSet.Tables[0].Columns;
 		name = "FullExtrusionPlotDrawingPath";
 		mcolFullExtrusionPlotDrawingPath = columns.IndexOf(name);
-		if (DataLevel >= DataLevelEnum.Base && mcolFullExtrusionPlotDrawingPath == -1)
+		if (DataLevel >= DataLevelEnum.Basic && mcolFullExtrusionPlotDrawingPath == -1)
 		{
 			string name2 = GetType().Name;
 			throw new Exception("Column FullExtrusionPlotDrawingPath not being returned to dataset " + name2);
@@ -220,10 +220,10 @@ public class DWG_ExtrusionPlotDrawings : BelviNor, IDWG_ExtrusionPlotDrawings, I
 
 	public DWG_ExtrusionPlotDrawings()
 	{
-		// Updates run depth first, and the highest data level this class allows is Base, which is
+		// Updates run in a single pass, and the highest data level this class allows is Basic, which is
 		// also the level where the extended columns become required.
-		mUpdatePass = BelviNor.UpdatePassEnum.DepthFirst;
-		mMaximumDataLevel = DataLevelEnum.Base;
+		mUpdatePass = BelviNor.UpdatePassEnum.SinglePass;
+		mMaximumDataLevel = DataLevelEnum.Basic;
 	}
 
 	public override string UserFriendlyClassName
@@ -499,7 +499,7 @@ public class DWG_ExtrusionPlotDrawings : BelviNor, IDWG_ExtrusionPlotDrawings, I
 			new ProcParams("UserGUID", Connection.UserGUID, SqlDbType.UniqueIdentifier, 0),
 			new ProcParams("ExtrusionPlotDrawingGUID", ExtrusionPlotDrawingGUID, SqlDbType.UniqueIdentifier, 0)
 		};
-		Connection.ExecuteStoredProc("DWG_spExtrusionPlotDrawingDeleteDeletedParts", 30, ExecuteOptions.ReadOnly, parameters);
+		Connection.ExecuteStoredProc("DWG_spExtrusionPlotDrawingDeleteDeletedParts", 30, ExecuteOptions.NonQuery, parameters);
 		GC.KeepAlive(this);
 	}
 }

@@ -146,13 +146,13 @@ public	class DWG_HVACSpoolDrawings  : MideRo.DataLayer.Gen.BelviNor, IDWG_HVACSp
 
 
 		mcolCurrentUserLoginName = mDataSet.Tables[0].Columns.IndexOf("CurrentUserLoginName");
-		if ((int) DataLevel >= (int) DataLevelEnum.ObjsAndLookups && mcolCurrentUserLoginName == -1) throw new Exception("Column CurrentUserLoginName not being returned to dataset " + this.GetType().Name);
+		if ((int) DataLevel >= (int) DataLevelEnum.Extended && mcolCurrentUserLoginName == -1) throw new Exception("Column CurrentUserLoginName not being returned to dataset " + this.GetType().Name);
 		if (mExtendedColumnOrdinals.Contains(mcolCurrentUserLoginName) == false) mExtendedColumnOrdinals.Add(mcolCurrentUserLoginName);
 		//Cols added to configured views at the DataLevel 1+...
 
 
 		mcolFullHVACSpoolDrawingPath = mDataSet.Tables[0].Columns.IndexOf("FullHVACSpoolDrawingPath");
-		if ((int) DataLevel >= (int) DataLevelEnum.ObjsAndLookups && mcolFullHVACSpoolDrawingPath == -1) throw new Exception("Column FullHVACSpoolDrawingPath not being returned to dataset " + this.GetType().Name);
+		if ((int) DataLevel >= (int) DataLevelEnum.Extended && mcolFullHVACSpoolDrawingPath == -1) throw new Exception("Column FullHVACSpoolDrawingPath not being returned to dataset " + this.GetType().Name);
 		if (mExtendedColumnOrdinals.Contains(mcolFullHVACSpoolDrawingPath) == false) mExtendedColumnOrdinals.Add(mcolFullHVACSpoolDrawingPath);
 		mGotOrdinals	= true;
 
@@ -244,8 +244,8 @@ public	class DWG_HVACSpoolDrawings  : MideRo.DataLayer.Gen.BelviNor, IDWG_HVACSp
 		public	DWG_HVACSpoolDrawings() : base()
 		//==================================
 		{
-			mUpdatePass						= UpdatePassEnum.ParentFirst;
-			mMaximumDataLevel			= DataLevelEnum.ObjsAndLookups;
+			mUpdatePass						= UpdatePassEnum.SinglePass;
+			mMaximumDataLevel			= DataLevelEnum.Extended;
 
 		}
 

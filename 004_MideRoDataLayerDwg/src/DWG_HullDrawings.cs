@@ -111,14 +111,14 @@ namespace MideRo.DataLayer.Dwg
 			if (!this.mUpdatableColumnOrdinals.Contains(mcolProjectSplitGUID)) { this.mUpdatableColumnOrdinals.Add(mcolProjectSplitGUID);}
 
 			mcolCurrentUserLoginName = mDataSet.Tables[0].Columns.IndexOf("CurrentUserLoginName");
-			// The extended columns are required only at DataLevel_1 or above; below that they may
+			// The extended columns are required only at Extended or above; below that they may
 			// be absent and their ordinal stays -1.
-			if ((int)DataLevel >= (int)DataLevelEnum.DataLevel_1 && mcolCurrentUserLoginName == -1) { throw new Exception("Column CurrentUserLoginName not being returned to dataset " + this.GetType().Name); };
+			if ((int)DataLevel >= (int)DataLevelEnum.Extended && mcolCurrentUserLoginName == -1) { throw new Exception("Column CurrentUserLoginName not being returned to dataset " + this.GetType().Name); };
 			// The ordinal is added even when it is -1, so a later lookup at a lower data level can
 			// hold -1 in this list.
 			if (!this.mExtendedColumnOrdinals.Contains(mcolCurrentUserLoginName)) { this.mExtendedColumnOrdinals.Add(mcolCurrentUserLoginName);}
 			mcolFullHullDrawingPath = mDataSet.Tables[0].Columns.IndexOf("FullHullDrawingPath");
-			if ((int)DataLevel >= (int)DataLevelEnum.DataLevel_1 && mcolFullHullDrawingPath == -1) { throw new Exception("Column FullHullDrawingPath not being returned to dataset " + this.GetType().Name); };
+			if ((int)DataLevel >= (int)DataLevelEnum.Extended && mcolFullHullDrawingPath == -1) { throw new Exception("Column FullHullDrawingPath not being returned to dataset " + this.GetType().Name); };
 			if (!this.mExtendedColumnOrdinals.Contains(mcolFullHullDrawingPath)) { this.mExtendedColumnOrdinals.Add(mcolFullHullDrawingPath);}
 
 			// The colXxx properties throw until this flag is set, so ordinals must be read after
@@ -165,10 +165,10 @@ namespace MideRo.DataLayer.Dwg
 		}	
 		public DWG_HullDrawings() 
 		{
-			// Only one update pass is used, and data level is capped at DataLevel_1, the only
+			// Only one update pass is used, and data level is capped at Extended, the only
 			// level whose columns are checked in GetOrdinals.
-			mUpdatePass = UpdatePassEnum.UpdatePass_1Only;
-			mMaximumDataLevel = Gen.DataLevelEnum.DataLevel_1;
+			mUpdatePass = UpdatePassEnum.SinglePass;
+			mMaximumDataLevel = Gen.DataLevelEnum.Extended;
 		}
 
 

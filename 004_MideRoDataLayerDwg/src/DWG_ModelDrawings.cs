@@ -317,11 +317,12 @@ namespace MideRo.DataLayer.Dwg
     }
 
     /// <summary>
-    /// Write-only: the enum is stored as a byte, so its values must fit in 0 to 255.
+    /// The enum is stored as a byte, so its values must fit in 0 to 255.
     /// </summary>
     [UserKey]
     public virtual DWG_DrawingType DrawingTypeID
     {
+      get => (DWG_DrawingType) (byte) this.GetColumnValue(this.mcolDrawingTypeID);
       set => this.SetColumnValue(this.mcolDrawingTypeID, (object) (byte) value);
     }
 
@@ -413,10 +414,11 @@ namespace MideRo.DataLayer.Dwg
     }
 
     /// <summary>
-    /// Write-only; the direction is stored as a byte.
+    /// The direction is stored as a byte.
     /// </summary>
     public virtual GEN_Direction ThrowDirectionID
     {
+      get => (GEN_Direction) (byte) this.GetColumnValue(this.mcolThrowDirectionID);
       set => this.SetColumnValue(this.mcolThrowDirectionID, (object) (byte) value);
     }
 
@@ -433,6 +435,7 @@ namespace MideRo.DataLayer.Dwg
 
     public virtual GEN_Direction DefaultMarksideID
     {
+      get => (GEN_Direction) (byte) this.GetColumnValue(this.mcolDefaultMarksideID);
       set => this.SetColumnValue(this.mcolDefaultMarksideID, (object) (byte) value);
     }
 
@@ -555,6 +558,15 @@ namespace MideRo.DataLayer.Dwg
       // empty-input short cut applies, so an empty list still queries.
       Utilities.AddParameterStructuredVal(this.mDataAdapter.SelectCommand, "PKs", Utilities.arr_to_distinct_tvp<DWG_DrawingType>(DrawingTypeIDs));
       int num = this.Fill();
+      GC.KeepAlive((object) this);
+      return num;
+    }
+
+    public virtual int FillFromDrawingType(DWG_DrawingType DrawingTypeID)
+    {
+      List<DWG_DrawingType> typeList = new List<DWG_DrawingType>();
+      typeList.Add(DrawingTypeID);
+      int num = this.FillFromDrawingTypes((IEnumerable<DWG_DrawingType>) typeList);
       GC.KeepAlive((object) this);
       return num;
     }
@@ -989,7 +1001,7 @@ namespace MideRo.DataLayer.Dwg
       Params[1] = new ProcParams("ModelDrawingGUID", (object) ModelDrawingGUID, SqlDbType.UniqueIdentifier, 0);
       // The purge runs as a single stored procedure call with a 180 second timeout rather than the
       // adapter timeouts, so a long purge does not fall under the insert, update or delete limits.
-      Connection.ExecuteStoredProc("DWG_spModelDrawingDeleteDeletedParts", 180, ExecuteOptions.None, Params);
+      Connection.ExecuteStoredProc("DWG_spModelDrawingDeleteDeletedParts", 180, ExecuteOptions.NonQuery, Params);
       GC.KeepAlive((object) this);
     }
 

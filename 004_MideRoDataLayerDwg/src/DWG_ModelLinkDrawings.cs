@@ -139,7 +139,7 @@ public class DWG_ModelLinkDrawings: MideRo.DataLayer.Gen.SCDataSet, IDWG_ModelLi
 	/// </summary>
 	public DWG_ModelLinkDrawings():base()
 	{
-		mMaximumDataLevel=DataLevelEnum.Metadata;
+		mMaximumDataLevel=DataLevelEnum.Extended;
 
 	}
 	/// <summary>Gets the friendly (business oriented) name of the class</summary>

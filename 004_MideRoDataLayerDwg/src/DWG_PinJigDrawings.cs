@@ -193,8 +193,8 @@ namespace MideRo.DataLayer.Dwg
 		#region Constructors 
 		public DWG_PinJigDrawings()
 		{
-			// Rows of this class are saved in the first update pass.
-			this.mUpdatePass = UpdatePassEnum.First;
+			// Rows of this class are saved in a single update pass.
+			this.mUpdatePass = UpdatePassEnum.SinglePass;
 			// Extended is the highest data level this class supports, which is the level its two
 			// extra columns need.
 			this.mMaximumDataLevel = DataLevelEnum.Extended;

@@ -151,9 +151,9 @@ public class DWG_PipeSpoolDrawings:
 		return (DWG_PipeSpoolDrawings) this._GetReadOnlyView();
 	}
 	public DWG_PipeSpoolDrawings() {
-		// Saves of this set run in the second update pass, and it can be filled up to the Extended
+		// Saves of this set run in two update passes, and it can be filled up to the Extended
 		// data level at most.
-		mUpdatePass = UpdatePassEnum.Pass2;
+		mUpdatePass = UpdatePassEnum.DualPass;
 		mMaximumDataLevel = DataLevelEnum.Extended;
 	}
 

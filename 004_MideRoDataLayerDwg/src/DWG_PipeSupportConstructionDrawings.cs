@@ -200,10 +200,10 @@ public class DWG_PipeSupportConstructionDrawings : BelviNor
 		if (!mUpdatableColumnOrdinals.Contains(mColSupportGUID))
 			mUpdatableColumnOrdinals.Add(mColSupportGUID);
 
-		// Below Admin level this column may be absent, leaving -1, and that value is still added
+		// Below Extended level this column may be absent, leaving -1, and that value is still added
 		// to the extended list; reading eCurrentUserLoginName then uses -1.
 		mColCurrentUserLoginName = mDataSet.Tables[0].Columns.IndexOf("CurrentUserLoginName");
-		if (DataLevel >= DataLevelEnum.Admin)
+		if (DataLevel >= DataLevelEnum.Extended)
 		{
 			if (mColCurrentUserLoginName == -1) 
 				throw new Exception("Column CurrentUserLoginName not being returned to dataset " + GetType().Name);
@@ -211,10 +211,10 @@ public class DWG_PipeSupportConstructionDrawings : BelviNor
 		if (!mExtendedColumnOrdinals.Contains(mColCurrentUserLoginName))
 			mExtendedColumnOrdinals.Add(mColCurrentUserLoginName);
 
-		// The same rule as above applies to the full drawing path, which is only required at Admin
+		// The same rule as above applies to the full drawing path, which is only required at Extended
 		// level or above.
 		mColFullPipeSupportConstructionDrawingPath = mDataSet.Tables[0].Columns.IndexOf("FullPipeSupportConstructionDrawingPath");
-		if (DataLevel >= DataLevelEnum.Admin)
+		if (DataLevel >= DataLevelEnum.Extended)
 		{
 			if (mColFullPipeSupportConstructionDrawingPath == -1) 
 				throw new Exception("Column FullPipeSupportConstructionDrawingPath not being returned to dataset " + GetType().Name);
@@ -253,13 +253,13 @@ public class DWG_PipeSupportConstructionDrawings : BelviNor
 	}
 
 	/// <summary>
-	/// The update pass runs deletes first, then updates, then inserts, and Admin is the highest
+	/// The update runs in two passes, and Extended is the highest
 	/// data level this set can be filled at.
 	/// </summary>
 	public DWG_PipeSupportConstructionDrawings() : base()
 	{
-		mUpdatePass = UpdatePassEnum.DeleteUpdateInsert;
-		mMaximumDataLevel = DataLevelEnum.Admin;
+		mUpdatePass = UpdatePassEnum.DualPass;
+		mMaximumDataLevel = DataLevelEnum.Extended;
 	}
 	public override string UserFriendlyClassName{get{string result = "Pipe Support Construction Drawings"; 	return result;}}
 	/// <summary>

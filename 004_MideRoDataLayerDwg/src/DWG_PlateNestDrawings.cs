@@ -355,9 +355,9 @@ namespace MideRo.DataLayer.Dwg
 		/// </summary>
 		public DWG_PlateNestDrawings()
 		{
-			// New instances do two-way updates and may load up to Extended data. That level makes
+			// New instances update in two passes and may load up to Extended data. That level makes
 			// the extended columns required in GetOrdinals.
-			this.mUpdatePass = UpdatePassEnum.Update2Way;
+			this.mUpdatePass = UpdatePassEnum.DualPass;
 			this.mMaximumDataLevel = DataLevelEnum.Extended;
 		}
 
@@ -907,7 +907,7 @@ namespace MideRo.DataLayer.Dwg
 			};
 			// The stored procedure runs at once with a 30-second timeout, outside the data
 			// adapter. Rows already loaded here are not refreshed by this call.
-			Connection.ExecuteStoredProc("DWG_spPlateNestDrawingDeleteDeletedParts", 30, ExecuteOptions.None, procParams);
+			Connection.ExecuteStoredProc("DWG_spPlateNestDrawingDeleteDeletedParts", 30, ExecuteOptions.NonQuery, procParams);
 			GC.KeepAlive(this);
 		}
 		#endregion

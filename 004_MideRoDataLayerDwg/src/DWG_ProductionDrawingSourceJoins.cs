@@ -539,10 +539,10 @@ namespace MideRo.DataLayer.Dwg
 		}
 
 		/// <summary>
-		/// Marked as a To key: this column points to a production drawing as output, unlike
-		/// ProductionDrawingGUID, which is the owning drawing.
+		/// This column points to a production drawing as output, unlike ProductionDrawingGUID,
+		/// which is the owning drawing.
 		/// </summary>
-		[ForeignKeyAttribute(typeof(DWG_ProductionDrawings), ForeignKeyAttribute.ForeignKeyType.To)]
+		[ForeignKeyAttribute(typeof(DWG_ProductionDrawings), ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual Guid OutputDrawingGUID
 		{
 			get

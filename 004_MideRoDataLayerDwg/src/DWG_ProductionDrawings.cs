@@ -53,8 +53,8 @@ public class DWG_ProductionDrawings : SCNameableDataSet, IDWG_ProductionDrawings
 		// Extended level makes GetOrdinals require SourceGUID and CurrentUserLoginName whenever
 		// the dataset is filled at that level.
 		mMaximumDataLevel	= DataLevelEnum.Extended;	// delegates
-		// This dataset is saved before its child tables during an update pass.
-		mUpdatePass	= UpdatePassEnum.BeforeChildren;	// to other tables before updating
+		// This dataset is saved in two update passes.
+		mUpdatePass	= UpdatePassEnum.DualPass;	// to other tables before updating
 		
 	}
 
@@ -95,7 +95,7 @@ public class DWG_ProductionDrawings : SCNameableDataSet, IDWG_ProductionDrawings
 
 	// Connection
 
-	public override void Initialize()
+	public virtual void Initialize()
 	{
 		
 		
@@ -103,11 +103,8 @@ public class DWG_ProductionDrawings : SCNameableDataSet, IDWG_ProductionDrawings
 		GetDataAdapter();
 		// Column Ordinal Values
 		GetOrdinals();
-		// Relationships
-		CreateRelationships();
 		// Set Tracker and Recycler
 		SetNameManager();
-		base.Initialize();
 	}
 	
 	
@@ -469,7 +466,7 @@ public class DWG_ProductionDrawings : SCNameableDataSet, IDWG_ProductionDrawings
 		base.AddNameRelatedDataSet(ds as SCNameableDataSet);
 	}
 
-	public override void SetNameManager()
+	protected override void SetNameManager()
 	{
 		// make sure one isn't assigned yet
 		if (mNameManager == null)
@@ -621,10 +618,11 @@ public class DWG_ProductionDrawings : SCNameableDataSet, IDWG_ProductionDrawings
 	
 	
 	/// <summary>
-	/// Write-only; the enum is stored as a byte, so its values must fit in 0 to 255.
+	/// The enum is stored as a byte, so its values must fit in 0 to 255.
 	/// </summary>
 	public virtual MideRo.DataLayer.Gen.DWG_DrawingType DrawingTypeID
 	{
+		get { return (MideRo.DataLayer.Gen.DWG_DrawingType)(byte)GetColumnValue(mcolDrawingTypeID); }
 		set { SetColumnValue(mcolDrawingTypeID, (byte)value); }
 	}
 	public virtual int colDrawingTypeID

@@ -175,7 +175,7 @@ namespace MideRo.DataLayer.Dwg
 		{
 			// Allows fills up to the extended level, which adds CurrentUserLoginName and
 			// FullSystemModelDrawingPath to the base columns.
-			mMaximumDataLevel = DataLevelEnum.eExtended;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 		}
 		public override string UserFriendlyClassName
 		{

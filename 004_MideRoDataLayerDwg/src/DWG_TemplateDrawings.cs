@@ -91,7 +91,7 @@ namespace MideRo.DataLayer.Dwg
 		
         /// <summary>
         /// The five base columns must always be returned, or this throws. The four extended columns
-        /// are only required at WithForeignKeys or above. Below that level an extended ordinal may
+        /// are only required at Extended or above. Below that level an extended ordinal may
         /// be -1, and -1 is still added to the extended list.
         /// </summary>
         public override void GetOrdinals()
@@ -127,22 +127,22 @@ namespace MideRo.DataLayer.Dwg
 				if (! mUpdatableColumnOrdinals.Contains(mcolProjectSplitGUID) ) 
 					mUpdatableColumnOrdinals.Add(mcolProjectSplitGUID);
 			mcolCurrentUserLoginName = mDataSet.Tables[0].Columns.IndexOf("CurrentUserLoginName");
-				if (DataLevel >= DataLevelEnum.WithForeignKeys && mcolCurrentUserLoginName == -1)
+				if (DataLevel >= DataLevelEnum.Extended && mcolCurrentUserLoginName == -1)
 					throw new Exception("Column CurrentUserLoginName not being returned to dataset " + this.GetType().Name);
 				if (! mExtendedColumnOrdinals.Contains(mcolCurrentUserLoginName) ) 
 					mExtendedColumnOrdinals.Add(mcolCurrentUserLoginName);
 			mcolFullTemplateDrawingPath = mDataSet.Tables[0].Columns.IndexOf("FullTemplateDrawingPath");
-				if (DataLevel >= DataLevelEnum.WithForeignKeys && mcolFullTemplateDrawingPath == -1)
+				if (DataLevel >= DataLevelEnum.Extended && mcolFullTemplateDrawingPath == -1)
 					throw new Exception("Column FullTemplateDrawingPath not being returned to dataset " + this.GetType().Name);
 				if (! mExtendedColumnOrdinals.Contains(mcolFullTemplateDrawingPath) ) 
 					mExtendedColumnOrdinals.Add(mcolFullTemplateDrawingPath);
 			mcolModuleID = mDataSet.Tables[0].Columns.IndexOf("ModuleID");
-				if (DataLevel >= DataLevelEnum.WithForeignKeys && mcolModuleID == -1)
+				if (DataLevel >= DataLevelEnum.Extended && mcolModuleID == -1)
 					throw new Exception("Column ModuleID not being returned to dataset " + this.GetType().Name);
 				if (! mExtendedColumnOrdinals.Contains(mcolModuleID) ) 
 					mExtendedColumnOrdinals.Add(mcolModuleID);
 			mcolTemplateDrawingTypeFolderName = mDataSet.Tables[0].Columns.IndexOf("TemplateDrawingTypeFolderName");
-				if (DataLevel >= DataLevelEnum.WithForeignKeys && mcolTemplateDrawingTypeFolderName == -1)
+				if (DataLevel >= DataLevelEnum.Extended && mcolTemplateDrawingTypeFolderName == -1)
 					throw new Exception("Column TemplateDrawingTypeFolderName not being returned to dataset " + this.GetType().Name);
 				if (! mExtendedColumnOrdinals.Contains(mcolTemplateDrawingTypeFolderName) ) 
 					mExtendedColumnOrdinals.Add(mcolTemplateDrawingTypeFolderName);
@@ -198,14 +198,14 @@ namespace MideRo.DataLayer.Dwg
 		}
 #endregion
 		/// <summary>
-		/// WithForeignKeys is the highest data level allowed, which is the level that makes the
+		/// Extended is the highest data level allowed, which is the level that makes the
 		/// extended columns required. Deletes may fail on a foreign key error.
 		/// </summary>
 		public DWG_TemplateDrawings()
 		{
 			mUsageInfoStoredProcedureName = "DWG_spTemplateDrawingGetUsage";
-			mMaximumDataLevel = DataLevelEnum.WithForeignKeys;
-			mUpdatePass = UpdatePassEnum.OneToMany;
+			mMaximumDataLevel = DataLevelEnum.Extended;
+			mUpdatePass = UpdatePassEnum.SinglePass;
 			mMayThrowFKErrorOnDelete = true;
 		}
 		public override string UserFriendlyClassName

@@ -236,9 +236,9 @@ namespace MideRo.DataLayer.Dwg
         public DWG_UnitDrawings()
             : base()
         {
-            // Caps fills at SinglePlusNested, which lets the DataLevel checks in GetOrdinals
+            // Caps fills at Extended, which lets the DataLevel checks in GetOrdinals
             // require the extended columns.
-            this.mMaximumDataLevel = DataLayer.Gen.DataLevelEnum.SinglePlusNested;
+            this.mMaximumDataLevel = DataLayer.Gen.DataLevelEnum.Extended;
         }
 
         /// <summary>

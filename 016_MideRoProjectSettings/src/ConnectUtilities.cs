@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Forms;
 using MideRo.DataLayer.Dwg;
-using MideRo.DataLayer.Dwg.Settings;
 using MideRo.DataLayer.Ep;
 using MideRo.DataLayer.Gen;
 using BRASATEC.Base;
@@ -110,7 +109,7 @@ namespace MideRo.ProjectSettings
             // is reported as Guid.Empty.
             using (var tr = new SCTransactionScope(userLogin.Connection))
             {
-                userLogin.Update();
+                userLogin.Update(UpdateMethod.AllowPartial);
                 tr.Complete();
 
                 // Notify subscribers that active task was changed.
@@ -207,7 +206,7 @@ namespace MideRo.ProjectSettings
 
                 using (var tr = new SCTransactionScope(tasks.Connection))
                 {
-                    tasks.Update();
+                    tasks.Update(UpdateMethod.AllowPartial);
                     tr.Complete();
                 }
             }

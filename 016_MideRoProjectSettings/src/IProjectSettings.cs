@@ -6,11 +6,8 @@ using BRASATEC.Base.UI;
 using MideRo.DataLayer;
 using MideRo.DataLayer.Gen;
 using MideRo.DataLayer.Dwg;
-using MideRo.DataLayer.Dwg.Dat;
 using MideRo.DataLayer.Elec;
-using MideRo.DataLayer.Gen.Dat;
 using MideRo.DataLayer.Struct;
-using MideRo.DataLayer.Struct.Dat;
 
 namespace MideRo.ProjectSettings
 {

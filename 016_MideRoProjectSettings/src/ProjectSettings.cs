@@ -11,7 +11,6 @@ using System.Xml;
 using Microsoft.Win32;
 
 using BRASATEC.Base;
-using BRASATEC.Base.Database;
 using BRASATEC.Base.UI;
 using BRASATEC.Base.UI.Dialogs;
 
@@ -54,7 +53,7 @@ namespace MideRo.ProjectSettings
     /// </summary>
     public ProjectSettings()
     {
-      mLengthConversionUnit = GEN_LengthUnit.INCH;
+      mLengthConversionUnit = GEN_LengthUnit.IN;
       mUseConnectionPooling = true;
       // Start with an empty login, so Server, Database and UserLoginName return empty strings
       // instead of throwing before registration.
@@ -177,7 +176,7 @@ namespace MideRo.ProjectSettings
 
     /// <summary>
     /// The stored value is in database units and is scaled to LengthConversionUnit. For example, if
-    /// the factor for INCH were 1/25.4, a stored 254 would read as 10.
+    /// the factor for IN were 1/25.4, a stored 254 would read as 10.
     /// </summary>
     private double _GetPropertyLength(GEN_SettingType SettingTypeID)
     {
@@ -530,71 +529,71 @@ namespace MideRo.ProjectSettings
         return mIsMasterProject
           || mIsSplitProject
           || !mLoginInfo.ReadServer.Equals(mLoginInfo.Server, StringComparison.CurrentCultureIgnoreCase)
-          || (ProjectStatus & GEN_ProjectStatus.WORKSHARE_ENABLED) == GEN_ProjectStatus.WORKSHARE_ENABLED
+          || (ProjectStatus & GEN_ProjectStatus.WorkShareDesign) == GEN_ProjectStatus.WorkShareDesign
           || (bool)Connection.ExecuteText(Resources.SQL_DetectWorkshare, ExecuteOptions.Scalar, ApplicationIntent.ReadOnly);
       }
     }
 
     public bool IsEnterprisePlatformEnabled
     {
-      get { return (ProjectStatus & GEN_ProjectStatus.ENTERPRISE_PLATFORM_ENABLED) == GEN_ProjectStatus.ENTERPRISE_PLATFORM_ENABLED; }
+      get { return (ProjectStatus & GEN_ProjectStatus.EnterprisePlatformEnabled) == GEN_ProjectStatus.EnterprisePlatformEnabled; }
     }
 
     public bool IsSplitFromEPEnabled
     {
-      get { return (ProjectStatus & GEN_ProjectStatus.SPLIT_FROM_EP_ENABLED) == GEN_ProjectStatus.SPLIT_FROM_EP_ENABLED; }
+      get { return (ProjectStatus & GEN_ProjectStatus.SplitFromEPEnabled) == GEN_ProjectStatus.SplitFromEPEnabled; }
     }
     #endregion
 
     #region PROPROPERTIES
     public Guid ProjectGUID
     {
-      get { return _GetPropertyGUID(GEN_SettingType.PROJECT_GUID); }
+      get { return _GetPropertyGUID(GEN_SettingType.PSET_ProjectGUID); }
     }
 
     public Guid SplitProjectGUID
     {
-      get { return _GetPropertyGUID(GEN_SettingType.SPLIT_PROJECT_GUID); }
+      get { return _GetPropertyGUID(GEN_SettingType.PSET_SplitProjectGUID); }
     }
 
     public string CompanyName
     {
-      get { return _GetPropertyString(GEN_SettingType.COMPANY_NAME); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_CompanyName); }
     }
 
     public string ProjectName
     {
-      get { return _GetPropertyString(GEN_SettingType.PROJECT_NAME); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_ProjectName); }
     }
 
     public string ProjectDesc
     {
-      get { return _GetPropertyString(GEN_SettingType.PROJECT_DESC); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_ProjectDesc); }
     }
 
     public string JobNumber
     {
-      get { return _GetPropertyString(GEN_SettingType.JOB_NUMBER); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_JobNo); }
     }
 
     public string HullNumber
     {
-      get { return _GetPropertyString(GEN_SettingType.HULL_NUMBER); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_HullNo); }
     }
 
     public GEN_AutomaticSave AutomaticSave
     {
-      get { return (GEN_AutomaticSave)_GetPropertyInt(GEN_SettingType.AUTOMATIC_SAVE); }
+      get { return (GEN_AutomaticSave)_GetPropertyInt(GEN_SettingType.PSET_AutomaticSave); }
     }
 
     public GEN_ProjectStatus ProjectStatus
     {
-      get { return (GEN_ProjectStatus)_GetPropertyInt(GEN_SettingType.PROJECT_STATUS); }
+      get { return (GEN_ProjectStatus)_GetPropertyInt(GEN_SettingType.PSET_ProjectStatus); }
     }
 
     public GEN_LengthUnit ProjectLengthUnits
     {
-      get { return _GetPropertyEnum<GEN_LengthUnit>(GEN_SettingType.PROJECT_LENGTH_UNITS); }
+      get { return _GetPropertyEnum<GEN_LengthUnit>(GEN_SettingType.PSET_ProjectLengthUnits); }
     }
 
     public bool ProjectLengthUnitsIsMetric
@@ -614,7 +613,7 @@ namespace MideRo.ProjectSettings
 
     public GEN_LengthUnit DisplayLengthUnits
     {
-      get { return _GetPropertyEnum<GEN_LengthUnit>(GEN_SettingType.DISPLAY_LENGTH_UNITS); }
+      get { return _GetPropertyEnum<GEN_LengthUnit>(GEN_SettingType.PSET_DisplayLengthUnits); }
     }
 
     public bool DisplayLengthUnitsIsMetric
@@ -634,17 +633,17 @@ namespace MideRo.ProjectSettings
 
     public GEN_WeightUnit DisplayWeightUnits
     {
-      get { return _GetPropertyEnum<GEN_WeightUnit>(GEN_SettingType.DISPLAY_WEIGHT_UNITS); }
+      get { return _GetPropertyEnum<GEN_WeightUnit>(GEN_SettingType.PSET_DisplayWeightUnits); }
     }
 
     public ELEC_PowerUnit DisplayPowerUnits
     {
-      get { return _GetPropertyEnum<ELEC_PowerUnit>(GEN_SettingType.DISPLAY_POWER_UNITS); }
+      get { return _GetPropertyEnum<ELEC_PowerUnit>(GEN_SettingType.PSET_DisplayPowerUnits); }
     }
 
     public GEN_PressureUnit DisplayPressureUnits
     {
-      get { return _GetPropertyEnum<GEN_PressureUnit>(GEN_SettingType.DISPLAY_PRESSURE_UNITS); }
+      get { return _GetPropertyEnum<GEN_PressureUnit>(GEN_SettingType.PSET_DisplayPressureUnits); }
     }
 
     public double DisplayWeightUnitsConversionFactor
@@ -679,1257 +678,1257 @@ namespace MideRo.ProjectSettings
 
     public bool DisplayImperial16
     {
-      get { return _GetPropertyBool(GEN_SettingType.DISPLAY_IMPERIAL_16); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_DisplayImperial16); }
     }
 
     public int DisplayLengthDP
     {
-      get { return _GetPropertyInt(GEN_SettingType.DISPLAY_LENGTH_DP); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_DisplayLengthDP); }
     }
 
     public int DisplayWeightDP
     {
-      get { return _GetPropertyInt(GEN_SettingType.DISPLAY_WEIGHT_DP); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_DisplayWeightDP); }
     }
 
     public int DisplayPowerDP
     {
-      get { return _GetPropertyInt(GEN_SettingType.DISPLAY_POWER_DP); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_DisplayPowerDP); }
     }
 
     public int DisplayPressureDP
     {
-      get { return _GetPropertyInt(GEN_SettingType.DISPLAY_PRESSURE_DP); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_DisplayPressureDP); }
     }
 
     public string DeferredText
     {
-      get { return _GetPropertyString(GEN_SettingType.DEFERRED_TEXT); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_DeferredText); }
     }
 
     public string BOMTextInvalid
     {
-      get { return _GetPropertyString(GEN_SettingType.BOM_TEXT_INVALID); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_BOMTextInvalid); }
     }
 
     public string BOMTextNA
     {
-      get { return _GetPropertyString(GEN_SettingType.BOM_TEXT_NA); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_BOMTextNA); }
     }
 
     public bool ViewFromAft
     {
-      get { return _GetPropertyBool(GEN_SettingType.VIEW_FROM_AFT); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_ViewFromAft); }
     }
 
     public int StructDraftColorCut
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_DRAFT_COLOR_CUT); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructDraftColorCut); }
     }
 
     public int StructDraftColorMarking
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_DRAFT_COLOR_MARKING); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructDraftColorMarking); }
     }
 
     public int StructDraftColorNoProcess
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_DRAFT_COLOR_NO_PROCESS); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructDraftColorNoProcess); }
     }
 
     public int StructPartColorCut
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_PART_COLOR_CUT); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructPartColorCut); }
     }
 
     public int StructPartColorMarking
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_PART_COLOR_MARKING); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructPartColorMarking); }
     }
 
     public int StructPartColorNoProcess
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_PART_COLOR_NO_PROCESS); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructPartColorNoProcess); }
     }
 
     public int StructPartColorBevel
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_PART_COLOR_BEVEL); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructPartColorBevel); }
     }
 
     public int StructPartColorInvalid
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_PART_COLOR_INVALID); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructPartColorInvalid); }
     }
 
     public int StructProfilePartColorGreen
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_PROFILE_PART_COLOR_GREEN); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructProfilePartColorGreen); }
     }
 
     public int StructPlateNestColorCut
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_PLATE_NEST_COLOR_CUT); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructPlateNestColorCut); }
     }
 
     public int StructPlateNestColorMarking
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_PLATE_NEST_COLOR_MARKING); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructPlateNestColorMarking); }
     }
 
     public int StructPlateNestColorNoProcess
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_PLATE_NEST_COLOR_NO_PROCESS); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructPlateNestColorNoProcess); }
     }
 
     public int StructPlateNestColorOutdated
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_PLATE_NEST_COLOR_OUTDATED); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructPlateNestColorOutdated); }
     }
 
     public string StructPlateNestAliasLike
     {
-      get { return _GetPropertyString(GEN_SettingType.STRUCT_PLATE_NEST_ALIAS_LIKE); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_StructPlateNestAliasLike); }
     }
 
     public string StructPlateNestAliasLikeMirror
     {
-      get { return _GetPropertyString(GEN_SettingType.STRUCT_PLATE_NEST_ALIAS_LIKE_MIRROR); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_StructPlateNestAliasLikeMirror); }
     }
 
     public double StructProductionTolerance
     {
-      get { return _GetPropertyLength(GEN_SettingType.STRUCT_PRODUCTION_TOLERANCE); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_StructProductionTolerance); }
     }
 
     public STRUCT_BevelPerimeterType StructBevelPerimeterType
     {
-      get { return (STRUCT_BevelPerimeterType)_GetPropertyInt(GEN_SettingType.STRUCT_BEVEL_PERIMETER_TYPE); }
+      get { return (STRUCT_BevelPerimeterType)_GetPropertyInt(GEN_SettingType.PSET_StructBevelPerimeterType); }
     }
 
     public STRUCT_BevelAngleType StructBevelAngleDisplayType
     {
-      get { return (STRUCT_BevelAngleType)_GetPropertyInt(GEN_SettingType.STRUCT_BEVEL_ANGLE_DISPLAY_TYPE); }
+      get { return (STRUCT_BevelAngleType)_GetPropertyInt(GEN_SettingType.PSET_StructBevelAngleDisplayType); }
     }
 
     public int NCPyrosColorOutsideCut
     {
-      get { return _GetPropertyInt(GEN_SettingType.NC_PYROS_COLOR_OUTSIDE_CUT); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_NCPyrosColorOutsideCut); }
     }
 
     public int NCPyrosColorInsideCut
     {
-      get { return _GetPropertyInt(GEN_SettingType.NC_PYROS_COLOR_INSIDE_CUT); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_NCPyrosColorInsideCut); }
     }
 
     public int NCPyrosColorInsetCut
     {
-      get { return _GetPropertyInt(GEN_SettingType.NC_PYROS_COLOR_INSET_CUT); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_NCPyrosColorInsetCut); }
     }
 
     public int NCPyrosColorMarking
     {
-      get { return _GetPropertyInt(GEN_SettingType.NC_PYROS_COLOR_MARKING); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_NCPyrosColorMarking); }
     }
 
     public int NCPyrosColorNoProcess
     {
-      get { return _GetPropertyInt(GEN_SettingType.NC_PYROS_COLOR_NO_PROCESS); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_NCPyrosColorNoProcess); }
     }
 
     public int NCPyrosColorPlateStock
     {
-      get { return _GetPropertyInt(GEN_SettingType.NC_PYROS_COLOR_PLATE_STOCK); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_NCPyrosColorPlateStock); }
     }
 
     public int NCPyrosColorBevelMark
     {
-      get { return _GetPropertyInt(GEN_SettingType.NC_PYROS_COLOR_BEVEL_MARK); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_NCPyrosColorBevelMark); }
     }
 
     public int NCPyrosColorGrind
     {
-      get { return _GetPropertyInt(GEN_SettingType.NC_PYROS_COLOR_GRIND); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_NCPyrosColorGrind); }
     }
 
     public int NCPyrosColorMarkText
     {
-      get { return _GetPropertyInt(GEN_SettingType.NC_PYROS_COLOR_MARK_TEXT); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_NCPyrosColorMarkText); }
     }
 
     public int NCPyrosColorMarkTextFarSide
     {
-      get { return _GetPropertyInt(GEN_SettingType.NC_PYROS_COLOR_MARK_TEXT_FAR_SIDE); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_NCPyrosColorMarkTextFarSide); }
     }
 
     public int NCPyrosColorMarkFarSide
     {
-      get { return _GetPropertyInt(GEN_SettingType.NC_PYROS_COLOR_MARK_FAR_SIDE); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_NCPyrosColorMarkFarSide); }
     }
 
     public int NCPyrosColorDatumLine
     {
-      get { return _GetPropertyInt(GEN_SettingType.NC_PYROS_COLOR_DATUM_LINE); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_NCPyrosColorDatumLine); }
     }
 
     public string NCPyrosExportLayerNameOutside
     {
-      get { return _GetPropertyString(GEN_SettingType.NC_PYROS_EXPORT_LAYER_NAME_OUTSIDE); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_NCPyrosExportLayerNameOutside); }
     }
 
     public string NCPyrosExportLayerNameInside
     {
-      get { return _GetPropertyString(GEN_SettingType.NC_PYROS_EXPORT_LAYER_NAME_INSIDE); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_NCPyrosExportLayerNameInside); }
     }
 
     public string NCPyrosExportLayerNameMark
     {
-      get { return _GetPropertyString(GEN_SettingType.NC_PYROS_EXPORT_LAYER_NAME_MARK); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_NCPyrosExportLayerNameMark); }
     }
 
     public string NCPyrosExportLayerNameNoProcess
     {
-      get { return _GetPropertyString(GEN_SettingType.NC_PYROS_EXPORT_LAYER_NAME_NO_PROCESS); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_NCPyrosExportLayerNameNoProcess); }
     }
 
     public string NCPyrosExportLayerNamePlate
     {
-      get { return _GetPropertyString(GEN_SettingType.NC_PYROS_EXPORT_LAYER_NAME_PLATE); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_NCPyrosExportLayerNamePlate); }
     }
 
     public string NCPyrosExportLayerNameInset
     {
-      get { return _GetPropertyString(GEN_SettingType.NC_PYROS_EXPORT_LAYER_NAME_INSET); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_NCPyrosExportLayerNameInset); }
     }
 
     public string NCPyrosExportLayerNameBevelMark
     {
-      get { return _GetPropertyString(GEN_SettingType.NC_PYROS_EXPORT_LAYER_NAME_BEVEL_MARK); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_NCPyrosExportLayerNameBevelMark); }
     }
 
     public string NCPyrosExportLayerNameGrind
     {
-      get { return _GetPropertyString(GEN_SettingType.NC_PYROS_EXPORT_LAYER_NAME_GRIND); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_NCPyrosExportLayerNameGrind); }
     }
 
     public string NCPyrosExportLayerNameMarkText
     {
-      get { return _GetPropertyString(GEN_SettingType.NC_PYROS_EXPORT_LAYER_NAME_MARK_TEXT); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_NCPyrosExportLayerNameMarkText); }
     }
 
     public string NCPyrosExportLayerNameMarkTextFarSide
     {
-      get { return _GetPropertyString(GEN_SettingType.NC_PYROS_EXPORT_LAYER_NAME_MARK_TEXT_FAR_SIDE); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_NCPyrosExportLayerNameMarkTextFarSide); }
     }
 
     public string NCPyrosExportLayerNameMarkFarSide
     {
-      get { return _GetPropertyString(GEN_SettingType.NC_PYROS_EXPORT_LAYER_NAME_MARK_FAR_SIDE); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_NCPyrosExportLayerNameMarkFarSide); }
     }
 
     public string NCPyrosExportLayerNameDatumLine
     {
-      get { return _GetPropertyString(GEN_SettingType.NC_PYROS_EXPORT_LAYER_NAME_DATUM_LINE); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_NCPyrosExportLayerNameDatumLine); }
     }
 
     public GEN_NCPyrosExportParts NCPyrosExportParts
     {
-      get { return (GEN_NCPyrosExportParts)_GetPropertyInt(GEN_SettingType.NC_PYROS_EXPORT_PARTS); }
+      get { return (GEN_NCPyrosExportParts)_GetPropertyInt(GEN_SettingType.PSET_NCPyrosExportParts); }
     }
 
     public bool NCPyrosExportShiftPlatesToOrigin
     {
-      get { return _GetPropertyBool(GEN_SettingType.NC_PYROS_EXPORT_SHIFT_PLATES_TO_ORIGIN); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_NCPyrosExportShiftPlatesToOrigin); }
     }
 
     public bool NCPyrosExportRemovePiecemarkBubbles
     {
-      get { return _GetPropertyBool(GEN_SettingType.NC_PYROS_EXPORT_REMOVE_PIECEMARK_BUBBLES); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_NCPyrosExportRemovePiecemarkBubbles); }
     }
 
     public bool NCPyrosExportFlattenGeometry
     {
-      get { return _GetPropertyBool(GEN_SettingType.NC_PYROS_EXPORT_FLATTEN_GEOMETRY); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_NCPyrosExportFlattenGeometry); }
     }
 
     public bool NCPyrosExportExplodeAll
     {
-      get { return _GetPropertyBool(GEN_SettingType.NC_PYROS_EXPORT_EXPLODE_ALL); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_NCPyrosExportExplodeAll); }
     }
 
     public double StructMinimumInterferenceVolume
     {
-      get { return _GetPropertyVolume(GEN_SettingType.STRUCT_MINIMUM_INTERFERENCE_VOLUME); }
+      get { return _GetPropertyVolume(GEN_SettingType.PSET_StructMinimumInterferenceVolume); }
     }
 
     public double StructSolidCreationTolerance
     {
-      get { return _GetPropertyLength(GEN_SettingType.STRUCT_SOLID_CREATION_TOLERANCE); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_StructSolidCreationTolerance); }
     }
 
     public double StructBendTolerance
     {
-      get { return _GetPropertyDouble(GEN_SettingType.STRUCT_BEND_TOLERANCE); }
+      get { return _GetPropertyDouble(GEN_SettingType.PSET_StructBendTolerance); }
     }
 
     public double StructPlanarGroupTolerance
     {
-      get { return _GetPropertyLength(GEN_SettingType.STRUCT_PLANAR_GROUP_TOLERANCE); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_StructPlanarGroupTolerance); }
     }
 
     public bool StructUseSurfaceNameForPartName
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_USE_SURFACE_NAME_FOR_PART_NAME); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructUseSurfaceNameForPartName); }
     }
 
     public GEN_NestFitTypes StructPlateNestFitMethod
     {
-      get { return _GetPropertyEnum<GEN_NestFitTypes>(GEN_SettingType.STRUCT_PLATE_NEST_FIT_METHOD); }
+      get { return _GetPropertyEnum<GEN_NestFitTypes>(GEN_SettingType.PSET_StructPlateNestFitMethod); }
     }
 
     public GEN_StiffenerMarkingTypes StructStiffenerMarkingType
     {
-      get { return _GetPropertyEnum<GEN_StiffenerMarkingTypes>(GEN_SettingType.STRUCT_STIFFENER_MARKING_TYPE); }
+      get { return _GetPropertyEnum<GEN_StiffenerMarkingTypes>(GEN_SettingType.PSET_StructStiffenerMarkingType); }
     }
 
     public STRUCT_EndcutStandardShapeTrimAdjustment StructEndcutStandardShapeTrimAdjustment
     {
-      get { return _GetPropertyEnum<STRUCT_EndcutStandardShapeTrimAdjustment>(GEN_SettingType.STRUCT_ENDCUT_STANDARD_SHAPE_TRIM_ADJUSTMENT); }
+      get { return _GetPropertyEnum<STRUCT_EndcutStandardShapeTrimAdjustment>(GEN_SettingType.PSET_StructEndcutStandardShapeTrimAdjustment); }
     }
 
     public GEN_NestCornerTypes StructPlateNestCorner
     {
-      get { return _GetPropertyEnum<GEN_NestCornerTypes>(GEN_SettingType.STRUCT_PLATE_NEST_CORNER); }
+      get { return _GetPropertyEnum<GEN_NestCornerTypes>(GEN_SettingType.PSET_StructPlateNestCorner); }
     }
 
     public bool StructPlateNestVertical
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_NEST_VERTICAL); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlateNestVertical); }
     }
 
     public double StructPlateNestRotationAngle
     {
-      get { return _GetPropertyDouble(GEN_SettingType.STRUCT_PLATE_NEST_ROTATION_ANGLE); }
+      get { return _GetPropertyDouble(GEN_SettingType.PSET_StructPlateNestRotationAngle); }
     }
 
     public double StructBevelTextSize
     {
-      get { return _GetPropertyLength(GEN_SettingType.STRUCT_BEVEL_TEXT_SIZE); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_StructBevelTextSize); }
     }
 
     public Guid StructBevelTextStyleGUID
     {
-      get { return _GetPropertyGUID(GEN_SettingType.STRUCT_BEVEL_TEXT_STYLE_GUID); }
+      get { return _GetPropertyGUID(GEN_SettingType.PSET_StructBevelTextStyleGUID); }
     }
 
     public bool StructBevelCuttingEnabled
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_BEVEL_CUTTING_ENABLED); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructBevelCuttingEnabled); }
     }
 
     public STRUCT_BevelAngleConvention StructBevelAngleConvention
     {
-      get { return _GetPropertyEnum<STRUCT_BevelAngleConvention>(GEN_SettingType.STRUCT_BEVEL_ANGLE_CONVENTION); }
+      get { return _GetPropertyEnum<STRUCT_BevelAngleConvention>(GEN_SettingType.PSET_StructBevelAngleConvention); }
     }
 
     public double StructBevelTextOffset
     {
-      get { return _GetPropertyLength(GEN_SettingType.STRUCT_BEVEL_TEXT_OFFSET); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_StructBevelTextOffset); }
     }
 
     public string StructBevelTowardPlateAnglePrefix
     {
-      get { return _GetPropertyString(GEN_SettingType.STRUCT_BEVEL_TOWARD_PLATE_ANGLE_PREFIX); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_StructBevelTowardPlateAnglePrefix); }
     }
 
     public string StructBevelAwayFromPlateAnglePrefix
     {
-      get { return _GetPropertyString(GEN_SettingType.STRUCT_BEVEL_AWAY_FROM_PLATE_ANGLE_PREFIX); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_StructBevelAwayFromPlateAnglePrefix); }
     }
 
     public int StructBevelAngleDP
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_BEVEL_ANGLE_DP); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructBevelAngleDP); }
     }
 
     public int PipeColorBreak
     {
-      get { return _GetPropertyInt(GEN_SettingType.PIPE_COLOR_BREAK); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PipeColorBreak); }
     }
 
     public int PipeColorUnconnected
     {
-      get { return _GetPropertyInt(GEN_SettingType.PIPE_COLOR_UNCONNECTED); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PipeColorUnconnected); }
     }
 
     public int PipeColorAnchor
     {
-      get { return _GetPropertyInt(GEN_SettingType.PIPE_COLOR_ANCHOR); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PipeColorAnchor); }
     }
 
     public int PipeColorCenterline
     {
-      get { return _GetPropertyInt(GEN_SettingType.PIPE_COLOR_CENTERLINE); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PipeColorCenterline); }
     }
 
     public int PipeColorConnected
     {
-      get { return _GetPropertyInt(GEN_SettingType.PIPE_COLOR_CONNECTED); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PipeColorConnected); }
     }
 
     public int PipeColorNoSpool
     {
-      get { return _GetPropertyInt(GEN_SettingType.PIPE_COLOR_NO_SPOOL); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PipeColorNoSpool); }
     }
 
     public int PipeColorLock
     {
-      get { return _GetPropertyInt(GEN_SettingType.PIPE_COLOR_LOCK); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PipeColorLock); }
     }
 
     public int PipeColorSplit
     {
-      get { return _GetPropertyInt(GEN_SettingType.PIPE_COLOR_SPLIT); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PipeColorSplit); }
     }
 
     public int PipeColorInvalid
     {
-      get { return _GetPropertyInt(GEN_SettingType.PIPE_COLOR_INVALID); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PipeColorInvalid); }
     }
 
     public int PipeColorRemote
     {
-      get { return _GetPropertyInt(GEN_SettingType.PIPE_COLOR_REMOTE); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PipeColorRemote); }
     }
 
     public double PipeLockSymbolSize
     {
-      get { return _GetPropertyLength(GEN_SettingType.PIPE_LOCK_SYMBOL_SIZE); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_PipeLockSymbolSize); }
     }
 
     public bool PipeOverrideSplitPartColor
     {
-      get { return _GetPropertyBool(GEN_SettingType.PIPE_OVERRIDE_SPLIT_PART_COLOR); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_PipeOverrideSplitPartColor); }
     }
 
     public double PipeSizeSpoolBreak
     {
-      get { return _GetPropertyLength(GEN_SettingType.PIPE_SIZE_SPOOL_BREAK); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_PipeSizeSpoolBreak); }
     }
 
     public double PipeSizeConnected
     {
-      get { return _GetPropertyLength(GEN_SettingType.PIPE_SIZE_CONNECTED); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_PipeSizeConnected); }
     }
 
     public double PipeSizeNoSpool
     {
-      get { return _GetPropertyLength(GEN_SettingType.PIPE_SIZE_NO_SPOOL); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_PipeSizeNoSpool); }
     }
 
     public double PipeSizeUnconnected
     {
-      get { return _GetPropertyLength(GEN_SettingType.PIPE_SIZE_UNCONNECTED); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_PipeSizeUnconnected); }
     }
 
     public double PipeSizeAnchor
     {
-      get { return _GetPropertyLength(GEN_SettingType.PIPE_SIZE_ANCHOR); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_PipeSizeAnchor); }
     }
 
     public double PipeSizeRemote
     {
-      get { return _GetPropertyLength(GEN_SettingType.PIPE_SIZE_REMOTE); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_PipeSizeRemote); }
     }
 
     public bool PipeEnforcePartCatalogSelection
     {
-      get { return _GetPropertyBool(GEN_SettingType.PIPE_ENFORCE_PART_CATALOG_SELECTION); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_PipeEnforcePartCatalogSelection); }
     }
 
     public int PenetrationColorPending
     {
-      get { return _GetPropertyInt(GEN_SettingType.PENETRATION_COLOR_PENDING); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PenetrationColorPending); }
     }
 
     public int PenetrationColorApproved
     {
-      get { return _GetPropertyInt(GEN_SettingType.PENETRATION_COLOR_APPROVED); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PenetrationColorApproved); }
     }
 
     public int PenetrationColorApplied
     {
-      get { return _GetPropertyInt(GEN_SettingType.PENETRATION_COLOR_APPLIED); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PenetrationColorApplied); }
     }
 
     public int PenetrationColorRework
     {
-      get { return _GetPropertyInt(GEN_SettingType.PENETRATION_COLOR_REWORK); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PenetrationColorRework); }
     }
 
     public int PenetrationColorRejected
     {
-      get { return _GetPropertyInt(GEN_SettingType.PENETRATION_COLOR_REJECTED); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PenetrationColorRejected); }
     }
 
     public double PenetrationLabelTextSize
     {
-      get { return _GetPropertyLength(GEN_SettingType.PENETRATION_LABEL_TEXT_SIZE); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_PenetrationLabelTextSize); }
     }
 
     public double PenetrationLabelOffset
     {
-      get { return _GetPropertyLength(GEN_SettingType.PENETRATION_LABEL_OFFSET); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_PenetrationLabelOffset); }
     }
 
     public double HullSurfaceLabelSize
     {
-      get { return _GetPropertyDouble(GEN_SettingType.HULL_SURFACE_LABEL_SIZE); }
+      get { return _GetPropertyDouble(GEN_SettingType.PSET_HullSurfaceLabelSize); }
     }
 
     public string HullSurfaceLabelStyle
     {
-      get { return _GetPropertyString(GEN_SettingType.HULL_SURFACE_LABEL_STYLE); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_HullSurfaceLabelStyle); }
     }
 
     public bool HullSurfaceLabelScale
     {
-      get { return _GetPropertyBool(GEN_SettingType.HULL_SURFACE_LABEL_SCALE); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_HullSurfaceLabelScale); }
     }
 
     public double HullSurfaceLabelAngle
     {
-      get { return _GetPropertyDouble(GEN_SettingType.HULL_SURFACE_LABEL_ANGLE); }
+      get { return _GetPropertyDouble(GEN_SettingType.PSET_HullSurfaceLabelAngle); }
     }
 
     public bool HullSurfaceLabelDeriv
     {
-      get { return _GetPropertyBool(GEN_SettingType.HULL_SURFACE_LABEL_DERIV); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_HullSurfaceLabelDeriv); }
     }
 
     public double HullMarklineLabelSize
     {
-      get { return _GetPropertyDouble(GEN_SettingType.HULL_MARKLINE_LABEL_SIZE); }
+      get { return _GetPropertyDouble(GEN_SettingType.PSET_HullMarklineLabelSize); }
     }
 
     public string HullMarklineLabelStyle
     {
-      get { return _GetPropertyString(GEN_SettingType.HULL_MARKLINE_LABEL_STYLE); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_HullMarklineLabelStyle); }
     }
 
     public bool HullMarklineLabelScale
     {
-      get { return _GetPropertyBool(GEN_SettingType.HULL_MARKLINE_LABEL_SCALE); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_HullMarklineLabelScale); }
     }
 
     public double HullMarklineLabelAngle
     {
-      get { return _GetPropertyDouble(GEN_SettingType.HULL_MARKLINE_LABEL_ANGLE); }
+      get { return _GetPropertyDouble(GEN_SettingType.PSET_HullMarklineLabelAngle); }
     }
 
     public bool HullMarklineLabelDeriv
     {
-      get { return _GetPropertyBool(GEN_SettingType.HULL_MARKLINE_LABEL_DERIV); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_HullMarklineLabelDeriv); }
     }
 
     public double HullTrimlineLabelSize
     {
-      get { return _GetPropertyDouble(GEN_SettingType.HULL_TRIMLINE_LABEL_SIZE); }
+      get { return _GetPropertyDouble(GEN_SettingType.PSET_HullTrimlineLabelSize); }
     }
 
     public string HullTrimlineLabelStyle
     {
-      get { return _GetPropertyString(GEN_SettingType.HULL_TRIMLINE_LABEL_STYLE); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_HullTrimlineLabelStyle); }
     }
 
     public bool HullTrimlineLabelScale
     {
-      get { return _GetPropertyBool(GEN_SettingType.HULL_TRIMLINE_LABEL_SCALE); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_HullTrimlineLabelScale); }
     }
 
     public double HullTrimlineLabelAngle
     {
-      get { return _GetPropertyDouble(GEN_SettingType.HULL_TRIMLINE_LABEL_ANGLE); }
+      get { return _GetPropertyDouble(GEN_SettingType.PSET_HullTrimlineLabelAngle); }
     }
 
     public bool HullTrimlineLabelDeriv
     {
-      get { return _GetPropertyBool(GEN_SettingType.HULL_TRIMLINE_LABEL_DERIV); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_HullTrimlineLabelDeriv); }
     }
 
     public double HullNurbCurveLabelSize
     {
-      get { return _GetPropertyDouble(GEN_SettingType.HULL_NURB_CURVE_LABEL_SIZE); }
+      get { return _GetPropertyDouble(GEN_SettingType.PSET_HullNurbCurveLabelSize); }
     }
 
     public string HullNurbCurveLabelStyle
     {
-      get { return _GetPropertyString(GEN_SettingType.HULL_NURB_CURVE_LABEL_STYLE); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_HullNurbCurveLabelStyle); }
     }
 
     public bool HullNurbCurveLabelScale
     {
-      get { return _GetPropertyBool(GEN_SettingType.HULL_NURB_CURVE_LABEL_SCALE); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_HullNurbCurveLabelScale); }
     }
 
     public double HullNurbCurveLabelAngle
     {
-      get { return _GetPropertyDouble(GEN_SettingType.HULL_NURB_CURVE_LABEL_ANGLE); }
+      get { return _GetPropertyDouble(GEN_SettingType.PSET_HullNurbCurveLabelAngle); }
     }
 
     public bool HullNurbCurveLabelDeriv
     {
-      get { return _GetPropertyBool(GEN_SettingType.HULL_NURB_CURVE_LABEL_DERIV); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_HullNurbCurveLabelDeriv); }
     }
 
     public GEN_LengthUnit StructTwistedStiffenerImportUnits
     {
-      get { return _GetPropertyEnum<GEN_LengthUnit>(GEN_SettingType.STRUCT_TWISTED_STIFFENER_IMPORT_UNITS); }
+      get { return _GetPropertyEnum<GEN_LengthUnit>(GEN_SettingType.PSET_StructTwistedStiffenerImportUnits); }
     }
 
     public double StructPartBoundaryGapTolerance
     {
-      get { return _GetPropertyLength(GEN_SettingType.STRUCT_PART_BOUNDARY_GAP_TOLERANCE); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_StructPartBoundaryGapTolerance); }
     }
 
     public double StructWeldShrinkageIconSize
     {
-      get { return _GetPropertyLength(GEN_SettingType.STRUCT_WELD_SHRINKAGE_ICON_SIZE); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_StructWeldShrinkageIconSize); }
     }
 
     public string StructPlateFlangeDefaultText
     {
-      get { return _GetPropertyString(GEN_SettingType.STRUCT_PLATE_FLANGE_DEFAULT_TEXT); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_StructPlateFlangeDefaultText); }
     }
 
     public bool StructPlateNestFarSideIsDashed
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_NEST_FAR_SIDE_IS_DASHED); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlateNestFarSideIsDashed); }
     }
 
     public STRUCT_PlateNestMethod StructFabricatedComponentPlateNestMethod
     {
-      get { return (STRUCT_PlateNestMethod)_GetPropertyInt(GEN_SettingType.STRUCT_FABRICATED_COMPONENT_PLATE_NEST_METHOD); }
+      get { return (STRUCT_PlateNestMethod)_GetPropertyInt(GEN_SettingType.PSET_StructFabricatedComponentPlateNestMethod); }
     }
 
     public bool StructAllowRemoteProfileCutout
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_ALLOW_REMOTE_PROFILE_CUTOUT); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructAllowRemoteProfileCutout); }
     }
 
     public bool StructHideBlankUDAValues
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_HIDE_BLANK_UDA_VALUES); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructHideBlankUDAValues); }
     }
 
     public bool StructProfileStockLengthWarning
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PROFILE_STOCK_LENGTH_WARNING); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructureProfileStockLengthWarning); }
     }
 
     public int EquipColorSplit
     {
-      get { return _GetPropertyInt(GEN_SettingType.EQUIP_COLOR_SPLIT); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_EquipColorSplit); }
     }
 
     public bool EquipOverrideSplitPartColor
     {
-      get { return _GetPropertyBool(GEN_SettingType.EQUIP_OVERRIDE_SPLIT_PART_COLOR); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_EquipOverrideSplitPartColor); }
     }
 
     public int HVACColorAnchor
     {
-      get { return _GetPropertyInt(GEN_SettingType.HVAC_COLOR_ANCHOR); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_HVACColorAnchor); }
     }
 
     public int HVACColorSpoolBreak
     {
-      get { return _GetPropertyInt(GEN_SettingType.HVAC_COLOR_SPOOL_BREAK); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_HVACColorSpoolBreak); }
     }
 
     public int HVACColorConnected
     {
-      get { return _GetPropertyInt(GEN_SettingType.HVAC_COLOR_CONNECTED); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_HVACColorConnected); }
     }
 
     public int HVACColorNoSpool
     {
-      get { return _GetPropertyInt(GEN_SettingType.HVAC_COLOR_NO_SPOOL); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_HVACColorNoSpool); }
     }
 
     public int HVACColorUnconnected
     {
-      get { return _GetPropertyInt(GEN_SettingType.HVAC_COLOR_UNCONNECTED); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_HVACColorUnconnected); }
     }
 
     public int HVACColorCenterline
     {
-      get { return _GetPropertyInt(GEN_SettingType.HVAC_COLOR_CENTERLINE); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_HVACColorCenterline); }
     }
 
     public int HVACColorLock
     {
-      get { return _GetPropertyInt(GEN_SettingType.HVAC_COLOR_LOCK); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_HVACColorLock); }
     }
 
     public int HVACColorSplit
     {
-      get { return _GetPropertyInt(GEN_SettingType.HVAC_COLOR_SPLIT); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_HVACColorSplit); }
     }
 
     public bool HVACOverrideSplitPartColor
     {
-      get { return _GetPropertyBool(GEN_SettingType.HVAC_OVERRIDE_SPLIT_PART_COLOR); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_HVACOverrideSplitPartColor); }
     }
 
     public int HVACColorInvalid
     {
-      get { return _GetPropertyInt(GEN_SettingType.HVAC_COLOR_INVALID); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_HVACColorInvalid); }
     }
 
     public int HVACColorRemote
     {
-      get { return _GetPropertyInt(GEN_SettingType.HVAC_COLOR_REMOTE); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_HVACColorRemote); }
     }
 
     public double HVACLockSymbolSize
     {
-      get { return _GetPropertyLength(GEN_SettingType.HVAC_LOCK_SYMBOL_SIZE); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_HVACLockSymbolSize); }
     }
 
     public double HVACSizeSpoolBreak
     {
-      get { return _GetPropertyLength(GEN_SettingType.HVAC_SIZE_SPOOL_BREAK); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_HVACSizeSpoolBreak); }
     }
 
     public double HVACSizeConnected
     {
-      get { return _GetPropertyLength(GEN_SettingType.HVAC_SIZE_CONNECTED); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_HVACSizeConnected); }
     }
 
     public double HVACSizeNoSpool
     {
-      get { return _GetPropertyLength(GEN_SettingType.HVAC_SIZE_NO_SPOOL); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_HVACSizeNoSpool); }
     }
 
     public double HVACSizeUnconnected
     {
-      get { return _GetPropertyLength(GEN_SettingType.HVAC_SIZE_UNCONNECTED); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_HVACSizeUnconnected); }
     }
 
     public double HVACSizeAnchor
     {
-      get { return _GetPropertyLength(GEN_SettingType.HVAC_SIZE_ANCHOR); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_HVACSizeAnchor); }
     }
 
     public double HVACSizeRemote
     {
-      get { return _GetPropertyLength(GEN_SettingType.HVAC_SIZE_REMOTE); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_HVACSizeRemote); }
     }
 
     public bool HVACEnforcePartCatalogSelection
     {
-      get { return _GetPropertyBool(GEN_SettingType.HVAC_ENFORCE_PART_CATALOG_SELECTION); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_HVACEnforcePartCatalogSelection); }
     }
 
     public bool StructAutoOrientText3DPDM
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_AUTO_ORIENT_TEXT_3D_PDM); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructAutoOrientText3DPDM); }
     }
 
     public bool StructAutoOrientTextAssemblyDrawings
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_AUTO_ORIENT_TEXT_ASSEMBLY_DRAWINGS); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructAutoOrientTextAssemblyDrawings); }
     }
 
     public bool StructAutoOrientTextSpoolDrawings
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_AUTO_ORIENT_TEXT_SPOOL_DRAWINGS); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructAutoOrientTextSpoolDrawings); }
     }
 
     public bool StructAutoOrientTextArrangementDrawings
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_AUTO_ORIENT_TEXT_ARRANGEMENT_DRAWINGS); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructAutoOrientTextArrangementDrawings); }
     }
 
     public int StructConstructionLineColorsUser
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_CONSTRUCTION_LINE_COLORS_USER); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructConstructionLineColorsUser); }
     }
 
     public int StructConstructionLineColorsPGP
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_CONSTRUCTION_LINE_COLORS_PGP); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructConstructionLineColorsPGP); }
     }
 
     public int StructConstructionLineColorsPGHT
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_CONSTRUCTION_LINE_COLORS_PGHT); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructConstructionLineColorsPGHT); }
     }
 
     public int StructConstructionLineColorsOCL
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_CONSTRUCTION_LINE_COLORS_OCL); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructConstructionLineColorsOCL); }
     }
 
     public bool MaterialNameConcatenate
     {
-      get { return _GetPropertyBool(GEN_SettingType.MATERIAL_NAME_CONCATENATE); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_MaterialNameConcatenate); }
     }
 
     public GEN_DrawingImportLayer DrawingImportLayer
     {
-      get { return _GetPropertyEnum<GEN_DrawingImportLayer>(GEN_SettingType.DRAWING_IMPORT_LAYER); }
+      get { return _GetPropertyEnum<GEN_DrawingImportLayer>(GEN_SettingType.PSET_DrawingImportLayer); }
     }
 
     public ELEC_ConductorSizeUnit ConductorSizeUnits
     {
-      get { return _GetPropertyEnum<ELEC_ConductorSizeUnit>(GEN_SettingType.CONDUCTOR_SIZE_UNITS); }
+      get { return _GetPropertyEnum<ELEC_ConductorSizeUnit>(GEN_SettingType.PSET_ConductorSizeUnits); }
     }
 
     public int ConductorSizeDP
     {
-      get { return _GetPropertyInt(GEN_SettingType.CONDUCTOR_SIZE_DP); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_ConductorSizeDP); }
     }
 
     public bool PipeUseDefaultAssembly
     {
-      get { return _GetPropertyBool(GEN_SettingType.PIPE_USE_DEFAULT_ASSEMBLY); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_PipeUseDefaultAssembly); }
     }
 
     public bool HVACUseDefaultAssembly
     {
-      get { return _GetPropertyBool(GEN_SettingType.HVAC_USE_DEFAULT_ASSEMBLY); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_HVACUseDefaultAssembly); }
     }
 
     public bool EquipUseDefaultAssembly
     {
-      get { return _GetPropertyBool(GEN_SettingType.EQUIP_USE_DEFAULT_ASSEMBLY); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_EquipUseDefaultAssembly); }
     }
 
     public bool RegenerateNamesUsingAutoNumber
     {
-      get { return _GetPropertyBool(GEN_SettingType.REGENERATE_NAMES_USING_AUTO_NUMBER); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_RegenerateNamesUsingAutoNumber); }
     }
 
     public bool StructPlatePartPiecemarkResizeOnCreate
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_PART_PIECEMARK_RESIZE_ON_CREATE); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlatePartPiecemarkResizeOnCreate); }
     }
 
     public bool StructPlatePartPiecemarkRotateOnCreate
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_PART_PIECEMARK_ROTATE_ON_CREATE); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlatePartPiecemarkRotateOnCreate); }
     }
 
     public bool StructPlatePartOrientationIconResizeOnCreate
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_PART_ORIENTATION_ICON_RESIZE_ON_CREATE); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlatePartOrientationIconResizeOnCreate); }
     }
 
     public int PipePipeSizesElbowCornerIconSize
     {
-      get { return _GetPropertyInt(GEN_SettingType.PIPE_PIPE_SIZES_ELBOW_CORNER_ICON_SIZE); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PipePipeSizesElbowCornerIconSize); }
     }
 
     public int HVACHVACSizesElbowCornerIconSize
     {
-      get { return _GetPropertyInt(GEN_SettingType.HVAC_HVAC_SIZES_ELBOW_CORNER_ICON_SIZE); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_HVACHVACSizesElbowCornerIconSize); }
     }
 
     public int PipePipeColorsElbowCornerIconColor
     {
-      get { return _GetPropertyInt(GEN_SettingType.PIPE_PIPE_COLORS_ELBOW_CORNER_ICON_COLOR); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PipePipeColorsElbowCornerIconColor); }
     }
 
     public int HVACHVACColorsElbowCornerIconColor
     {
-      get { return _GetPropertyInt(GEN_SettingType.HVAC_HVAC_COLORS_ELBOW_CORNER_ICON_COLOR); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_HVACHVACColorsElbowCornerIconColor); }
     }
 
     public int PipePipeColorsProductionDrawingGreen
     {
-      get { return _GetPropertyInt(GEN_SettingType.PIPE_PIPE_COLORS_PRODUCTION_DRAWING_GREEN); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_PipePipeColorsProductionDrawingGreen); }
     }
 
     public bool PipeShowGreenInProductionDrawings
     {
-      get { return _GetPropertyBool(GEN_SettingType.PIPE_SHOW_GREEN_IN_PRODUCTION_DRAWINGS); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_PipeShowGreenInProductionDrawings); }
     }
 
     public bool MergeNomSizeTrees
     {
-      get { return _GetPropertyBool(GEN_SettingType.MERGE_NOM_SIZE_TREES); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_MergeNomSizeTrees); }
     }
 
     public bool UniquePipeBranchNames
     {
-      get { return _GetPropertyBool(GEN_SettingType.UNIQUE_PIPE_BRANCH_NAMES); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_UniquePipeBranchNames); }
     }
 
     public bool UniqueHVACBranchNames
     {
-      get { return _GetPropertyBool(GEN_SettingType.UNIQUE_HVAC_BRANCH_NAMES); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_UniqueHVACBranchNames); }
     }
 
     public double MinimumWeldIntersectionLength
     {
-      get { return _GetPropertyLength(GEN_SettingType.MINIMUM_WELD_INTERSECTION_LENGTH); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_MinimumWeldIntersectionLength); }
     }
 
     public int StructPlateNestMaxTimeInSeconds
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_PLATE_NEST_MAX_TIME_IN_SECONDS); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructPlateNestMaxTimeInSeconds); }
     }
 
     public int StructPlateNestMaxTrials
     {
-      get { return _GetPropertyInt(GEN_SettingType.STRUCT_PLATE_NEST_MAX_TRIALS); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StructPlateNestMaxTrials); }
     }
 
     public bool StructPlateNestBaseNaturalTrial
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_NEST_BASE_NATURAL_TRIAL); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlateNestBaseNaturalTrial); }
     }
 
     public bool StructPlateNestBaseXYFittingTrial
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_NEST_BASE_XY_FITTING_TRIAL); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlateNestBaseXYFittingTrial); }
     }
 
     public bool StructPlateNestBasePairingTrial
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_NEST_BASE_PAIRING_TRIAL); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlateNestBasePairingTrial); }
     }
 
     public bool StructPlateNestBaseSequenceTrial
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_NEST_BASE_SEQUENCE_TRIAL); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlateNestBaseSequenceTrial); }
     }
 
     public bool StructPlateNestBaseRandomTrial
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_NEST_BASE_RANDOM_TRIAL); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlateNestBaseRandomTrial); }
     }
 
     public bool StructPlateNestBaseMultiPartTrial
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_NEST_BASE_MULTI_PART_TRIAL); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlateNestBaseMultiPartTrial); }
     }
 
     public bool StructPlateNestBaseEnhancedTrial
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_NEST_BASE_ENHANCED_TRIAL); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlateNestBaseEnhancedTrial); }
     }
 
     public bool StructPlateNestBaseHeuristicsTrial
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_NEST_BASE_HEURISTICS_TRIAL); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlateNestBaseHeuristicsTrial); }
     }
 
     public bool StructPlateNestBaseGridfitTrial
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_NEST_BASE_GRIDFIT_TRIAL); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlateNestBaseGridfitTrial); }
     }
 
     public bool StructPlateNestBaseDirectionTrial
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_NEST_BASE_DIRECTION_TRIAL); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlateNestBaseDirectionTrial); }
     }
 
     public bool StructPlateNestBaseCornerTrial
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_NEST_BASE_CORNER_TRIAL); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlateNestBaseCornerTrial); }
     }
 
     public bool StructPlateNestBacktrackTrial
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_NEST_BACKTRACK_TRIAL); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlateNestBacktrackTrial); }
     }
 
     public double StructPlateNestBacktrackHeightPercent
     {
-      get { return _GetPropertyDouble(GEN_SettingType.STRUCT_PLATE_NEST_BACKTRACK_HEIGHT_PERCENT); }
+      get { return _GetPropertyDouble(GEN_SettingType.PSET_StructPlateNestBacktrackHeightPercent); }
     }
 
     public bool StructPlateNestGridTrial
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_NEST_GRID_TRIAL); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlateNestGridTrial); }
     }
 
     public double StructPlateNestRectangularRotationAngle
     {
-      get { return _GetPropertyDouble(GEN_SettingType.STRUCT_PLATE_NEST_RECTANGULAR_ROTATION_ANGLE); }
+      get { return _GetPropertyDouble(GEN_SettingType.PSET_StructPlateNestRectangularRotationAngle); }
     }
 
     public double StructPlateNestRectangularAreaPercent
     {
-      get { return _GetPropertyDouble(GEN_SettingType.STRUCT_PLATE_NEST_RECTANGULAR_AREA_PERCENT); }
+      get { return _GetPropertyDouble(GEN_SettingType.PSET_StructPlateNestRectangularAreaPercent); }
     }
 
     public double StructPlateNestMinImprovementPercent
     {
-      get { return _GetPropertyDouble(GEN_SettingType.STRUCT_PLATE_NEST_MIN_IMPROVEMENT_PERCENT); }
+      get { return _GetPropertyDouble(GEN_SettingType.PSET_StructPlateNestMinImprovementPercent); }
     }
 
     public string NCPyrosExportLayerNameBevelAngle
     {
-      get { return _GetPropertyString(GEN_SettingType.NC_PYROS_EXPORT_LAYER_NAME_BEVEL_ANGLE); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_NCPyrosExportLayerNameBevelAngle); }
     }
 
     public string NCPyrosExportLayerNameBevelStandard
     {
-      get { return _GetPropertyString(GEN_SettingType.NC_PYROS_EXPORT_LAYER_NAME_BEVEL_STANDARD); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_NCPyrosExportLayerNameBevelStandard); }
     }
 
     public int NCPyrosColorBevelAngle
     {
-      get { return _GetPropertyInt(GEN_SettingType.NC_PYROS_COLOR_BEVEL_ANGLE); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_NCPyrosColorBevelAngle); }
     }
 
     public int NCPyrosColorBevelStandard
     {
-      get { return _GetPropertyInt(GEN_SettingType.NC_PYROS_COLOR_BEVEL_STANDARD); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_NCPyrosColorBevelStandard); }
     }
 
     public bool StructPlateNestUseRectangularRotationAngle
     {
-      get { return _GetPropertyBool(GEN_SettingType.STRUCT_PLATE_NEST_USE_RECTANGULAR_ROTATION_ANGLE); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_StructPlateNestUseRectangularRotationAngle); }
     }
 
     public double PipeToSupportDistanceTolerance
     {
-      get { return _GetPropertyLength(GEN_SettingType.PIPE_TO_SUPPORT_DISTANCE_TOLERANCE); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_PipeToSupportDistanceTolerance); }
     }
 
     public int StandardAssemblyInvalidColor
     {
-      get { return _GetPropertyInt(GEN_SettingType.STANDARD_ASSEMBLY_INVALID_COLOR); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_StandardAssemblyInvalidColor); }
     }
 
     public GEN_ProfileLengthType ProfileNestingProfileLength
     {
-      get { return _GetPropertyEnum<GEN_ProfileLengthType>(GEN_SettingType.PROFILE_NESTING_PROFILE_LENGTH); }
+      get { return _GetPropertyEnum<GEN_ProfileLengthType>(GEN_SettingType.PSET_ProfileNestingProfileLength); }
     }
 
     public GEN_ProfileLengthType ProfilePlotProfileLength
     {
-      get { return _GetPropertyEnum<GEN_ProfileLengthType>(GEN_SettingType.PROFILE_PLOT_PROFILE_LENGTH); }
+      get { return _GetPropertyEnum<GEN_ProfileLengthType>(GEN_SettingType.PSET_ProfilePlotProfileLength); }
     }
 
     public bool RemnantExportText
     {
-      get { return _GetPropertyBool(GEN_SettingType.REMNANT_EXPORT_TEXT); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_RemnantExportText); }
     }
 
     public bool RemnantExportHatch
     {
-      get { return _GetPropertyBool(GEN_SettingType.REMNANT_EXPORT_HATCH); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_RemnantExportHatch); }
     }
 
     public bool RemnantExportCutline
     {
-      get { return _GetPropertyBool(GEN_SettingType.REMNANT_EXPORT_CUTLINE); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_RemnantExportCutline); }
     }
 
     public int RemnantColorText
     {
-      get { return _GetPropertyInt(GEN_SettingType.REMNANT_COLOR_TEXT); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_RemnantTextColor); }
     }
 
     public int RemnantColorHatch
     {
-      get { return _GetPropertyInt(GEN_SettingType.REMNANT_COLOR_HATCH); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_RemnantHatchColor); }
     }
 
     public int RemnantColorCutline
     {
-      get { return _GetPropertyInt(GEN_SettingType.REMNANT_COLOR_CUTLINE); }
+      get { return _GetPropertyInt(GEN_SettingType.PSET_RemnantCutlineColor); }
     }
 
     public string RemnantLayerText
     {
-      get { return _GetPropertyString(GEN_SettingType.REMNANT_LAYER_TEXT); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_RemnantTextLayer); }
     }
 
     public string RemnantLayerHatch
     {
-      get { return _GetPropertyString(GEN_SettingType.REMNANT_LAYER_HATCH); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_RemnantHatchLayer); }
     }
 
     public string RemnantLayerCutline
     {
-      get { return _GetPropertyString(GEN_SettingType.REMNANT_LAYER_CUTLINE); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_RemnantCutlineLayer); }
     }
 
     public bool ProductionAutoLabelVisEdge
     {
-      get { return _GetPropertyBool(GEN_SettingType.PRODUCTION_AUTO_LABEL_VIS_EDGE); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_ProductionAutoLabelVisEdge); }
     }
 
     public double ProductionAutoLabelEdgeTol
     {
-      get { return _GetPropertyLength(GEN_SettingType.PRODUCTION_AUTO_LABEL_EDGE_TOL); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_ProductionAutoLabelEdgeTol); }
     }
 
     public double ProductionAutoLabelMinAngle
     {
-      get { return _GetPropertyDouble(GEN_SettingType.PRODUCTION_AUTO_LABEL_MIN_ANGLE); }
+      get { return _GetPropertyDouble(GEN_SettingType.PSET_ProductionAutoLabelMinAngle); }
     }
 
     public bool ProductionAutoLabelRemoveCurvedHLR
     {
-      get { return _GetPropertyBool(GEN_SettingType.PRODUCTION_AUTO_LABEL_REMOVE_CURVED_HLR); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_ProductionAutoLabelRemoveCurvedHLR); }
     }
 
     public double ProductionAutoLabelCornerClearance
     {
-      get { return _GetPropertyDouble(GEN_SettingType.PRODUCTION_AUTO_LABEL_CORNER_CLEARANCE); }
+      get { return _GetPropertyDouble(GEN_SettingType.PSET_ProductionAutoLabelCornerClearance); }
     }
 
     public double ElecShockValue
     {
-      get { return _GetPropertyDouble(GEN_SettingType.ELEC_SHOCK_VALUE); }
+      get { return _GetPropertyDouble(GEN_SettingType.PSET_ElecShockValue); }
     }
 
     public double ElecEquipmentWirewayLoadExtent
     {
-      get { return _GetPropertyLength(GEN_SettingType.ELEC_EQUIPMENT_WIREWAY_LOAD_EXTENT); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_ElecEquipmentWirewayLoadExtent); }
     }
 
     public GEN_ProductionAutoLabelDistributionModeType ProductionAutoLabelDistributionMode
     {
-      get { return _GetPropertyEnum<GEN_ProductionAutoLabelDistributionModeType>(GEN_SettingType.PRODUCTION_AUTO_LABEL_DISTRIBUTION_MODE); }
+      get { return _GetPropertyEnum<GEN_ProductionAutoLabelDistributionModeType>(GEN_SettingType.PSET_ProductionAutoLabelDistributionMode); }
     }
 
     public GEN_PipeLinkUnits PipeLinkBoreUnits
     {
-      get { return _GetPropertyEnum<GEN_PipeLinkUnits>(GEN_SettingType.PIPE_LINK_BORE_UNITS); }
+      get { return _GetPropertyEnum<GEN_PipeLinkUnits>(GEN_SettingType.PSET_PipeLinkBoreUnits); }
     }
 
     public GEN_PipeLinkUnits PipeLinkBoltDiaUnits
     {
-      get { return _GetPropertyEnum<GEN_PipeLinkUnits>(GEN_SettingType.PIPE_LINK_BOLT_DIA_UNITS); }
+      get { return _GetPropertyEnum<GEN_PipeLinkUnits>(GEN_SettingType.PSET_PipeLinkBoltDiaUnits); }
     }
 
     public GEN_PipeLinkUnits PipeLinkBoltLengthUnits
     {
-      get { return _GetPropertyEnum<GEN_PipeLinkUnits>(GEN_SettingType.PIPE_LINK_BOLT_LENGTH_UNITS); }
+      get { return _GetPropertyEnum<GEN_PipeLinkUnits>(GEN_SettingType.PSET_PipeLinkBoltLengthUnits); }
     }
 
     public GEN_PipeLinkUnits PipeLinkCoordinateUnits
     {
-      get { return _GetPropertyEnum<GEN_PipeLinkUnits>(GEN_SettingType.PIPE_LINK_COORDINATE_UNITS); }
+      get { return _GetPropertyEnum<GEN_PipeLinkUnits>(GEN_SettingType.PSET_PipeLinkCoordinateUnits); }
     }
 
     public GEN_AngleUnit PipeLinkRotationUnits
     {
-      get { return _GetPropertyEnum<GEN_AngleUnit>(GEN_SettingType.PIPE_LINK_ROTATION_UNITS); }
+      get { return _GetPropertyEnum<GEN_AngleUnit>(GEN_SettingType.PSET_PipeLinkRotationUnits); }
     }
 
     public GEN_KgLbs PipeLinkWeightUnits
     {
-      get { return _GetPropertyEnum<GEN_KgLbs>(GEN_SettingType.PIPE_LINK_WEIGHT_UNITS); }
+      get { return _GetPropertyEnum<GEN_KgLbs>(GEN_SettingType.PSET_PipeLinkWeightUnits); }
     }
 
     public string PipeLinkEquipmentItemCodeUserDefinedAttribute
     {
-      get { return _GetPropertyString(GEN_SettingType.PIPE_LINK_EQUIPMENT_ITEM_CODE_UDA); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_PipeLinkEquipmentItemCodeUserDefinedAttribute); }
     }
 
     public string PipeLinkEquipmentItemDescriptionUserDefinedAttribute
     {
-      get { return _GetPropertyString(GEN_SettingType.PIPE_LINK_EQUIPMENT_ITEM_DESCRIPTION_UDA); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_PipeLinkEquipmentItemDescriptionUserDefinedAttribute); }
     }
 
     public string PipeLinkValveCodeUserDefinedAttribute
     {
-      get { return _GetPropertyString(GEN_SettingType.PIPE_LINK_VALVE_CODE_UDA); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_PipeLinkValveCodeUserDefinedAttribute); }
     }
 
     public string PipeLinkValveDescriptionUserDefinedAttribute
     {
-      get { return _GetPropertyString(GEN_SettingType.PIPE_LINK_VALVE_DESCRIPTION_UDA); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_PipeLinkValveDescriptionUserDefinedAttribute); }
     }
 
     public bool PenetrationUseApprovalWorkflow
     {
-      get { return _GetPropertyBool(GEN_SettingType.PENETRATION_USE_APPROVAL_WORKFLOW); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_PenetrationUseApprovalWorkflow); }
     }
 
     public GEN_NCProcess PenetrationDefaultNCProcess
     {
-      get { return _GetPropertyEnum<GEN_NCProcess>(GEN_SettingType.PENETRATION_DEFAULT_NC_PROCESS); }
+      get { return _GetPropertyEnum<GEN_NCProcess>(GEN_SettingType.PSET_PenetrationDefaultNCProcess); }
     }
 
     public double PipeFabricationTolerance
     {
-      get { return _GetPropertyLength(GEN_SettingType.PIPE_FABRICATION_TOLERANCE); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_PipeFabricationTolerance); }
     }
 
     public double HVACFabricationTolerance
     {
-      get { return _GetPropertyLength(GEN_SettingType.HVAC_FABRICATION_TOLERANCE); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_HVACFabricationTolerance); }
     }
 
     public double WeldSolidTolerance
     {
-      get { return _GetPropertyLength(GEN_SettingType.WELD_SOLID_TOLERANCE); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_WeldSolidTolerance); }
     }
 
     public double WeldGenerationSolidOffset
     {
-      get { return _GetPropertyLength(GEN_SettingType.WELD_GENERATION_SOLID_OFFSET); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_WeldGenerationSolidOffset); }
     }
 
     public double WeldMarklineOffset
     {
-      get { return _GetPropertyLength(GEN_SettingType.WELD_MARKLINE_OFFSET); }
+      get { return _GetPropertyLength(GEN_SettingType.PSET_WeldMarklineOffset); }
     }
 
     public Guid WeldBuildStrategyGUID
     {
-      get { return _GetPropertyGUID(GEN_SettingType.WELD_BUILD_STRATEGY_GUID); }
+      get { return _GetPropertyGUID(GEN_SettingType.PSET_WeldBuildStrategy); }
     }
 
     public bool RequireEPTask
     {
-      get { return _GetPropertyBool(GEN_SettingType.REQUIRE_EP_TASK); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_RequireEPTask); }
     }
 
     public GEN_ProfilePlotGroupMethod ProfilePlotGroupMethod
     {
-      get { return _GetPropertyEnum<GEN_ProfilePlotGroupMethod>(GEN_SettingType.PROFILE_PLOT_GROUP_METHOD); }
+      get { return _GetPropertyEnum<GEN_ProfilePlotGroupMethod>(GEN_SettingType.PSET_ProfilePlotGroupMethod); }
     }
 
     public bool ProjectInsights
     {
-      get { return _GetPropertyBool(GEN_SettingType.PROJECT_INSIGHTS); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_ProjectInsights); }
     }
 
     public string PILSpecSystemUDASource
     {
-      get { return _GetPropertyString(GEN_SettingType.PIL_SPEC_SYSTEM_UDA_SOURCE); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_PILSpecSystemUDASource); }
     }
 
     public string PILStockUDASource
     {
-      get { return _GetPropertyString(GEN_SettingType.PIL_STOCK_UDA_SOURCE); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_PILStockUDASource); }
     }
 
     public string PILImportUniqueIdentifier
     {
-      get { return _GetPropertyString(GEN_SettingType.PIL_IMPORT_UNIQUE_IDENTIFIER); }
+      get { return _GetPropertyString(GEN_SettingType.PSET_PILImportUniqueIdentifier); }
     }
 
     public bool PILRequireUniqueItemName
     {
-      get { return _GetPropertyBool(GEN_SettingType.PIL_REQUIRE_UNIQUE_ITEM_NAME); }
+      get { return _GetPropertyBool(GEN_SettingType.PSET_PILRequireUniqueItemName); }
     }
 
     public double ClashMinimumVolume
     {
-      get { return _GetPropertyVolume(GEN_SettingType.CLASH_MINIMUM_VOLUME); }
+      get { return _GetPropertyVolume(GEN_SettingType.PSET_MinimumClashVolume); }
     }
     #endregion
 
@@ -1953,13 +1952,13 @@ namespace MideRo.ProjectSettings
           mdsProjectSplits.ClearFilter();
           // The filter is set after the fill, so Select() counts master rows only. Refresh shows
           // errors in a dialog instead of throwing, and does nothing while disconnected.
-          mdsProjectSplits.AddFilterBool(mdsProjectSplits.colIsMaster, true, Filter.Yes);
+          mdsProjectSplits.AddFilterBool(mdsProjectSplits.colIsMaster, true, Filter.Equal);
 
           // We are a split project if the split project table isn't empty.
           mIsSplitProject = (mdsProjectSplits.Select() > 0);
 
           // We are the project where splitting originated if the split table isn't empty and we're not a split project.
-          mIsMasterProject = !mIsSplitProject && (mdsProjectSplits.GetRecordCount(RecordCountMethod.FilteredCount) > 0);
+          mIsMasterProject = !mIsSplitProject && (mdsProjectSplits.GetRecordCount(RecordCountMethod.AllWithoutDeleted) > 0);
         }
         catch (Exception ex)
         {
@@ -2237,14 +2236,14 @@ namespace MideRo.ProjectSettings
       dsProjectSplits.Connection = connection;
       dsProjectSplits.FillAll();
       // The filter keeps only master rows. Select() then counts the filtered rows, and
-      // GetRecordCount(FilteredCount) is used for the master test.
-      dsProjectSplits.AddFilterBool(dsProjectSplits.colIsMaster, true, Filter.Yes);
+      // GetRecordCount(AllWithoutDeleted), all rows, is used for the master test.
+      dsProjectSplits.AddFilterBool(dsProjectSplits.colIsMaster, true, Filter.Equal);
 
       // We are a split project if the split project table isn't empty.
       bool isSplitProject = (dsProjectSplits.Select() > 0);
 
       // We are the project where splitting originated if the split table isn't empty and we're not a split project.
-      bool isMasterProject = !isSplitProject && (dsProjectSplits.GetRecordCount(RecordCountMethod.FilteredCount) > 0);
+      bool isMasterProject = !isSplitProject && (dsProjectSplits.GetRecordCount(RecordCountMethod.AllWithoutDeleted) > 0);
 
       ProjectConnectionChangingEventArgs eArgs = new ProjectConnectionChangingEventArgs(connection);
       OnConnectionChanging(eArgs);
@@ -2292,6 +2291,17 @@ namespace MideRo.ProjectSettings
 
       return false;
     }
+    /// <summary>
+    /// Shows the WPF ConfirmPassDialog; the new password, or null when the user cancels. It stands
+    /// in a method of its own so that VerifyLoginInfo compiles and runs where WPF is absent (Mono).
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private static string AskForNewPassword(string userName)
+    {
+      var confirmDialog = new ConfirmPassDialog(userName, (SecureString)null, false);
+      return confirmDialog.ShowDialog().Value ? confirmDialog.Password.ConvertToString() : null;
+    }
+
     private enum ATC_Result
     {
       Success = 0,
@@ -2452,15 +2462,15 @@ namespace MideRo.ProjectSettings
             // pwdUpdated set.
             if (attemptRes == ATC_Result.PasswordNeedsReset && !isConsole)
             {
-              var confirmDialog = new ConfirmPassDialog(loginInfo.UserName, (SecureString)null, false);
-              if (confirmDialog.ShowDialog().Value)
+              string newPassword = AskForNewPassword(loginInfo.UserName);
+              if (newPassword != null)
               {
                 SCConnection context = new SCConnection(loginInfo.GetConnectionString(false, true), Guid.Empty);
                 DBFunctions db = new DBFunctions();
                 db.Connection = context;
-                db.SYS_ChangeUserPassword(loginInfo.UserName, confirmDialog.Password.ConvertToString(), loginInfo.Password);
+                db.SYS_ChangeUserPassword(loginInfo.UserName, newPassword, loginInfo.Password);
 
-                loginInfo.Password = confirmDialog.Password.ConvertToString();
+                loginInfo.Password = newPassword;
                 pwdUpdated = true;
 
                 SCConnection.ClearAllPools();
@@ -2479,7 +2489,7 @@ namespace MideRo.ProjectSettings
               user.FillFromName(loginInfo.UserName);
               user.MoveNext();
               user.ForcePasswordReset = false;
-              user.Update(UpdateMethod.LockID);
+              user.Update(UpdateMethod.AllowPartial);
             }
 
             // Any result other than Success (value 0) counts as a failure, including a
@@ -2860,25 +2870,25 @@ namespace MideRo.ProjectSettings
       var parms = new List<ProcParams>();
 
       // The revision type is sent as TinyInt, so its enum values must fit in 0 to 255.
-      parms.Add(new ProcParams("RevisionTypeID", (byte)revisionTypeID, System.Data.SqlDbType.TinyInt));
-      parms.Add(new ProcParams("ObjectGUID", objectGUID, System.Data.SqlDbType.UniqueIdentifier));
+      parms.Add(new ProcParams("RevisionTypeID", (byte)revisionTypeID, System.Data.SqlDbType.TinyInt, 0));
+      parms.Add(new ProcParams("ObjectGUID", objectGUID, System.Data.SqlDbType.UniqueIdentifier, 0));
       parms.Add(new ProcParams("ObjectName", objectName, System.Data.SqlDbType.NVarChar, GENConstants.MAX_GEN_OBJECT_NAME + 50));
-      parms.Add(new ProcParams("RevisionObjectTypeID", revisionObjectTypeID, System.Data.SqlDbType.Int));
+      parms.Add(new ProcParams("RevisionObjectTypeID", revisionObjectTypeID, System.Data.SqlDbType.Int, 0));
       parms.Add(new ProcParams("AssemblyFullName", assemblyFullNameValue, System.Data.SqlDbType.NVarChar, 255));
       parms.Add(new ProcParams("FullDrawingPath", fullDrawingPathValue, System.Data.SqlDbType.NVarChar, 255));
       parms.Add(new ProcParams("RevisionDescription", descriptionValue, System.Data.SqlDbType.NVarChar, 2000));
       parms.Add(new ProcParams("SystemFullName", systemFullNameValue, System.Data.SqlDbType.NVarChar, 255));
 
-      Connection.ExecuteStoredProc("dbo.[GEN_spRevisionCreate]", GENConstants.SQL_TIMEOUT_DEFAULT, ExecuteOptions.None, ApplicationIntent.Default, parms.ToArray());
+      Connection.ExecuteStoredProc("dbo.[GEN_spRevisionCreate]", GENConstants.SQL_TIMEOUT_DEFAULT, ExecuteOptions.NonQuery, ApplicationIntent.ReadWrite, parms.ToArray());
     }
 
     public bool CheckProjectIsWorkShareEnabledSilent()
     {
       // Work sharing is only turned on when it is not already in effect and the user holds
-      // SPLIT_PROJECT_TASK. The silent variant skips the confirmation warning.
+      // UPGRADE_WS_ENABLED_PROJECT. The silent variant skips the confirmation warning.
       if (this.IsWorkShare) { return true; }
 
-      if (!CheckUserPermission(GEN_UserPermission.SPLIT_PROJECT_TASK, true)) { return false; }
+      if (!CheckUserPermission(GEN_UserPermission.UPGRADE_WS_ENABLED_PROJECT, true)) { return false; }
 
       return EnableWorkShare(null);
     }
@@ -2887,7 +2897,7 @@ namespace MideRo.ProjectSettings
     {
       if (this.IsWorkShare) { return true; }
 
-      if (!CheckUserPermission(GEN_UserPermission.SPLIT_PROJECT_TASK, true)) { return false; }
+      if (!CheckUserPermission(GEN_UserPermission.UPGRADE_WS_ENABLED_PROJECT, true)) { return false; }
 
       if (string.IsNullOrEmpty(customMessage))
       {
@@ -2914,12 +2924,12 @@ namespace MideRo.ProjectSettings
       {
         var settingsDataSet = new GEN_Settings();
         settingsDataSet.Connection = this.Connection;
-        settingsDataSet.FindFillFind((int)GEN_SettingType.PROJECT_STATUS);
-        // The WORKSHARE_ENABLED bit is ORed into the stored project status, so other status bits
+        settingsDataSet.FindFillFind((int)GEN_SettingType.PSET_ProjectStatus);
+        // The WorkShareDesign bit is ORed into the stored project status, so other status bits
         // are kept. Refresh then reloads the cached settings so that IsWorkShare reflects the
         // change. Any failure returns false.
-        settingsDataSet.SettingValue = (System.Int32.Parse(settingsDataSet.SettingValue) | (int)GEN_ProjectStatus.WORKSHARE_ENABLED).ToString();
-        settingsDataSet.Update(UpdateMethod.LockID);
+        settingsDataSet.SettingValue = (System.Int32.Parse(settingsDataSet.SettingValue) | (int)GEN_ProjectStatus.WorkShareDesign).ToString();
+        settingsDataSet.Update(UpdateMethod.AllowPartial);
         this.Refresh();
         return true;
       }

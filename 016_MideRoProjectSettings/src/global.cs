@@ -1,15 +1,7 @@
 using System;
-using BRASATEC.Base.Settings;
-using BRASATEC.Base.Settings.DataObject;
 using System.Windows.Forms;
-using BRASATEC.Base.Settings.Enumeration;
 using System.Data.Odbc;
-using BRASATEC.Base.Utility;
-using BRASATEC.Base.Utility.Sorting;
-using BRASATEC.Base.Infrastructure;
-using BRASATEC.Base.Settings.Common;
 using MideRo.DataLayer.Gen;
-using MideRo.DataLayer.Gen.Enumeration;
 using System.Runtime.InteropServices;
 
 

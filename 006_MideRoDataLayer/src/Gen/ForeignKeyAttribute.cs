@@ -40,6 +40,11 @@ namespace MideRo.DataLayer.Gen
             NullAlways,
             DontWarnIfMissing,
             PartialCopyIfMissing,
+            PreferOlder,
+            SetNewOnInsert,
+            Required_NoRefreshUpdates,
+            All,
+            ImportIfMissing,
         }
 
         /// <summary>
