@@ -147,7 +147,7 @@ namespace MideRo.DataLayer.Pipe {
 			mcolStringAttributeName = mDataSet.Tables[0].Columns.IndexOf("StringAttributeName");
 			// StringAttributeName is only required when DataLevel is AbsolutelyEverything or
 			// higher. Below that it may be absent, leaving the ordinal at -1 without an error.
-			if((int) DataLevel >= (int) DataLevelEnum.AbsolutelyEverything && mcolStringAttributeName == -1)
+			if((int) DataLevel >= (int) DataLevelEnum.Extended && mcolStringAttributeName == -1)
 				throw new Exception("Column StringAttributeName not being returned to dataset " + this.GetType().Name);
 			// Added to the extended list even when the value is -1, so anything reading this list
 			// has to allow for a missing column.
@@ -181,12 +181,13 @@ namespace MideRo.DataLayer.Pipe {
 		{
 			// Procedure the base class uses to report where these rows are in use.
 			mUsageInfoStoredProcedureName = "PIPE_spPipeTypeStringAttributeStockJoinGetUsage";
-			// Tells the base class to save child rows before this set's own rows.
-			mSaveChildrenFirst = true;
+			// Rows whose save fails on save order (their child rows not yet saved) are retried in a
+			// second pass.
+			mUpdatePass = UpdatePassEnum.DualPass;
 
 			// Caps DataLevel at AbsolutelyEverything, the level at which StringAttributeName
 			// becomes required in GetOrdinals.
-			mMaximumDataLevel = DataLevelEnum.AbsolutelyEverything;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 
 
 			// One trigger. After rows are added or modified, it calls the user-attribute
@@ -196,7 +197,7 @@ namespace MideRo.DataLayer.Pipe {
 			DataLayerTrigger trig = new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd", 
 				System.Data.DataRowState.Added | System.Data.DataRowState.Modified, 
 				"PipeTypeStringAttributeStockJoinGUID", 
-				(MideRo.DataLayer.Gen.GEN_RevisionSubType) MideRo.DataLayer.Gen.GEN_RevisionSubType.PIPE_PipeTypeStringAttributeStockJoin);
+				(MideRo.DataLayer.Gen.GEN_RevisionSubType) MideRo.DataLayer.Gen.GEN_RevisionSubType.UDAAssign);
 			mDatalayerTriggers[0] = trig;
 		}
 

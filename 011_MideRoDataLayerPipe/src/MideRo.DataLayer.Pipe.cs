@@ -284,7 +284,7 @@ namespace MideRo.DataLayer.Pipe
 			this.mcolIsMetric = this.mDataSet.Tables[0].Columns.IndexOf("IsMetric");
 			// IsMetric is required only at DataLevel ExtendedWithLookups or above. At lower levels
 			// its absence is tolerated.
-			if (this.DataLevel >= DataLevelEnum.ExtendedWithLookups && mcolIsMetric == -1) {
+			if (this.DataLevel >= DataLevelEnum.Extended && mcolIsMetric == -1) {
 				throw new Exception("Column IsMetric not being returned to dataset " + this.GetType().Name);
 			}
 			// IsMetric is tracked as an extended column rather than an updatable one.
@@ -348,7 +348,7 @@ namespace MideRo.DataLayer.Pipe
 			// Only row modifications fire this trigger, keyed on StockConnectorGUID;
 			// ConfigureTriggerColumns narrows which column changes count.
 			mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.PIPE_spStockConnectorTrgUpd", DataRowState.Modified, "StockConnectorGUID", GEN_RevisionSubType.Stock) };
-			this.mMaximumDataLevel = DataLevelEnum.ExtendedWithLookups;
+			this.mMaximumDataLevel = DataLevelEnum.Extended;
 			// Deletes may fail on foreign key references, for example when a stock connector is
 			// still in use elsewhere.
 			this.mMayThrowFKErrorOnDelete = true;
@@ -1167,7 +1167,7 @@ namespace MideRo.DataLayer.Pipe
 		/// <summary>
 		/// The name manager is created lazily and at most once per instance.
 		/// </summary>
-		public override void SetNameManager()
+		protected override void SetNameManager()
 		{
 			if (this.mNameManager == null) {
 				this.mNameManager = new PIPEStockConnectorNameManager(this);
@@ -1317,7 +1317,7 @@ namespace MideRo.DataLayer.Pipe
 			this._SetSelectCommand("PIPE_spStockConnectorGetAllFromStockNames");
 			
 			int retval;
-			DataTable strings_placeholder_tvp = strings.arr_to_distinct_tvp();
+			DataTable strings_placeholder_tvp = Utilities.arr_to_distinct_tvp(strings);
 			Utilities.AddParameterStructuredVal(this.mDataAdapter.SelectCommand, "Strings", strings_placeholder_tvp);
 			GC.KeepAlive(this);
 			retval = this.Fill();

@@ -289,11 +289,11 @@ namespace MideRo.DataLayer.Pipe
 			mUsageInfoStoredProcedureName = "PIPE_spHangerCatalogGetUsage";
 			// After a modified row is saved, the trigger procedure runs with that row's
 			// HangerCatalogGUID.
-			mDatalayerTriggers = new DataLayerTrigger[] {new DataLayerTrigger("dbo.PIPE_spHangerCatalogTrgUpd", DataRowState.Modified, "HangerCatalogGUID")};
+			mDatalayerTriggers = new DataLayerTrigger[] {new DataLayerTrigger("dbo.PIPE_spHangerCatalogTrgUpd", DataRowState.Modified, "HangerCatalogGUID", GEN_RevisionSubType.HangerCatalog)};
 			
 			// Parent rows must be written before child rows that refer to them, or those child
 			// inserts would point at missing keys.
-			mUpdatePass = UpdatePassEnum.ParentTable;	//  This table is written before its children.
+			mUpdatePass = UpdatePassEnum.SinglePass;	//  This table is written before its children.
 		}
 		//
 		// Column names from InitDataAdapter SQL statement

@@ -52,6 +52,169 @@ namespace MideRo.DataLayer.Pipe
         }
         #endregion
 
+        #region Name Category and Elements
+        /// <summary>
+        /// The category follows the stock table. Branches, connectors and valves are narrowed by the
+        /// row's sub type, whose keys are fixed in PIPEConstants; a row without a sub type (or with
+        /// one not listed there) keeps the table's category.
+        /// </summary>
+        protected override NAM_Category CategoryOfCurrentRow
+        {
+            get
+            {
+                NAM_Category category;
+                if (mDataset is PIPE_StockBranchs)
+                    return SubTypeCategory(mDataset as PIPE_StockBranchs, NAM_Category.PipeStocksBranches);
+                if (mDataset is PIPE_StockConnectors)
+                {
+                    PIPE_StockConnectors connectors = (PIPE_StockConnectors)mDataset;
+                    if (connectors.IsNull(connectors.colStockSubTypeGUID) || !mSubTypeCategories.TryGetValue(connectors.StockSubTypeGUID, out category))
+                        category = NAM_Category.PipeStocksConnectors;
+                    return category;
+                }
+                if (mDataset is PIPE_StockValves)
+                {
+                    PIPE_StockValves valves = (PIPE_StockValves)mDataset;
+                    if (valves.IsNull(valves.colStockSubTypeGUID) || !mSubTypeCategories.TryGetValue(valves.StockSubTypeGUID, out category))
+                        category = NAM_Category.PipeStocksValves;
+                    return category;
+                }
+                if (mDataset is PIPE_StockCaps)
+                    return NAM_Category.PipeStocksCap;
+                if (mDataset is PIPE_StockCrosses)
+                    return NAM_Category.PipeStocksCross;
+                if (mDataset is PIPE_StockElbows)
+                    return NAM_Category.PipeStocksElbow;
+                if (mDataset is PIPE_StockPipes)
+                    return NAM_Category.PipeStocksPipe;
+                if (mDataset is PIPE_StockReducers)
+                    return NAM_Category.PipeStocksReducer;
+                return NAM_Category.INVALID;
+            }
+        }
+
+        private static NAM_Category SubTypeCategory(IPipeSubTypeableStock stock, NAM_Category tableCategory)
+        {
+            NAM_Category category;
+            if (stock.IsNull(stock.colStockSubTypeGUID) || !mSubTypeCategories.TryGetValue(stock.StockSubTypeGUID, out category))
+                return tableCategory;
+            return category;
+        }
+
+        private static readonly System.Collections.Generic.Dictionary<Guid, NAM_Category> mSubTypeCategories = new System.Collections.Generic.Dictionary<Guid, NAM_Category>
+        {
+            { PIPEConstants.mBranchTypeTeeGUID, NAM_Category.PipeStocksBranchesTee },
+            { PIPEConstants.mBranchTypeWyeGUID, NAM_Category.PipeStocksBranchesWye },
+            { PIPEConstants.mBranchTypeLateralGUID, NAM_Category.PipeStocksBranchesLateral },
+            { PIPEConstants.mBranchTypeMiscGUID, NAM_Category.PipeStocksBranchesMisc },
+            { PIPEConstants.mConnectorTypeUnionGUID, NAM_Category.PipeStocksConnectorsUnion },
+            { PIPEConstants.mConnectorTypeThreadoletGUID, NAM_Category.PipeStocksConnectorsThreadolet },
+            { PIPEConstants.mConnectorTypeFlangeGUID, NAM_Category.PipeStocksConnectorsFlange },
+            { PIPEConstants.mConnectorTypeWeldoletGUID, NAM_Category.PipeStocksConnectorsWeldolet },
+            { PIPEConstants.mConnectorTypeMiscGUID, NAM_Category.PipeStocksConnectorsMisc },
+            { PIPEConstants.mConnectorTypeCouplingGUID, NAM_Category.PipeStocksConnectorsCoupling },
+            { PIPEConstants.mConnectorTypeAdapterGUID, NAM_Category.PipeStocksConnectorsAdapter },
+            { PIPEConstants.mValveTypeBallGUID, NAM_Category.PipeStocksValvesBall },
+            { PIPEConstants.mValveTypeGateGUID, NAM_Category.PipeStocksValvesGate },
+            { PIPEConstants.mValveTypeButterflyGUID, NAM_Category.PipeStocksValvesButterfly },
+            { PIPEConstants.mValveTypeCheckGUID, NAM_Category.PipeStocksValvesCheck },
+            { PIPEConstants.mValveTypeSDNRGUID, NAM_Category.PipeStocksValvesSDNR },
+            { PIPEConstants.mValveTypeReliefGUID, NAM_Category.PipeStocksValvesRelief },
+            { PIPEConstants.mValveTypeDiaphragmGUID, NAM_Category.PipeStocksValvesDiaphragm },
+            { PIPEConstants.mValveTypePlugGUID, NAM_Category.PipeStocksValvesPlug },
+            { PIPEConstants.mValveTypeMiscGUID, NAM_Category.PipeStocksValvesMisc },
+            { PIPEConstants.mValveTypeGlobeGUID, NAM_Category.PipeStocksValvesGlobe },
+        };
+
+        /// <summary>
+        /// Builds one element of the name: static text, the auto number, the row key, or a value
+        /// read through the stock's size definition (pressure rating, nominal size), material grade
+        /// (grade, material) or sub type (part type, for branches, connectors and valves).
+        /// </summary>
+        protected override void GenerateElement()
+        {
+            IPipeStock stock = mDataset as IPipeStock;
+
+            if (mDSElements.ElementType == NAM_ElementTypes.Static)
+            {
+                GenerateStaticElement();
+            }
+            else if (mDSElements.ElementType == NAM_ElementTypes.AutoNum)
+            {
+                GenerateAutoNumberElement();
+            }
+            else if (mDSElements.ElementType == NAM_ElementTypes.GUID)
+            {
+                GenerateGUIDElement();
+            }
+            else if (mDSElements.ElementType == NAM_ElementTypes.DB &&
+                mDSElements.ElementDBType == NAM_ElementDBTypes.Direct)
+            {
+                switch (mDSElements.eElementDBDirectFieldID)
+                {
+                    case NAM_ElementDBDirectField.PressureRating:
+                        GenMemPressureRatingElementFromSizeDef(stock.SizeDefinitionGUID);
+                        break;
+                    case NAM_ElementDBDirectField.NominalSize:
+                        GenMemNomSizeElementFromSizeDef(stock.SizeDefinitionGUID);
+                        break;
+                    case NAM_ElementDBDirectField.MaterialGrade:
+                        GenMemNameElementFromDatasetList(stock.MaterialGradeGUID,
+                            new ISCDataSet[] { mDataset.RelatedDataSets.GetDataSet<GEN_MaterialGrades>() },
+                            new string[] { "MaterialGradeName" });
+                        break;
+                    case NAM_ElementDBDirectField.Material:
+                        GenMemMaterialElementFromMaterialGrade(stock.MaterialGradeGUID);
+                        break;
+                    case NAM_ElementDBDirectField.PartType:
+                        GenMemSubTypeElement();
+                        break;
+                    default:
+                        throw new InvalidElementDBDirectFieldTypeException(mDSElements.eElementDBDirectFieldID);
+                }
+            }
+            else
+            {
+                throw new InvalidElementDBTypeException(mDSElements.ElementDBType);
+            }
+
+            GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Adds the name of the row's sub type (branch type, connector type or valve type).
+        /// </summary>
+        protected bool GenMemSubTypeElement()
+        {
+            Type subTypeDataSet = null;
+            int colSubType = -1;
+
+            if (mDataset is PIPE_StockBranchs)
+            {
+                subTypeDataSet = typeof(PIPE_StockBranchTypes);
+                colSubType = ((PIPE_StockBranchs)mDataset).colStockSubTypeGUID;
+            }
+            else if (mDataset is PIPE_StockConnectors)
+            {
+                subTypeDataSet = typeof(PIPE_StockConnectorTypes);
+                colSubType = ((PIPE_StockConnectors)mDataset).colStockSubTypeGUID;
+            }
+            else if (mDataset is PIPE_StockValves)
+            {
+                subTypeDataSet = typeof(PIPE_ValveTypes);
+                colSubType = ((PIPE_StockValves)mDataset).colStockSubTypeGUID;
+            }
+            else
+            {
+                throw new InvalidElementDBDirectFieldTypeException(mDSElements.eElementDBDirectFieldID);
+            }
+
+            return GenMemNameElementFromDatasetList(mDataset.GetGuidColumnValue(colSubType),
+                new ISCDataSet[] { mDataset.RelatedDataSets.GetDataSet(subTypeDataSet) },
+                new string[] { "StockSubTypeName" });
+        }
+        #endregion
+
         #region public Methods
         public override bool CheckNameIsValidInDatabase()
         {

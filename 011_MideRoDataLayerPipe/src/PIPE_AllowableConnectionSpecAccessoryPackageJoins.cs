@@ -153,7 +153,7 @@ namespace MideRo.DataLayer.Pipe
 			// only when DataLevel is Simple or higher, and they go into mExtendedColumnOrdinals
 			// rather than mUpdatableColumnOrdinals, so they are not among the columns written
 			// back.
-			if (this.DataLevel >= DataLevelEnum.Simple && mcolAccessoryPackageGUID == -1)
+			if (this.DataLevel >= DataLevelEnum.Extended && mcolAccessoryPackageGUID == -1)
 			{
 				string workingClassName;
 				workingClassName = this.GetType().Name;
@@ -168,7 +168,7 @@ namespace MideRo.DataLayer.Pipe
 			}
 			
 			mcolSpecGUID = mDataSet.Tables[0].Columns.IndexOf("SpecGUID");
-			if (this.DataLevel >= DataLevelEnum.Simple && mcolSpecGUID == -1)
+			if (this.DataLevel >= DataLevelEnum.Extended && mcolSpecGUID == -1)
 			{
 				string workingClassName;
 				workingClassName = this.GetType().Name;
@@ -183,7 +183,7 @@ namespace MideRo.DataLayer.Pipe
 			}
 			
 			mcolAccessoryPackageName = mDataSet.Tables[0].Columns.IndexOf("AccessoryPackageName");
-			if (this.DataLevel >= DataLevelEnum.Simple && mcolAccessoryPackageName == -1)
+			if (this.DataLevel >= DataLevelEnum.Extended && mcolAccessoryPackageName == -1)
 			{
 				string workingClassName;
 				workingClassName = this.GetType().Name;
@@ -198,7 +198,7 @@ namespace MideRo.DataLayer.Pipe
 			}
 			
 			mcolSpecName = mDataSet.Tables[0].Columns.IndexOf("SpecName");
-			if (this.DataLevel >= DataLevelEnum.Simple && mcolSpecName == -1)
+			if (this.DataLevel >= DataLevelEnum.Extended && mcolSpecName == -1)
 			{
 				string workingClassName;
 				workingClassName = this.GetType().Name;
@@ -269,7 +269,7 @@ namespace MideRo.DataLayer.Pipe
 
 			// Simple is the highest data level this set supports, which matches the extended
 			// columns that GetOrdinals checks at that level.
-			mMaximumDataLevel = DataLevelEnum.Simple;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			mUsageInfoStoredProcedureName = "PIPE_spAllowableConnectionSpecAccessoryPackageJoinGetUsage"; 
 			// A delete can fail on a foreign key reference, and usage lookups go through the named
 			// GetUsage procedure.
@@ -318,7 +318,7 @@ namespace MideRo.DataLayer.Pipe
 		/// This GUID and SpecAccessoryPackageJoinGUID together form the user key of a row.
 		/// </summary>
 		[UserKey()]
-		[ForeignKey(typeof(PIPE_AllowableConnections), ForeignKeyAttribute.ForeignKeyType.Normal)]
+		[ForeignKey(typeof(PIPE_AllowableConnections), ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual Guid AllowableConnectionGUID
 		{
 			get

@@ -174,119 +174,119 @@ public class PIPE_AllowableConnections: BelviNor, IPIPE_AllowableConnections
 		// Joined display columns are required only at DataJoin level or above. At a lower level
 		// the ordinal may stay -1 and is still recorded as an extended ordinal.
 		mcolAllowableConnectionTypeName = mDataSet.Tables[0].Columns.IndexOf(@"AllowableConnectionTypeName");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolAllowableConnectionTypeName == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolAllowableConnectionTypeName == -1)
 			throw new Exception(@"Column AllowableConnectionTypeName not being returned to dataset " + this.GetType().Name);
 		// Extended ordinals are kept apart from updatable ones, so joined columns are not sent
 		// back through the insert and update commands.
 		if(!mExtendedColumnOrdinals.Contains(mcolAllowableConnectionTypeName))
 			mExtendedColumnOrdinals.Add(mcolAllowableConnectionTypeName);
 		mcolEndTreatment1FullName = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment1FullName");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment1FullName == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment1FullName == -1)
 			throw new Exception(@"Column EndTreatment1FullName not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment1FullName))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment1FullName);
 		mcolEndTreatment1TypeGUID = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment1TypeGUID");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment1TypeGUID == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment1TypeGUID == -1)
 			throw new Exception(@"Column EndTreatment1TypeGUID not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment1TypeGUID))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment1TypeGUID);
 		mcolEndTreatment1GeomTypeID = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment1GeomTypeID");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment1GeomTypeID == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment1GeomTypeID == -1)
 			throw new Exception(@"Column EndTreatment1GeomTypeID not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment1GeomTypeID))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment1GeomTypeID);
 		mcolEndTreatment1NomSizeGUID = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment1NomSizeGUID");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment1NomSizeGUID == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment1NomSizeGUID == -1)
 			throw new Exception(@"Column EndTreatment1NomSizeGUID not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment1NomSizeGUID))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment1NomSizeGUID);
 		mcolEndTreatment1DimensionA_mm = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment1DimensionA_mm");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment1DimensionA_mm == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment1DimensionA_mm == -1)
 			throw new Exception(@"Column EndTreatment1DimensionA_mm not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment1DimensionA_mm))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment1DimensionA_mm);
 		mcolEndTreatment1DimensionB_mm = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment1DimensionB_mm");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment1DimensionB_mm == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment1DimensionB_mm == -1)
 			throw new Exception(@"Column EndTreatment1DimensionB_mm not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment1DimensionB_mm))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment1DimensionB_mm);
 		mcolEndTreatment1DimensionC_mm = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment1DimensionC_mm");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment1DimensionC_mm == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment1DimensionC_mm == -1)
 			throw new Exception(@"Column EndTreatment1DimensionC_mm not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment1DimensionC_mm))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment1DimensionC_mm);
 		mcolEndTreatment1PropGeneralGUID = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment1PropGeneralGUID");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment1PropGeneralGUID == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment1PropGeneralGUID == -1)
 			throw new Exception(@"Column EndTreatment1PropGeneralGUID not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment1PropGeneralGUID))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment1PropGeneralGUID);
 		mcolEndTreatment1PropDescGUID = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment1PropDescGUID");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment1PropDescGUID == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment1PropDescGUID == -1)
 			throw new Exception(@"Column EndTreatment1PropDescGUID not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment1PropDescGUID))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment1PropDescGUID);
 		mcolEndTreatment1PropFacingGUID = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment1PropFacingGUID");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment1PropFacingGUID == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment1PropFacingGUID == -1)
 			throw new Exception(@"Column EndTreatment1PropFacingGUID not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment1PropFacingGUID))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment1PropFacingGUID);
 		mcolEndTreatment1TypeName = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment1TypeName");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment1TypeName == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment1TypeName == -1)
 			throw new Exception(@"Column EndTreatment1TypeName not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment1TypeName))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment1TypeName);
 		mcolEndTreatment2FullName = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment2FullName");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment2FullName == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment2FullName == -1)
 			throw new Exception(@"Column EndTreatment2FullName not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment2FullName))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment2FullName);
 		mcolEndTreatment2TypeGUID = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment2TypeGUID");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment2TypeGUID == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment2TypeGUID == -1)
 			throw new Exception(@"Column EndTreatment2TypeGUID not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment2TypeGUID))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment2TypeGUID);
 		mcolEndTreatment2GeomTypeID = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment2GeomTypeID");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment2GeomTypeID == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment2GeomTypeID == -1)
 			throw new Exception(@"Column EndTreatment2GeomTypeID not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment2GeomTypeID))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment2GeomTypeID);
 		mcolEndTreatment2NomSizeGUID = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment2NomSizeGUID");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment2NomSizeGUID == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment2NomSizeGUID == -1)
 			throw new Exception(@"Column EndTreatment2NomSizeGUID not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment2NomSizeGUID))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment2NomSizeGUID);
 		mcolEndTreatment2DimensionA_mm = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment2DimensionA_mm");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment2DimensionA_mm == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment2DimensionA_mm == -1)
 			throw new Exception(@"Column EndTreatment2DimensionA_mm not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment2DimensionA_mm))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment2DimensionA_mm);
 		mcolEndTreatment2DimensionB_mm = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment2DimensionB_mm");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment2DimensionB_mm == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment2DimensionB_mm == -1)
 			throw new Exception(@"Column EndTreatment2DimensionB_mm not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment2DimensionB_mm))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment2DimensionB_mm);
 		mcolEndTreatment2DimensionC_mm = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment2DimensionC_mm");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment2DimensionC_mm == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment2DimensionC_mm == -1)
 			throw new Exception(@"Column EndTreatment2DimensionC_mm not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment2DimensionC_mm))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment2DimensionC_mm);
 		mcolEndTreatment2PropGeneralGUID = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment2PropGeneralGUID");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment2PropGeneralGUID == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment2PropGeneralGUID == -1)
 			throw new Exception(@"Column EndTreatment2PropGeneralGUID not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment2PropGeneralGUID))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment2PropGeneralGUID);
 		mcolEndTreatment2PropDescGUID = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment2PropDescGUID");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment2PropDescGUID == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment2PropDescGUID == -1)
 			throw new Exception(@"Column EndTreatment2PropDescGUID not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment2PropDescGUID))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment2PropDescGUID);
 		mcolEndTreatment2PropFacingGUID = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment2PropFacingGUID");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment2PropFacingGUID == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment2PropFacingGUID == -1)
 			throw new Exception(@"Column EndTreatment2PropFacingGUID not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment2PropFacingGUID))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment2PropFacingGUID);
 		mcolEndTreatment2TypeName = mDataSet.Tables[0].Columns.IndexOf(@"EndTreatment2TypeName");
-		if (this.DataLevel >= DataLevelEnum.DataJoin && mcolEndTreatment2TypeName == -1)
+		if (this.DataLevel >= DataLevelEnum.Extended && mcolEndTreatment2TypeName == -1)
 			throw new Exception(@"Column EndTreatment2TypeName not being returned to dataset " + this.GetType().Name);
 		if(!mExtendedColumnOrdinals.Contains(mcolEndTreatment2TypeName))
 			mExtendedColumnOrdinals.Add(mcolEndTreatment2TypeName);
@@ -347,11 +347,11 @@ public class PIPE_AllowableConnections: BelviNor, IPIPE_AllowableConnections
 			// subtype.
 			mDatalayerTriggers = new DataLayerTrigger[]
 				{
-					new DataLayerTrigger("dbo.PIPE_spAllowableConnectionTrgUpd", DataRowState.Modified, @"AllowableConnectionGUID", GEN_RevisionSubType.PIPE_AllowableConnection)
+					new DataLayerTrigger("dbo.PIPE_spAllowableConnectionTrgUpd", DataRowState.Modified, @"AllowableConnectionGUID", GEN_RevisionSubType.AllowableConnection)
 				};
 			// DataJoin is the highest level allowed, so the joined end treatment and type columns
 			// are the most this set ever loads.
-			mMaximumDataLevel = DataLevelEnum.DataJoin;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			// Deleting a connection that other rows still reference can fail with a foreign key
 			// error from the database.
 			mMayThrowFKErrorOnDelete = true;

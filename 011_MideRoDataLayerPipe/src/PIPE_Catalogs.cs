@@ -234,11 +234,10 @@ namespace MideRo.DataLayer.Pipe
 
 			// After a modified row is saved, this trigger procedure runs keyed on CatalogGUID.
 			// Added and deleted rows do not fire it.
-			Gen.DataLayerTrigger trg = new Gen.DataLayerTrigger("dbo.PIPE_spCatalogTrgUpd", DataRowState.Modified, "CatalogGUID", Gen.GEN_RevisionSubType.Unset);
+			Gen.DataLayerTrigger trg = new Gen.DataLayerTrigger("dbo.PIPE_spCatalogTrgUpd", DataRowState.Modified, "CatalogGUID", Gen.GEN_RevisionSubType.Catalog);
 			mDatalayerTriggers[0] = trg;
 
-			// Saving runs only after local business logic has run.
-			mUpdatePass = UpdatePassEnum.AfterLocalBusinessLogic;
+			mUpdatePass = UpdatePassEnum.DualPass;
 		}
 
 
@@ -368,7 +367,7 @@ namespace MideRo.DataLayer.Pipe
 			if (pks != null)
 			{
 				// Duplicate keys are removed here before the TVP or CSV is built.
-				pks = Gen.Utilities.ListDistinct<Guid>(new List<Guid>(pks));	// we do our own Distinct processing, which is much faster 
+				pks = System.Linq.Enumerable.Distinct<Guid>(pks);
 			}
 
 			// Keys go either as a table-valued parameter or as one CSV text parameter, and the

@@ -182,12 +182,12 @@ namespace MideRo.DataLayer.Pipe
 			mUsageInfoStoredProcedureName = "PIPE_spEndTreatmentPropDescGetUsage";
 
 			//Set details of any triggers
-			mDatalayerTriggers = new DataLayerTrigger[]{new DataLayerTrigger("dbo.PIPE_spEndTreatmentPropDescTrgUpd", DataRowState.Modified, "EndTreatmentPropDescGUID", GEN_RevisionSubType.EndTreatmentPropDescs)};
+			mDatalayerTriggers = new DataLayerTrigger[]{new DataLayerTrigger("dbo.PIPE_spEndTreatmentPropDescTrgUpd", DataRowState.Modified, "EndTreatmentPropDescGUID", GEN_RevisionSubType.EndTreatmentDescription)};
 
 			
 			// Saved in the second update pass, after first-pass sets have been written; moving it
 			// to another pass changes that order.
-			mUpdatePass = UpdatePassEnum.SecondPass;
+			mUpdatePass = UpdatePassEnum.DualPass;
 			// Tells the base that deleting a row still referenced elsewhere may fail with a
 			// foreign key error.
 			mMayThrowFKErrorOnDelete = true;

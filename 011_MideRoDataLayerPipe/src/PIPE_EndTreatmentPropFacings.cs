@@ -41,8 +41,8 @@ namespace MideRo.DataLayer.Pipe
 			mDatalayerTriggers = new DataLayerTrigger[1];
 			// On a modified row the trigger procedure runs with the row's GUID, tagging the change
 			// with the facing revision subtype.
-			mDatalayerTriggers[0] = new DataLayerTrigger("dbo.PIPE_spEndTreatmentPropFacingTrgUpd", DataRowState.Modified, "EndTreatmentPropFacingGUID", GEN_RevisionSubType.PipeEndTreatmentPropFacing);
-			this.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.First;
+			mDatalayerTriggers[0] = new DataLayerTrigger("dbo.PIPE_spEndTreatmentPropFacingTrgUpd", DataRowState.Modified, "EndTreatmentPropFacingGUID", GEN_RevisionSubType.EndTreatmentFacing);
+			this.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.SinglePass;
 			// Delete may fail on a foreign key when other rows still reference this facing.
 			this.mMayThrowFKErrorOnDelete = true;
 		}

@@ -41,8 +41,8 @@ namespace MideRo.DataLayer.Pipe
 			mDatalayerTriggers = new DataLayerTrigger[1];
 			// On a modified row the trigger procedure runs with the row's GUID, tagging the change
 			// with the general revision subtype.
-			mDatalayerTriggers[0] = new DataLayerTrigger("dbo.PIPE_spEndTreatmentPropGeneralTrgUpd", DataRowState.Modified, "EndTreatmentPropGeneralGUID", GEN_RevisionSubType.PipeEndTreatmentPropGeneral);
-			this.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.First;
+			mDatalayerTriggers[0] = new DataLayerTrigger("dbo.PIPE_spEndTreatmentPropGeneralTrgUpd", DataRowState.Modified, "EndTreatmentPropGeneralGUID", GEN_RevisionSubType.EndTreatmentGeneral);
+			this.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.SinglePass;
 			// Delete may fail on a foreign key when other rows still reference this entry.
 			this.mMayThrowFKErrorOnDelete = true;
 		}

@@ -250,7 +250,7 @@ namespace MideRo.DataLayer.Pipe
             // records revisions under the EndTreatmentType subtype.
             mDatalayerTriggers = new DataLayerTrigger[] {new DataLayerTrigger("dbo.PIPE_spEndTreatmentTypeTrgUpd", DataRowState.Modified, "EndTreatmentTypeGUID", GEN_RevisionSubType.EndTreatmentType)};
             // Saved in the second update pass, after first-pass datasets.
-            this.mUpdatePass = UpdatePassEnum.Second;
+            this.mUpdatePass = UpdatePassEnum.DualPass;
             // A delete can fail on a foreign key while the type is still referenced.
             this.mMayThrowFKErrorOnDelete = true;
         }
@@ -264,7 +264,7 @@ namespace MideRo.DataLayer.Pipe
         /// This reads colPipeLinkStockTypeAllowableSKEYID, which throws until ordinals are loaded,
         /// so it must run after the first fill.
         /// </summary>
-        public override void ConfigureTriggerColumns()
+        protected override void ConfigureTriggerColumns()
         {
             //just want the trigger to run when the currently open project's data is modified
             this.mDatalayerTriggers[0].TriggerColumnsExclusions = new int[] { this.colPipeLinkStockTypeAllowableSKEYID };

@@ -302,7 +302,7 @@ namespace MideRo.DataLayer.Pipe
             // Joined display columns are required only at DETAIL level or above. Below that level
             // the lookup may return -1 without an error.
             mcolEndTreatmentTypeName = mDataSet.Tables[0].Columns.IndexOf("EndTreatmentTypeName");
-            if (DataLevel >= DataLevelEnum.DETAIL && mcolEndTreatmentTypeName == -1)
+            if (DataLevel >= DataLevelEnum.Extended && mcolEndTreatmentTypeName == -1)
             {
                 colNotExistMsg = GetType().Name;
                 throw new Exception("Column EndTreatmentTypeName not being returned to dataset " + colNotExistMsg);
@@ -315,7 +315,7 @@ namespace MideRo.DataLayer.Pipe
 
 
             mcolConnectionDisplayGUID = mDataSet.Tables[0].Columns.IndexOf("ConnectionDisplayGUID");
-            if (DataLevel >= DataLevelEnum.DETAIL && mcolConnectionDisplayGUID == -1)
+            if (DataLevel >= DataLevelEnum.Extended && mcolConnectionDisplayGUID == -1)
             {
                 colNotExistMsg = GetType().Name;
                 throw new Exception("Column ConnectionDisplayGUID not being returned to dataset " + colNotExistMsg);
@@ -326,7 +326,7 @@ namespace MideRo.DataLayer.Pipe
 
 
             mcolIsSaddle = mDataSet.Tables[0].Columns.IndexOf("IsSaddle");
-            if (DataLevel >= DataLevelEnum.DETAIL && mcolIsSaddle == -1)
+            if (DataLevel >= DataLevelEnum.Extended && mcolIsSaddle == -1)
             {
                 colNotExistMsg = GetType().Name;
                 throw new Exception("Column IsSaddle not being returned to dataset " + colNotExistMsg);
@@ -337,7 +337,7 @@ namespace MideRo.DataLayer.Pipe
 
 
             mcolNomSize = mDataSet.Tables[0].Columns.IndexOf("NomSize");
-            if (DataLevel >= DataLevelEnum.DETAIL && mcolNomSize == -1)
+            if (DataLevel >= DataLevelEnum.Extended && mcolNomSize == -1)
             {
                 colNotExistMsg = GetType().Name;
                 throw new Exception("Column NomSize not being returned to dataset " + colNotExistMsg);
@@ -348,7 +348,7 @@ namespace MideRo.DataLayer.Pipe
 
 
             mcolNomSizeIsMetric = mDataSet.Tables[0].Columns.IndexOf("NomSizeIsMetric");
-            if (DataLevel >= DataLevelEnum.DETAIL && mcolNomSizeIsMetric == -1)
+            if (DataLevel >= DataLevelEnum.Extended && mcolNomSizeIsMetric == -1)
             {
                 colNotExistMsg = GetType().Name;
                 throw new Exception("Column NomSizeIsMetric not being returned to dataset " + colNotExistMsg);
@@ -359,7 +359,7 @@ namespace MideRo.DataLayer.Pipe
 
 
             mcolEndTreatmentName = mDataSet.Tables[0].Columns.IndexOf("EndTreatmentName");
-            if (DataLevel >= DataLevelEnum.DETAIL && mcolEndTreatmentName == -1)
+            if (DataLevel >= DataLevelEnum.Extended && mcolEndTreatmentName == -1)
             {
                 colNotExistMsg = GetType().Name;
                 throw new Exception("Column EndTreatmentName not being returned to dataset " + colNotExistMsg);
@@ -370,7 +370,7 @@ namespace MideRo.DataLayer.Pipe
 
 
             mcolEndTreatmentPropDescName = mDataSet.Tables[0].Columns.IndexOf("EndTreatmentPropDescName");
-            if (DataLevel >= DataLevelEnum.DETAIL && mcolEndTreatmentPropDescName == -1)
+            if (DataLevel >= DataLevelEnum.Extended && mcolEndTreatmentPropDescName == -1)
             {
                 colNotExistMsg = GetType().Name;
                 throw new Exception("Column EndTreatmentPropDescName not being returned to dataset " + colNotExistMsg);
@@ -381,7 +381,7 @@ namespace MideRo.DataLayer.Pipe
 
 
             mcolEndTreatmentPropGeneralName = mDataSet.Tables[0].Columns.IndexOf("EndTreatmentPropGeneralName");
-            if (DataLevel >= DataLevelEnum.DETAIL && mcolEndTreatmentPropGeneralName == -1)
+            if (DataLevel >= DataLevelEnum.Extended && mcolEndTreatmentPropGeneralName == -1)
             {
                 colNotExistMsg = GetType().Name;
                 throw new Exception("Column EndTreatmentPropGeneralName not being returned to dataset " + colNotExistMsg);
@@ -392,7 +392,7 @@ namespace MideRo.DataLayer.Pipe
 
 
             mcolEndTreatmentPropFacingName = mDataSet.Tables[0].Columns.IndexOf("EndTreatmentPropFacingName");
-            if (DataLevel >= DataLevelEnum.DETAIL && mcolEndTreatmentPropFacingName == -1)
+            if (DataLevel >= DataLevelEnum.Extended && mcolEndTreatmentPropFacingName == -1)
             {
                 colNotExistMsg = GetType().Name;
                 throw new Exception("Column EndTreatmentPropFacingName not being returned to dataset " + colNotExistMsg);
@@ -463,12 +463,12 @@ namespace MideRo.DataLayer.Pipe
             // A single trigger is registered: when a row is Modified,
             // dbo.PIPE_spEndTreatmentTrgUpd runs keyed on EndTreatmentGUID, under the
             // EQUIPMENT_ENDTREATMENT revision sub type.
-            DataLayerTrigger aTrigger = new DataLayerTrigger("dbo.PIPE_spEndTreatmentTrgUpd", DataRowState.Modified, "EndTreatmentGUID", GEN_RevisionSubType.EQUIPMENT_ENDTREATMENT);
+            DataLayerTrigger aTrigger = new DataLayerTrigger("dbo.PIPE_spEndTreatmentTrgUpd", DataRowState.Modified, "EndTreatmentGUID", GEN_RevisionSubType.EndTreatment);
             mDatalayerTriggers[0] = aTrigger;
 
             // DETAIL is the highest data level this set loads. It is also the level at which the
             // extended columns become mandatory in GetOrdinals.
-            mMaximumDataLevel = DataLevelEnum.DETAIL;
+            mMaximumDataLevel = DataLevelEnum.Extended;
             // Deleting an end treatment can fail on a foreign key when other records still refer
             // to it.
             mMayThrowFKErrorOnDelete = true;
@@ -624,12 +624,12 @@ namespace MideRo.DataLayer.Pipe
 
                 // A zero factor would make every reading 0 and every write divide by zero, so both
                 // accessors refuse it.
-                if (GEN_LengthUnits.ConversionFactors[mLengthConversionUnit] == 0)
+                if (GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0)
                     throw new Exception("_mm Conversion factor not set.");
                 // The column always stores millimetres, and the getter multiplies by the factor
                 // for the current length unit. For example, with a factor of 0.1, a stored 250
                 // reads back as 25.
-                return (double)GetColumnValue(mcolDimensionA_mm) * GEN_LengthUnits.ConversionFactors[mLengthConversionUnit];
+                return (double)GetColumnValue(mcolDimensionA_mm) * GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit];
             }
             set
             {
@@ -637,12 +637,12 @@ namespace MideRo.DataLayer.Pipe
                 // float column or the Add and Update procedures.
                 if (double.IsNaN(value) || double.IsInfinity(value))
                     throw new Exception("Value passed into column is NaN!");
-                if (GEN_LengthUnits.ConversionFactors[mLengthConversionUnit] == 0)
+                if (GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0)
                     throw new Exception("_mm Conversion factor not set.");
                 // The setter is the inverse of the getter, dividing by the same factor. With a
                 // factor of 0.1, writing 25 stores 250 mm, so a write followed by a read returns
                 // the same number in the same unit.
-                SetColumnValue(mcolDimensionA_mm, value / GEN_LengthUnits.ConversionFactors[mLengthConversionUnit]);
+                SetColumnValue(mcolDimensionA_mm, value / GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit]);
             }
         }
 
@@ -672,17 +672,17 @@ namespace MideRo.DataLayer.Pipe
             get
             {
 
-                if (GEN_LengthUnits.ConversionFactors[mLengthConversionUnit] == 0)
+                if (GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0)
                     throw new Exception("_mm Conversion factor not set.");
-                return (double)GetColumnValue(mcolDimensionB_mm) * GEN_LengthUnits.ConversionFactors[mLengthConversionUnit];
+                return (double)GetColumnValue(mcolDimensionB_mm) * GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit];
             }
             set
             {
                 if (double.IsNaN(value) || double.IsInfinity(value))
                     throw new Exception("Value passed into column is NaN!");
-                if (GEN_LengthUnits.ConversionFactors[mLengthConversionUnit] == 0)
+                if (GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0)
                     throw new Exception("_mm Conversion factor not set.");
-                SetColumnValue(mcolDimensionB_mm, value / GEN_LengthUnits.ConversionFactors[mLengthConversionUnit]);
+                SetColumnValue(mcolDimensionB_mm, value / GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit]);
             }
         }
 
@@ -708,17 +708,17 @@ namespace MideRo.DataLayer.Pipe
             get
             {
 
-                if (GEN_LengthUnits.ConversionFactors[mLengthConversionUnit] == 0)
+                if (GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0)
                     throw new Exception("_mm Conversion factor not set.");
-                return (double)GetColumnValue(mcolDimensionC_mm) * GEN_LengthUnits.ConversionFactors[mLengthConversionUnit];
+                return (double)GetColumnValue(mcolDimensionC_mm) * GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit];
             }
             set
             {
                 if (double.IsNaN(value) || double.IsInfinity(value))
                     throw new Exception("Value passed into column is NaN!");
-                if (GEN_LengthUnits.ConversionFactors[mLengthConversionUnit] == 0)
+                if (GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0)
                     throw new Exception("_mm Conversion factor not set.");
-                SetColumnValue(mcolDimensionC_mm, value / GEN_LengthUnits.ConversionFactors[mLengthConversionUnit]);
+                SetColumnValue(mcolDimensionC_mm, value / GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit]);
             }
         }
 
@@ -744,17 +744,17 @@ namespace MideRo.DataLayer.Pipe
             get
             {
 
-                if (GEN_LengthUnits.ConversionFactors[mLengthConversionUnit] == 0)
+                if (GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0)
                     throw new Exception("_mm Conversion factor not set.");
-                return (double)GetColumnValue(mcolSetBackLength_mm) * GEN_LengthUnits.ConversionFactors[mLengthConversionUnit];
+                return (double)GetColumnValue(mcolSetBackLength_mm) * GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit];
             }
             set
             {
                 if (double.IsNaN(value) || double.IsInfinity(value))
                     throw new Exception("Value passed into column is NaN!");
-                if (GEN_LengthUnits.ConversionFactors[mLengthConversionUnit] == 0)
+                if (GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0)
                     throw new Exception("_mm Conversion factor not set.");
-                SetColumnValue(mcolSetBackLength_mm, value / GEN_LengthUnits.ConversionFactors[mLengthConversionUnit]);
+                SetColumnValue(mcolSetBackLength_mm, value / GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit]);
             }
         }
 

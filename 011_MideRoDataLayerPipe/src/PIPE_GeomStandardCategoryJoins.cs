@@ -180,7 +180,7 @@ namespace MideRo.DataLayer.Pipe
 		public PIPE_GeomStandardCategoryJoins()
 		{
 			//Set details of any triggers
-			mDatalayerTriggers = new DataLayerTrigger[]{new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "GeomStandardGUID", GEN_RevisionSubType.GeomStandardCategoryJoins)};
+			mDatalayerTriggers = new DataLayerTrigger[]{new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "GeomStandardGUID", GEN_RevisionSubType.Category)};
 
 			
 			}

@@ -271,7 +271,7 @@ MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.DoNotOverwriteExisting
             this.mDatalayerTriggers = new DataLayerTrigger[1];
             // One trigger covers added, deleted and modified rows. It is keyed on the parent
             // GeomStandardGUID, so any change to a link creates revisions for the parent standard.
-            mDatalayerTriggers[0] = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "GeomStandardGUID", GEN_RevisionSubType.TUPerformerChange | GEN_RevisionSubType.TUCheckerChange | GEN_RevisionSubType.TUReviewerChange);
+            mDatalayerTriggers[0] = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "GeomStandardGUID", GEN_RevisionSubType.PipeType);
         }
 	    #region Generated Properties
 

@@ -113,9 +113,9 @@ CatalogCompare()
 		public PIPE_GeomStandardPressureRatingJoins(): base()
 		{
 			mDatalayerTriggers = new DataLayerTrigger[2];
-			DataLayerTrigger trg = new DataLayerTrigger("dbo.PIPE_spGeomStandardPressureRatingJoinTrgUpd", DataRowState.Modified, "GeomStandardPressureRatingJoinGUID", GEN_RevisionSubType.NotVersioned);
+			DataLayerTrigger trg = new DataLayerTrigger("dbo.PIPE_spGeomStandardPressureRatingJoinTrgUpd", DataRowState.Modified, "GeomStandardPressureRatingJoinGUID", GEN_RevisionSubType.SuppressRevision);
 			mDatalayerTriggers[0] = trg;
-			trg = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added|DataRowState.Deleted|DataRowState.Modified, "GeomStandardGUID", GEN_RevisionSubType.NotVersioned);
+			trg = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added|DataRowState.Deleted|DataRowState.Modified, "GeomStandardGUID", GEN_RevisionSubType.SuppressRevision);
 			mDatalayerTriggers[1] = trg;
 			mUsageInfoStoredProcedureName = "dbo.PIPE_spGeomStandardPressureRatingJoinGetUsage";
 			mMayThrowFKErrorOnDelete = true;

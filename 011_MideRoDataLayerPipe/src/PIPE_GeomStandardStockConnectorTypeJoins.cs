@@ -172,7 +172,7 @@ mDataAdapter.DeleteCommand = mConnection.CreateCommand("PIPE_spGeomStandardStock
 			DataLayerTrigger[] triggers = new DataLayerTrigger[1];
 			// Revisions are keyed on GeomStandardGUID, so changing any link records a revision
 			// against the owning standard rather than against the connector stock type.
-			triggers[0] = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "GeomStandardGUID", GEN_RevisionSubType.PIPE_GeomStandardStockConnectorTypeJoins);
+			triggers[0] = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "GeomStandardGUID", GEN_RevisionSubType.StockConnectorType);
 			mDatalayerTriggers = triggers;
 		}
 

@@ -164,7 +164,7 @@ mDataAdapter.DeleteCommand = mConnection.CreateCommand("PIPE_spGeomStandardValve
 			DataLayerTrigger[] triggers = new DataLayerTrigger[1];
 			// Revisions are keyed on GeomStandardGUID, so any change to a valve link records a
 			// revision against its standard.
-			triggers[0] = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "GeomStandardGUID", GEN_RevisionSubType.PIPE_GeomStandardValveTypeJoins);
+			triggers[0] = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "GeomStandardGUID", GEN_RevisionSubType.ValveType);
 			mDatalayerTriggers = triggers;
 		}
 

@@ -360,7 +360,7 @@ MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.DoNotOverwriteExisting
             mDatalayerTriggers = new DataLayerTrigger[1];
             // Single trigger for modified rows only, keyed on GeomStandardGUID. Added and deleted
             // rows fire nothing here.
-            DataLayerTrigger item = new DataLayerTrigger("dbo.PIPE_spGeomStandardTrgUpd",DataRowState.Modified,"GeomStandardGUID", GEN_RevisionSubType.Unknown);
+            DataLayerTrigger item = new DataLayerTrigger("dbo.PIPE_spGeomStandardTrgUpd",DataRowState.Modified,"GeomStandardGUID", GEN_RevisionSubType.Direct);
             mDatalayerTriggers[0] = item;
             // Lets callers ask for the extended columns. GetOrdinals then requires them.
             mMaximumDataLevel=DataLevelEnum.Extended;

@@ -125,9 +125,9 @@ CatalogCompare()
 		{
 			mUsageInfoStoredProcedureName = "PIPE_spIntlStandardGetUsage";
 			mDatalayerTriggers = new DataLayerTrigger[1];
-			DataLayerTrigger trg = new DataLayerTrigger("dbo.PIPE_spIntlStandardTrgUpd", DataRowState.Modified, "IntlStandardGUID", GEN_RevisionSubType.NotRevisioned);
+			DataLayerTrigger trg = new DataLayerTrigger("dbo.PIPE_spIntlStandardTrgUpd", DataRowState.Modified, "IntlStandardGUID", GEN_RevisionSubType.SuppressRevision);
 			mDatalayerTriggers[0] = trg;
-			mUpdatePass = UpdatePassEnum.UpdateSecondPass;
+			mUpdatePass = UpdatePassEnum.DualPass;
 			mMayThrowFKErrorOnDelete = true;
 		}
 		public override string UserFriendlyClassName

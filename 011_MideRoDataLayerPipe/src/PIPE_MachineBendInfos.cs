@@ -27,6 +27,11 @@ namespace MideRo.DataLayer.Pipe
 	
 		#region Column Ordinals
 
+		// Schema and table prefix of the procedures this set's triggers call.
+		private const string SchemaName = "dbo";
+		private const string TablePrefix = "PIPE";
+
+		private int mColOrdinalStatus;
 		private int mcolMachineBendInfoGUID;
 		private int mcolMachineCapabilityMachineJoinGUID;
 		private int mcolSizeDefinitionGUID;
@@ -47,8 +52,8 @@ namespace MideRo.DataLayer.Pipe
 			// delete or update the second runs keyed by the parent join GUID, so every change to a
 			// bend row also revisions its parent.
 			mDatalayerTriggers = new DataLayerTrigger[] {
-				new DataLayerTrigger($"{SchemaName}.{TablePrefix}_spMachineBendInfoTrgUpd", DataRowState.Modified, "MachineBendInfoGUID", GEN_RevisionSubType.RBsVersioning),
-				new DataLayerTrigger($"{SchemaName}.{TablePrefix}_spMachineCapabilityMachineJoinTrgRevOnly", DataRowState.Deleted | DataRowState.Added | DataRowState.Modified, "MachineCapabilityMachineJoinGUID", GEN_RevisionSubType.RBsVersioning)
+				new DataLayerTrigger($"{SchemaName}.{TablePrefix}_spMachineBendInfoTrgUpd", DataRowState.Modified, "MachineBendInfoGUID", GEN_RevisionSubType.BendingMachineParameters),
+				new DataLayerTrigger($"{SchemaName}.{TablePrefix}_spMachineCapabilityMachineJoinTrgRevOnly", DataRowState.Deleted | DataRowState.Added | DataRowState.Modified, "MachineCapabilityMachineJoinGUID", GEN_RevisionSubType.BendingMachineParameters)
 			};
 
 			// Deletes can fail on foreign-key references from other tables, so the base class is
@@ -145,9 +150,7 @@ namespace MideRo.DataLayer.Pipe
 	
 		public override void GetOrdinals()
 		{
-			// The status column comes from the named table, while the other columns are looked up
-			// in table 0, so these must be the same table.
-			mColOrdinalStatus = mDataSet.Tables[DATA_TABLE_NAME].Columns.IndexOf("RecordStatus");				
+			mColOrdinalStatus = mDataSet.Tables[0].Columns.IndexOf("RecordStatus");				
 
 			mcolMachineBendInfoGUID = mDataSet.Tables[0].Columns.IndexOf("MachineBendInfoGUID");
 			// A missing column fails at once with the class name, rather than failing later

@@ -150,7 +150,7 @@ namespace MideRo.DataLayer.Pipe
 			// absent and the ordinal stays -1.
 			mcolMachineName = mDataSet.Tables[0].Columns.IndexOf("MachineName");
 			if (((DataLevel == DataLevelEnum.Extended) || 
-				(DataLevel == DataLevelEnum.Maximum)) &&
+				(DataLevel == DataLevelEnum.Full)) &&
 				mcolMachineName == -1)
 			{
 			throw new System.Exception("Column MachineName not being returned to dataset " + this.GetType().Name );
@@ -161,7 +161,7 @@ namespace MideRo.DataLayer.Pipe
 			}
 			mcolDescription = mDataSet.Tables[0].Columns.IndexOf("Description");
 			if (((DataLevel == DataLevelEnum.Extended) || 
-				(DataLevel == DataLevelEnum.Maximum)) &&
+				(DataLevel == DataLevelEnum.Full)) &&
 				mcolDescription == -1)
 			{
 			throw new System.Exception("Column Description not being returned to dataset " + this.GetType().Name );
@@ -172,7 +172,7 @@ namespace MideRo.DataLayer.Pipe
 			}
 			mcolMachineCapabilityName = mDataSet.Tables[0].Columns.IndexOf("MachineCapabilityName");
 			if (((DataLevel == DataLevelEnum.Extended) || 
-				(DataLevel == DataLevelEnum.Maximum)) &&
+				(DataLevel == DataLevelEnum.Full)) &&
 				mcolMachineCapabilityName == -1)
 			{
 			throw new System.Exception("Column MachineCapabilityName not being returned to dataset " + this.GetType().Name );
@@ -279,7 +279,7 @@ namespace MideRo.DataLayer.Pipe
 				DataRowState.Deleted |
 				DataRowState.Modified,
 				"MachineGUID",
-				GEN_RevisionSubType.PIPE_MachineCapabilityList_MachineGUIDs
+				GEN_RevisionSubType.Capability
                     		)
             		};
 
@@ -291,7 +291,7 @@ namespace MideRo.DataLayer.Pipe
 		// This setting is important for determining whether a the record
 		// is "safe" to update (without data loss) especially in a merge
 		// situation.
-		MaximumDataLevel = DataLevelEnum.Extended;
+		mMaximumDataLevel = DataLevelEnum.Extended;
 
 		// Deleting a join may fail on a foreign key, since cut info rows reference
 		// MachineCapabilityMachineJoinGUID.

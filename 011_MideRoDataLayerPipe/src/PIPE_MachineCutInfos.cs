@@ -250,7 +250,7 @@ namespace MideRo.DataLayer.Pipe
 				DataRowState.Deleted |
 				DataRowState.Modified,
 				"MachineCapabilityMachineJoinGUID",
-				GEN_RevisionSubType.PIPE_MachineCapabilityList_KerfAndCutInfos
+				GEN_RevisionSubType.CuttingMachineParameter
                     		)
             		};
 

@@ -202,7 +202,7 @@ namespace MideRo.DataLayer.Pipe {
             // The trigger runs only for modified rows, keyed by NomSizeGUID. Inserts and deletes
             // do not raise the SizeDefinitionModified revision.
             mDatalayerTriggers = new DataLayerTrigger[] {
-                new DataLayerTrigger("dbo.PIPE_spNomSizeTrgUpd", DataRowState.Modified, "NomSizeGUID", GEN_RevisionSubType.SizeDefinitionModified)
+                new DataLayerTrigger("dbo.PIPE_spNomSizeTrgUpd", DataRowState.Modified, "NomSizeGUID", GEN_RevisionSubType.NominalSize)
             };
             // Other tables may reference a nominal size, so a delete can fail on a foreign key.
             // This flag marks that case as expected.
@@ -344,7 +344,7 @@ namespace MideRo.DataLayer.Pipe {
                     GC.KeepAlive(this);
                     return retVal;
                 } else {
-                    string retVal = GEN_LengthUnits.ConvertToImperialString(this.NomSize,GEN_LengthUnit.Inch);
+                    string retVal = GEN_LengthUnits.ConvertToImperialString(this.NomSize,GEN_LengthUnit.IN);
                     GC.KeepAlive(this);
                     return retVal;
                 }
@@ -360,7 +360,7 @@ namespace MideRo.DataLayer.Pipe {
                     GC.KeepAlive(this);
                     return retVal;
                 } else {
-                    string retVal = GEN_LengthUnits.ConvertToImperialString(this.NomSize, GEN_LengthUnit.Inch,false);
+                    string retVal = GEN_LengthUnits.ConvertToImperialString(this.NomSize, GEN_LengthUnit.IN,false);
                     GC.KeepAlive(this);
                     return retVal;
                 }

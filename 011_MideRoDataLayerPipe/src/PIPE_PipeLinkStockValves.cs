@@ -526,11 +526,11 @@ namespace MideRo.DataLayer.Pipe
 			{
 				// A zero factor would make every reading 0, and the setter would divide by zero.
 				// Both accessors check for it before converting.
-				if(GEN_LengthUnits.ConversionFactors[mLengthConversionUnit] == 0)
+				if(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0)
 					throw new Exception("_mm Conversion factor not set.");
 				// The display value is the stored millimetres times the current length factor. For
 				// example, 250 stored with a factor of 0.1 reads as 25.
-				return (double) GetColumnValue(mcolHandlePosition_mm)*GEN_LengthUnits.ConversionFactors[mLengthConversionUnit];
+				return (double) GetColumnValue(mcolHandlePosition_mm)*GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit];
 			}
 			set
 			{
@@ -538,11 +538,11 @@ namespace MideRo.DataLayer.Pipe
 				// the column.
 				if(Double.IsNaN(value) || Double.IsInfinity(value))
 					throw new Exception("Value passed into column is NaN!");
-				if(GEN_LengthUnits.ConversionFactors[mLengthConversionUnit] == 0)
+				if(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0)
 					throw new Exception("_mm Conversion factor not set.");
 				// The setter divides by the same factor, so a round trip is consistent. For
 				// example, 25 set with a factor of 0.1 stores 250.
-				SetColumnValue(mcolHandlePosition_mm, value/GEN_LengthUnits.ConversionFactors[mLengthConversionUnit]);
+				SetColumnValue(mcolHandlePosition_mm, value/GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit]);
 			}
 		}
 
@@ -570,21 +570,21 @@ namespace MideRo.DataLayer.Pipe
 		{
 			get
 			{
-				if(GEN_AngleUnits.ConversionFactors[mAngleConversionUnit] == 0)
+				if(GEN_AngleUnits.ConversionFactors[(int)mAngleConversionUnit] == 0)
 					throw new Exception(" Conversion factor not set.");
 				// This returns the stored angle times the current angle factor. For example, 2
 				// stored with a factor of 90 reads as 180.
-				return (double) GetColumnValue(mcolHandleTheta)*GEN_AngleUnits.ConversionFactors[mAngleConversionUnit];
+				return (double) GetColumnValue(mcolHandleTheta)*GEN_AngleUnits.ConversionFactors[(int)mAngleConversionUnit];
 			}
 			set
 			{
 				if(Double.IsNaN(value) || Double.IsInfinity(value))
 					throw new Exception("Value passed into column is NaN!");
-				if(GEN_AngleUnits.ConversionFactors[mAngleConversionUnit] == 0)
+				if(GEN_AngleUnits.ConversionFactors[(int)mAngleConversionUnit] == 0)
 					throw new Exception(" Conversion factor not set.");
 				// This divides by the angle factor. For example, 180 set with a factor of 90
 				// stores 2.
-				SetColumnValue(mcolHandleTheta, value/GEN_AngleUnits.ConversionFactors[mAngleConversionUnit]);
+				SetColumnValue(mcolHandleTheta, value/GEN_AngleUnits.ConversionFactors[(int)mAngleConversionUnit]);
 			}
 		}
 
@@ -610,17 +610,17 @@ namespace MideRo.DataLayer.Pipe
 		{
 			get
 			{
-				if(GEN_AngleUnits.ConversionFactors[mAngleConversionUnit] == 0)
+				if(GEN_AngleUnits.ConversionFactors[(int)mAngleConversionUnit] == 0)
 					throw new Exception(" Conversion factor not set.");
-				return (double) GetColumnValue(mcolHandlePhi)*GEN_AngleUnits.ConversionFactors[mAngleConversionUnit];
+				return (double) GetColumnValue(mcolHandlePhi)*GEN_AngleUnits.ConversionFactors[(int)mAngleConversionUnit];
 			}
 			set
 			{
 				if(Double.IsNaN(value) || Double.IsInfinity(value))
 					throw new Exception("Value passed into column is NaN!");
-				if(GEN_AngleUnits.ConversionFactors[mAngleConversionUnit] == 0)
+				if(GEN_AngleUnits.ConversionFactors[(int)mAngleConversionUnit] == 0)
 					throw new Exception(" Conversion factor not set.");
-				SetColumnValue(mcolHandlePhi, value/GEN_AngleUnits.ConversionFactors[mAngleConversionUnit]);
+				SetColumnValue(mcolHandlePhi, value/GEN_AngleUnits.ConversionFactors[(int)mAngleConversionUnit]);
 			}
 		}
 
@@ -646,17 +646,17 @@ namespace MideRo.DataLayer.Pipe
 		{
 			get
 			{
-				if(GEN_AngleUnits.ConversionFactors[mAngleConversionUnit] == 0)
+				if(GEN_AngleUnits.ConversionFactors[(int)mAngleConversionUnit] == 0)
 					throw new Exception(" Conversion factor not set.");
-				return (double) GetColumnValue(mcolHandleRotation)*GEN_AngleUnits.ConversionFactors[mAngleConversionUnit];
+				return (double) GetColumnValue(mcolHandleRotation)*GEN_AngleUnits.ConversionFactors[(int)mAngleConversionUnit];
 			}
 			set
 			{
 				if(Double.IsNaN(value) || Double.IsInfinity(value))
 					throw new Exception("Value passed into column is NaN!");
-				if(GEN_AngleUnits.ConversionFactors[mAngleConversionUnit] == 0)
+				if(GEN_AngleUnits.ConversionFactors[(int)mAngleConversionUnit] == 0)
 					throw new Exception(" Conversion factor not set.");
-				SetColumnValue(mcolHandleRotation, value/GEN_AngleUnits.ConversionFactors[mAngleConversionUnit]);
+				SetColumnValue(mcolHandleRotation, value/GEN_AngleUnits.ConversionFactors[(int)mAngleConversionUnit]);
 			}
 		}
 

@@ -154,7 +154,7 @@ namespace MideRo.DataLayer.Pipe {
          mDatalayerTriggers = new DataLayerTrigger[1];
          // After an update to a row, this trigger procedure is run with the row's
          // PressureRatingGUID.
-         DataLayerTrigger datalayertrigger1 = new DataLayerTrigger("dbo.PIPE_spPressureRatingTrgUpd", DataRowState.Modified, "PressureRatingGUID", GEN_RevisionSubType.FullNoVersion);
+         DataLayerTrigger datalayertrigger1 = new DataLayerTrigger("dbo.PIPE_spPressureRatingTrgUpd", DataRowState.Modified, "PressureRatingGUID", GEN_RevisionSubType.PressureRating);
          mDatalayerTriggers[0] = datalayertrigger1;
       }
 

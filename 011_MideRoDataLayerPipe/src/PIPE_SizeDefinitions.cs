@@ -416,7 +416,7 @@ namespace MideRo.DataLayer.Pipe
 			this.mDatalayerTriggers = new Gen.DataLayerTrigger[1];
 			// This trigger fires only for modified rows and is keyed on SizeDefinitionGUID.
 			// Inserted and deleted rows do not go through it.
-			Gen.DataLayerTrigger lo_trigger = new Gen.DataLayerTrigger( "dbo.PIPE_spSizeDefinitionTrgUpd", DataRowState.Modified, "SizeDefinitionGUID", Gen.GEN_RevisionSubType.PIPE_SizeDefinition);
+			Gen.DataLayerTrigger lo_trigger = new Gen.DataLayerTrigger( "dbo.PIPE_spSizeDefinitionTrgUpd", DataRowState.Modified, "SizeDefinitionGUID", Gen.GEN_RevisionSubType.SizeDefinition);
 			this.mDatalayerTriggers[0] = lo_trigger;
 			this.mMaximumDataLevel = Gen.DataLevelEnum.Full;
 			this.mMayThrowFKErrorOnDelete = true;

@@ -102,7 +102,7 @@ namespace MideRo.DataLayer.Pipe {
             this.mcolSpecName = this.mDataSet.Tables[0].Columns.IndexOf("SpecName");
             // Below the viewing level a missing name column is allowed and its ordinal stays -1,
             // so the e... properties must not be read at that level.
-            if((int)this.DataLevel >= (int)DataLevelEnum.ForViewing && this.mcolSpecName == -1) {
+            if((int)this.DataLevel >= (int)DataLevelEnum.Extended && this.mcolSpecName == -1) {
                 throw new System.Exception("Column SpecName not being returned to dataset " + GetType().Name);
             }
             // Name ordinals go into the extended list, not the updatable one, so they are not
@@ -111,7 +111,7 @@ namespace MideRo.DataLayer.Pipe {
                 this.mExtendedColumnOrdinals.Add(this.mcolSpecName);
             }
             this.mcolAccessoryPackageName = this.mDataSet.Tables[0].Columns.IndexOf("AccessoryPackageName");
-            if((int)this.DataLevel >= (int)DataLevelEnum.ForViewing && this.mcolAccessoryPackageName == -1) {
+            if((int)this.DataLevel >= (int)DataLevelEnum.Extended && this.mcolAccessoryPackageName == -1) {
                 throw new System.Exception("Column AccessoryPackageName not being returned to dataset " + GetType().Name);
             }
             if (!this.mExtendedColumnOrdinals.Contains(this.mcolAccessoryPackageName)) {
@@ -154,11 +154,11 @@ namespace MideRo.DataLayer.Pipe {
 		public PIPE_SpecAccessoryPackageJoins() : base() {
 
             this.mDatalayerTriggers = new DataLayerTrigger[] {
-                new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified) , "AccessoryPackageGUID", GEN_RevisionSubType.Pipe) };
+                new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified) , "AccessoryPackageGUID", GEN_RevisionSubType.AccessoryPackage) };
 
             // Viewing is the highest level this set fills, which is also the level that requires
             // the name columns.
-            this.mMaximumDataLevel = DataLevelEnum.ForViewing;
+            this.mMaximumDataLevel = DataLevelEnum.Extended;
             this.mMayThrowFKErrorOnDelete = true;
 
 		}

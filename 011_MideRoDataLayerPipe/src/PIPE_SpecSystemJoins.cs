@@ -224,11 +224,9 @@ namespace MideRo.DataLayer.Pipe
             }
         }
 
-        /// <summary>
-        /// The level can only be written, as a byte cast of the enum value; there is no getter.
-        /// </summary>
         public virtual GEN_SystemLevel eSystemLevelID
 		{
+			get{return (GEN_SystemLevel)(byte)GetColumnValue(mcolSystemLevelID);}
 			set{SetColumnValue(mcolSystemLevelID,(byte)value);}
 		}
 		public virtual int coleSystemLevelID

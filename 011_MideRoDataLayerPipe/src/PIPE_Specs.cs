@@ -159,7 +159,7 @@ namespace MideRo.DataLayer.Pipe {
             
             mUsageInfoStoredProcedureName = "PIPE_spSpecGetUsage";
 
-            mUpdatePass = UpdatePassEnum.Final;
+            mUpdatePass = UpdatePassEnum.DualPass;
             
             this.mMayThrowFKErrorOnDelete = true;
             

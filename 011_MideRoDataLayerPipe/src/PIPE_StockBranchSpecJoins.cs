@@ -46,8 +46,8 @@ namespace MideRo.DataLayer.Pipe
             // rows, so any join change creates a revision of its branch.
             mDatalayerTriggers = new DataLayerTrigger[]
 			{ 
-				new DataLayerTrigger("dbo.PIPE_spStockBranchTrgUpd", DataRowState.Modified, "StockBranchGUID", GEN_RevisionSubType._190),
-				new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockBranchGUID", GEN_RevisionSubType._190),
+				new DataLayerTrigger("dbo.PIPE_spStockBranchTrgUpd", DataRowState.Modified, "StockBranchGUID", GEN_RevisionSubType.StockSpecAssign),
+				new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockBranchGUID", GEN_RevisionSubType.StockSpecAssign),
 			};	
             // Deleting a join can fail on a foreign key held by another table, so the base class
             // must be ready for that error on delete.

@@ -179,9 +179,9 @@ namespace MideRo.DataLayer.Pipe
 		     // branch object.
 		     mDatalayerTriggers = new DataLayerTrigger[] {
 								 new DataLayerTrigger("dbo.GEN_spUserAttributeValueTrgUpd",
-									 DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockBranchGUID", GEN_RevisionSubType.PipeNodeStockStringAttribute),
+									 DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockBranchGUID", GEN_RevisionSubType.UserAttributeValue),
 								 new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
-												 DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockBranchGUID", GEN_RevisionSubType.PipeNodeStockStringAttribute)
+												 DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockBranchGUID", GEN_RevisionSubType.UserAttributeValue)
 												 };
 			// Full is the highest level allowed, which is also the only level at which
 			// StringAttributeName is required.
@@ -224,7 +224,7 @@ namespace MideRo.DataLayer.Pipe
 			}
 		}
 
-		[ForeignKeyAttribute(typeof(PIPE_StockBranchTypeStringAttributeStockJoins), ForeignKeyAttribute.ForeignKeyType.NoCascade)]
+		[ForeignKeyAttribute(typeof(PIPE_StockBranchTypeStringAttributeStockJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid StockBranchTypeStringAttributeStockJoinGUID
         {
             get

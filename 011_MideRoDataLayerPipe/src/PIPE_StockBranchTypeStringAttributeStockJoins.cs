@@ -114,7 +114,7 @@ namespace MideRo.DataLayer.Pipe
 			// StringAttributeName is a joined lookup column. It is required only at Detail level
 			// or above, so at lower levels its ordinal can stay -1. It goes in the extended list,
 			// not the updatable one, so it is never written back.
-			if ((this.DataLevel >= DataLevelEnum.Detail) && mcolStringAttributeName == -1)
+			if ((this.DataLevel >= DataLevelEnum.Extended) && mcolStringAttributeName == -1)
 				throw new System.Exception("Column StringAttributeName not being returned to dataset " +
 					this.GetType().Name );
 			// At lower data levels this can add -1 to the extended ordinals list.
@@ -133,10 +133,10 @@ namespace MideRo.DataLayer.Pipe
 			mUsageInfoStoredProcedureName="PIPE_spStockBranchTypeStringAttributeStockJoinGetUsage";
 			// Detail is the highest level, and it is the level that also requires the joined
 			// attribute name.
-			mMaximumDataLevel=DataLevelEnum.Detail;
+			mMaximumDataLevel=DataLevelEnum.Extended;
 			// After a save, the audit trigger runs for added and modified rows only, keyed by the
 			// join GUID. Deletes do not fire it.
-			mDatalayerTriggers=new DataLayerTrigger[1]{new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd", DataRowState.Modified|DataRowState.Added, "StockBranchTypeStringAttributeStockJoinGUID", GEN_RevisionSubType.UserDefinedAttribute)};
+			mDatalayerTriggers=new DataLayerTrigger[1]{new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd", DataRowState.Modified|DataRowState.Added, "StockBranchTypeStringAttributeStockJoinGUID", GEN_RevisionSubType.UDAAssign)};
 		}
 		public override string UserFriendlyClassName
 		{

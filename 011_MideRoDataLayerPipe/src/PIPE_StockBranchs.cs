@@ -2014,7 +2014,7 @@ namespace MideRo.DataLayer.Pipe
 		/// spec to an item.  Or create a name for only the tables connected to the item.   So, there
 		/// is not straight forward way to set this objects name manager.
 		/// </summary>
-		public override void SetNameManager()
+		protected override void SetNameManager()
 		{
 			// The manager is created only on the first call, so a manager set earlier, for example
 			// one carried over from a spec, is kept.

@@ -59,9 +59,9 @@ namespace MideRo.DataLayer.Pipe
             // The acting user is fixed as a value when the adapter is built, not bound to a
             // column. A later user change on the connection is not seen until the adapter is
             // rebuilt.
-            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, "UserGUID", MideRo.DataLayer.Gen.Connection.UserGUID);
-            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, "UserGUID", MideRo.DataLayer.Gen.Connection.UserGUID);
-            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, "UserGUID", MideRo.DataLayer.Gen.Connection.UserGUID);
+            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, "UserGUID", this.Connection.UserGUID);
+            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, "UserGUID", this.Connection.UserGUID);
+            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, "UserGUID", this.Connection.UserGUID);
             // Keeps this instance reachable until the adapter setup has finished.
             System.GC.KeepAlive(this);
         }
@@ -162,7 +162,7 @@ namespace MideRo.DataLayer.Pipe
             // StockCapGUID. This means the owning stock cap gets a revision, not the join row.
             this.mDatalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[] {
                     new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (System.Data.DataRowState.Added 
-                                    | (System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified)), "StockCapGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.PIPE_StockCaps)};
+                                    | (System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified)), "StockCapGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.StockCatalogAssign)};
             // Stored procedure that reports where rows of this set are used.
             this.mUsageInfoStoredProcedureName = "PIPE_spStockCapCatalogJoinGetUsage";
         }

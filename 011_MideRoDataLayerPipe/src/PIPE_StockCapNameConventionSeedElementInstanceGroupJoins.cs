@@ -48,9 +48,9 @@ namespace MideRo.DataLayer.Pipe {
             MideRo.DataLayer.Gen.Utilities.AddParameterInt(mDataAdapter.UpdateCommand, "InstanceAutoNum");
             MideRo.DataLayer.Gen.Utilities.AddParameterGuid(mDataAdapter.DeleteCommand, "ItemGUID");
             // Each command captures the user value present when the adapter is created.
-            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, "UserGUID", MideRo.DataLayer.Gen.Connection.UserGUID);
-            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, "UserGUID", MideRo.DataLayer.Gen.Connection.UserGUID);
-            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, "UserGUID", MideRo.DataLayer.Gen.Connection.UserGUID);
+            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, "UserGUID", this.Connection.UserGUID);
+            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, "UserGUID", this.Connection.UserGUID);
+            MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, "UserGUID", this.Connection.UserGUID);
             System.GC.KeepAlive(this);
         }
         
@@ -192,6 +192,11 @@ namespace MideRo.DataLayer.Pipe {
                 System.GC.KeepAlive(this);
                 return mcolInstanceAutoNum;
             }
+        }
+        
+        ///<summary>Not supported for stock caps, like the other pipe stock joins; any call throws.</summary>
+        public virtual int FillFromSeedElementInstanceGroupAndAutoNumbers(System.Guid SeedElementInstanceGroupGUID, System.Collections.Generic.IEnumerable<int> AutoNumbers) {
+            throw new System.NotImplementedException("Fill is not implemented.");
         }
         #endregion
     }

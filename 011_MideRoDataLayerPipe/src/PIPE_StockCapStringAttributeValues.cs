@@ -221,8 +221,8 @@ namespace MideRo.DataLayer.Pipe
 			// its owning stock cap, not against the value row.
 			mDatalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[]
 			{
-				new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spUserAttributeValueTrgUpd", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified, "StockCapGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.StockCap ),
-				new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified, "StockCapGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.StockCap )
+				new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spUserAttributeValueTrgUpd", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified, "StockCapGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.UserAttributeValue ),
+				new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified, "StockCapGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.UserAttributeValue )
 			};
 			// Extended is the highest data level a fill may request for this set; it is the level
 			// that brings in StringAttributeName.

@@ -533,7 +533,7 @@ namespace MideRo.DataLayer.Pipe
         {
 			this.mUsageInfoStoredProcedureName = "PIPE_spStockCapGetUsage";
 			this.mDatalayerTriggers = new DataLayerTrigger[] {
-					new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.PIPE_spStockCapTrgUpd", DataRowState.Modified, "StockCapGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.PIPE_PIPE_STOCK_CAP_CHANGED)};
+					new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.PIPE_spStockCapTrgUpd", DataRowState.Modified, "StockCapGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.Stock)};
 			this.mMaximumDataLevel = ((MideRo.DataLayer.Gen.DataLevelEnum)(1));
 			// Deletes may fail on foreign keys when other records still point to the cap.
 			this.mMayThrowFKErrorOnDelete = true;
@@ -1420,7 +1420,7 @@ namespace MideRo.DataLayer.Pipe
 		/// <summary>
 		/// Created lazily and only once per data set.
 		/// </summary>
-		public override void SetNameManager()
+		protected override void SetNameManager()
 		{
 			if ((this.mNameManager == null))
 			{

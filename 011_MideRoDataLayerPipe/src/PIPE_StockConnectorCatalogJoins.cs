@@ -155,7 +155,7 @@ public  class PIPE_StockConnectorCatalogJoins : BelviNor, IPIPE_StockConnectorCa
 	  // Any added, deleted or modified row fires the revision trigger, keyed by the row's
 	  // StockConnectorGUID, so a catalog assignment change is recorded as a revision of the stock
 	  // connector rather than of the join row.
-	  MideRo.DataLayer.Gen.DataLayerTrigger t = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified, "StockConnectorGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.STOCK_CONNECTOR_CATALOG_ASSIGN_MOD);
+	  MideRo.DataLayer.Gen.DataLayerTrigger t = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified, "StockConnectorGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.StockCatalogAssign);
 	  trig[0] = t;
 	  mDatalayerTriggers = trig;
 	  mUsageInfoStoredProcedureName = "PIPE_spStockConnectorCatalogJoinGetUsage";

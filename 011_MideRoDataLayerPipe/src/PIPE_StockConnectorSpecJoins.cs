@@ -169,7 +169,7 @@ namespace MideRo.DataLayer.Pipe
 		/// </summary>
 		public PIPE_StockConnectorSpecJoins()
 		{
-        	mDatalayerTriggers = new DataLayerTrigger[1] { new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", System.Data.DataRowState.Modified | System.Data.DataRowState.Deleted | System.Data.DataRowState.Added, "StockConnectorGUID", GEN_RevisionSubType.PIPE_RevisionType_StockConnector) 
+        	mDatalayerTriggers = new DataLayerTrigger[1] { new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", System.Data.DataRowState.Modified | System.Data.DataRowState.Deleted | System.Data.DataRowState.Added, "StockConnectorGUID", GEN_RevisionSubType.StockSpecAssign) 
             };
             // Procedure used to report where a link is used.
             mUsageInfoStoredProcedureName = "PIPE_spStockConnectorSpecJoinGetUsage";

@@ -108,9 +108,9 @@ namespace MideRo.DataLayer.Pipe
             DataLayerTrigger[] z = null;
             z = new DataLayerTrigger[2];
             DataLayerTrigger t;
-            t = new DataLayerTrigger("dbo.GEN_spUserAttributeValueTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockConnectorGUID", GEN_RevisionSubType.PipeConnector);
+            t = new DataLayerTrigger("dbo.GEN_spUserAttributeValueTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockConnectorGUID", GEN_RevisionSubType.UserAttributeValue);
             z[0] = t;
-            t = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockConnectorGUID", GEN_RevisionSubType.PipeConnector);
+            t = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockConnectorGUID", GEN_RevisionSubType.UserAttributeValue);
             z[1] = t;
             mDatalayerTriggers = z;
             // Extended is the highest data level this set supports, which is the level at which
@@ -129,11 +129,7 @@ namespace MideRo.DataLayer.Pipe
         /// English name StockConnectorStringAttributeValueGUID
         /// </summary>
         public virtual int colStockConnectorStringAttributeValueGUID { get { if (!mGotOrdinals) { throw new Exception("Column StockConnectorStringAttributeValueGUID not in dataset " + this.GetType().Name + ". Must call Fill() first!"); } GC.KeepAlive(this); return mcolStockConnectorStringAttributeValueGUID; } }
-        /// <summary>
-        /// The join key is declared with the Inherit foreign-key type, unlike the plain foreign key
-        /// on StockConnectorGUID.
-        /// </summary>
-        [ForeignKey(typeof(MideRo.DataLayer.Pipe.PIPE_StockConnectorTypeStringAttributeStockJoins), ForeignKeyAttribute.ForeignKeyType.Inherit)]
+        [ForeignKey(typeof(MideRo.DataLayer.Pipe.PIPE_StockConnectorTypeStringAttributeStockJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid StockConnectorTypeStringAttributeStockJoinGUID { get { System.Guid r = (System.Guid)GetColumnValue(mcolStockConnectorTypeStringAttributeStockJoinGUID); return (System.Guid)r; } set { SetColumnValue(mcolStockConnectorTypeStringAttributeStockJoinGUID, value); } }
 
         /// <summary>

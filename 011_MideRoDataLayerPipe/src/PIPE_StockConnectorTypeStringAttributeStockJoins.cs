@@ -174,7 +174,7 @@ namespace MideRo.DataLayer.Pipe
 			// StringAttributeName is a joined name column and is required only when the data level
 			// reaches Name; at lower levels the ordinal can stay -1 and is still added to the
 			// extended list.
-			if ((DataLevel >= DataLevelEnum.Name) && (mcolStringAttributeName == -1))
+			if ((DataLevel >= DataLevelEnum.Extended) && (mcolStringAttributeName == -1))
 			{
 				typename = this.GetType().Name;
 				throw new System.Exception((("Column " + columnname + " not being returned to dataset ") + typename));
@@ -201,12 +201,12 @@ namespace MideRo.DataLayer.Pipe
 			mUsageInfoStoredProcedureName = "PIPE_spStockConnectorTypeStringAttributeStockJoinGetUsage";
 			// Name is the highest data level this set supports, and that level is what brings in
 			// the attribute name column.
-			mMaximumDataLevel = DataLevelEnum.Name;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			DataLayerTrigger[] triggers = null;
 			triggers = new DataLayerTrigger[1];
 			// After rows are added or modified, this trigger procedure runs keyed on the join GUID
 			// and records a revision of the given subtype; deleted rows do not fire it.
-			DataLayerTrigger trigger = new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd", DataRowState.Added | DataRowState.Modified, "StockConnectorTypeStringAttributeStockJoinGUID", GEN_RevisionSubType.StockConnectorStockStringAttribute);
+			DataLayerTrigger trigger = new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd", DataRowState.Added | DataRowState.Modified, "StockConnectorTypeStringAttributeStockJoinGUID", GEN_RevisionSubType.UDAAssign);
 			triggers[0] = trigger;
 			mDatalayerTriggers = triggers;
 		}

@@ -199,7 +199,7 @@ namespace MideRo.DataLayer.Pipe
 				"dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
 					DataRowState.Added | DataRowState.Deleted| DataRowState.Modified,
 					"StockCrossGUID",
-						GEN_RevisionSubType.Rev_WriteAddDel);
+						GEN_RevisionSubType.StockCatalogAssign);
 			dataTables[0] = __dataset;
 
 			this.mDatalayerTriggers = dataTables;

@@ -33,7 +33,7 @@ namespace MideRo.DataLayer.Pipe
 			// rather than of the spec.
 			DataLayerTrigger[] TRIGGER_LIST =
             {
-                new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,"StockCrossGUID", (int) GEN_RevisionSubType.StockCrossSpecJoin),
+                new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,"StockCrossGUID", GEN_RevisionSubType.StockSpecAssign),
             };
 			mDatalayerTriggers = TRIGGER_LIST;
 			mUsageInfoStoredProcedureName = "PIPE_spStockCrossSpecJoinGetUsage";

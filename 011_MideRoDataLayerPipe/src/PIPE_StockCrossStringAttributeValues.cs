@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using MideRo.DataLayer.Gen;
-using CE = MideRo.DataLayer.Struct.CS_Enums;
 using C = MideRo.DataLayer.Struct;
 using C1 = MideRo.DataLayer.Geom;
 using C2 = MideRo.DataLayer.Nam;
@@ -185,8 +184,8 @@ public class PIPE_StockCrossStringAttributeValues : BelviNor , IStringAttributeV
 		// cross.
 		mDatalayerTriggers = new DataLayerTrigger[]
 		{
-			new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,"StockCrossGUID",GEN_RevisionSubType.StockCross),
-			new DataLayerTrigger("dbo.PIPE_spStockCrossTrgUpd",DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,"StockCrossGUID",GEN_RevisionSubType.StockCross),
+			new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,"StockCrossGUID",GEN_RevisionSubType.UserAttributeValue),
+			new DataLayerTrigger("dbo.PIPE_spStockCrossTrgUpd",DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,"StockCrossGUID",GEN_RevisionSubType.UserAttributeValue),
 		};
 		// Extended is the highest level, which brings in the StringAttributeName column.
 		mMaximumDataLevel = DataLevelEnum.Extended;

@@ -586,7 +586,7 @@ mSelectFromSystemsInNameCommandText = "";
           mcolIsMetric = mDataSet.Tables[0].Columns.IndexOf("IsMetric");
             // This column is a GetFull level column and not required
 
-            if ((this.DataLevel >= DataLevelEnum.Medium) && (mcolIsMetric == -1)) {
+            if ((this.DataLevel >= DataLevelEnum.Extended) && (mcolIsMetric == -1)) {
                 throw new System.Exception("Column IsMetric not being returned to dataset " + this.GetType().Name);
             }
 
@@ -653,17 +653,17 @@ mSelectFromSystemsInNameCommandText = "";
             // The usage procedure reports where a stock item is referenced, which matters because
             // a delete may hit foreign keys, as flagged below.
             mUsageInfoStoredProcedureName = "PIPE_spStockCrossGetUsage"; 
-            // One trigger fires for modified rows, keyed by StockCrossGUID, and raises a
-            // data-relation revision so dependent datasets refresh.
+            // One trigger fires for modified rows, keyed by StockCrossGUID, and raises a stock
+            // revision.
             mDatalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[1] {
         new MideRo.DataLayer.Gen.DataLayerTrigger(
           "dbo.PIPE_spStockCrossTrgUpd",
           System.Data.DataRowState.Modified,
           "StockCrossGUID",
-          MideRo.DataLayer.Gen.GEN_RevisionSubType.DataRelationChanged)}; //Triggers dependent dataset Updates
+          MideRo.DataLayer.Gen.GEN_RevisionSubType.Stock)};
             // Medium is the highest data level this class loads; this is also the level at which
             // IsMetric becomes required.
-            this.mMaximumDataLevel = DataLevelEnum.Medium;
+            this.mMaximumDataLevel = DataLevelEnum.Extended;
           // Deletes may be refused by the database through foreign keys, so callers must be ready
           // for that error.
           this.mMayThrowFKErrorOnDelete = true;
@@ -2111,7 +2111,7 @@ mSelectFromSystemsInNameCommandText = "";
         }
 
 
-        public override void SetNameManager() {
+        protected override void SetNameManager() {
            
            if (mNameManager == null) {
                // The name manager is created once and then reused; later calls keep the existing

@@ -207,7 +207,7 @@ namespace MideRo.DataLayer.Pipe
                 new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
                     DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
                     "StockElbowGUID",
-                    MideRo.DataLayer.Gen.GEN_RevisionSubType.PIPE_StockElbow)
+                    MideRo.DataLayer.Gen.GEN_RevisionSubType.StockCatalogAssign)
            };
            mUsageInfoStoredProcedureName = "PIPE_spStockElbowCatalogJoinGetUsage";
         }

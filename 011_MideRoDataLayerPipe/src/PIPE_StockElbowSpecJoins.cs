@@ -407,7 +407,7 @@ namespace MideRo.DataLayer.Pipe
 					| DataRowState.Modified
 					| DataRowState.Deleted,
 					"StockElbowGUID",
-					GEN_RevisionSubType.PipeElbowStock )};;
+					GEN_RevisionSubType.StockSpecAssign )};;
 			mUsageInfoStoredProcedureName = "PIPE_spStockElbowSpecJoinGetUsage";
 			// A delete may be refused by a foreign key that still references the join.
 			mMayThrowFKErrorOnDelete = true;

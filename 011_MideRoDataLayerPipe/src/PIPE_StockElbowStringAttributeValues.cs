@@ -104,7 +104,7 @@ namespace MideRo.DataLayer.Pipe
 			mcolStringAttributeName = mDataSet.Tables[0].Columns.IndexOf("StringAttributeName");
 			// StringAttributeName must be present only at the Modeling data level or above; below
 			// that a missing column leaves the ordinal at -1 instead of throwing.
-			if (this.DataLevel >= DataLevelEnum.Modeling && mcolStringAttributeName == -1)
+			if (this.DataLevel >= DataLevelEnum.Extended && mcolStringAttributeName == -1)
 				throw new System.Exception("Column StringAttributeName not being returned to dataset " + this.GetType().Name);
 			// This column is registered as extended rather than updatable, so it is read for
 			// display and never sent as a save parameter; with a lower data level the value -1 can
@@ -129,11 +129,11 @@ namespace MideRo.DataLayer.Pipe
 			// Every add, delete or change triggers both procedures, keyed by the row's
 			// StockElbowGUID. The first creates revisions for the elbow's stock material
 			// attributes, and the second updates the elbow itself.
-			mDatalayerTriggers = new DataLayerTrigger[] {new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockElbowGUID", GEN_RevisionSubType.PipeElbowStockMaterialAttributes),
-			new DataLayerTrigger("dbo.PIPE_spStockElbowTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockElbowGUID", GEN_RevisionSubType.PipeElbowStockMaterialAttributes)};
+			mDatalayerTriggers = new DataLayerTrigger[] {new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockElbowGUID", GEN_RevisionSubType.UserAttributeValue),
+			new DataLayerTrigger("dbo.PIPE_spStockElbowTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockElbowGUID", GEN_RevisionSubType.UserAttributeValue)};
 			// Fills never go beyond the Modeling data level, which is also the level at which
 			// StringAttributeName becomes required.
-			mMaximumDataLevel = DataLevelEnum.Modeling;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 		}
 		public override string UserFriendlyClassName
 		{

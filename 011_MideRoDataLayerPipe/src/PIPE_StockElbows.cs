@@ -424,7 +424,7 @@ base.GetDataAdapter();
 		
 			
 			this.mcolIsMetric = this.mDataSet.Tables[0].Columns.IndexOf("IsMetric");
-			if(this.DataLevel >= DataLevelEnum.ExtendedDetail && this.mcolIsMetric == -1) {
+			if(this.DataLevel >= DataLevelEnum.Extended && this.mcolIsMetric == -1) {
 				throw new Exception("Column IsMetric not being returned to dataset " +
 					this.GetType().Name);
 			}
@@ -518,12 +518,12 @@ base.GetDataAdapter();
 			DataLayerTrigger[] aryTriggers = new DataLayerTrigger[]
 			{
 				new DataLayerTrigger("dbo.PIPE_spStockElbowTrgUpd", DataRowState.Modified, "StockElbowGUID", 
-					GEN_RevisionSubType.TYP_SizeDefinition),
+					GEN_RevisionSubType.Stock),
 			};
 			this.mDatalayerTriggers = aryTriggers;
 
 			// Set Max Data Level
-			this.mMaximumDataLevel = DataLevelEnum.ExtendedDetail;
+			this.mMaximumDataLevel = DataLevelEnum.Extended;
 
 			// Run-time issue further downstream when this is needed.
 			this.mMayThrowFKErrorOnDelete = true;
@@ -1785,7 +1785,7 @@ base.GetDataAdapter();
 	    /// <summary>
 	    /// The set name manager.
 	    /// </summary>
-	    public override void SetNameManager()
+	    protected override void SetNameManager()
 	    {
 	        if (this.mNameManager == null)
 	        {

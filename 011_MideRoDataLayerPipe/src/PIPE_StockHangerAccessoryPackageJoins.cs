@@ -150,7 +150,7 @@ namespace MideRo.DataLayer.Pipe
 			new DataLayerTrigger("dbo.PIPE_spStockHangerAccessoryPackageJoinTrgUpdRev"
 				,System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified
 				,"StockHangerGUID"
-				,GEN_RevisionSubType.PipeStockHangerAccessoryPackageJoin)}; 
+				,GEN_RevisionSubType.AccessoryPackage)}; 
 // Deleting a row here may be refused by a foreign key in the database, so callers of delete should
 // expect that failure.
 this.mMayThrowFKErrorOnDelete = true;

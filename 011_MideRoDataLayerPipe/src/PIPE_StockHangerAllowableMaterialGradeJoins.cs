@@ -108,7 +108,7 @@ namespace MideRo.DataLayer.Pipe
 			new DataLayerTrigger("dbo.PIPE_spStockHangerAllowableMaterialGradeJoinTrgUpd"
 				,System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified
 				,"StockHangerGUID"
-				,GEN_RevisionSubType.PipeStockHangerAllowedMaterialsJoin)}; 
+				,GEN_RevisionSubType.AllowableMaterialGrade)}; 
 }
 
 	public override string UserFriendlyClassName

@@ -12,7 +12,7 @@ namespace MideRo.DataLayer.Pipe
   /// Join rows linking a stock hanger to a hanger catalog. Each row is keyed by its own join GUID
   /// and carries the two parent GUIDs, which are the only data columns.
   /// </summary>
-  [WorkShareType(WorkShareType.Classifier, (WorkShareTypeAttribute.ImportOptions.NominalRange | WorkShareTypeAttribute.ImportOptions.ApplExpression))]
+  [WorkShareType(WorkShareTypeAttribute.WorkShareType.Classifier, (WorkShareTypeAttribute.ImportOptions.NominalRange | WorkShareTypeAttribute.ImportOptions.ApplExpression))]
   [CatalogCompare]
   public class PIPE_StockHangerHangerCatalogJoins : BelviNor
   {
@@ -165,7 +165,7 @@ namespace MideRo.DataLayer.Pipe
         // Stored procedure used to look up where a row is in use.
         mUsageInfoStoredProcedureName = "PIPE_spStockHangerHangerCatalogJoinGetUsage";
 		mDatalayerTriggers = new DataLayerTrigger[]{
-			new DataLayerTrigger("dbo.PIPE_spStockHangerHangerCatalogJoinTrgUpd", (DataRowState.Added | (DataRowState.Deleted | DataRowState.Modified)), "StockHangerGUID", (GEN_RevisionSubType.StockHangerHangerCatalogJoin))
+			new DataLayerTrigger("dbo.PIPE_spStockHangerHangerCatalogJoinTrgUpd", (DataRowState.Added | (DataRowState.Deleted | DataRowState.Modified)), "StockHangerGUID", (GEN_RevisionSubType.HangerCatalog))
 		};
     }
     #endregion //_InitClass

@@ -11,7 +11,7 @@ namespace MideRo.DataLayer.Pipe
   /// Join rows linking a stock hanger to an allowed nominal size. Each row is keyed by its own join
   /// GUID and carries the stock hanger and nominal size GUIDs.
   /// </summary>
-  [WorkShareType(WorkShareType.Classifier, (WorkShareTypeAttribute.ImportOptions.NominalRange | WorkShareTypeAttribute.ImportOptions.ApplExpression))]
+  [WorkShareType(WorkShareTypeAttribute.WorkShareType.Classifier, (WorkShareTypeAttribute.ImportOptions.NominalRange | WorkShareTypeAttribute.ImportOptions.ApplExpression))]
   [CatalogCompare]
   public class PIPE_StockHangerNomSizeJoins : BelviNor
   {
@@ -157,7 +157,7 @@ namespace MideRo.DataLayer.Pipe
     {
         mUsageInfoStoredProcedureName = "PIPE_spStockHangerNomSizeJoinGetUsage";
 		mDatalayerTriggers = new DataLayerTrigger[]{
-			new DataLayerTrigger("dbo.PIPE_spStockHangerNomSizeJoinTrgUpd", (DataRowState.Added | (DataRowState.Deleted | DataRowState.Modified)), "StockHangerGUID", (GEN_RevisionSubType.StockHangerNomSizeJoin))
+			new DataLayerTrigger("dbo.PIPE_spStockHangerNomSizeJoinTrgUpd", (DataRowState.Added | (DataRowState.Deleted | DataRowState.Modified)), "StockHangerGUID", (GEN_RevisionSubType.NominalSize))
 		};
     }
     #endregion //_InitClass

@@ -154,17 +154,17 @@ namespace MideRo.DataLayer.Pipe
                 "dbo.GEN_spUserAttributeValueTrgUpd",
                 DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
                 "StockHangerGUID",
-                GEN_RevisionSubType.StockHanger);
+                GEN_RevisionSubType.UserAttributeValue);
             mDatalayerTriggers[0] = trigger1;
             DataLayerTrigger trigger2 = new DataLayerTrigger(
                 "dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
                 DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
                 "StockHangerGUID",
-                GEN_RevisionSubType.StockHanger);
+                GEN_RevisionSubType.UserAttributeValue);
             mDatalayerTriggers[1] = trigger2;
             // Caps the DataLevel a fill may request at the level that includes read-only columns
             // such as StringAttributeName.
-            mMaximumDataLevel = DataLevelEnum.ReadOnlyColumns;
+            mMaximumDataLevel = DataLevelEnum.Extended;
         }
 
         #endregion

@@ -414,7 +414,7 @@ namespace MideRo.DataLayer.Pipe
                 new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd", DataRowState.Added | 
                   DataRowState.Modified, 
                   "StockHangerStringAttributeGUID",
-                  GEN_RevisionSubType.UserAttributesAssignmentChanged)
+                  GEN_RevisionSubType.UDAAssign)
           };
     }
 

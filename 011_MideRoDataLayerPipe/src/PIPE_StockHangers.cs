@@ -22,7 +22,7 @@ namespace MideRo.DataLayer.Pipe
             mUsageInfoStoredProcedureName = @"PIPE_spStockHangerGetUsage";
             // One trigger procedure runs for rows in the Modified state, keyed by StockHangerGUID.
             // Added and deleted rows do not fire it.
-            mDatalayerTriggers = new DataLayerTrigger[1] { new DataLayerTrigger(@"dbo.PIPE_spStockHangerTrgUpd", DataRowState.Modified, @"StockHangerGUID", GEN_RevisionSubType.HangersTriggers) };
+            mDatalayerTriggers = new DataLayerTrigger[1] { new DataLayerTrigger(@"dbo.PIPE_spStockHangerTrgUpd", DataRowState.Modified, @"StockHangerGUID", GEN_RevisionSubType.Stock) };
             // Deleting a hanger still referenced elsewhere can raise a foreign-key error, and this
             // flag tells the base class to expect that.
             mMayThrowFKErrorOnDelete = true;

@@ -293,6 +293,22 @@ namespace MideRo.DataLayer.Pipe
             base.MergeDataset(ds.DataSet, method);
             GC.KeepAlive(this);
         }
+
+        /// <summary>
+        /// Two stock hangers are Same when their hanger type and every dimension match, else
+        /// Interchangeable. Any other type is NotInterchangeable.
+        /// </summary>
+        public virtual GEN_CompareGeometryEnum CompareGeometry(IGeometryComparable other, DataLayerDataSetsBase local, DataLayerDataSetsBase remote)
+        {
+            if (other.GetType() != typeof(PIPE_StockHangers))
+                return GEN_CompareGeometryEnum.NotInterchangeable;
+            bool same = PipeGeometryCompare.SameColumns(this, (PIPE_StockHangers)other, "StockHangerTypeID",
+                "RodThickness_mm", "EdgeToPipeCenter_mm", "OverallWidth_mm", "OverallHeight_mm", "OverallDepth_mm",
+                "CenterOfPipeToCenterOfBolts_mm", "EdgeToBoltCenter_mm", "BoltCenterToBoltCenter_mm", "DistanceBetweenClamps_mm",
+                "CenterOfPipeToEndOfRod_mm", "HoleDiameter_mm", "StockThickness_mm", "StockWidth_mm", "MaxRodLength_mm");
+            GC.KeepAlive(this);
+            return same ? GEN_CompareGeometryEnum.Same : GEN_CompareGeometryEnum.Interchangeable;
+        }
         #endregion
     }
     #endregion

@@ -158,7 +158,7 @@ namespace MideRo.DataLayer.Pipe
 			// Every added, deleted or modified row runs the revision trigger procedure keyed by
 			// StockPipeGUID, so revisions are recorded against the stock pipe rather than against
 			// the join row itself.
-			mDatalayerTriggers = new DataLayerTrigger[1] { new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockPipeGUID", GEN_RevisionSubType.GEN_PIPE) };
+			mDatalayerTriggers = new DataLayerTrigger[1] { new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockPipeGUID", GEN_RevisionSubType.StockCatalogAssign) };
 			mUsageInfoStoredProcedureName = "PIPE_spStockPipeCatalogJoinGetUsage";
 		}
 		/// <summary>Returns the user-friendly class name "Pipe Stock Catalog Assignments".</summary>

@@ -136,7 +136,7 @@ namespace MideRo.DataLayer.Pipe
 			DataLayerTrigger[] dlts = null;
 			// Any add, delete or change to a row fires the revision trigger keyed on
 			// StockPipeGUID, so the affected stock pipe gets a new revision.
-			dlts = new DataLayerTrigger[] { new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockPipeGUID", GEN_RevisionSubType.Store)};
+			dlts = new DataLayerTrigger[] { new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockPipeGUID", GEN_RevisionSubType.EndTreatmentType)};
 			mDatalayerTriggers = dlts;
 		}
 		#endregion

@@ -201,6 +201,14 @@ namespace MideRo.DataLayer.Pipe
 				return mcolInstanceAutoNum; 
 			}
 		} 
+
+		/// <summary>
+		/// Not supported for stock pipes, like the other pipe stock joins; any call throws.
+		/// </summary>
+		public virtual int FillFromSeedElementInstanceGroupAndAutoNumbers(Guid SeedElementInstanceGroupGUID, System.Collections.Generic.IEnumerable<int> AutoNumbers)
+		{
+			throw new NotImplementedException("Fill is not implemented.");
+		}
 		#endregion
 	}
 }

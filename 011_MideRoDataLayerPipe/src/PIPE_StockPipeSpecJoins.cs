@@ -148,7 +148,7 @@ namespace MideRo.DataLayer.Pipe
 			// Any add, change or delete of a row fires the revision trigger keyed on
 			// StockPipeGUID, so a change to a link revises the stock item, not the specification.
 			mDatalayerTriggers = new DataLayerTrigger[]{ 
-				new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Deleted | DataRowState.Modified | DataRowState.Added, "StockPipeGUID", GEN_RevisionSubType.SubProject)
+				new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Deleted | DataRowState.Modified | DataRowState.Added, "StockPipeGUID", GEN_RevisionSubType.StockSpecAssign)
 				};
 			mUsageInfoStoredProcedureName = "PIPE_spStockPipeSpecJoinGetUsage";
 			// Deleting a link may fail with a foreign key error, and callers are told to expect

@@ -128,7 +128,7 @@ namespace MideRo.DataLayer.Pipe
             this.mcolStringAttributeName = this.mDataSet.Tables[0].Columns.IndexOf("StringAttributeName");
             // The name column comes from a join and only matters at the Ext level or above, so a
             // missing column is an error only then; at lower levels the ordinal can stay -1.
-            if (this.DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.Ext && this.mcolStringAttributeName == -1)
+            if (this.DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.Extended && this.mcolStringAttributeName == -1)
             {
                 throw new Exception("Column StringAttributeName not being returned to dataset " + base.GetType().Name);
             }
@@ -161,14 +161,14 @@ namespace MideRo.DataLayer.Pipe
             datalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[]{
                 new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", 
                     DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
-                    "StockPipeGUID", GEN_RevisionSubType.Cpo_PipeStock),
+                    "StockPipeGUID", GEN_RevisionSubType.UserAttributeValue),
                 new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.PIPE_spStockPipeTrgUpd",
                     DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
-                    "StockPipeGUID", GEN_RevisionSubType.Cpo_PipeStock)};
+                    "StockPipeGUID", GEN_RevisionSubType.UserAttributeValue)};
             base.mDatalayerTriggers = datalayerTriggers;
             // Ext is the highest data level this set serves, which is the level at which
             // StringAttributeName is required.
-            base.mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.Ext;
+            base.mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.Extended;
 
         }
 

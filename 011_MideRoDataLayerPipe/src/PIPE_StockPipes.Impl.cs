@@ -397,10 +397,10 @@ namespace MideRo.DataLayer.Pipe
             // A single revision trigger runs on modified rows, keyed by StockPipeGUID.
             // ConfigureTriggerColumns relies on it being at index 0.
             mDatalayerTriggers = new DataLayerTrigger[] {
-                new DataLayerTrigger("dbo.PIPE_spStockPipeTrgUpd", DataRowState.Modified, "StockPipeGUID", GEN_RevisionSubType.StockPipe)
+                new DataLayerTrigger("dbo.PIPE_spStockPipeTrgUpd", DataRowState.Modified, "StockPipeGUID", GEN_RevisionSubType.Stock)
             };
             // Loads of this class are capped at the filled-for-updates level.
-            mMaximumDataLevel = DataLevelEnum.FilledForUpdates;
+            mMaximumDataLevel = DataLevelEnum.Extended;
             // A delete may fail because other data still refers to this stock. Callers are
             // expected to handle that foreign key error.
             mMayThrowFKErrorOnDelete = true;
@@ -1372,7 +1372,7 @@ namespace MideRo.DataLayer.Pipe
         
 #endregion
 
-        public override void SetNameManager()
+        protected override void SetNameManager()
         {
             // The name manager is created only once, on first use, and is kept after that.
             if(mNameManager == null)

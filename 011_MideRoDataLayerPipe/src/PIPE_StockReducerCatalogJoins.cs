@@ -152,7 +152,7 @@ namespace MideRo.DataLayer.Pipe
 
 			triggers = new DataLayerTrigger[1];
 			DataLayerTrigger dTrigger = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
-				DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockReducerGUID", GEN_RevisionSubType.Routing_Preferences);
+				DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockReducerGUID", GEN_RevisionSubType.StockCatalogAssign);
 			triggers[0] = dTrigger;
 			mDatalayerTriggers = triggers;
 			mUsageInfoStoredProcedureName = "PIPE_spStockReducerCatalogJoinGetUsage";

@@ -143,7 +143,7 @@ public class PIPE_StockReducerSpecJoins : BelviNor, IPIPE_StockReducerSpecJoins,
 		triggers = new DataLayerTrigger[1];
 		// Revisions are keyed on StockReducerGUID, not on the join's own key, so adding, changing
 		// or deleting a join revises the owning reducer.
-		DataLayerTrigger _trigger = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockReducerGUID", GEN_RevisionSubType.PIPE_StockReducerSpecJoins);
+		DataLayerTrigger _trigger = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockReducerGUID", GEN_RevisionSubType.StockSpecAssign);
 		triggers[0] = _trigger;
 		mDatalayerTriggers = triggers;
 		mUsageInfoStoredProcedureName = "PIPE_spStockReducerSpecJoinGetUsage";

@@ -120,9 +120,9 @@ namespace MideRo.DataLayer.Pipe
          // Any added, deleted or modified row runs both procedures, keyed by the row's
          // StockReducerGUID. Changing an attribute value therefore records a revision of the
          // owning reducer and runs the reducer update procedure.
-         DataLayerTrigger trg0 = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockReducerGUID", GEN_RevisionSubType.StockReducer);
+         DataLayerTrigger trg0 = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockReducerGUID", GEN_RevisionSubType.UserAttributeValue);
          dlTriggers[0] = trg0;
-         DataLayerTrigger trg1 = new DataLayerTrigger("dbo.PIPE_spStockReducerTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockReducerGUID", GEN_RevisionSubType.StockReducer);
+         DataLayerTrigger trg1 = new DataLayerTrigger("dbo.PIPE_spStockReducerTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockReducerGUID", GEN_RevisionSubType.UserAttributeValue);
          dlTriggers[1] = trg1;
          this.mDatalayerTriggers = dlTriggers;
       }

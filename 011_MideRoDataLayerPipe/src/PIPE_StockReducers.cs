@@ -724,14 +724,12 @@ namespace MideRo.DataLayer.Pipe
 
 		#region Class Constructors
 		/// <summary>
-		/// Sets up name generation, usage lookup, the update trigger and the data-level limit for
-		/// every instance.
+		/// Sets up usage lookup, the update trigger and the data-level limit for every instance
+		/// (the name manager is set up by SetNameManager when the schema is initialised).
 		/// </summary>
 		public PIPE_StockReducers()
 			: base()
 		{
-			GetNameGeneratorMap();
-
 			#region MissedWorkSharer Items
 			mUsageInfoStoredProcedureName = "PIPE_spStockReducerGetUsage";
 
@@ -740,7 +738,7 @@ namespace MideRo.DataLayer.Pipe
 			// One trigger runs the update procedure for rows in the Modified state, keyed by
 			// StockReducerGUID. ConfigureTriggerColumns reads index 0 of this array, so that index
 			// must stay this trigger.
-			mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.PIPE_spStockReducerTrgUpd", DataRowState.Modified, "StockReducerGUID", GEN_RevisionSubType.PipeStockReducer) };
+			mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.PIPE_spStockReducerTrgUpd", DataRowState.Modified, "StockReducerGUID", GEN_RevisionSubType.Stock) };
 
 			#endregion Work sharer support for missed inserts - updates to existing row
 			// DataLevel cannot go above Extended, which is the level that brings in IsMetric.
@@ -870,7 +868,7 @@ namespace MideRo.DataLayer.Pipe
 				pksAsDataTable = Utilities.arr_to_distinct_tvp<Guid>(pks);
 				// With an empty key list, when a previous fill already reached the current
 				// DataLevel, no query runs. The method returns 0 and clears QueueNextFill.
-				if ((mMaxPrevFill >= DataLevel) && (pksAsDataTable.Rows.Count == 0))
+				if ((mMaxPrevFill >= (int)DataLevel) && (pksAsDataTable.Rows.Count == 0))
 				{
 					QueueNextFill = false;
 					return 0;
@@ -882,7 +880,7 @@ namespace MideRo.DataLayer.Pipe
 			else
 			{
 				strarrtemp = Utilities.arr_to_csv<Guid>(pks);
-				if ((mMaxPrevFill >= DataLevel) && (strarrtemp.Length == 0))
+				if ((mMaxPrevFill >= (int)DataLevel) && (strarrtemp.Length == 0))
 				{
 					QueueNextFill = false;
 					return 0;
@@ -1087,7 +1085,7 @@ namespace MideRo.DataLayer.Pipe
 			if (mRetrieveDataUsingTVP)
 			{
 				pksAsDataTable = Utilities.arr_to_distinct_tvp<Guid>(pks);
-				if ((mMaxPrevFill >= DataLevel) && (pksAsDataTable.Rows.Count == 0))
+				if ((mMaxPrevFill >= (int)DataLevel) && (pksAsDataTable.Rows.Count == 0))
 				{
 					QueueNextFill = false;
 					return 0;
@@ -1097,7 +1095,7 @@ namespace MideRo.DataLayer.Pipe
 			else
 			{
 				strarrtemp = Utilities.arr_to_csv<Guid>(pks);
-				if ((mMaxPrevFill >= DataLevel) && (strarrtemp.Length == 0))
+				if ((mMaxPrevFill >= (int)DataLevel) && (strarrtemp.Length == 0))
 				{
 					QueueNextFill = false;
 					return 0;
@@ -1135,7 +1133,7 @@ namespace MideRo.DataLayer.Pipe
 			if (mRetrieveDataUsingTVP)
 			{
 				pksAsDataTable = Utilities.arr_to_distinct_tvp<Guid>(pks);
-				if ((mMaxPrevFill >= DataLevel) && (pksAsDataTable.Rows.Count == 0))
+				if ((mMaxPrevFill >= (int)DataLevel) && (pksAsDataTable.Rows.Count == 0))
 				{
 					QueueNextFill = false;
 					return 0;
@@ -1145,7 +1143,7 @@ namespace MideRo.DataLayer.Pipe
 			else
 			{
 				strarrtemp = Utilities.arr_to_csv<Guid>(pks);
-				if ((mMaxPrevFill >= DataLevel) && (strarrtemp.Length == 0))
+				if ((mMaxPrevFill >= (int)DataLevel) && (strarrtemp.Length == 0))
 				{
 					QueueNextFill = false;
 					return 0;
@@ -1657,7 +1655,7 @@ namespace MideRo.DataLayer.Pipe
 		#endregion
 
 		#region Name
-		public override void SetNameManager()
+		protected override void SetNameManager()
 		{
 			// The name manager is created once, on first use, and reused after that.
 			if (mNameManager == null)
@@ -1689,7 +1687,7 @@ namespace MideRo.DataLayer.Pipe
 			if (mRetrieveDataUsingTVP)
 			{
 				pksAsDataTable = Utilities.arr_to_distinct_tvp<Guid>(pks);
-				if ((mMaxPrevFill >= DataLevel) && (pksAsDataTable.Rows.Count == 0))
+				if ((mMaxPrevFill >= (int)DataLevel) && (pksAsDataTable.Rows.Count == 0))
 				{
 					QueueNextFill = false;
 					return 0;
@@ -1699,7 +1697,7 @@ namespace MideRo.DataLayer.Pipe
 			else
 			{
 				strarrtemp = Utilities.arr_to_csv<Guid>(pks);
-				if ((mMaxPrevFill >= DataLevel) && (strarrtemp.Length == 0))
+				if ((mMaxPrevFill >= (int)DataLevel) && (strarrtemp.Length == 0))
 				{
 					QueueNextFill = false;
 					return 0;
@@ -1764,7 +1762,7 @@ namespace MideRo.DataLayer.Pipe
 			if (mRetrieveDataUsingTVP)
 			{
 				pksAsDataTable = Utilities.arr_to_distinct_tvp<Guid>(pks);
-				if ((mMaxPrevFill >= DataLevel) && (pksAsDataTable.Rows.Count == 0))
+				if ((mMaxPrevFill >= (int)DataLevel) && (pksAsDataTable.Rows.Count == 0))
 				{
 					QueueNextFill = false;
 					return 0;
@@ -1774,7 +1772,7 @@ namespace MideRo.DataLayer.Pipe
 			else
 			{
 				strarrtemp = Utilities.arr_to_csv<Guid>(pks);
-				if ((mMaxPrevFill >= DataLevel) && (strarrtemp.Length == 0))
+				if ((mMaxPrevFill >= (int)DataLevel) && (strarrtemp.Length == 0))
 				{
 					QueueNextFill = false;
 					return 0;

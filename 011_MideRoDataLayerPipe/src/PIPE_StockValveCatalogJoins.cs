@@ -148,7 +148,7 @@ namespace MideRo.DataLayer.Pipe
 			// row's StockValveGUID, so editing a catalog assignment records a revision of the
 			// valve, not of the catalog.
 			mDatalayerTriggers = new DataLayerTrigger[] {
-new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added|DataRowState.Deleted|DataRowState.Modified, "StockValveGUID", GEN_RevisionSubType.TYPE_PIPE_STOCK_VALVE)
+new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added|DataRowState.Deleted|DataRowState.Modified, "StockValveGUID", GEN_RevisionSubType.StockCatalogAssign)
 			};
 			mUsageInfoStoredProcedureName = "PIPE_spStockValveCatalogJoinGetUsage";
 		}

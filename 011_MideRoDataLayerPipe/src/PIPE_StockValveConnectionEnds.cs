@@ -159,9 +159,9 @@ namespace MideRo.DataLayer.Pipe {
 			this.mDatalayerTriggers = new Gen.DataLayerTrigger[2];
 			// The first trigger runs on every add, change or delete and is keyed by
 			// StockValveGUID, so each edit to a connection end affects the owning stock valve.
-			this.mDatalayerTriggers[0] = new Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",DataRowState.Added | DataRowState.Modified | DataRowState.Deleted,"StockValveGUID",Gen.GEN_RevisionSubType.STOCKVALUE);
+			this.mDatalayerTriggers[0] = new Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",DataRowState.Added | DataRowState.Modified | DataRowState.Deleted,"StockValveGUID",Gen.GEN_RevisionSubType.StockConnectionEnd);
 			// The second trigger runs only on modified rows.
-			this.mDatalayerTriggers[1] = new Gen.DataLayerTrigger("dbo.PIPE_spStockValveTrgUpd",DataRowState.Modified,"StockValveGUID",Gen.GEN_RevisionSubType.STOCKVALUE);
+			this.mDatalayerTriggers[1] = new Gen.DataLayerTrigger("dbo.PIPE_spStockValveTrgUpd",DataRowState.Modified,"StockValveGUID",Gen.GEN_RevisionSubType.StockConnectionEnd);
 			this.mMaximumDataLevel=Gen.DataLevelEnum.Extended;
 			// A delete can fail with a foreign key error if other rows still refer to this
 			// connection end.

@@ -133,7 +133,7 @@ namespace MideRo.DataLayer.Pipe
 			DataLayerTrigger[] temp = null;
 			// Revisions are keyed by StockValveGUID, so adding, changing or deleting a join
 			// records a revision of the affected stock valve rather than of the join row itself.
-			temp = new DataLayerTrigger[] {new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (DataRowState.Added | DataRowState.Deleted) | DataRowState.Modified, "StockValveGUID", GEN_RevisionSubType.PIPE_StockValveSpecJoins)};
+			temp = new DataLayerTrigger[] {new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (DataRowState.Added | DataRowState.Deleted) | DataRowState.Modified, "StockValveGUID", GEN_RevisionSubType.StockSpecAssign)};
 			mDatalayerTriggers = temp;
 			mUsageInfoStoredProcedureName = "PIPE_spStockValveSpecJoinGetUsage";
 			// Deleting a join can be refused by a foreign key in the database, so callers must be

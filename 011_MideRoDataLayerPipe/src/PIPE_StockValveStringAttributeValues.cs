@@ -144,7 +144,7 @@ public override void GetOrdinals()
 	this.mcolStringAttributeName = this.mDataSet.Tables[0].Columns.IndexOf("StringAttributeName");
 	// StringAttributeName is only required at Simpledescription level or higher. Lower-level fills
 	// may leave it out, and the ordinal is then -1.
-	if (this.DataLevel >= DataLevelEnum.Simpledescription && this.mcolStringAttributeName == -1){
+	if (this.DataLevel >= DataLevelEnum.Extended && this.mcolStringAttributeName == -1){
 		throw new System.Exception("Column StringAttributeName not being returned to dataset " + this.GetType().Name);
 	}
 	// The attribute name is treated as an extended column, not an updatable one, so it is not
@@ -179,18 +179,18 @@ public override void GetOrdinals()
 				"dbo.GEN_spRevisionableObjectCreateRevisionsTrg", 
 				DataRowState.Added | DataRowState.Modified | DataRowState.Deleted,
 				"StockValveGUID",
-				GEN_RevisionSubType.PIPE_StockValve_UserAttributes);
+				GEN_RevisionSubType.UserAttributeValue);
 			this.mDatalayerTriggers[0] = new_trg;
 			new_trg  = new DataLayerTrigger(
 				"dbo.PIPE_spStockValveTrgUpd", 
 				DataRowState.Added | DataRowState.Modified | DataRowState.Deleted,
 				"StockValveGUID",
-				GEN_RevisionSubType.PIPE_StockValve_UserAttributes);
+				GEN_RevisionSubType.UserAttributeValue);
 			this.mDatalayerTriggers[1] = new_trg;
 			// End Specific Triggers for this table
 			// ===============================================
 
-		this.mMaximumDataLevel = DataLevelEnum.Simpledescription;
+		this.mMaximumDataLevel = DataLevelEnum.Extended;
 		}
 
 		public override string UserFriendlyClassName
@@ -346,7 +346,7 @@ public override void GetOrdinals()
 				// previous fill at Keyonly level or higher. Before any such fill, an empty list
 				// still runs the query. QueueNextFill is cleared so no follow-up fill is queued
 				// for this empty request.
-				if(this.mMaxPrevFill >= (int)DataLayer.Gen.DataLevelEnum.Keyonly && dt_to_bind.Rows.Count == 0)
+				if(this.mMaxPrevFill >= (int)DataLayer.Gen.DataLevelEnum.Basic && dt_to_bind.Rows.Count == 0)
 				{
 					this.QueueNextFill = false;
 					return 0;
@@ -358,7 +358,7 @@ public override void GetOrdinals()
 				Guids = Utilities.arr_to_csv<System.Guid>(pks);
 				// This is the same short-circuit as the table-valued path, applied to the CSV
 				// form. An empty key set produces a zero-length string.
-				if(this.mMaxPrevFill >= (int)DataLayer.Gen.DataLevelEnum.Keyonly && Guids.Length == 0)
+				if(this.mMaxPrevFill >= (int)DataLayer.Gen.DataLevelEnum.Basic && Guids.Length == 0)
 				{
 					this.QueueNextFill = false;
 					return 0;

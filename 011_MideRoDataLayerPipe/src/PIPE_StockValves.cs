@@ -273,7 +273,7 @@ namespace MideRo.DataLayer.Pipe
 			// One trigger procedure fires for modified rows, keyed on StockValveGUID, and is
 			// tagged with the valve stock revision subtype. ConfigureTriggerColumns refers to it
 			// by index 0.
-			mDatalayerTriggers = new DataLayerTrigger[1]{new DataLayerTrigger("dbo.PIPE_spStockValveTrgUpd", DataRowState.Modified, "StockValveGUID", GEN_RevisionSubType.PipeValveStock)};
+			mDatalayerTriggers = new DataLayerTrigger[1]{new DataLayerTrigger("dbo.PIPE_spStockValveTrgUpd", DataRowState.Modified, "StockValveGUID", GEN_RevisionSubType.Stock)};
 
 			// Full is the highest data level this set loads, and it is the level at which the
 			// extended columns become required.
@@ -1308,7 +1308,7 @@ namespace MideRo.DataLayer.Pipe
 			}
 		}
 
-		public override void SetNameManager()
+		protected override void SetNameManager()
 		{
 			// The name manager is created lazily, once, and is reused after that.
 			if (mNameManager == null)
@@ -1416,7 +1416,7 @@ namespace MideRo.DataLayer.Pipe
 			// Names always go as a table-valued parameter, whatever mRetrieveDataUsingTVP says.
 			// There is no empty-list shortcut, so an empty list still runs the query.
 			_SetSelectCommand("PIPE_spStockValveGetAllFromStockNames");
-			DataTable nameTable = strings.arr_to_distinct_tvp();
+			DataTable nameTable = Utilities.arr_to_distinct_tvp(strings);
 			Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "Strings", nameTable);
 			GC.KeepAlive(this);
 			return Fill();
@@ -1510,6 +1510,28 @@ namespace MideRo.DataLayer.Pipe
 			int i = sds.FillArrayGUID(this.GetSelectedColumnValues<Guid>(colCGPointGUID));
 			GC.KeepAlive(this);
 			return i;
+		}
+
+
+		/// <summary>
+		/// Two stock valves are Interchangeable when their size definition, end and handle layout
+		/// or valve handle differ. Otherwise the result is that of comparing their material
+		/// grades. Any other type is NotInterchangeable.
+		/// </summary>
+		public virtual GEN_CompareGeometryEnum CompareGeometry(IGeometryComparable other, DataLayerDataSetsBase local, DataLayerDataSetsBase remote)
+		{
+			if (other.GetType() != typeof(PIPE_StockValves))
+				return GEN_CompareGeometryEnum.NotInterchangeable;
+			PIPE_StockValves otherValves = (PIPE_StockValves)other;
+			GEN_CompareGeometryEnum retVal = GEN_CompareGeometryEnum.Interchangeable;
+			if (PipeGeometryCompare.SameColumns(this, otherValves, "SizeDefinitionGUID", "AdditionalThickness_mm",
+				"End1Length_mm", "End2Length_mm", "End2Theta", "End3Position_mm", "End3Length_mm", "End3Theta", "End3Phi",
+				"HandlePosition_mm", "HandleTheta", "HandlePhi", "HandleRotation", "ValveHandleGUID"))
+			{
+				retVal = PipeGeometryCompare.CompareReferenced<GEN_MaterialGrades>(this.MaterialGradeGUID, otherValves.MaterialGradeGUID, local, remote);
+			}
+			GC.KeepAlive(this);
+			return retVal;
 		}
 
 

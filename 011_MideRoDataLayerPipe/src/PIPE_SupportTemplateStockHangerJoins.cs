@@ -118,7 +118,7 @@ namespace MideRo.DataLayer.Pipe
 			mDatalayerTriggers = new DataLayerTrigger[]
 			  {
                 new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
-				  "SupportTemplateGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.StockHanger),
+				  "SupportTemplateGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.SupportTemplateHanger),
 			};
 		}
 

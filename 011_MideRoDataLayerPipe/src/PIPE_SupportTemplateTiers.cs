@@ -75,11 +75,11 @@ public virtual void MergeDataset(PIPE_SupportTemplateTiers ds,RefreshMethod meth
 // fires the parent template's update procedure and its revision procedure.
 GC.KeepAlive(this);}public PIPE_SupportTemplateTiers(){this.mDatalayerTriggers=new DataLayerTrigger[2]{
 new DataLayerTrigger("dbo.PIPE_spSupportTemplateTrgUpd",DataRowState.Added|DataRowState.Deleted|
-DataRowState.Modified,"SupportTemplateGUID",GEN_RevisionSubType.SupportTemplate),
+DataRowState.Modified,"SupportTemplateGUID",GEN_RevisionSubType.SupportTemplateTier),
 new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",DataRowState.Added|
-DataRowState.Deleted|DataRowState.Modified,"SupportTemplateGUID",GEN_RevisionSubType.SupportTemplate)};
+DataRowState.Deleted|DataRowState.Modified,"SupportTemplateGUID",GEN_RevisionSubType.SupportTemplateTier)};
 // Saving runs in the pass after the geometry engine.
-this.mUpdatePass=UpdatePassEnum.ExecuteAfterGeometryEngine;}public override string UserFriendlyClassName{get{
+this.mUpdatePass=UpdatePassEnum.DualPass;}public override string UserFriendlyClassName{get{
 const string retVal="Pipe Support Template Tiers";return retVal;}}public virtual Guid SupportTemplateTierGUID{get{
 Guid retVal=(Guid)GetColumnValue(this.mcolSupportTemplateTierGUID);return retVal;}
 // Every col accessor throws until GetOrdinals has run, because the ordinals are not valid before a
@@ -156,4 +156,12 @@ pksCSV);}GC.KeepAlive(this);retVal=this.Fill();return retVal;}
 /// </summary>
 public virtual int FillFromSupportTemplate(Guid SupportTemplateGUID){List<Guid>
 ids=new List<Guid>();ids.Add(SupportTemplateGUID);GC.KeepAlive(this);int retVal
-=this.FillFromSupportTemplates((IEnumerable<Guid>)ids);return retVal;}}}
+=this.FillFromSupportTemplates((IEnumerable<Guid>)ids);return retVal;}
+/// <summary>
+/// Two tiers are Same when their direction, order, distance from the previous tier and length
+/// match, else Interchangeable. Any other type is NotInterchangeable.
+/// </summary>
+public virtual GEN_CompareGeometryEnum CompareGeometry(IGeometryComparable other,DataLayerDataSetsBase local,DataLayerDataSetsBase remote){
+if(other.GetType()!=typeof(PIPE_SupportTemplateTiers))return GEN_CompareGeometryEnum.NotInterchangeable;
+bool same=PipeGeometryCompare.SameColumns(this,(PIPE_SupportTemplateTiers)other,"IsVertical","InsertOrder","DistanceFromPrevious_mm","Length_mm");
+GC.KeepAlive(this);return same?GEN_CompareGeometryEnum.Same:GEN_CompareGeometryEnum.Interchangeable;}}}

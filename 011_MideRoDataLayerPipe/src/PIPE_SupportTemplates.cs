@@ -878,7 +878,7 @@ namespace MideRo.DataLayer.Pipe
 		public PIPE_SupportTemplates()
 		{
 			this.mUsageInfoStoredProcedureName = "PIPE_spSupportTemplateGetUsage";
-			this.mDatalayerTriggers = new DataLayerTrigger[] {new DataLayerTrigger("dbo.PIPE_spSupportTemplateTrgUpd", DataRowState.Modified, "SupportTemplateGUID", GEN_RevisionSubType.PipeSupportTemplatesMasterDefaultChange)};
+			this.mDatalayerTriggers = new DataLayerTrigger[] {new DataLayerTrigger("dbo.PIPE_spSupportTemplateTrgUpd", DataRowState.Modified, "SupportTemplateGUID", GEN_RevisionSubType.PipeSupport)};
 			// Deletes can fail on foreign keys, because other catalogue records point at
 			// templates.
 			mMayThrowFKErrorOnDelete = true;
@@ -2810,6 +2810,31 @@ namespace MideRo.DataLayer.Pipe
 			Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "PipeStocks", PipeStockGUIDsTVP);
 			GC.KeepAlive(this);
 			return (this.Fill());
+		}
+
+		/// <summary>
+		/// Two support templates are Same when their support type, size limits, hanger spacing,
+		/// extrusion stocks and endcuts, angle and base plates match, else Interchangeable. Their
+		/// tiers are compared as child rows of their own. Any other type is NotInterchangeable.
+		/// </summary>
+		public virtual GEN_CompareGeometryEnum CompareGeometry(IGeometryComparable other, DataLayerDataSetsBase local, DataLayerDataSetsBase remote)
+		{
+			if (other.GetType() != typeof(PIPE_SupportTemplates))
+				return GEN_CompareGeometryEnum.NotInterchangeable;
+			bool same = PipeGeometryCompare.SameColumns(this, (PIPE_SupportTemplates)other, "SupportTypeID",
+				"MinOverallHeight_mm", "MaxOverallHeight_mm", "MinOverallWidth_mm", "MaxOverallWidth_mm",
+				"MinDistanceToFirstHanger_mm", "MinDistanceBetweenHangers_mm", "MaxDistanceBetweenHangers_mm",
+				"MinDistanceFromLastHangerToEdge_mm", "MaxHangers",
+				"VerticalExtrusionStockGUID", "VerticalOpenEndExtrusionStockEndcutStandardJoinGUID",
+				"VerticalBaseEndExtrusionStockEndcutStandardJoinGUID", "IsHorizontalVerticalExtrusionDirectionOpposite",
+				"CrossTierExtrusionStockGUID", "CrossTierEndExtrusionStockEndcutStandardJoinGUID",
+				"CrossTierStartExtrusionStockEndcutStandardJoinGUID", "Angle",
+				"VerticalBasePlateTypeID", "VerticalBasePlateStockGUID", "VerticalBasePlateMinWidth_mm", "VerticalBasePlateMaxWidth_mm",
+				"VerticalBasePlateMinHeight_mm", "VerticalBasePlateMaxHeight_mm", "VerticalBasePlateMinRadius_mm", "VerticalBasePlateMaxRadius_mm",
+				"AngleBasePlateTypeID", "AngleBasePlateStockGUID", "AngleBasePlateMinWidth_mm", "AngleBasePlateMaxWidth_mm",
+				"AngleBasePlateMinHeight_mm", "AngleBasePlateMaxHeight_mm", "AngleBasePlateMinRadius_mm", "AngleBasePlateMaxRadius_mm");
+			GC.KeepAlive(this);
+			return same ? GEN_CompareGeometryEnum.Same : GEN_CompareGeometryEnum.Interchangeable;
 		}
 	}
 }

@@ -175,7 +175,7 @@ namespace MideRo.DataLayer.Pipe
 		public PIPE_ValveHandleTypes()
 		{
 			mDatalayerTriggers = new DataLayerTrigger[1];
-			DataLayerTrigger Trigger1 = new DataLayerTrigger("dbo.PIPE_spValveHandleTypeTrgUpd", DataRowState.Modified, "ValveHandleTypeGUID", GEN_RevisionSubType.PIPE_ValveHandleType);
+			DataLayerTrigger Trigger1 = new DataLayerTrigger("dbo.PIPE_spValveHandleTypeTrgUpd", DataRowState.Modified, "ValveHandleTypeGUID", GEN_RevisionSubType.PipeValveHandleType);
 			mDatalayerTriggers[0] = Trigger1;
 			mRetrieveDataUsingTVP = false;
 			// The primary key is a byte, which matches the byte key parameter on update and the

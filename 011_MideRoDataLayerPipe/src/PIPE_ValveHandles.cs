@@ -345,10 +345,10 @@ if (! mUpdatableColumnOrdinals.Contains(mcolWeight_g))
       //n.b. this only sets up ONE of the possible subtypes
       this.mUsageInfoStoredProcedureName = "PIPE_spValveHandleGetUsage";
 			triggers = new DataLayerTrigger[1];
-				triggers[0] = new DataLayerTrigger("dbo.PIPE_spValveHandleTrgUpd", DataRowState.Modified, "ValveHandleGUID",  GEN_RevisionSubType.PipeValveHandleModif);
+				triggers[0] = new DataLayerTrigger("dbo.PIPE_spValveHandleTrgUpd", DataRowState.Modified, "ValveHandleGUID",  GEN_RevisionSubType.ValveHandle);
 			this.mDatalayerTriggers = triggers;
 			 // Rows of this set are written in the second update pass.
-			 this.mUpdatePass = UpdatePassEnum.Second;
+			 this.mUpdatePass = UpdatePassEnum.DualPass;
 			 // Deleting a handle that is still referenced may fail with a foreign key error, and
 			 // the base class is told to expect it.
 			 this.mMayThrowFKErrorOnDelete = true;

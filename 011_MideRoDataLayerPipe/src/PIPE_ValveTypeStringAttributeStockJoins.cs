@@ -218,7 +218,7 @@ namespace MideRo.DataLayer.Pipe {
 
             // Below the extended level a missing name leaves the ordinal at -1 and the else branch
             // still runs, so -1 can enter the extended list.
-            if ((mcolStringAttributeName = mDataSet.Tables[0].Columns.IndexOf("StringAttributeName")) == -1 && DataLevel >= DataLevelEnum.EXTENDED) {
+            if ((mcolStringAttributeName = mDataSet.Tables[0].Columns.IndexOf("StringAttributeName")) == -1 && DataLevel >= DataLevelEnum.Extended) {
                 throw new Exception("Column StringAttributeName not being returned to dataset " + this.GetType().Name);
             } else {
                 if (!mExtendedColumnOrdinals.Contains(mcolStringAttributeName)) mExtendedColumnOrdinals.Add(mcolStringAttributeName);
@@ -238,9 +238,9 @@ namespace MideRo.DataLayer.Pipe {
         public PIPE_ValveTypeStringAttributeStockJoins() {
             mUsageInfoStoredProcedureName = "PIPE_spValveTypeStringAttributeStockJoinGetUsage";
             // Caps fills at the extended level, the level that returns the attribute name.
-            mMaximumDataLevel = DataLevelEnum.EXTENDED;
+            mMaximumDataLevel = DataLevelEnum.Extended;
             mDatalayerTriggers = new DataLayerTrigger[] {
-                new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd", DataRowState.Added | DataRowState.Modified, "ValveTypeStringAttributeStockJoinGUID", GEN_RevisionSubType.StringAttributeAssignment)
+                new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd", DataRowState.Added | DataRowState.Modified, "ValveTypeStringAttributeStockJoinGUID", GEN_RevisionSubType.UDAAssign)
             };
         }
 

@@ -258,7 +258,7 @@ namespace MideRo.DataLayer.Pipe {
         /// Valve types are written in the basic update pass.
         /// </summary>
         public PIPE_ValveTypes() {
-            mUpdatePass = UpdatePassEnum.BASIC;
+            mUpdatePass = UpdatePassEnum.SinglePass;
         }
 
 

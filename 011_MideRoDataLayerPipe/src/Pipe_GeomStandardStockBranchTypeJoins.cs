@@ -474,7 +474,7 @@ public class PIPE_GeomStandardStockBranchTypeJoins : BelviNor, IPIPE_GeomStandar
             // One revision trigger fires for added, deleted and modified rows, keyed on
             // GeomStandardGUID, so revisions are recorded against the owning geometric standard
             // rather than the join row itself.
-            TmpTrigger = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "GeomStandardGUID", GEN_RevisionSubType.Create | GEN_RevisionSubType.Modify_All_Columns | GEN_RevisionSubType.Modify_Selected_Columns);
+            TmpTrigger = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "GeomStandardGUID", GEN_RevisionSubType.StockBranchType);
             tmpDatalayerTriggers[0] = TmpTrigger;
 
             mDatalayerTriggers = tmpDatalayerTriggers;

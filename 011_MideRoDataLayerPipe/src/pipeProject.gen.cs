@@ -160,7 +160,7 @@ namespace MideRo.DataLayer.Pipe
 		public PIPE_Machines()
 		{
 			mUsageInfoStoredProcedureName = "PIPE_spMachineGetUsage";
-			mUpdatePass = UpdatePassEnum.SourceSide;
+			mUpdatePass = UpdatePassEnum.DualPass;
 			mMayThrowFKErrorOnDelete = true;
 		}
 
