@@ -61,10 +61,12 @@ namespace MideRo.DataLayer.Pipe.Tests
             t.Columns.Add("DwgData", typeof(byte[]));
             t.Columns.Add("PipeLinkStockTypeAllowableSKEYID", typeof(int));
             t.Columns.Add("NumEnds", typeof(int));
-            foreach (object valveType in valveTypeGUIDs)
+            for (int i = 0; i < valveTypeGUIDs.Length; i++)
             {
+                object valveType = valveTypeGUIDs[i];
                 DataRow r = t.NewRow();
-                r["StockValveGUID"] = Guid.NewGuid();
+                // Keys rise with i, so the rows keep this order when the set sorts them by key.
+                r["StockValveGUID"] = new Guid(i + 1, 0, 0, new byte[8]);
                 r["ValveTypeGUID"] = valveType;
                 t.Rows.Add(r);
             }
