@@ -24,6 +24,104 @@ namespace MideRo.DataLayer.HVAC
             mNameRelatedTypes.Add(typeof(HVAC_PartTransitions));
         }
 
+        /// <summary>
+        /// The category follows the part's stock type (tee, reducer, kind of elbow...); a part whose
+        /// type column is not loaded or is empty keeps the category of its table.
+        /// </summary>
+        protected override NAM_Category CategoryOfCurrentRow
+        {
+            get
+            {
+                NAM_Category tableCategory;
+                IHVACPart part = mDataset as IHVACPart;
+
+                if (mDataset is HVAC_PartBranches)
+                    tableCategory = NAM_Category.HVACPartsBranches;
+                else if (mDataset is HVAC_PartElbows)
+                    tableCategory = NAM_Category.HVACPartsElbows;
+                else if (mDataset is HVAC_PartStraights)
+                    tableCategory = NAM_Category.HVACPartsDuct;
+                else if (mDataset is HVAC_PartTransitions)
+                    tableCategory = NAM_Category.HVACPartsTransitions;
+                else
+                    tableCategory = NAM_Category.HVACParts;
+
+                if (part == null || part.coleStockTypeGUID < 0 || part.IsNull(part.coleStockTypeGUID))
+                    return tableCategory;
+                return HVACNameCategories.OfPart(part.eStockTypeGUID, tableCategory);
+            }
+        }
+
+        /// <summary>
+        /// Builds one element of the name: static text, the auto number, the row key, the spec or
+        /// catalog reached through the part's stock spec or catalog join (of the join type the part
+        /// kind gives), the unit of the part's model drawing, the project, the standard the part
+        /// was placed from, the assembly the part is joined to, or its system at the element's
+        /// system level.
+        /// </summary>
+        protected override void GenerateElement()
+        {
+            IHVACPart part = mDataset as IHVACPart;
+
+            // A part kind with an element of its own builds it there.
+            if (GenerateElementHelper())
+                return;
+
+            if (mDSElements.ElementType == NAM_ElementTypes.Static)
+            {
+                GenerateStaticElement();
+            }
+            else if (mDSElements.ElementType == NAM_ElementTypes.AutoNum)
+            {
+                GenerateAutoNumberElement();
+            }
+            else if (mDSElements.ElementType == NAM_ElementTypes.GUID)
+            {
+                GenerateGUIDElement();
+            }
+            else if (mDSElements.ElementType == NAM_ElementTypes.DB &&
+                mDSElements.ElementDBType == NAM_ElementDBTypes.Direct)
+            {
+                switch (mDSElements.eElementDBDirectFieldID)
+                {
+                    case NAM_ElementDBDirectField.Spec:
+                        GenMemSpecElementFromSpecJoin(part.StockSpecJoinGUID, GetStockSpecJoinType(), typeof(HVAC_Specs));
+                        break;
+                    case NAM_ElementDBDirectField.Catalog:
+                        GenMemCatalogElementFromCatalogJoin(part.StockCatalogJoinGUID, GetStockCatalogJoinType(), typeof(HVAC_Catalogs));
+                        break;
+                    case NAM_ElementDBDirectField.Unit:
+                        GenMemUnitElementFromModelDrawing(part.SystemModelDrawingGUID);
+                        break;
+                    case NAM_ElementDBDirectField.Project:
+                        AddFormatNameElement(GetMemProjectName());
+                        break;
+                    case NAM_ElementDBDirectField.SAStandard:
+                        GenMemSAStandardElement(part.StandardAssemblyStandardHierarchyGUID);
+                        break;
+                    default:
+                        throw new InvalidElementDBDirectFieldTypeException(mDSElements.eElementDBDirectFieldID);
+                }
+            }
+            else if (mDSElements.ElementType == NAM_ElementTypes.DB &&
+                mDSElements.ElementDBType == NAM_ElementDBTypes.Assembly)
+            {
+                GenMemAssemblyElementByJoinType(part.HVACPartGUID, typeof(HVAC_HVACPartAssemblyJoins));
+            }
+            else if (mDSElements.ElementType == NAM_ElementTypes.DB &&
+                mDSElements.ElementDBType == NAM_ElementDBTypes.System)
+            {
+                AddFormatNameElement(GetMemSystemNameAtSystemLevelAboveSystem(
+                    mDSElements.SystemLevelID, part.SystemGUID, typeof(HVAC_Systems)));
+            }
+            else
+            {
+                throw new InvalidElementDBTypeException(mDSElements.ElementDBType);
+            }
+
+            GC.KeepAlive(this);
+        }
+
 
         public override Boolean CheckNameIsValidInDatabase()
         {

@@ -49,9 +49,9 @@ namespace MideRo.DataLayer.HVAC
 
             switch (EndTreatmentStyleID)
             {
-                // Only an explicit None yields zero weight, so a new style value cannot silently
-                // weigh nothing.
-                case HVAC_EndTreatmentStyle.None:
+                // A plain end treatment adds no weight; a style not listed below throws rather
+                // than weighing nothing.
+                case HVAC_EndTreatmentStyle.Plain:
                     functionReturnValue = 0;  //Zero
                     break;
                 case HVAC_EndTreatmentStyle.Bar:

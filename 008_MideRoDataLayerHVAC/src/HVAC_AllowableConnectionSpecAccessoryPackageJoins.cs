@@ -123,9 +123,9 @@ using MideRo.DataLayer.Nam;
 
             mcolAccessoryPackageGUID = mDataSet.Tables[0].Columns.IndexOf("AccessoryPackageGUID");
             // Extended columns come from joins and are only required once the data level reaches
-            // Simple. Below that a missing column leaves an ordinal of -1, and that -1 is still
+            // Extended. Below that a missing column leaves an ordinal of -1, and that -1 is still
             // added to mExtendedColumnOrdinals.
-            if ((this.DataLevel >= DataLevelEnum.Simple) && (mcolAccessoryPackageGUID == -1))
+            if ((this.DataLevel >= DataLevelEnum.Extended) && (mcolAccessoryPackageGUID == -1))
             {
                 throw new Exception("Column AccessoryPackageGUID not being returned to dataset " + this.GetType().Name);
             }
@@ -137,7 +137,7 @@ using MideRo.DataLayer.Nam;
             }
 
             mcolSpecGUID = mDataSet.Tables[0].Columns.IndexOf("SpecGUID");
-            if ((this.DataLevel >= DataLevelEnum.Simple) && (mcolSpecGUID == -1))
+            if ((this.DataLevel >= DataLevelEnum.Extended) && (mcolSpecGUID == -1))
             {
                 throw new Exception("Column SpecGUID not being returned to dataset " + this.GetType().Name);
             }
@@ -147,7 +147,7 @@ using MideRo.DataLayer.Nam;
             }
 
             mcolAccessoryPackageName = mDataSet.Tables[0].Columns.IndexOf("AccessoryPackageName");
-            if ((this.DataLevel >= DataLevelEnum.Simple) && (mcolAccessoryPackageName == -1))
+            if ((this.DataLevel >= DataLevelEnum.Extended) && (mcolAccessoryPackageName == -1))
             {
                 throw new Exception("Column AccessoryPackageName not being returned to dataset " + this.GetType().Name);
             }
@@ -157,7 +157,7 @@ using MideRo.DataLayer.Nam;
             }
 
             mcolSpecName = mDataSet.Tables[0].Columns.IndexOf("SpecName");
-            if ((this.DataLevel >= DataLevelEnum.Simple) && (mcolSpecName == -1))
+            if ((this.DataLevel >= DataLevelEnum.Extended) && (mcolSpecName == -1))
             {
                 throw new Exception("Column SpecName not being returned to dataset " + this.GetType().Name);
             }
@@ -183,16 +183,16 @@ using MideRo.DataLayer.Nam;
                 new DataLayerTrigger[1] {
                     new DataLayerTrigger ("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified
                     , "AllowableConnectionGUID"
-                    , GEN_RevisionSubType.HVAC_AllowableConnectionOptions
+                    , GEN_RevisionSubType.AllowableConnection
                     )
                 };
             
             // This procedure is used to look up where a row is referenced.
             mUsageInfoStoredProcedureName = "HVAC_spAllowableConnectionSpecAccessoryPackageJoinGetUsage";
 
-            // Simple is the highest data level, which is the same level at which the extended
+            // Extended is the highest data level, which is the same level at which the extended
             // columns become required.
-            this.mMaximumDataLevel = DataLevelEnum.Simple;
+            this.mMaximumDataLevel = DataLevelEnum.Extended;
             
             //when running with client connections causes delete of all children to fail
             this.mMayThrowFKErrorOnDelete = true;

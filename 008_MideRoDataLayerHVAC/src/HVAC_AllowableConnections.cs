@@ -199,7 +199,7 @@ namespace MideRo.DataLayer.HVAC
 			mcolEndTreatment1TypeGUID = mDataSet.Tables[0].Columns.IndexOf("EndTreatment1TypeGUID");
 			// Below the extended level a missing column gives -1, and that -1 is still added to
 			// mExtendedColumnOrdinals; the other extended columns are handled the same way.
-			if (DataLevel >= DataLevelEnum.mExtendedDataLevel && mcolEndTreatment1TypeGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolEndTreatment1TypeGUID == -1)
 			{
 				throw new System.Exception("Column EndTreatment1TypeGUID not being returned to dataset " + this.GetType().Name);
 			}
@@ -211,7 +211,7 @@ namespace MideRo.DataLayer.HVAC
 				}
 			}
 			mcolEndTreatment1TypeName = mDataSet.Tables[0].Columns.IndexOf("EndTreatment1TypeName");
-			if (DataLevel >= DataLevelEnum.mExtendedDataLevel && mcolEndTreatment1TypeName == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolEndTreatment1TypeName == -1)
 			{
 				throw new System.Exception("Column EndTreatment1TypeName not being returned to dataset " + this.GetType().Name);
 			}
@@ -223,7 +223,7 @@ namespace MideRo.DataLayer.HVAC
 				}
 			}
 			mcolEndTreatment2TypeGUID = mDataSet.Tables[0].Columns.IndexOf("EndTreatment2TypeGUID");
-			if (DataLevel >= DataLevelEnum.mExtendedDataLevel && mcolEndTreatment2TypeGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolEndTreatment2TypeGUID == -1)
 			{
 				throw new System.Exception("Column EndTreatment2TypeGUID not being returned to dataset " + this.GetType().Name);
 			}
@@ -235,7 +235,7 @@ namespace MideRo.DataLayer.HVAC
 				}
 			}
 			mcolEndTreatment2TypeName = mDataSet.Tables[0].Columns.IndexOf("EndTreatment2TypeName");
-			if (DataLevel >= DataLevelEnum.mExtendedDataLevel && mcolEndTreatment2TypeName == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolEndTreatment2TypeName == -1)
 			{
 				throw new System.Exception("Column EndTreatment2TypeName not being returned to dataset " + this.GetType().Name);
 			}
@@ -247,7 +247,7 @@ namespace MideRo.DataLayer.HVAC
 				}
 			}
 			mcolAllowableConnectionTypeName = mDataSet.Tables[0].Columns.IndexOf("AllowableConnectionTypeName");
-			if (DataLevel >= DataLevelEnum.mExtendedDataLevel && mcolAllowableConnectionTypeName == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolAllowableConnectionTypeName == -1)
 			{
 				throw new System.Exception("Column AllowableConnectionTypeName not being returned to dataset " + this.GetType().Name);
 			}
@@ -259,7 +259,7 @@ namespace MideRo.DataLayer.HVAC
 				}
 			}
 			mcolFullEndTreatmentName1 = mDataSet.Tables[0].Columns.IndexOf("FullEndTreatmentName1");
-			if (DataLevel >= DataLevelEnum.mExtendedDataLevel && mcolFullEndTreatmentName1 == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolFullEndTreatmentName1 == -1)
 			{
 				throw new System.Exception("Column FullEndTreatmentName1 not being returned to dataset " + this.GetType().Name);
 			}
@@ -271,7 +271,7 @@ namespace MideRo.DataLayer.HVAC
 				}
 			}
 			mcolFullEndTreatmentName2 = mDataSet.Tables[0].Columns.IndexOf("FullEndTreatmentName2");
-			if (DataLevel >= DataLevelEnum.mExtendedDataLevel && mcolFullEndTreatmentName2 == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolFullEndTreatmentName2 == -1)
 			{
 				throw new System.Exception("Column FullEndTreatmentName2 not being returned to dataset " + this.GetType().Name);
 			}
@@ -338,10 +338,10 @@ namespace MideRo.DataLayer.HVAC
 
 			// One trigger runs the update procedure for modified rows, keyed by
 			// AllowableConnectionGUID.
-			mDatalayerTriggers = new DataLayerTrigger[1] { new DataLayerTrigger("dbo.HVAC_spAllowableConnectionTrgUpd", DataRowState.Modified, "AllowableConnectionGUID", GEN_RevisionSubType.HVAC_AllowableConnection) };
+			mDatalayerTriggers = new DataLayerTrigger[1] { new DataLayerTrigger("dbo.HVAC_spAllowableConnectionTrgUpd", DataRowState.Modified, "AllowableConnectionGUID", GEN_RevisionSubType.AllowableConnection) };
 			// The extended level is the highest this dataset allows, which is what brings the type
 			// and name columns into the ordinal checks above.
-			mMaximumDataLevel = DataLevelEnum.mExtendedDataLevel;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			// A delete may fail on a foreign key when other rows still reference this connection.
 			mMayThrowFKErrorOnDelete = true;
 		}

@@ -152,9 +152,9 @@ namespace MideRo.DataLayer.HVAC
 			this.mUsageInfoStoredProcedureName = "HVAC_spCatalogGetUsage";
 			this.mDatalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[1];
 			this.mDatalayerTriggers[0] = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.HVAC_spCatalogTrgUpd",
-			DataRowState.Modified, "CatalogGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.__none);
+			DataRowState.Modified, "CatalogGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.Catalog);
 			// Saved in the stock update pass, alongside the other stock catalogues.
-			mUpdatePass = BelviNor.UpdatePassEnum.Stocks;
+			mUpdatePass = BelviNor.UpdatePassEnum.DualPass;
 		}
 		public override string UserFriendlyClassName
 		{

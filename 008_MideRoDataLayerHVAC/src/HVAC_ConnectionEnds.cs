@@ -182,7 +182,7 @@ namespace MideRo.DataLayer.HVAC
             mcolGeometricEndGUID = mDataSet.Tables[0].Columns.IndexOf("GeometricEndGUID");
             // The two extended columns are required only at DataLevelFull or above. At lower
             // levels a missing column does not throw.
-            if (this.DataLevel >= DataLevelEnum.DataLevelFull && mcolGeometricEndGUID == -1)
+            if (this.DataLevel >= DataLevelEnum.Full && mcolGeometricEndGUID == -1)
             {
                 tablename = GetType().Name;
                 throw new Exception("Column GeometricEndGUID not being returned to dataset " + tablename);
@@ -192,7 +192,7 @@ namespace MideRo.DataLayer.HVAC
             if (!mExtendedColumnOrdinals.Contains(mcolGeometricEndGUID))
                 mExtendedColumnOrdinals.Add(mcolGeometricEndGUID);
             mcolSaddleEndGUID = mDataSet.Tables[0].Columns.IndexOf("SaddleEndGUID");
-            if (this.DataLevel >= DataLevelEnum.DataLevelFull && mcolSaddleEndGUID == -1)
+            if (this.DataLevel >= DataLevelEnum.Full && mcolSaddleEndGUID == -1)
             {
                 tablename = GetType().Name;
                 throw new Exception("Column SaddleEndGUID not being returned to dataset " + tablename);
@@ -255,11 +255,11 @@ namespace MideRo.DataLayer.HVAC
             // One trigger: any added, modified or deleted row calls HVAC_spPartTrgUpd with the
             // row's HVACPartGUID. The owning part therefore sees every change to its ends.
             mDatalayerTriggers = new DataLayerTrigger[1];
-            DataLayerTrigger ltrigger = new DataLayerTrigger("dbo.HVAC_spPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "HVACPartGUID", GEN_RevisionSubType.NoSpecificity);
+            DataLayerTrigger ltrigger = new DataLayerTrigger("dbo.HVAC_spPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "HVACPartGUID", GEN_RevisionSubType.PartConnectionEnds);
             mDatalayerTriggers[0] = ltrigger;
             // Caps the data level at Full, the level at which the extended columns become
             // required.
-            mMaximumDataLevel = DataLevelEnum.DataLevelFull;
+            mMaximumDataLevel = DataLevelEnum.Full;
         }
 
         public override string UserFriendlyClassName
@@ -580,7 +580,7 @@ namespace MideRo.DataLayer.HVAC
         [ForeignKey(typeof(HVAC_StockElbow), Column = "rEnd1GeometricEndGUID")]
         [ForeignKey(typeof(HVAC_StockTransition), Column = "rEnd1GeometricEndGUID")]
         [ForeignKey(typeof(HVAC_StockStraight), Column = "rEnd2GeometricEndGUID")]
-        [ForeignKey(typeof(HVAC_StockBranchGeometricEnds), ForeignKeyAttribute.ImportBehavior.WriteExtendedData, ForeignKeyAttribute.ForeignKeyType.ForeignKey)]
+        [ForeignKey(typeof(HVAC_StockBranchGeometricEnds), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
         [ForeignKey(typeof(HVAC_StockTerminal), Column = "rEnd1GeometricEndGUID")]
         [ForeignKey(typeof(HVAC_StockTransition), Column = "rEnd2GeometricEndGUID")]
         [ForeignKey(typeof(HVAC_StockStraight), Column = "rEnd1GeometricEndGUID")]

@@ -158,9 +158,9 @@ namespace MideRo.DataLayer.HVAC
 			// Modified rows run the update trigger procedure keyed by EndTreatmentTypeGUID, tagged
 			// with the end-treatment revision subtype.
 			trgs[0] = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.HVAC_spEndTreatmentTypeTrgUpd",
-			DataRowState.Modified, "EndTreatmentTypeGUID", GEN_RevisionSubType.HVAC_EndTreatmentType);
+			DataRowState.Modified, "EndTreatmentTypeGUID", GEN_RevisionSubType.EndTreatmentType);
 			this.mDatalayerTriggers = trgs;
-			this.mUpdatePass = BelviNor.UpdatePassEnum.Stocks;
+			this.mUpdatePass = BelviNor.UpdatePassEnum.DualPass;
 			// A delete may fail on a foreign key when other rows still use this type.
 			mMayThrowFKErrorOnDelete = true;
 		}

@@ -268,6 +268,41 @@ mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(this.mConnection.Co
 		}
 		
 		/// <summary>
+		/// Compares the end treatment's lengths (the stored mm values, so the length units the two
+		/// data sets are set to do not matter) and then its material grade, looked up in the local
+		/// and in the remote data sets, as the other geometry-comparable catalog tables do.
+		/// </summary>
+		public virtual GEN_CompareGeometryEnum CompareGeometry(IGeometryComparable other, DataLayerDataSetsBase local, DataLayerDataSetsBase remote)
+		{
+			if (other.GetType() != typeof(HVAC_EndTreatments))
+				return GEN_CompareGeometryEnum.NotInterchangeable;
+			HVAC_EndTreatments otherTreatments = (HVAC_EndTreatments)other;
+			if (!SameLength(mcolLengthParam1_mm, otherTreatments, otherTreatments.mcolLengthParam1_mm) ||
+				!SameLength(mcolLengthParam2_mm, otherTreatments, otherTreatments.mcolLengthParam2_mm))
+			{
+				GC.KeepAlive(this);
+				return GEN_CompareGeometryEnum.Interchangeable;
+			}
+			GEN_MaterialGrades localGrades = local.GetDataSet<GEN_MaterialGrades>();
+			GEN_MaterialGrades remoteGrades = remote.GetDataSet<GEN_MaterialGrades>();
+			localGrades.FindFillFind(this.MaterialGradeGUID);
+			remoteGrades.FindFillFind(otherTreatments.MaterialGradeGUID);
+			GEN_CompareGeometryEnum retVal = localGrades.CompareGeometry(remoteGrades, local, remote);
+			GC.KeepAlive(this);
+			return retVal;
+		}
+
+		/// <summary>
+		/// True when a length column holds the same stored value in the current rows of this data
+		/// set and of other, or is null in both.
+		/// </summary>
+		private bool SameLength(int col, HVAC_EndTreatments other, int otherCol)
+		{
+			if (IsNull(col) || other.IsNull(otherCol))
+				return IsNull(col) && other.IsNull(otherCol);
+			return Utilities.CompareDoubles((double)GetColumnValue(col), (double)other.GetColumnValue(otherCol)) == 0;
+		}
+		/// <summary>
 		/// Constructor
 		/// </summary>
 		public HVAC_EndTreatments() : base()
@@ -277,7 +312,7 @@ mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(this.mConnection.Co
 			mUsageInfoStoredProcedureName = "HVAC_spEndTreatmentGetUsage";			
 			// Trigger
 			mDatalayerTriggers = new DataLayerTrigger[1]{new DataLayerTrigger("dbo.HVAC_spEndTreatmentTrgUpd"
-				,DataRowState.Modified,"EndTreatmentGUID",GEN_RevisionSubType.UPDATED,false)};
+				,DataRowState.Modified,"EndTreatmentGUID",GEN_RevisionSubType.EndTreatment)};
 			//Maximum Datalayer Level
 			mMaximumDataLevel = DataLevelEnum.Extended;
 			//Allows deletion if throwFKerrors is false
@@ -975,9 +1010,9 @@ mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(this.mConnection.Co
 			// returns a value puts the saved unit back first, so callers see the unit they set
 			// before the call.
 			if (this.IsMetric == true)
-				this.LengthConversionUnit = Gen.GEN_LengthUnit.METER;
+				this.LengthConversionUnit = Gen.GEN_LengthUnit.M;
 			else
-				this.LengthConversionUnit = Gen.GEN_LengthUnit.FOOT;
+				this.LengthConversionUnit = Gen.GEN_LengthUnit.FT;
 			
 			// The style picks the layout. Plain gives "type - material". Bar adds "L1 unit x L2
 			// unit". Slipon also adds " - Male" or " - Female". Each layout then appends " - name"

@@ -171,7 +171,7 @@ namespace MideRo.DataLayer.HVAC {
         /// can point into.
         /// </summary>
         [ForeignKey(typeof(MideRo.DataLayer.HVAC.HVAC_StockStraight), Column="rEnd2GeometricEndGUID")]
-        [ForeignKey(typeof(MideRo.DataLayer.HVAC.HVAC_StockBranchGeometricEnds), ForeignKeyAttribute.ImportBehavior.Always, ForeignKeyAttribute.ForeignKeyType.Many2One)]
+        [ForeignKey(typeof(MideRo.DataLayer.HVAC.HVAC_StockBranchGeometricEnds), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
         [ForeignKey(typeof(MideRo.DataLayer.HVAC.HVAC_StockTerminal), Column="rEnd1GeometricEndGUID")]
         [ForeignKey(typeof(MideRo.DataLayer.HVAC.HVAC_StockElbow), Column="rEnd2GeometricEndGUID")]
         [ForeignKey(typeof(MideRo.DataLayer.HVAC.HVAC_StockElbow), Column="rEnd1GeometricEndGUID")]

@@ -272,11 +272,11 @@ namespace MideRo.DataLayer.HVAC
         /// <summary>
         /// Property <c>HVACPartGUID</c>.
         /// </summary>
-	[ForeignKey(typeof(HVAC_PartElbows), ForeignKeyAttribute.ImportBehavior.AllowDeferHizbull), UserKey]
-	[ForeignKey(typeof(HVAC_PartStraights), ForeignKeyAttribute.ImportBehavior.AllowDeferHizbull)]
-	[ForeignKey(typeof(HVAC_PartTransitions), ForeignKeyAttribute.ImportBehavior.AllowDeferHizbull)]
-	[ForeignKey(typeof(HVAC_PartBranches), ForeignKeyAttribute.ImportBehavior.AllowDeferHizbull)]
-	[ForeignKey(typeof(HVAC_PartTerminals), ForeignKeyAttribute.ImportBehavior.AllowDeferHizbull)]
+	[ForeignKey(typeof(HVAC_PartElbows), ForeignKeyAttribute.ImportBehavior.Required), UserKey]
+	[ForeignKey(typeof(HVAC_PartStraights), ForeignKeyAttribute.ImportBehavior.Required)]
+	[ForeignKey(typeof(HVAC_PartTransitions), ForeignKeyAttribute.ImportBehavior.Required)]
+	[ForeignKey(typeof(HVAC_PartBranches), ForeignKeyAttribute.ImportBehavior.Required)]
+	[ForeignKey(typeof(HVAC_PartTerminals), ForeignKeyAttribute.ImportBehavior.Required)]
 	public virtual Guid HVACPartGUID{
 		get{			
 			return (Guid)this.GetColumnValue(mcolHVACPartGUID);
@@ -299,7 +299,7 @@ namespace MideRo.DataLayer.HVAC
         /// <summary>
         /// Property <c>AssemblyGUID</c>.
         /// </summary>
-	[ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.ImportFail), UserKey]
+	[ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.Required), UserKey]
 	public virtual Guid AssemblyGUID{
 		get{			
 			return (Guid)this.GetColumnValue(mcolAssemblyGUID);
@@ -506,7 +506,7 @@ namespace MideRo.DataLayer.HVAC
         /// <param name="pks"></param>
         /// <param name="size"></param>
         /// <param name="AssemblyOptionID"></param>
-	public virtual int FillFromAssemblies(Guid[] pks, int size, GEN_AssemblyOptions AssemblyOptionID = GEN_AssemblyOptions.Default){
+	public virtual int FillFromAssemblies(Guid[] pks, int size, GEN_AssemblyOptions AssemblyOptionID = GEN_AssemblyOptions.IncludeAll){
 		int record_count = FillFromAssemblies(pks, AssemblyOptionID);
 		return record_count;
 	}
@@ -516,7 +516,7 @@ namespace MideRo.DataLayer.HVAC
         /// </summary>
         /// <param name="pks"></param>
         /// <param name="AssemblyOptionID"></param>
-	public virtual int FillFromAssemblies(IEnumerable<Guid> pks, GEN_AssemblyOptions AssemblyOptionID = GEN_AssemblyOptions.Default){
+	public virtual int FillFromAssemblies(IEnumerable<Guid> pks, GEN_AssemblyOptions AssemblyOptionID = GEN_AssemblyOptions.IncludeAll){
 		this._SetSelectCommand("HVAC_spHVACPartAssemblyJoinGetAllFromAssemblys");
 
 		string return_pks = null;
@@ -551,7 +551,7 @@ namespace MideRo.DataLayer.HVAC
         /// </summary>
         /// <param name="AssemblyGUID"></param>
         /// <param name="AssemblyOptionID"></param>
-	public virtual int FillFromAssembly(Guid AssemblyGUID, GEN_AssemblyOptions AssemblyOptionID = GEN_AssemblyOptions.Default){
+	public virtual int FillFromAssembly(Guid AssemblyGUID, GEN_AssemblyOptions AssemblyOptionID = GEN_AssemblyOptions.IncludeAll){
 		List<Guid> keys = new List<Guid>();
 		keys.Add(AssemblyGUID);
 		GC.KeepAlive(this);

@@ -163,11 +163,11 @@ public class HVAC_HVACPartFinishJoins : MideRo.DataLayer.Gen.BelviNor, IHVAC_HVA
             mUpdatableColumnOrdinals.Add(mcolFinishOrder);
         // COLUMN FinishName (Extended Col)
         mcolFinishName = mDataSet.Tables[0].Columns.IndexOf ("FinishName");
-        // FinishName is an extended column, so it is required only when the data level is MINMAL
+        // FinishName is an extended column, so it is required only when the data level is Extended
         // or higher. Below that level a missing column leaves the ordinal at -1 without throwing,
         // and the eFinishName accessor must not be used. The ordinal is still added to the
         // extended list even when it is -1.
-        if (this.DataLevel >= DataLevelEnum.MINMAL) { if (mcolFinishName == -1)
+        if (this.DataLevel >= DataLevelEnum.Extended) { if (mcolFinishName == -1)
             throw new Exception ("Column FinishName not being returned to dataset " + this.GetType().Name); }
         if (!mExtendedColumnOrdinals.Contains(mcolFinishName))
             mExtendedColumnOrdinals.Add(mcolFinishName);
@@ -259,16 +259,16 @@ public class HVAC_HVACPartFinishJoins : MideRo.DataLayer.Gen.BelviNor, IHVAC_HVA
     public HVAC_HVACPartFinishJoins() : base()
     {
         // Set maximum fill level. Use this to restrict fills restricted to a certain data level
-        mMaximumDataLevel = DataLevelEnum.MINMAL;
+        mMaximumDataLevel = DataLevelEnum.Extended;
         
 // After any added, deleted or modified row, the part trigger procedure runs for that row's
 // HVACPartGUID. A change to a finish join therefore counts as a revision of its part.
 mDatalayerTriggers = new DataLayerTrigger[] { 
-	 new DataLayerTrigger("dbo.HVAC_spPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "HVACPartGUID", GEN_RevisionSubType.Revision_HVAC_HVA)
+	 new DataLayerTrigger("dbo.HVAC_spPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "HVACPartGUID", GEN_RevisionSubType.Finish)
         };
 
 // This dataset is written in the second update pass.
-mUpdatePass = UpdatePassEnum.UpdatePass2;
+mUpdatePass = UpdatePassEnum.DualPass;
     }
     #endregion Constructors & Destructors
 

@@ -292,9 +292,9 @@ namespace MideRo.DataLayer.HVAC
             mDatalayerTriggers = new DataLayerTrigger[1];
             // Every added, modified or deleted row runs the part trigger procedure keyed on that
             // row's HVACPartGUID, so a change to any insulation link marks its part for revision.
-            mDatalayerTriggers[0] = new DataLayerTrigger("dbo.HVAC_spPartTrgUpd", DataRowState.Modified|DataRowState.Deleted|DataRowState.Added, "HVACPartGUID", GEN_RevisionSubType.HVAC_Part);
+            mDatalayerTriggers[0] = new DataLayerTrigger("dbo.HVAC_spPartTrgUpd", DataRowState.Modified|DataRowState.Deleted|DataRowState.Added, "HVACPartGUID", GEN_RevisionSubType.PartInsulation);
 
-	mUpdatePass = UpdatePassEnum._3;
+	mUpdatePass = UpdatePassEnum.DualPass;
         }
         #endregion
 

@@ -391,10 +391,11 @@ namespace MideRo.DataLayer.HVAC
         }
 
         /// <summary>
-        /// Write-only, stored as a byte like HVACTypeID.
+        /// Stored as a byte like HVACTypeID.
         /// </summary>
         public virtual GEN_AttributeRequiredFlag AttributeRequiredFlagID
         {
+            get { return (GEN_AttributeRequiredFlag)(byte)GetColumnValue(mcolAttributeRequiredFlagID); }
             set
             {
                 this.SetColumnValue(mcolAttributeRequiredFlagID, (byte)value);

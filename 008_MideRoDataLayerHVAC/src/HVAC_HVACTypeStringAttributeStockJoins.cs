@@ -144,8 +144,8 @@ namespace MideRo.DataLayer.HVAC
 
 			mcolStringAttributeName = mDataSet.Tables[0].Columns.IndexOf( "StringAttributeName" );
 			// StringAttributeName is an extended column, required only when the data level is
-			// Complex or higher; at lower levels it may be absent and its ordinal stays -1.
-			if((int)DataLevel >= (int)DataLevelEnum.Complex && mcolStringAttributeName == -1 )
+			// Extended or higher; at lower levels it may be absent and its ordinal stays -1.
+			if((int)DataLevel >= (int)DataLevelEnum.Extended && mcolStringAttributeName == -1 )
 				throw new Exception( "Column StringAttributeName not being returned to dataset " + GetType().Name );
 			// The ordinal is added even when it is -1 at a lower data level, so the extended list
 			// can hold -1; the Contains check keeps repeated calls from adding duplicates.
@@ -229,9 +229,9 @@ namespace MideRo.DataLayer.HVAC
 		public HVAC_HVACTypeStringAttributeStockJoins()
 		{
 			mUsageInfoStoredProcedureName = "HVAC_spHVACTypeStringAttributeStockJoinGetUsage";
-			// Complex is the highest level this set supports, which is the level at which
+			// Extended is the highest level this set supports, which is the level at which
 			// StringAttributeName becomes required.
-			mMaximumDataLevel = DataLevelEnum.Complex;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 		}
 
 		#endregion

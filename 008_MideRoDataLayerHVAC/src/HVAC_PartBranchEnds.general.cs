@@ -186,7 +186,7 @@ namespace MideRo.DataLayer.HVAC
 			// Any added, changed or deleted end fires the part-level update procedure, keyed on
 			// HVACPartGUID, so the owning part is marked changed too.
 			mDatalayerTriggers = new DataLayerTrigger[1] 
-					{new DataLayerTrigger ("dbo.HVAC_spPartTrgUpd",   System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified , "HVACPartGUID",  GEN_RevisionSubType.AllRevisionSubTypes)};
+					{new DataLayerTrigger ("dbo.HVAC_spPartTrgUpd",   System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified , "HVACPartGUID",  GEN_RevisionSubType.PartConnectionEnds)};
 		}
 		
 		#region Properties

@@ -139,8 +139,8 @@ namespace MideRo.DataLayer.HVAC
 
             mcolStringAttributeName = mDataSet.Tables[0].Columns.IndexOf("StringAttributeName");
             // StringAttributeName comes from a joined name, not from this table; it is required
-            // only at the API data level or above, and may be -1 below that.
-            if ((int)DataLevel >= (int)DataLevelEnum.API && mcolStringAttributeName == -1)
+            // only at the Extended data level or above, and may be -1 below that.
+            if ((int)DataLevel >= (int)DataLevelEnum.Extended && mcolStringAttributeName == -1)
             {
                 throw new Exception("Column StringAttributeName not being returned to dataset " + GetType().Name);
             }
@@ -163,15 +163,15 @@ namespace MideRo.DataLayer.HVAC
         public HVAC_PartBranchStringAttributeValues()
             : base()
         {
-            // API is the highest level this dataset fills to, which is the level at which
+            // Extended is the highest level this dataset fills to, which is the level at which
             // StringAttributeName must be present.
-            mMaximumDataLevel = DataLayer.Gen.DataLevelEnum.API;
+            mMaximumDataLevel = DataLayer.Gen.DataLevelEnum.Extended;
             // Any added, deleted or changed row runs the part trigger procedure keyed by the row's
             // HVACPartGUID, so the owning part's Common_HVAC_Part revision follows attribute
             // edits.
             mDatalayerTriggers = new DataLayerTrigger[] {
 					new DataLayerTrigger("dbo.HVAC_spPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "HVACPartGUID", 
-					GEN_RevisionSubType.Common_HVAC_Part)
+					GEN_RevisionSubType.UserAttributeValue)
 };
         }
 
@@ -271,7 +271,7 @@ namespace MideRo.DataLayer.HVAC
         /// <summary>
         /// Field access to StockBranchTypeStringAttributePartJoinGUID forces data eval
         /// </summary>
-        [ForeignKeyAttribute(typeof(MideRo.DataLayer.HVAC.HVAC_StockBranchTypeStringAttributePartJoins), ForeignKeyAttribute.ImportBehavior.Copy)]
+        [ForeignKeyAttribute(typeof(MideRo.DataLayer.HVAC.HVAC_StockBranchTypeStringAttributePartJoins), ForeignKeyAttribute.ImportBehavior.Required)]
 
         public virtual System.Guid StockBranchTypeStringAttributePartJoinGUID
         {
@@ -396,7 +396,7 @@ namespace MideRo.DataLayer.HVAC
         /// </summary>
         public virtual int FillFromSystemModelDrawings(Guid[] pks, int size)
         {
-            int ret = FillFromSystemModelDrawings((ienum((pks))));
+            int ret = FillFromSystemModelDrawings(((IEnumerable<Guid>)pks));
             return ret;
         }
 
@@ -470,7 +470,7 @@ namespace MideRo.DataLayer.HVAC
         /// </summary>
         public virtual int FillFromHVACParts(Guid[] pks, int size)
         {
-            int ret = FillFromHVACParts((ienum((pks))));
+            int ret = FillFromHVACParts(((IEnumerable<Guid>)pks));
             return ret;
         }
 

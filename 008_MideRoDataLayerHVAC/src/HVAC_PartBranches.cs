@@ -1053,8 +1053,8 @@ namespace MideRo.DataLayer.HVAC
         } // end FillFromStockss
           
         [ForeignKey(typeof(GEN_Spools), 
-            ForeignKeyAttribute.ImportBehavior.CreateEmptyRow,
-            ForeignKeyAttribute.ForeignKeyType.Hard)]
+            ForeignKeyAttribute.ImportBehavior.Required,
+            ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid SpoolGUID
         {
             get
@@ -1513,8 +1513,8 @@ namespace MideRo.DataLayer.HVAC
         /// placeholder row is created when that part is absent.
         /// </summary>
         [ForeignKey(typeof(HVAC_PartBranches),
-            ForeignKeyAttribute.ImportBehavior.CreatePlaceholder,
-            ForeignKeyAttribute.ForeignKeyType.Hard)]        
+            ForeignKeyAttribute.ImportBehavior.Required,
+            ForeignKeyAttribute.ForeignKeyType.Internal)]        
         public virtual System.Guid StandardAssemblyStandardPartGUID
         {
             get
@@ -2906,8 +2906,8 @@ namespace MideRo.DataLayer.HVAC
         /// Soft key. On import a missing catalog join gets an empty row.
         /// </summary>
         [ForeignKey(typeof(HVAC_StockBranchCatalogJoins),
-            ForeignKeyAttribute.ImportBehavior.CreateEmptyRow,
-            ForeignKeyAttribute.ForeignKeyType.Soft )]
+            ForeignKeyAttribute.ImportBehavior.Required,
+            ForeignKeyAttribute.ForeignKeyType.Internal )]
         public virtual System.Guid StockBranchCatalogJoinGUID
         {
             get
@@ -2933,7 +2933,7 @@ namespace MideRo.DataLayer.HVAC
                 return (mcolStockBranchCatalogJoinGUID);                
             } // end get            
         } // end colStockBranchCatalogJoinGUID             
-        [ForeignKey(typeof(HVAC_StockBranch), ForeignKeyAttribute.ForeignKeyType.Soft )]        
+        [ForeignKey(typeof(HVAC_StockBranch), ForeignKeyAttribute.ForeignKeyType.Internal )]        
         public virtual System.Guid eStockBranchGUID
         {
             get
@@ -3158,7 +3158,7 @@ namespace MideRo.DataLayer.HVAC
         /// <summary>
         /// Creates the branch name manager once. Later calls keep the existing instance.
         /// </summary>
-        public override void SetNameManager()
+        protected override void SetNameManager()
         {
             if ( this.mNameManager == null )
             {

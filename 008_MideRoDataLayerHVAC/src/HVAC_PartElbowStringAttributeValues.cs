@@ -180,7 +180,7 @@ public class HVAC_PartElbowStringAttributeValues : BelviNor, IHVAC_PartElbowStri
             mcolStringAttributeName = mDataSet.Tables[0].Columns.IndexOf("StringAttributeName");
             // StringAttributeName is joined in for display and is required only at Standard level
             // or above; below that it may be absent and its ordinal stays -1.
-            if ((this.DataLevel >= DataLevelEnum.Standard) && (mcolStringAttributeName == -1))
+            if ((this.DataLevel >= DataLevelEnum.Extended) && (mcolStringAttributeName == -1))
             {
                 throw new Exception("Column StringAttributeName not being returned to dataset " + this.GetType().Name);
             }
@@ -247,13 +247,13 @@ public class HVAC_PartElbowStringAttributeValues : BelviNor, IHVAC_PartElbowStri
         {
 			// Standard is the highest data level, so this class only ever asks for
 			// StringAttributeName as the extra column.
-			mMaximumDataLevel = DataLevelEnum.Standard;
+			mMaximumDataLevel = DataLevelEnum.Extended;
  			// Any insert, update or delete of a row fires the part trigger procedure for that
  			// row's HVACPartGUID, so a change to an attribute counts as a change to the owning
  			// part.
  			mDatalayerTriggers = new DataLayerTrigger[]
  			{
-				new DataLayerTrigger("dbo.HVAC_spPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "HVACPartGUID", GEN_RevisionSubType.SurfaceObjectGroup
+				new DataLayerTrigger("dbo.HVAC_spPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "HVACPartGUID", GEN_RevisionSubType.UserAttributeValue
 				)
  				
 			};
@@ -305,7 +305,7 @@ public class HVAC_PartElbowStringAttributeValues : BelviNor, IHVAC_PartElbowStri
 /// <summary>
 /// Value of dbo.HVAC_PartElbowStringAttributeValue:StockElbowTypeStringAttributePartJoinGUID column
 /// </summary>
-		[ForeignKeyAttribute(typeof(HVAC_StockElbowTypeStringAttributePartJoins), ForeignKeyAttribute.ImportBehavior.Disabled)]
+		[ForeignKeyAttribute(typeof(HVAC_StockElbowTypeStringAttributePartJoins), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid StockElbowTypeStringAttributePartJoinGUID
 		{
 			get

@@ -968,7 +968,7 @@ namespace MideRo.DataLayer.HVAC
         /// <summary>
         /// Created once, on first call. Later calls keep the same manager.
         /// </summary>
-        public override void SetNameManager()
+        protected override void SetNameManager()
         {
             if (mNameManager == null)
             {
@@ -1300,7 +1300,7 @@ namespace MideRo.DataLayer.HVAC
         /// <summary>
         /// Optional foreign key: an elbow may have no spool.
         /// </summary>
-        [ForeignKey(typeof(GEN_Spools), ForeignKeyAttribute.ImportBehavior.Match, ForeignKeyAttribute.ForeignKeyType.Optional)]
+        [ForeignKey(typeof(GEN_Spools), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid SpoolGUID
         {
             get { return (Guid)GetColumnValue(mcolSpoolGUID); }
@@ -1488,7 +1488,7 @@ namespace MideRo.DataLayer.HVAC
         /// <summary>
         /// Refers to another elbow row. On import, this row is copied rather than matched.
         /// </summary>
-        [ForeignKey(typeof(HVAC_PartElbows), ForeignKeyAttribute.ImportBehavior.Copy, ForeignKeyAttribute.ForeignKeyType.Optional)]
+        [ForeignKey(typeof(HVAC_PartElbows), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid StandardAssemblyStandardPartGUID
         {
             get { return (Guid)GetColumnValue(mcolStandardAssemblyStandardPartGUID); }
@@ -2118,7 +2118,7 @@ namespace MideRo.DataLayer.HVAC
         /// <summary>
         /// Required foreign key: the catalog join must exist and is matched, not copied, on import.
         /// </summary>
-        [ForeignKey(typeof(HVAC_StockElbowCatalogJoins), ForeignKeyAttribute.ImportBehavior.Match, ForeignKeyAttribute.ForeignKeyType.Required)]
+        [ForeignKey(typeof(HVAC_StockElbowCatalogJoins), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid StockElbowCatalogJoinGUID
         {
             get { return (Guid)GetColumnValue(mcolStockElbowCatalogJoinGUID); }
@@ -2130,7 +2130,7 @@ namespace MideRo.DataLayer.HVAC
             get { return GetCheckedOrdinal(mcolStockElbowCatalogJoinGUID, "StockElbowCatalogJoinGUID"); }
         }
 
-        [ForeignKey(typeof(HVAC_StockElbow), ForeignKeyAttribute.ForeignKeyType.Required)]
+        [ForeignKey(typeof(HVAC_StockElbow), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid eStockElbowGUID
         {
             get { return (Guid)GetColumnValue(mcolStockElbowGUID); }

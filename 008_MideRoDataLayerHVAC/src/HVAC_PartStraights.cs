@@ -1077,8 +1077,8 @@ public class HVAC_PartStraights : MideRo.DataLayer.Gen.SCNameableDataSet, IHVAC_
   /// A spool is an owned self-association and is not imported with the part.
   /// </summary>
   [MideRo.DataLayer.Gen.ForeignKey(typeof(MideRo.DataLayer.Gen.GEN_Spools),
-                                MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.NoImport,
-                                MideRo.DataLayer.Gen.ForeignKeyAttribute.ForeignKeyType.OwnedSelfAssociation)]
+                                MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required,
+                                MideRo.DataLayer.Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
   public virtual System.Guid SpoolGUID {
     get {
       System.Guid retVal;
@@ -1432,8 +1432,8 @@ public class HVAC_PartStraights : MideRo.DataLayer.Gen.SCNameableDataSet, IHVAC_
   /// self-association.
   /// </summary>
   [MideRo.DataLayer.Gen.ForeignKey(typeof(MideRo.DataLayer.HVAC.HVAC_PartStraights),
-                                MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Allow,
-                                MideRo.DataLayer.Gen.ForeignKeyAttribute.ForeignKeyType.OwnedSelfAssociation)]
+                                MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required,
+                                MideRo.DataLayer.Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
   public virtual System.Guid StandardAssemblyStandardPartGUID {
     get {
       System.Guid retVal;
@@ -2707,8 +2707,8 @@ public class HVAC_PartStraights : MideRo.DataLayer.Gen.SCNameableDataSet, IHVAC_
   /// Catalog join counts as object stock and is not imported with the part.
   /// </summary>
   [MideRo.DataLayer.Gen.ForeignKey(typeof(MideRo.DataLayer.HVAC.HVAC_StockStraightCatalogJoins),
-                                MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.NoImport,
-                                MideRo.DataLayer.Gen.ForeignKeyAttribute.ForeignKeyType.ObjectStock)]
+                                MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required,
+                                MideRo.DataLayer.Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
   public virtual System.Guid StockStraightCatalogJoinGUID {
     get {
       System.Guid retVal;
@@ -2830,7 +2830,7 @@ public class HVAC_PartStraights : MideRo.DataLayer.Gen.SCNameableDataSet, IHVAC_
   /// Extended stock reference, marked as object stock.
   /// </summary>
   [MideRo.DataLayer.Gen.ForeignKey( typeof( MideRo.DataLayer.HVAC.HVAC_StockStraight ),
-                                MideRo.DataLayer.Gen.ForeignKeyAttribute.ForeignKeyType.ObjectStock)]
+                                MideRo.DataLayer.Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
   public virtual System.Guid eStockStraightGUID {
     get {
       System.Guid retVal;
@@ -3012,7 +3012,7 @@ public class HVAC_PartStraights : MideRo.DataLayer.Gen.SCNameableDataSet, IHVAC_
   /// <summary>
   /// Created lazily once; later calls keep the existing manager.
   /// </summary>
-  public override void SetNameManager() {
+  protected override void SetNameManager() {
     if (this.mNameManager == null)
       this.mNameManager = new HVACPartStraightNameManager(this);
   }

@@ -115,9 +115,9 @@ namespace MideRo.DataLayer.HVAC
 				mUpdatableColumnOrdinals.Add(mcolIsDeferred);
 			}
 			mcolStringAttributeName = mDataSet.Tables[0].Columns.IndexOf("StringAttributeName");
-			// The attribute name is only required at Interpreted level and above; below that the
+			// The attribute name is only required at Extended level and above; below that the
 			// ordinal may be -1.
-			if (DataLevel >= DataLevelEnum.Interpreted && mcolStringAttributeName == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolStringAttributeName == -1)
 			{
 				throw new Exception("Column StringAttributeName not being returned to dataset " + 
 					this.GetType().Name);
@@ -179,13 +179,13 @@ namespace MideRo.DataLayer.HVAC
 		#endregion MergeDataset methods
 		public HVAC_PartStringAttributeValues()
 		{
-			// Caps the data level at Interpreted, the level at which StringAttributeName is
+			// Caps the data level at Extended, the level at which StringAttributeName is
 			// returned.
-			mMaximumDataLevel = DataLevelEnum.Interpreted;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			// Any add, delete or change of a row triggers the part update procedure keyed by
 			// HVACPartGUID, marking the part as modified.
-			mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.HVAC_spPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "HVACPartGUID", GEN_RevisionSubType.Modified) };
-			mMaximumDataLevel = DataLevelEnum.Interpreted;
+			mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.HVAC_spPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "HVACPartGUID", GEN_RevisionSubType.UserAttributeValue) };
+			mMaximumDataLevel = DataLevelEnum.Extended;
 		}
 
         #region Properties
@@ -229,7 +229,7 @@ namespace MideRo.DataLayer.HVAC
 			}
 		}
 
-		[ForeignKey(typeof(HVAC_HVACTypeStringAttributePartJoins), ForeignKeyAttribute.ImportBehavior.Import)]
+		[ForeignKey(typeof(HVAC_HVACTypeStringAttributePartJoins), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid HVACTypeStringAttributePartJoinGUID
 		{
 			get

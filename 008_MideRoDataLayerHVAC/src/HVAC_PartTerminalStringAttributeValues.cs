@@ -158,10 +158,10 @@ namespace MideRo.DataLayer.HVAC
 		{
 			// Writes to HVACPartGUID through any added, changed or deleted row fire the part
 			// update trigger, recording a string attribute revision against that part.
-			this.mMaximumDataLevel = DataLevelEnum.LinkedData;
+			this.mMaximumDataLevel = DataLevelEnum.Extended;
 			mDatalayerTriggers = new DataLayerTrigger[]
 			{
-				new DataLayerTrigger("dbo.HVAC_spPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "HVACPartGUID", GEN_RevisionSubType.StringAttribute)
+				new DataLayerTrigger("dbo.HVAC_spPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "HVACPartGUID", GEN_RevisionSubType.UserAttributeValue)
 			};
 		}
 		#endregion
@@ -197,7 +197,7 @@ namespace MideRo.DataLayer.HVAC
 				return mcolPartTerminalStringAttributeValueGUID;
 			}
 		}
-		[ForeignKeyAttribute(typeof(MideRo.DataLayer.HVAC.HVAC_StockTerminalTypeStringAttributePartJoins),ForeignKeyAttribute.ImportBehavior.No )]
+		[ForeignKeyAttribute(typeof(MideRo.DataLayer.HVAC.HVAC_StockTerminalTypeStringAttributePartJoins),ForeignKeyAttribute.ImportBehavior.Required )]
 		public virtual System.Guid StockTerminalTypeStringAttributePartJoinGUID
 		{
 			get

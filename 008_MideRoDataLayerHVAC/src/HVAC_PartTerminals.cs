@@ -885,7 +885,7 @@ namespace MideRo.DataLayer.HVAC {
 		/// When this part is imported, the spool reference is regenerated, and the key is treated
 		/// as flagged for delete.
 		/// </summary>
-		[ForeignKey(typeof(GEN_Spools), ForeignKeyAttribute.ImportBehavior.Regenerate, ForeignKeyAttribute.ForeignKeyType.FlaggedForDelete)]
+		[ForeignKey(typeof(GEN_Spools), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid SpoolGUID { // for IHVACPart
             get {
 				System.Guid s;
@@ -1202,7 +1202,7 @@ namespace MideRo.DataLayer.HVAC {
         /// A self-reference. It points at another terminal part that acts as the standard part for
         /// this assembly instance. Import copies that part if it is not already there.
         /// </summary>
-        [ForeignKey(typeof(HVAC_PartTerminals), ForeignKeyAttribute.ImportBehavior.CopyIfNotExists, ForeignKeyAttribute.ForeignKeyType.FlaggedForDelete)]
+        [ForeignKey(typeof(HVAC_PartTerminals), ForeignKeyAttribute.ImportBehavior.ImportIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid StandardAssemblyStandardPartGUID { // for IHVACPart
             get {
 				System.Guid s;
@@ -2167,7 +2167,7 @@ namespace MideRo.DataLayer.HVAC {
         /// <summary>
         /// On import, the catalog join is regenerated and copied rather than shared.
         /// </summary>
-        [ForeignKey(typeof(HVAC_StockTerminalCatalogJoins), ForeignKeyAttribute.ImportBehavior.Regenerate, ForeignKeyAttribute.ForeignKeyType.Copy)]
+        [ForeignKey(typeof(HVAC_StockTerminalCatalogJoins), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid StockTerminalCatalogJoinGUID {
             get {
 				System.Guid s;
@@ -2191,7 +2191,7 @@ namespace MideRo.DataLayer.HVAC {
         /// <summary>
         /// Extended only. The stock terminal reference is copied on import.
         /// </summary>
-        [ForeignKey(typeof(HVAC_StockTerminal), ForeignKeyAttribute.ForeignKeyType.Copy)]
+        [ForeignKey(typeof(HVAC_StockTerminal), ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid eStockTerminalGUID {
             get {
 				System.Guid s;
@@ -2298,7 +2298,7 @@ namespace MideRo.DataLayer.HVAC {
 		/// <summary>
 		/// The name manager is created lazily, only once, and bound to this instance.
 		/// </summary>
-		public override void SetNameManager() {
+		protected override void SetNameManager() {
 			if (mNameManager == null) { mNameManager = new HVACPartTerminalNameManager(this); }
 		}
 		public virtual int FillFromStockTerminals(System.Guid[]

@@ -24,15 +24,15 @@ namespace MideRo.DataLayer.HVAC{
 
 
 		public HVAC_PartTransitionStringAttributeValues() : base(){
-			// Level1 is the highest data level this set supports, which is the level at which
+			// Extended is the highest data level this set supports, which is the level at which
 			// StringAttributeName must be present.
-			base.mMaximumDataLevel = DataLevelEnum.Level1;
+			base.mMaximumDataLevel = DataLevelEnum.Extended;
 			base.mDatalayerTriggers = new DataLayerTrigger[1];
 			// Any added, deleted or modified row fires the part revision procedure, keyed by that
 			// row's HVACPartGUID, so every saved change also updates the owning part's revision.
 			base.mDatalayerTriggers[0] = new DataLayerTrigger("dbo.HVAC_spPartTrgUpd",
 				DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
-				"HVACPartGUID",GEN_RevisionSubType.ixPartID);
+				"HVACPartGUID",GEN_RevisionSubType.UserAttributeValue);
 		}
 		public override void GetDataAdapter() {
 			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
@@ -137,10 +137,10 @@ mDataAdapter.DeleteCommand = mConnection.CreateCommand("HVAC_spPartTransitionStr
 				mUpdatableColumnOrdinals.Add(mcolIsDeferred);
 			}
 			mcolStringAttributeName = mDataSet.Tables[0].Columns.IndexOf("StringAttributeName");
-			// StringAttributeName is required only when DataLevel is Level1 or higher. Below that
+			// StringAttributeName is required only when DataLevel is Extended or higher. Below that
 			// a missing column is allowed, the ordinal stays -1, and that -1 is still recorded as
 			// an extended ordinal.
-			if ((int)DataLevel >= (int)DataLevelEnum.Level1 && mcolStringAttributeName == -1) {
+			if ((int)DataLevel >= (int)DataLevelEnum.Extended && mcolStringAttributeName == -1) {
 				throw new Exception("Column " + "StringAttributeName" + " not being returned to dataset " + GetType().Name);
 			}
 			// Extended columns come back from the select but are kept apart from the updatable
@@ -172,10 +172,7 @@ mDataAdapter.DeleteCommand = mConnection.CreateCommand("HVAC_spPartTransitionStr
 				return functionReturnValue;
 			}
 		}
-		/// <summary>
-		/// On import this join GUID is made sure to be non-zero.
-		/// </summary>
-		[ForeignKey(typeof(HVAC_StockTransitionTypeStringAttributePartJoins), ForeignKey.ImportBehavior.EnsureNonZero)]
+		[ForeignKey(typeof(HVAC_StockTransitionTypeStringAttributePartJoins), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual Guid StockTransitionTypeStringAttributePartJoinGUID {
 			get {
 				Guid functionReturnValue = (Guid)GetColumnValue(mcolStockTransitionTypeStringAttributePartJoinGUID);

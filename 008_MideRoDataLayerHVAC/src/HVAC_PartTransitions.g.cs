@@ -15,7 +15,7 @@ namespace MideRo.DataLayer.HVAC
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
     [Guid("C470C267-F937-4714-ACF7-4B2448F24242")]
-    [WorkShareType(WorkShareType.For)]
+    [WorkShareType(WorkShareTypeAttribute.WorkShareType.For)]
     public class HVAC_PartTransitions : SCNameableDataSet, IHVAC_PartTransitions, IHVACPart, IFlagForDelete
     {
 
@@ -571,7 +571,7 @@ namespace MideRo.DataLayer.HVAC
             return Fill();
         }
 
-        [ForeignKey(typeof(GEN_Spools), ForeignKeyAttribute.ImportBehavior.DoNotImport, ForeignKeyAttribute.ForeignKeyType.Nullable)]
+        [ForeignKey(typeof(GEN_Spools), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid SpoolGUID
         {
             get { return (Guid)GetColumnValue(mcolSpoolGUID); }
@@ -828,7 +828,7 @@ namespace MideRo.DataLayer.HVAC
             }
         }
 
-        [ForeignKey(typeof(HVAC_PartTransitions), ForeignKeyAttribute.ImportBehavior.Import, ForeignKeyAttribute.ForeignKeyType.Nullable)]
+        [ForeignKey(typeof(HVAC_PartTransitions), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid StandardAssemblyStandardPartGUID
         {
             get { return (Guid)GetColumnValue(mcolStandardAssemblyStandardPartGUID); }
@@ -1766,7 +1766,7 @@ namespace MideRo.DataLayer.HVAC
             }
         }
 
-        [ForeignKey(typeof(HVAC_StockTransitionCatalogJoins), ForeignKeyAttribute.ImportBehavior.DoNotImport, ForeignKeyAttribute.ForeignKeyType.Stock)]
+        [ForeignKey(typeof(HVAC_StockTransitionCatalogJoins), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid StockTransitionCatalogJoinGUID
         {
             get { return (Guid)GetColumnValue(mcolStockTransitionCatalogJoinGUID); }
@@ -1783,7 +1783,7 @@ namespace MideRo.DataLayer.HVAC
             }
         }
 
-        [ForeignKey(typeof(HVAC_StockTransition), ForeignKeyAttribute.ForeignKeyType.Stock)]
+        [ForeignKey(typeof(HVAC_StockTransition), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid eStockTransitionGUID
         {
             get { return (Guid)GetColumnValue(mcolStockTransitionGUID); }
@@ -1919,7 +1919,7 @@ namespace MideRo.DataLayer.HVAC
             }
         }
 
-        public override void SetNameManager()
+        protected override void SetNameManager()
         {
             if (mNameManager == null)
             {

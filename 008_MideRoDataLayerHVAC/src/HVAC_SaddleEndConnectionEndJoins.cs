@@ -152,7 +152,7 @@ namespace MideRo.DataLayer.HVAC
                 new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.HVAC_spSaddleEndTrgInsDelUpd",
                                                         DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
                                                         "SaddleEndGUID",
-                                                        MideRo.DataLayer.Gen.GEN_RevisionSubType.ANY_SUBTYPE);
+                                                        MideRo.DataLayer.Gen.GEN_RevisionSubType.SaddleEnds);
             mDatalayerTriggers[0] = insdelupdSaddleEndTrigger;
        
         } // HVAC_SaddleEndConnectionEndJoins()

@@ -293,7 +293,7 @@ namespace MideRo.DataLayer.HVAC
             // Any added, deleted or modified saddle-end row registers a call to HVAC_spPartTrgUpd,
             // keyed by that row's HVACPartGUID, for all revision subtypes. Saving a saddle end
             // therefore also triggers the procedure for its owning part.
-            DataLayerTrigger dl_trigger = new DataLayerTrigger("dbo.HVAC_spPartTrgUpd", (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified), "HVACPartGUID", GEN_RevisionSubType.All);
+            DataLayerTrigger dl_trigger = new DataLayerTrigger("dbo.HVAC_spPartTrgUpd", (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified), "HVACPartGUID", GEN_RevisionSubType.SaddleEnds);
             mDatalayerTriggers[0] = dl_trigger;
         }
 

@@ -75,11 +75,11 @@ namespace MideRo.DataLayer.HVAC
             // SpecName and AccessoryPackageName are required only at Extended data level or above.
             // At a lower level a missing column leaves the ordinal at -1, and that -1 is still
             // added to mExtendedColumnOrdinals.
-            if (DataLevel >= DataLayer.Gen.DataLevelEnum._1_Extended && mcolSpecName == -1) { string s4x = GetType().Name; throw new Exception("Column SpecName not being returned to dataset " + s4x); }
+            if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolSpecName == -1) { string s4x = GetType().Name; throw new Exception("Column SpecName not being returned to dataset " + s4x); }
             if (!mExtendedColumnOrdinals.Contains(mcolSpecName)) { mExtendedColumnOrdinals.Add(mcolSpecName); }
 
 			DataColumnCollection columns5 = mDataSet.Tables[0].Columns;string s5="AccessoryPackageName";   mcolAccessoryPackageName = columns5.IndexOf(s5);
-            if (DataLevel >= DataLayer.Gen.DataLevelEnum._1_Extended && mcolAccessoryPackageName == -1) { string s5x = GetType().Name; throw new Exception("Column AccessoryPackageName not being returned to dataset " + s5x); }
+            if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolAccessoryPackageName == -1) { string s5x = GetType().Name; throw new Exception("Column AccessoryPackageName not being returned to dataset " + s5x); }
             if (!mExtendedColumnOrdinals.Contains(mcolAccessoryPackageName)) { mExtendedColumnOrdinals.Add(mcolAccessoryPackageName); }
 
 			// The colXxx properties throw until this flag is set.
@@ -144,13 +144,13 @@ namespace MideRo.DataLayer.HVAC
 			newDatalayerTriggers[0] = new DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
 				DataRowState.Added | DataRowState.Modified | DataRowState.Deleted,
 				"AccessoryPackageGUID",
-				DataLayer.Gen.GEN_RevisionSubType._25__3D___Catalog_Component___Accessory_and_Component_Insulation___Accessory_Package);
+				DataLayer.Gen.GEN_RevisionSubType.AccessoryPackage);
 
 			mDatalayerTriggers = newDatalayerTriggers;
 
 			// Extended is the highest level this set loads. Above it the name columns are not
 			// expected.
-			mMaximumDataLevel = DataLayer.Gen.DataLevelEnum._1_Extended;
+			mMaximumDataLevel = DataLayer.Gen.DataLevelEnum.Extended;
 			// A delete can be refused by the database because of a foreign-key reference.
 			mMayThrowFKErrorOnDelete = true;
 		} // (Rev: 1) Sub New() //

@@ -133,7 +133,7 @@ namespace MideRo.DataLayer.HVAC //Begin Namespace
 		{
 			// Any added, changed or deleted join row runs the revision trigger keyed on
 			// SystemGUID, so a link change is logged as a spec revision of the system.
-			mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",(DataRowState.Modified|DataRowState.Deleted|DataRowState.Added), "SystemGUID", GEN_RevisionSubType.Spec) };
+			mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",(DataRowState.Modified|DataRowState.Deleted|DataRowState.Added), "SystemGUID", GEN_RevisionSubType.HVACSpec) };
 			// Extended is the highest data level this set accepts, which is the level that brings
 			// the SystemName and SystemLevelID columns.
 			mMaximumDataLevel = DataLevelEnum.Extended;

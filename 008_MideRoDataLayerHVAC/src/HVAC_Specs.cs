@@ -133,7 +133,7 @@ namespace MideRo.DataLayer.HVAC //Begin Namespace
 			mUsageInfoStoredProcedureName = "HVAC_spSpecGetUsage";
 			// Specs are written in the first update pass with adds, ahead of any rows that refer
 			// to them.
-			mUpdatePass = UpdatePassEnum.FirstPassWithAdd;
+			mUpdatePass = UpdatePassEnum.SinglePass;
 			// Deleting a spec that other rows still refer to may fail on a foreign key.
 			mMayThrowFKErrorOnDelete = true;
 		}

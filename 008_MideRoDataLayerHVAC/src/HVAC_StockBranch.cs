@@ -407,7 +407,7 @@ namespace MideRo.DataLayer.HVAC
 			// changed stock.
 			mDatalayerTriggers = new DataLayerTrigger[] {
 				new DataLayerTrigger("dbo.HVAC_spStockBranchTrgUpd", DataRowState.Modified, 
-				"StockBranchGUID", GEN_RevisionSubType.Geometry)
+				"StockBranchGUID", GEN_RevisionSubType.Stock)
 			};
 
 			mMaximumDataLevel = DataLevelEnum.Extended;
@@ -787,8 +787,8 @@ namespace MideRo.DataLayer.HVAC
 		/// <returns>Returns rows affected</returns>
 		public virtual int FillFromAssemblies(Guid[] pks, int size, GEN_AssemblyOptions AssemblyOptionID)
 		{
-			// The AssemblyOptionID argument is not passed on here: Standard is always used.
-			return FillFromAssemblies(pks as IEnumerable<Guid>, GEN_AssemblyOptions.Standard);
+			// The AssemblyOptionID argument is not passed on here: IncludeAll is always used.
+			return FillFromAssemblies(pks as IEnumerable<Guid>, GEN_AssemblyOptions.IncludeAll);
 		}
 
 		/// <summary>Fill using a list of PKs</summary>
@@ -1201,7 +1201,7 @@ namespace MideRo.DataLayer.HVAC
 
 		#region Fill
 
-		public override void SetNameManager()
+		protected override void SetNameManager()
 		{
 			if (mNameManager == null)
 				mNameManager = new HVACStockBranchNameManager(this);
@@ -1667,7 +1667,7 @@ namespace MideRo.DataLayer.HVAC
 			// cleared.
 			InsulJoins.ClearFilter();
 			InsulJoins.ClearSort();
-			InsulJoins.AddFilterGUID(InsulJoins.colStockBranchGUID, this.PKGUID, Filter.EqualTo);
+			InsulJoins.AddFilterGUID(InsulJoins.colStockBranchGUID, this.PKGUID, Filter.Equal);
 			InsulJoins.SetSort(InsulJoins.colInsulationOrder, true);
 			InsulJoins.Select();
 			while (InsulJoins.MoveNext() == kALWAYS_TRUE)

@@ -119,7 +119,7 @@ namespace MideRo.DataLayer.HVAC
 			mcolStockName = mDataSet.Tables[0].Columns.IndexOf("StockName");
 			// Names are only required from level _1 up; below that they may be missing and the
 			// ordinal stays -1.
-			if( ((int)DataLevel >= (int)Gen.DataLevelEnum._1) && (mcolStockName == -1))
+			if( ((int)DataLevel >= (int)Gen.DataLevelEnum.Extended) && (mcolStockName == -1))
 			{
 				throw new Exception("Column StockName not being returned to dataset " + GetType().Name);
 			}
@@ -131,7 +131,7 @@ namespace MideRo.DataLayer.HVAC
 			}
 
 			mcolCatalogName = mDataSet.Tables[0].Columns.IndexOf("CatalogName");
-			if( ((int)DataLevel >= (int)Gen.DataLevelEnum._1) && (mcolCatalogName == -1))
+			if( ((int)DataLevel >= (int)Gen.DataLevelEnum.Extended) && (mcolCatalogName == -1))
 			{
 				throw new Exception("Column CatalogName not being returned to dataset " + GetType().Name);
 			}
@@ -232,11 +232,11 @@ namespace MideRo.DataLayer.HVAC
 				new Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
 				DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
 				"StockBranchGUID",
-				Gen.GEN_RevisionSubType.STOCKCATALOGREVISION)
+				Gen.GEN_RevisionSubType.StockCatalog)
 			};
 			// Level _1 is the highest data level, which includes the StockName and CatalogName
 			// columns checked in GetOrdinals.
-			mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum._1;
+			mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.Extended;
 			
 			mUsageInfoStoredProcedureName = "HVAC_spStockBranchCatalogJoinGetUsage";
 		}

@@ -791,14 +791,14 @@ namespace MideRo.DataLayer.HVAC
 			MideRo.DataLayer.Gen.DataLayerTrigger[] trig = new MideRo.DataLayer.Gen.DataLayerTrigger[2];
 			// The first trigger runs only for added or modified rows. Each row's StockBranchGUID
 			// is passed as the branch-stock revision subtype.
-			trig[0]= new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.HVAC_spStockBranchTrgUpd",DataRowState.Added | DataRowState.Modified ,"StockBranchGUID",GEN_RevisionSubType.BranchStock);
+			trig[0]= new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.HVAC_spStockBranchTrgUpd",DataRowState.Added | DataRowState.Modified ,"StockBranchGUID",GEN_RevisionSubType.Finish);
 			// The revision trigger also fires on deletions, so removing a finish from a branch
 			// still starts a revision for that branch.
-			trig[1] = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",DataRowState.Added | DataRowState.Deleted | DataRowState.Modified ,"StockBranchGUID",GEN_RevisionSubType.BranchStock);
+			trig[1] = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",DataRowState.Added | DataRowState.Deleted | DataRowState.Modified ,"StockBranchGUID",GEN_RevisionSubType.Finish);
 			this.mDatalayerTriggers=trig;
 			// All additions, edits and deletions are sent in one update pass rather than in
 			// separate passes.
-			mUpdatePass=UpdatePassEnum.AllEditsInSingleCall;
+			mUpdatePass=UpdatePassEnum.SinglePass;
 		}
 	
 	}

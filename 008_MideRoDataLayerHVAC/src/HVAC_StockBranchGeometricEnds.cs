@@ -645,12 +645,12 @@ namespace MideRo.DataLayer.HVAC
 			DataLayerTrigger trigger00234 = new DataLayerTrigger("dbo.HVAC_spStockBranchTrgUpd",
 			                                                     DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
 			                                                     "StockBranchGUID",
-			                                                     GEN_RevisionSubType.HVAC_SB);
+			                                                     GEN_RevisionSubType.StockConnectionEnd);
 			mDatalayerTriggers[0] = trigger00234;
 			DataLayerTrigger trigger00191 = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
 			                                                     DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
 			                                                     "StockBranchGUID",
-			                                                     GEN_RevisionSubType.HVAC_SB);
+			                                                     GEN_RevisionSubType.StockConnectionEnd);
 			mDatalayerTriggers[1] = trigger00191;
 			// Extended is the highest data level this class loads, so ConnectionDisplayGUID is the
 			// deepest column it expects.
@@ -1311,7 +1311,7 @@ namespace MideRo.DataLayer.HVAC
 		/// the row's own key. The column is read-only for saving, so changes made through this
 		/// setter are not sent by the update procedure.
 		/// </summary>
-		[ForeignKey(typeof(HVAC_StockBranchGeometricEnds),ForeignKeyAttribute.ForeignKeyType.Recursive)]
+		[ForeignKey(typeof(HVAC_StockBranchGeometricEnds),ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid rGeometricEndGUID
 		{
 			get

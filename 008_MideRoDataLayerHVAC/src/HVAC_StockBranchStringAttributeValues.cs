@@ -134,8 +134,8 @@ namespace MideRo.DataLayer.HVAC
 			// StockBranchGUID, so each save reports the owning stock branch rather than the value
 			// row.
 			mDatalayerTriggers = new DataLayerTrigger[2];
-			mDatalayerTriggers[0] = new DataLayerTrigger("dbo.GEN_spUserAttributeValueTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockBranchGUID", GEN_RevisionSubType.StockBranchStringAttributeValue);
-			mDatalayerTriggers[1] = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockBranchGUID", GEN_RevisionSubType.StockBranchStringAttributeValue);
+			mDatalayerTriggers[0] = new DataLayerTrigger("dbo.GEN_spUserAttributeValueTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockBranchGUID", GEN_RevisionSubType.UserAttributeValue);
+			mDatalayerTriggers[1] = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockBranchGUID", GEN_RevisionSubType.UserAttributeValue);
 			// Extended is the highest level this set loads, which is the level at which
 			// StringAttributeName becomes required.
 			mMaximumDataLevel = DataLevelEnum.Extended;

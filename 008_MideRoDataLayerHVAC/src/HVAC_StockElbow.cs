@@ -668,9 +668,9 @@ dcctempColumns36 = mDataSet.Tables[0].Columns;
 strtempColumn1 = "SheetStockName";
 mcolSheetStockName = dcctempColumns36.IndexOf(strtempColumn1);
 // Sheet stock name, thickness and the connection display GUIDs are joined-in extras. They are
-// required only at the RelatedByName data level or above, and at lower levels their ordinal can be
+// required only at the Extended data level or above, and at lower levels their ordinal can be
 // -1.
-if (this.DataLevel >= DataLevelEnum.RelatedByName && mcolSheetStockName ==-1) {
+if (this.DataLevel >= DataLevelEnum.Extended && mcolSheetStockName ==-1) {
     strtempColumn1 = GetType().Name;
     throw new Exception("Column SheetStockName not being returned to dataset " + strtempColumn1);
 }
@@ -681,7 +681,7 @@ DataColumnCollection dcctempColumns37;
 dcctempColumns37 = mDataSet.Tables[0].Columns;
 strtempColumn1 = "SheetStockThickness_mm";
 mcolSheetStockThickness_mm = dcctempColumns37.IndexOf(strtempColumn1);
-if (this.DataLevel >= DataLevelEnum.RelatedByName && mcolSheetStockThickness_mm ==-1) {
+if (this.DataLevel >= DataLevelEnum.Extended && mcolSheetStockThickness_mm ==-1) {
     strtempColumn1 = GetType().Name;
     throw new Exception("Column SheetStockThickness_mm not being returned to dataset " + strtempColumn1);
 }
@@ -692,7 +692,7 @@ DataColumnCollection dcctempColumns38;
 dcctempColumns38 = mDataSet.Tables[0].Columns;
 strtempColumn1 = "End1ConnectionDisplayGUID";
 mcolEnd1ConnectionDisplayGUID = dcctempColumns38.IndexOf(strtempColumn1);
-if (this.DataLevel >= DataLevelEnum.RelatedByName && mcolEnd1ConnectionDisplayGUID ==-1) {
+if (this.DataLevel >= DataLevelEnum.Extended && mcolEnd1ConnectionDisplayGUID ==-1) {
     strtempColumn1 = GetType().Name;
     throw new Exception("Column End1ConnectionDisplayGUID not being returned to dataset " + strtempColumn1);
 }
@@ -703,7 +703,7 @@ DataColumnCollection dcctempColumns39;
 dcctempColumns39 = mDataSet.Tables[0].Columns;
 strtempColumn1 = "End2ConnectionDisplayGUID";
 mcolEnd2ConnectionDisplayGUID = dcctempColumns39.IndexOf(strtempColumn1);
-if (this.DataLevel >= DataLevelEnum.RelatedByName && mcolEnd2ConnectionDisplayGUID ==-1) {
+if (this.DataLevel >= DataLevelEnum.Extended && mcolEnd2ConnectionDisplayGUID ==-1) {
     strtempColumn1 = GetType().Name;
     throw new Exception("Column End2ConnectionDisplayGUID not being returned to dataset " + strtempColumn1);
 }
@@ -762,12 +762,12 @@ public override void AddNameRelatedDataSet(ISCNameableDataSet ds) {
 					#region "Triggers"
    mDatalayerTriggers = new DataLayerTrigger[1];
    // The update trigger procedure runs for modified rows, keyed by StockElbowGUID.
-   DataLayerTrigger dltUpdate = new DataLayerTrigger("dbo.HVAC_spStockElbowTrgUpd", DataRowState.Modified, "StockElbowGUID",GEN_RevisionSubType.Update);
+   DataLayerTrigger dltUpdate = new DataLayerTrigger("dbo.HVAC_spStockElbowTrgUpd", DataRowState.Modified, "StockElbowGUID",GEN_RevisionSubType.Stock);
    mDatalayerTriggers[0] = dltUpdate;
 #endregion
-// RelatedByName is the highest level this class can be filled at, and it is the level that makes
+// Extended is the highest level this class can be filled at, and it is the level that makes
 // the extended columns mandatory.
-mMaximumDataLevel = DataLevelEnum.RelatedByName; 
+mMaximumDataLevel = DataLevelEnum.Extended; 
 						// Deleting an elbow can be refused by foreign keys in the database, and
 						// callers are expected to handle that error.
 						mMayThrowFKErrorOnDelete = true;
@@ -1755,7 +1755,7 @@ public virtual int colHeelRadius {
 #region "Additional Column Indexes"
 #endregion
 #region "Name Tracking Methods"
-public override void SetNameManager() {
+protected override void SetNameManager() {
 	// The name manager is created once, on first need, and then reused.
 	if (mNameManager == null) mNameManager = new HVAC.HVACStockElbowNameManager(this);
 }
@@ -1811,7 +1811,7 @@ public override int FillFromNames(string[] strings, int size) { return FillFromN
 /// </summary>
 public override int FillFromNames(IEnumerable<string> strings) {
 	_SetSelectCommand("HVAC_spStockElbowGetAllFromStockNames");
-	System.Data.DataTable dtForTVP = strings.arr_to_distinct_tvp();
+	System.Data.DataTable dtForTVP = Utilities.arr_to_distinct_tvp(strings);
 	Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "Strings",dtForTVP);
 	GC.KeepAlive(this);
 	return Fill();
@@ -2022,7 +2022,7 @@ public virtual void SetVaneTurnElbowProperties(Double ProfileWidth, Double Profi
 	this.Angle = Angle;
 	// Math.Sin needs radians, so the angle unit is switched while Radius is worked out and then
 	// restored. Radius is still set in the current length unit.
-	var origucAngle = this.AngleConversionUnit; this.AngleConversionUnit = GEN_AngleUnit.Radians;
+	var origucAngle = this.AngleConversionUnit; this.AngleConversionUnit = GEN_AngleUnit.RAD;
 	// Example: with Angle 90°, ProfileWidth 600 and VaneWidth 100, Radius is 300 + (100 / 1) ×
 	// sin(45°) ≈ 300 + 70.71 = 370.71. VaneWidth() inverts this, giving back 100 for the same
 	// record.
@@ -2050,7 +2050,7 @@ public virtual Double VaneWidth()
 	Double retVal, TempRadius;
 	// The angle is read in radians for Math.Cos, and the caller's unit is put back before
 	// returning.
-	var origucAngle = this.AngleConversionUnit; this.AngleConversionUnit = GEN_AngleUnit.Radians;
+	var origucAngle = this.AngleConversionUnit; this.AngleConversionUnit = GEN_AngleUnit.RAD;
 	// TempRadius is the radius measured from half the profile width. The formula in
 	// SetVaneTurnElbowProperties puts it at VaneWidth / sin(a) × sin((π − a) / 2).
 	TempRadius = this.Radius - this.End1ProfileX / 2;

@@ -211,7 +211,7 @@ namespace MideRo.DataLayer.HVAC
             // join row.
             mDatalayerTriggers = new DataLayerTrigger[]
             {
-                new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockElbowGUID", GEN_RevisionSubType.Elbow_StockElbowCatalogJoin)
+                new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockElbowGUID", GEN_RevisionSubType.StockCatalog)
             };
 
             // Fills cannot ask for more than the Extended level. Above the base level the

@@ -866,12 +866,12 @@ namespace        MideRo.DataLayer.HVAC
 		{
 			//Setup DataLayerTriggers
             mDatalayerTriggers = new [] {
-new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", System.Data.DataRowState.Deleted|System.Data.DataRowState.Modified|System.Data.DataRowState.Added, "StockElbowGUID" , GEN_RevisionSubType.StockElbow ),
-new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.HVAC_spStockElbowTrgUpd", System.Data.DataRowState.Deleted|System.Data.DataRowState.Modified|System.Data.DataRowState.Added, "StockElbowGUID" , GEN_RevisionSubType.StockElbow ) };
+new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", System.Data.DataRowState.Deleted|System.Data.DataRowState.Modified|System.Data.DataRowState.Added, "StockElbowGUID" , GEN_RevisionSubType.Finish ),
+new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.HVAC_spStockElbowTrgUpd", System.Data.DataRowState.Deleted|System.Data.DataRowState.Modified|System.Data.DataRowState.Added, "StockElbowGUID" , GEN_RevisionSubType.Finish ) };
 
-			// UpdatePassEnum.Before sets which update pass saves this set, so that its rows are
+			// UpdatePassEnum.SinglePass sets which update pass saves this set, so that its rows are
 			// written in the pass the data layer assigns to Before.
-			mUpdatePass=UpdatePassEnum.Before;
+			mUpdatePass=UpdatePassEnum.SinglePass;
 		}
 		#endregion
     }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -208,12 +209,12 @@ namespace MideRo.DataLayer.HVAC
             // revisions are recorded against the parent elbow and not against the join row.
             mDatalayerTriggers = new DataLayerTrigger[]
                 {
-                new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (DataRowState.Modified | DataRowState.Added | DataRowState.Deleted), "StockElbowGUID", GEN_RevisionSubType.HVAC_StockElbowInsulationJoins),
-                new DataLayerTrigger("dbo.HVAC_spStockElbowTrgUpd", (DataRowState.Modified | DataRowState.Added | DataRowState.Deleted), "StockElbowGUID", GEN_RevisionSubType.HVAC_StockElbowInsulationJoins),
+                new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (DataRowState.Modified | DataRowState.Added | DataRowState.Deleted), "StockElbowGUID", GEN_RevisionSubType.StockInsulation),
+                new DataLayerTrigger("dbo.HVAC_spStockElbowTrgUpd", (DataRowState.Modified | DataRowState.Added | DataRowState.Deleted), "StockElbowGUID", GEN_RevisionSubType.StockInsulation),
                 };
 
             // Sets the update pass to OTEarlyOrder for this dataset.
-            this.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.OTEarlyOrder;
+            this.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.SinglePass;
         }
 
         public override string UserFriendlyClassName
@@ -341,7 +342,7 @@ namespace MideRo.DataLayer.HVAC
                 // An empty list skips the database call and returns 0, but only when an earlier
                 // fill already reached the current DataLevel. Otherwise the empty list is still
                 // sent to the procedure.
-                if (mMaxPrevFill >= DataLevel && textTable.Rows.Count == 0)
+                if (mMaxPrevFill >= (int)DataLevel && textTable.Rows.Count == 0)
                 {
                     // Clears the queued follow-on fill so that a skipped fill does not start the
                     // next one.
@@ -355,7 +356,7 @@ namespace MideRo.DataLayer.HVAC
             {
                 pksText = Utilities.arr_to_csv(pks);
 
-                if (mMaxPrevFill >= DataLevel && pksText.Length == 0)
+                if (mMaxPrevFill >= (int)DataLevel && pksText.Length == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -417,7 +418,7 @@ namespace MideRo.DataLayer.HVAC
             {
                 textTable = Utilities.arr_to_distinct_tvp(pks);
 
-                if (mMaxPrevFill >= DataLevel && textTable.Rows.Count == 0)
+                if (mMaxPrevFill >= (int)DataLevel && textTable.Rows.Count == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -429,7 +430,7 @@ namespace MideRo.DataLayer.HVAC
             {
                 pksText = Utilities.arr_to_csv(pks);
 
-                if (mMaxPrevFill >= DataLevel && pksText.Length == 0)
+                if (mMaxPrevFill >= (int)DataLevel && pksText.Length == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -489,7 +490,7 @@ namespace MideRo.DataLayer.HVAC
             {
                 textTable = Utilities.arr_to_distinct_tvp(pks);
 
-                if (mMaxPrevFill >= DataLevel && textTable.Rows.Count == 0)
+                if (mMaxPrevFill >= (int)DataLevel && textTable.Rows.Count == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -501,7 +502,7 @@ namespace MideRo.DataLayer.HVAC
             {
                 pksText = Utilities.arr_to_csv(pks);
 
-                if (mMaxPrevFill >= DataLevel && pksText.Length == 0)
+                if (mMaxPrevFill >= (int)DataLevel && pksText.Length == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -604,7 +605,7 @@ namespace MideRo.DataLayer.HVAC
             {
                 textTable = Utilities.arr_to_distinct_tvp(pks);
 
-                if (mMaxPrevFill >= DataLevel && textTable.Rows.Count == 0)
+                if (mMaxPrevFill >= (int)DataLevel && textTable.Rows.Count == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -616,7 +617,7 @@ namespace MideRo.DataLayer.HVAC
             {
                 pksText = Utilities.arr_to_csv(pks);
 
-                if (mMaxPrevFill >= DataLevel && pksText.Length == 0)
+                if (mMaxPrevFill >= (int)DataLevel && pksText.Length == 0)
                 {
                     QueueNextFill = false;
                     return 0;

@@ -259,5 +259,13 @@ namespace MideRo.DataLayer.HVAC
 				return mcolInstanceAutoNum;
 			}
 		}
+	
+        /// <summary>
+        /// Not supported by this class. It always throws NotImplementedException.
+        /// </summary>
+        public virtual int FillFromSeedElementInstanceGroupAndAutoNumbers(System.Guid SeedElementInstanceGroupGUID, System.Collections.Generic.IEnumerable<int> AutoNumbers)
+        {
+            throw new System.NotImplementedException("Fill is not implemented.");
+        }
 	}
 }

@@ -173,7 +173,7 @@ namespace MideRo.DataLayer.HVAC
 		public HVAC_StockElbowSpecJoins()
 		{
 			mDatalayerTriggers = new DataLayerTrigger[1] { new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
-				DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockElbowGUID", GEN_RevisionSubType.HVAC_StockElbowSpecJoin) };
+				DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockElbowGUID", GEN_RevisionSubType.StockSpecAssign) };
 
 			mUsageInfoStoredProcedureName = "HVAC_spStockElbowSpecJoinGetUsage";
 			// Extended is the highest level, so the joined name columns are the most a fill will

@@ -126,9 +126,9 @@ public class HVAC_StockElbowStringAttributeValues : BelviNor, IHVAC_StockElbowSt
                 this.mUpdatableColumnOrdinals.Add(mcolAttributeValue); 
             }
             mcolStringAttributeName = this.mDataSet.Tables[0].Columns.IndexOf("StringAttributeName");
-            // The name is required only at DataLevel Simple or above. At lower levels it may be
+            // The name is required only at DataLevel Extended or above. At lower levels it may be
             // absent, and its ordinal stays -1.
-            if ((int)DataLevel >= (int)DataLevelEnum.Simple && mcolStringAttributeName == -1)
+            if ((int)DataLevel >= (int)DataLevelEnum.Extended && mcolStringAttributeName == -1)
             {
                 string tname = this.GetType().Name;
                 throw new Exception("Column StringAttributeName not being returned to dataset "+tname);
@@ -193,12 +193,12 @@ public class HVAC_StockElbowStringAttributeValues : BelviNor, IHVAC_StockElbowSt
             // StockElbowGUID. One creates revisions, the other updates the stock elbow. The order
             // in this array is the order in which they are listed.
             mDatalayerTriggers = new DataLayerTrigger[] {new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified,
-            "StockElbowGUID", GEN_RevisionSubType.IndependentSharedItem) , new DataLayerTrigger("dbo.HVAC_spStockElbowTrgUpd", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified,
-            "StockElbowGUID", GEN_RevisionSubType.IndependentSharedItem) 
+            "StockElbowGUID", GEN_RevisionSubType.UserAttributeValue) , new DataLayerTrigger("dbo.HVAC_spStockElbowTrgUpd", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified,
+            "StockElbowGUID", GEN_RevisionSubType.UserAttributeValue) 
             };
-            // Caps DataLevel at Simple, which is also the level that makes StringAttributeName
+            // Caps DataLevel at Extended, which is also the level that makes StringAttributeName
             // required.
-            mMaximumDataLevel = DataLevelEnum.Simple;
+            mMaximumDataLevel = DataLevelEnum.Extended;
         }
 
 #endregion

@@ -165,7 +165,7 @@ namespace MideRo.DataLayer.HVAC {
 					mcolStringAttributeName = mDataSet.Tables[0].Columns.IndexOf("StringAttributeName");
 					// The looked-up name is only required at Detail level or above. At lower
 					// levels the ordinal can stay -1 and is still recorded as an extended column.
-					if(DataLevel>=DataLevelEnum.Detail)
+					if(DataLevel>=DataLevelEnum.Extended)
 					{
 					if(mcolStringAttributeName==-1)
 					{
@@ -256,12 +256,12 @@ namespace MideRo.DataLayer.HVAC {
 			this.mUsageInfoStoredProcedureName = "HVAC_spStockElbowTypeStringAttributePartJoinGetUsage";
 			// Detail is the highest level, which is also the level at which the attribute name
 			// becomes required.
-			this.mMaximumDataLevel = DataLevelEnum.Detail;
+			this.mMaximumDataLevel = DataLevelEnum.Extended;
 			// After rows are added or modified, this trigger runs once per row, keyed by the
 			// primary key column, and logs a revision of this subtype. Deleted rows do not fire
 			// it.
 			this.mDatalayerTriggers = new DataLayerTrigger[]{
-						new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd",DataRowState.Modified | DataRowState.Added, "StockElbowTypeStringAttributePartJoinGUID",GEN_RevisionSubType.HVAC_ElbowPartUserDefinedAttributeAssignment ),
+						new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd",DataRowState.Modified | DataRowState.Added, "StockElbowTypeStringAttributePartJoinGUID",GEN_RevisionSubType.UDAAssign ),
 			};
 		}
 
@@ -363,6 +363,7 @@ namespace MideRo.DataLayer.HVAC {
 	/// {MinLength=2} {MaxLength=2} {SQLDataType=smallint} 
 	/// </summary>
 		public virtual GEN_AttributeRequiredFlag AttributeRequiredFlagID {
+			get { return (GEN_AttributeRequiredFlag)(byte)GetColumnValue(mcolAttributeRequiredFlagID); }
 			// This setter narrows the enum to Byte as well.
 			set {  this.SetColumnValue(mcolAttributeRequiredFlagID, (Byte) value); }
 		}

@@ -4,7 +4,6 @@ namespace MideRo.DataLayer.HVAC {
     using System.Runtime.InteropServices;
     using System.Resources;
     using MideRo.DataLayer.Gen;
-    using MideRo.DataLayer.Gen.Connection;
     using System.Data.SqlClient;
     
 
@@ -313,7 +312,6 @@ namespace MideRo.DataLayer.HVAC {
             GC.KeepAlive(this);
         }
 
-        [ComVisible(false)]
         public HVAC_StockElbowTypeStringAttributeStockJoins() :
 
             base() {

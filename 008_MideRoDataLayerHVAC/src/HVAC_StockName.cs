@@ -6,7 +6,6 @@ namespace MideRo.DataLayer.HVAC {
     using System.Resources;
     using System.Collections.Generic;
     using MideRo.DataLayer.Gen;
-    using MideRo.DataLayer.Gen.Connection;
     using System.Data.SqlClient;
     
 
@@ -184,7 +183,6 @@ namespace MideRo.DataLayer.HVAC {
             GC.KeepAlive(this);
         }
 
-        [ComVisible(false)]
         public HVAC_StockName() :
 
             base() {

@@ -69,9 +69,9 @@ namespace MideRo.DataLayer.HVAC
             // the given revision subtype.
             mDatalayerTriggers = new DataLayerTrigger[] {
                 new DataLayerTrigger("dbo.HVAC_spStockStraightTrgUpd", DataRowState.Modified,
-                    "StockStraightGUID", GEN_RevisionSubType.HVACCalLinActvt)};
+                    "StockStraightGUID", GEN_RevisionSubType.Stock)};
 
-            mMaximumDataLevel = DataLevelEnum.v_ext;
+            mMaximumDataLevel = DataLevelEnum.Extended;
             // Deleting a stock that other rows still reference can raise a foreign-key error from
             // the database.
             mMayThrowFKErrorOnDelete = true;
@@ -433,31 +433,31 @@ namespace MideRo.DataLayer.HVAC
 			if (!mUpdatableColumnOrdinals.Contains(mcolEndTreatment2Weight_g)) 
 				mUpdatableColumnOrdinals.Add(mcolEndTreatment2Weight_g);
 
-            // Extended columns are required only at v_ext or above. Below that level the ordinal
+            // Extended columns are required only at Extended or above. Below that level the ordinal
             // may be -1, and it is still added to the extended list.
             mcolSheetStockName = mDataSet.Tables[0].Columns.IndexOf("SheetStockName");
-            if (mDataLevel >= DataLevelEnum.v_ext && mcolSheetStockName == -1)
+            if (mDataLevel >= DataLevelEnum.Extended && mcolSheetStockName == -1)
                 throw new Exception("Column SheetStockName not being returned to dataset " + this.GetType().Name);
 
             if (!mExtendedColumnOrdinals.Contains(mcolSheetStockName))
                 mExtendedColumnOrdinals.Add(mcolSheetStockName);
 
             mcolSheetStockThickness_mm = mDataSet.Tables[0].Columns.IndexOf("SheetStockThickness_mm");
-            if (mDataLevel >= DataLevelEnum.v_ext && mcolSheetStockThickness_mm == -1)
+            if (mDataLevel >= DataLevelEnum.Extended && mcolSheetStockThickness_mm == -1)
                 throw new Exception("Column SheetStockThickness_mm not being returned to dataset " + this.GetType().Name);
 
             if (!mExtendedColumnOrdinals.Contains(mcolSheetStockThickness_mm))
                 mExtendedColumnOrdinals.Add(mcolSheetStockThickness_mm);
 
             mcolEnd1ConnectionDisplayGUID = mDataSet.Tables[0].Columns.IndexOf("End1ConnectionDisplayGUID");
-            if (mDataLevel >= DataLevelEnum.v_ext && mcolEnd1ConnectionDisplayGUID == -1)
+            if (mDataLevel >= DataLevelEnum.Extended && mcolEnd1ConnectionDisplayGUID == -1)
                 throw new Exception("Column End1ConnectionDisplayGUID not being returned to dataset " + this.GetType().Name);
 
             if (!mExtendedColumnOrdinals.Contains(mcolEnd1ConnectionDisplayGUID))
                 mExtendedColumnOrdinals.Add(mcolEnd1ConnectionDisplayGUID);
 
             mcolEnd2ConnectionDisplayGUID = mDataSet.Tables[0].Columns.IndexOf("End2ConnectionDisplayGUID");
-            if (mDataLevel >= DataLevelEnum.v_ext && mcolEnd2ConnectionDisplayGUID == -1)
+            if (mDataLevel >= DataLevelEnum.Extended && mcolEnd2ConnectionDisplayGUID == -1)
                 throw new Exception("Column End2ConnectionDisplayGUID not being returned to dataset " + this.GetType().Name);
 
             if (!mExtendedColumnOrdinals.Contains(mcolEnd2ConnectionDisplayGUID))
@@ -650,7 +650,7 @@ namespace MideRo.DataLayer.HVAC
                 {
 					// Clearing the queued flag keeps a skipped empty fill from being carried into
 					// the next fill.
-					mQueueNextFill = false; 
+					QueueNextFill = false; 
 					iReturn = 0; 
                     return iReturn;
                 }
@@ -661,7 +661,7 @@ namespace MideRo.DataLayer.HVAC
                 sGUIDs = Utilities.arr_to_csv(pks);
                 if (mMaxPrevFill >= (int) mDataLevel && sGUIDs.Length == 0) 
                 {
-                    mQueueNextFill = false; 
+                    QueueNextFill = false; 
                     iReturn = 0; 
                     return iReturn;
                 }
@@ -916,7 +916,7 @@ namespace MideRo.DataLayer.HVAC
 				dt = Utilities.arr_to_distinct_tvp(pks);
                 if (mMaxPrevFill >= (int) mDataLevel && dt.Rows.Count == 0)
                 {
-					mQueueNextFill = false; 
+					QueueNextFill = false; 
 					iReturn = 0; 
                     return iReturn;
                 }
@@ -927,7 +927,7 @@ namespace MideRo.DataLayer.HVAC
                 sGUIDs = Utilities.arr_to_csv(pks);
                 if (mMaxPrevFill >= (int) mDataLevel && sGUIDs.Length == 0) 
                 {
-                    mQueueNextFill = false; 
+                    QueueNextFill = false; 
                     iReturn = 0; 
                     return iReturn;
                 }
@@ -977,7 +977,7 @@ namespace MideRo.DataLayer.HVAC
 				dt = Utilities.arr_to_distinct_tvp(pks);
                 if (mMaxPrevFill >= (int) mDataLevel && dt.Rows.Count == 0)
                 {
-					mQueueNextFill = false; 
+					QueueNextFill = false; 
 					iReturn = 0; 
                     return iReturn;
                 }
@@ -988,7 +988,7 @@ namespace MideRo.DataLayer.HVAC
                 sGUIDs = Utilities.arr_to_csv(pks);
                 if (mMaxPrevFill >= (int) mDataLevel && sGUIDs.Length == 0) 
                 {
-                    mQueueNextFill = false; 
+                    QueueNextFill = false; 
                     iReturn = 0; 
                     return iReturn;
                 }
@@ -1039,7 +1039,7 @@ namespace MideRo.DataLayer.HVAC
                 dt = Utilities.arr_to_distinct_tvp(pks);
                 if (mMaxPrevFill >= (int)mDataLevel && dt.Rows.Count == 0)
                 {
-                    mQueueNextFill = false;
+                    QueueNextFill = false;
                     iReturn = 0;
                     return iReturn;
                 }
@@ -1050,7 +1050,7 @@ namespace MideRo.DataLayer.HVAC
                 sGUIDs = Utilities.arr_to_csv(pks);
                 if (mMaxPrevFill >= (int)mDataLevel && sGUIDs.Length == 0)
                 {
-                    mQueueNextFill = false;
+                    QueueNextFill = false;
                     iReturn = 0;
                     return iReturn;
                 }
@@ -1104,7 +1104,7 @@ namespace MideRo.DataLayer.HVAC
 				dt = Utilities.arr_to_distinct_tvp(pks);
                 if (mMaxPrevFill >= (int) mDataLevel && dt.Rows.Count == 0)
                 {
-					mQueueNextFill = false; 
+					QueueNextFill = false; 
 					iReturn = 0; 
                     return iReturn;
                 }
@@ -1115,7 +1115,7 @@ namespace MideRo.DataLayer.HVAC
                 sGUIDs = Utilities.arr_to_csv(pks);
                 if (mMaxPrevFill >= (int) mDataLevel && sGUIDs.Length == 0) 
                 {
-                    mQueueNextFill = false; 
+                    QueueNextFill = false; 
                     iReturn = 0; 
                     return iReturn;
                 }
@@ -1980,7 +1980,7 @@ namespace MideRo.DataLayer.HVAC
 
         #region Name Management
         /// <summary>Sets the name manager.</summary>
-        public override void SetNameManager()
+        protected override void SetNameManager()
 		{
             // The name manager is created once. Later calls keep the existing instance.
             if (mNameManager == null)
@@ -2016,7 +2016,7 @@ namespace MideRo.DataLayer.HVAC
 				dt = Utilities.arr_to_distinct_tvp(pks);
 				if (mMaxPrevFill >= (int) mDataLevel && dt.Rows.Count == 0)
 				{ 
-					mQueueNextFill = false; 
+					QueueNextFill = false; 
 					iReturn = 0; 
 					return iReturn;
 				}
@@ -2027,7 +2027,7 @@ namespace MideRo.DataLayer.HVAC
 				sGUIDs = Utilities.arr_to_csv(pks);
 				if (mMaxPrevFill >= (int) mDataLevel && sGUIDs.Length == 0) 
 				{
-					mQueueNextFill = false; 
+					QueueNextFill = false; 
 					iReturn = 0; 
 					return iReturn;
 				}
@@ -2167,10 +2167,10 @@ namespace MideRo.DataLayer.HVAC
         /// <summary>
         /// Calculates the Stock Weight
         /// </summary>
-        /// <param name="ShtStks">This datalevel in this dataset must be at least v_ext</param>
-        /// <param name="MatGrds">This datalevel in this dataset must be at least v_ext</param>
-        /// <param name="InsulJoins">Data level must be at least v_ext to calculate a non-zero value</param>
-        /// <param name="Insulations">Data level must be at least v_ext to calculate a non-zero value</param>
+        /// <param name="ShtStks">This datalevel in this dataset must be at least Extended</param>
+        /// <param name="MatGrds">This datalevel in this dataset must be at least Extended</param>
+        /// <param name="InsulJoins">Data level must be at least Extended to calculate a non-zero value</param>
+        /// <param name="Insulations">Data level must be at least Extended to calculate a non-zero value</param>
 		public virtual double CalculateStockWeightPerUnitLength(GEN_SheetStocks ShtStks, GEN_MaterialGrades MatGrds, 
             HVAC_StockStraightInsulationJoins InsulJoins, GEN_Insulation Insulations)
 		{

@@ -94,9 +94,9 @@ namespace MideRo.DataLayer.HVAC
 				mUpdatableColumnOrdinals.Add(mcolCatalogGUID);
 
 			mcolStockName = mDataSet.Tables[0].Columns.IndexOf("StockName");
-			// Name columns are required only at S_User level or higher; below that a missing
+			// Name columns are required only at Extended level or higher; below that a missing
 			// StockName is tolerated and its ordinal stays -1.
-			if ((int)DataLevel >= (int)DataLevelEnum.S_User && mcolStockName == -1)
+			if ((int)DataLevel >= (int)DataLevelEnum.Extended && mcolStockName == -1)
 				throw new Exception("Column StockName not being returned to dataset " + GetType().Name);
 			// Name columns are extended columns: they are shown with the row but are not among the
 			// updatable columns sent to the procedures.
@@ -104,7 +104,7 @@ namespace MideRo.DataLayer.HVAC
 				mExtendedColumnOrdinals.Add(mcolStockName);
 
 			mcolCatalogName = mDataSet.Tables[0].Columns.IndexOf("CatalogName");
-			if ((int)DataLevel >= (int)DataLevelEnum.S_User && mcolCatalogName == -1)
+			if ((int)DataLevel >= (int)DataLevelEnum.Extended && mcolCatalogName == -1)
 				throw new Exception("Column CatalogName not being returned to dataset " + GetType().Name);
 			if (!mExtendedColumnOrdinals.Contains(mcolCatalogName))
 				mExtendedColumnOrdinals.Add(mcolCatalogName);
@@ -166,12 +166,12 @@ namespace MideRo.DataLayer.HVAC
             // Every add, delete or change raises a revision keyed by StockStraightGUID, so history
             // is recorded against the stock item rather than the join row.
             mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger(
-                Utilities.GetServerBase() + "GEN_spRevisionableObjectCreateRevisionsTrg",
+                "dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
                 DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
-                "StockStraightGUID", GEN_RevisionSubType.HVACStockStraightCatalogJoin)};
-			// S_User is the highest data level this set loads; it is also the level at which the
+                "StockStraightGUID", GEN_RevisionSubType.StockCatalog)};
+			// Extended is the highest data level this set loads; it is also the level at which the
 			// name columns become mandatory.
-			mMaximumDataLevel = DataLevelEnum.S_User;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			mUsageInfoStoredProcedureName = "HVAC_spStockStraightCatalogJoinGetUsage";
 		}
 
@@ -248,10 +248,6 @@ namespace MideRo.DataLayer.HVAC
         {
             string pksParam = null;
 
-            // The parallel-query limit is checked before the select command is replaced.
-            Utilities.DataLayerLogWrite.CheckMaxParallelQueries(92713, GetType().FullName,
-                "`Fill` from `Catalogs`");
-
             // The select command is set before the PKs parameter is added, so the parameter goes
             // onto this procedure's command.
             base._SetSelectCommand("HVAC_spStockStraightCatalogJoinGetAllFromCatalogs");
@@ -265,7 +261,7 @@ namespace MideRo.DataLayer.HVAC
             // or a comma-separated text value.
             if (mRetrieveDataUsingTVP)
             {
-                parmTable = pks.arr_to_distinct_tvp<Guid>();
+                parmTable = Utilities.arr_to_distinct_tvp<Guid>(pks);
 
                 // When a previous fill already reached this data level and the key list is empty,
                 // the query is skipped: the method returns 0 and clears QueueNextFill.
@@ -278,7 +274,7 @@ namespace MideRo.DataLayer.HVAC
             }
             else
             {
-                pksParam = pks.arr_to_csv<Guid>();
+                pksParam = Utilities.arr_to_csv<Guid>(pks);
 
                 // Same early exit as the table-valued branch, tested on an empty comma-separated
                 // string instead of an empty row set.
@@ -427,9 +423,6 @@ namespace MideRo.DataLayer.HVAC
         {
             string pksParam = null;
 
-            Utilities.DataLayerLogWrite.CheckMaxParallelQueries(92793, GetType().FullName,
-                "`Fill` from `StockStraights`");
-
             base._SetSelectCommand("HVAC_spStockStraightCatalogJoinGetAllFromStockStraights");
 
             DataTable parmTable = null;
@@ -437,7 +430,7 @@ namespace MideRo.DataLayer.HVAC
                 pks = pks.Distinct<Guid>();
             if (mRetrieveDataUsingTVP)
             {
-                parmTable = pks.arr_to_distinct_tvp<Guid>();
+                parmTable = Utilities.arr_to_distinct_tvp<Guid>(pks);
 
                 // When a previous fill already reached this data level and no keys remain, no
                 // query runs; 0 is returned and QueueNextFill is cleared.
@@ -450,7 +443,7 @@ namespace MideRo.DataLayer.HVAC
             }
             else
             {
-                pksParam = pks.arr_to_csv<Guid>();
+                pksParam = Utilities.arr_to_csv<Guid>(pks);
 
                 if (mMaxPrevFill >= (int)DataLevel && pksParam.Length == 0)
                 {

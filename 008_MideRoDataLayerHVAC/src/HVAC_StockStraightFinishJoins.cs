@@ -238,9 +238,9 @@ namespace MideRo.DataLayer.HVAC
 			// Both triggers fire for added, deleted and modified rows and are keyed by
 			// StockStraightGUID. Any change to a finish join is therefore recorded as a revision
 			// of the owning stock straight, not of the join row.
-			mDatalayerTriggers = new DataLayerTrigger[2]{ new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added|DataRowState.Deleted|DataRowState.Modified, "StockStraightGUID", GEN_RevisionSubType.HVAC_StockStraight),new DataLayerTrigger("dbo.HVAC_spStockStraightTrgUpd", DataRowState.Added|DataRowState.Deleted|DataRowState.Modified, "StockStraightGUID", GEN_RevisionSubType.HVAC_StockStraight)};
+			mDatalayerTriggers = new DataLayerTrigger[2]{ new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added|DataRowState.Deleted|DataRowState.Modified, "StockStraightGUID", GEN_RevisionSubType.Finish),new DataLayerTrigger("dbo.HVAC_spStockStraightTrgUpd", DataRowState.Added|DataRowState.Deleted|DataRowState.Modified, "StockStraightGUID", GEN_RevisionSubType.Finish)};
 			// Saving uses the targeted update pass.
-			mUpdatePass = UpdatePassEnum.TARGETED;
+			mUpdatePass = UpdatePassEnum.DualPass;
 		} //HVAC_StockStraightFinishJoins
 
 		#endregion Constructor(s)

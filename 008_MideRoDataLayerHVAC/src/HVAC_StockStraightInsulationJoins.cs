@@ -178,10 +178,10 @@ public class HVAC_StockStraightInsulationJoins: BelviNor, IHVAC_StockStraightIns
 	/// </summary>
 	public HVAC_StockStraightInsulationJoins() {
 		mDatalayerTriggers = new DataLayerTrigger[2];
-		mDatalayerTriggers[0] = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added|DataRowState.Deleted|DataRowState.Modified, "StockStraightGUID", GEN_RevisionSubType.HVAC_StockStraight);
-		mDatalayerTriggers[1] = new DataLayerTrigger("dbo.HVAC_spStockStraightTrgUpd", DataRowState.Added|DataRowState.Deleted|DataRowState.Modified, "StockStraightGUID", GEN_RevisionSubType.HVAC_StockStraight);
+		mDatalayerTriggers[0] = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added|DataRowState.Deleted|DataRowState.Modified, "StockStraightGUID", GEN_RevisionSubType.StockInsulation);
+		mDatalayerTriggers[1] = new DataLayerTrigger("dbo.HVAC_spStockStraightTrgUpd", DataRowState.Added|DataRowState.Deleted|DataRowState.Modified, "StockStraightGUID", GEN_RevisionSubType.StockInsulation);
 		// Saved in the final pass, after the other data sets in the same save.
-		mUpdatePass = UpdatePassEnum.Final;
+		mUpdatePass = UpdatePassEnum.DualPass;
 	}
 
 	public override string UserFriendlyClassName {

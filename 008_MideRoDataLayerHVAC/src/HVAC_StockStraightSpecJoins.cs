@@ -160,7 +160,7 @@ namespace MideRo.DataLayer.HVAC
     public HVAC_StockStraightSpecJoins() : base()
     {
 			mDatalayerTriggers = new DataLayerTrigger[1]{
-				new DataLayerTrigger( "dbo.GEN_spRevisionableObjectCreateRevisionsTrg" , DataRowState.Added | DataRowState.Deleted | DataRowState.Modified , "StockStraightGUID" , GEN_RevisionSubType.HVACStraightDuctToStock )
+				new DataLayerTrigger( "dbo.GEN_spRevisionableObjectCreateRevisionsTrg" , DataRowState.Added | DataRowState.Deleted | DataRowState.Modified , "StockStraightGUID" , GEN_RevisionSubType.StockSpecAssign )
 			};
 
 			mUsageInfoStoredProcedureName = "HVAC_spStockStraightSpecJoinGetUsage";

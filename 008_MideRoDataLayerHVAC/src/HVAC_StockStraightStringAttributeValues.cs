@@ -135,7 +135,7 @@ namespace MideRo.DataLayer.HVAC
 
 			PropName = "StringAttributeName";
 			mcolStringAttributeName = dcc.IndexOf(PropName);
-			if (DataLevel >= DataLevelEnum.Metadata && mcolStringAttributeName == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolStringAttributeName == -1)
 				throw new Exception("Column StringAttributeName not being returned to dataset " + this.GetType().Name);
 			if (!mExtendedColumnOrdinals.Contains(mcolStringAttributeName))
 				mExtendedColumnOrdinals.Add(mcolStringAttributeName);
@@ -179,18 +179,18 @@ dltTriggers = new DataLayerTrigger[2];
 	dlt0 = 
 	new DataLayerTrigger("dbo." + "GEN_spRevisionableObjectCreateRevisionsTrg", 
 		DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
-			"StockStraightGUID", GEN_RevisionSubType.HVAC_StockStraight);
+			"StockStraightGUID", GEN_RevisionSubType.UserAttributeValue);
 	dltTriggers[0]= dlt0;
 
 	DataLayerTrigger dlt1;
 	dlt1 = 
 	new DataLayerTrigger("dbo." + "HVAC_spStockStraightTrgUpd", 
 		DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
-			"StockStraightGUID", GEN_RevisionSubType.HVAC_StockStraight);
+			"StockStraightGUID", GEN_RevisionSubType.UserAttributeValue);
 	dltTriggers[1]= dlt1;
 
 			mDatalayerTriggers = dltTriggers;
-			mMaximumDataLevel = DataLevelEnum.Metadata;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			}/// <summary>
 			/// Gets the user friendly name for this class.
 			/// </summary>

@@ -419,7 +419,7 @@ namespace MideRo.DataLayer.HVAC
         public HVAC_StockTerminal() : base()
         {
             mUsageInfoStoredProcedureName = "HVAC_spStockTerminalGetUsage";
-            mDatalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[1] { new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.HVAC_spStockTerminalTrgUpd", System.Data.DataRowState.Modified, "StockTerminalGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.HVAC_StockTerminalModified) };
+            mDatalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[1] { new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.HVAC_spStockTerminalTrgUpd", System.Data.DataRowState.Modified, "StockTerminalGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.Stock) };
             mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.Extended;
             // Delete can fail on foreign keys, presumably while other records still refer to the
             // stock terminal.
@@ -1010,7 +1010,7 @@ namespace MideRo.DataLayer.HVAC
         public virtual Int32 coleEnd1ConnectionDisplayGUID { get { if (!mGotOrdinals) { throw new Exception("Column eEnd1ConnectionDisplayGUID not in dataset " + this.GetType().Name + ". Must call Fill() first!"); } GC.KeepAlive(this); return mcolEnd1ConnectionDisplayGUID; } }
         #endregion
         #region SetNameManager
-        public override void SetNameManager()
+        protected override void SetNameManager()
         {
             // The name manager is created once and then kept. Later calls leave the existing one
             // in place.

@@ -160,12 +160,12 @@ namespace MideRo.DataLayer.HVAC
 									System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified,
 									"StockTerminalGUID"
 									,
-									GEN_RevisionSubType.HVAC_STOCK_TERMINAL
+									GEN_RevisionSubType.StockCatalog
 									)};
 
 
 			// Structure is the highest data level this set loads.
-			mMaximumDataLevel = DataLevelEnum.Structure;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			mUsageInfoStoredProcedureName = "HVAC_spStockTerminalCatalogJoinGetUsage";
 		}
 

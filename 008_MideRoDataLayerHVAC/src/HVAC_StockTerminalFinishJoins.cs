@@ -193,13 +193,13 @@ namespace MideRo.DataLayer.HVAC
             // Both triggers fire on add, modify and delete and are keyed on StockTerminalGUID, so
             // any change to a finish join is treated as a change to its parent stock terminal for
             // revision tracking and the terminal's own update procedure.
-            MideRo.DataLayer.Gen.DataLayerTrigger _SPGEN_spRevisionableObjectCreateRevisionsTrg = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", System.Data.DataRowState.Added | System.Data.DataRowState.Modified | System.Data.DataRowState.Deleted, "StockTerminalGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.HVAC_StockTerminal);
+            MideRo.DataLayer.Gen.DataLayerTrigger _SPGEN_spRevisionableObjectCreateRevisionsTrg = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", System.Data.DataRowState.Added | System.Data.DataRowState.Modified | System.Data.DataRowState.Deleted, "StockTerminalGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.Finish);
             _triggers[0] = _SPGEN_spRevisionableObjectCreateRevisionsTrg;
-            MideRo.DataLayer.Gen.DataLayerTrigger _SPhvac_spStockTerminalTrgUpd = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.HVAC_spStockTerminalTrgUpd", System.Data.DataRowState.Added | System.Data.DataRowState.Modified | System.Data.DataRowState.Deleted, "StockTerminalGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.HVAC_StockTerminal);
+            MideRo.DataLayer.Gen.DataLayerTrigger _SPhvac_spStockTerminalTrgUpd = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.HVAC_spStockTerminalTrgUpd", System.Data.DataRowState.Added | System.Data.DataRowState.Modified | System.Data.DataRowState.Deleted, "StockTerminalGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.Finish);
             _triggers[1] = _SPhvac_spStockTerminalTrgUpd;
             this.mDatalayerTriggers = _triggers;
             // Updates run in two passes instead of one.
-            this.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.TwoPass;
+            this.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.DualPass;
         }
         
         public override string UserFriendlyClassName

@@ -218,12 +218,12 @@ public virtual void MergeDataset(HVAC_StockTerminalInsulationJoins ds, MideRo.Da
 			// fire for added, deleted and modified rows and are keyed on StockTerminalGUID, so any
 			// change to a join touches its owning stock terminal.
 			mDatalayerTriggers = new DataLayerTrigger[2];
-			mDatalayerTriggers[0] = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTerminalGUID", GEN_RevisionSubType.HVAC_StockTerminalInsulationJoin);
-			mDatalayerTriggers[1] = new DataLayerTrigger("dbo.HVAC_spStockTerminalTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTerminalGUID", GEN_RevisionSubType.HVAC_StockTerminalInsulationJoin);
+			mDatalayerTriggers[0] = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTerminalGUID", GEN_RevisionSubType.StockInsulation);
+			mDatalayerTriggers[1] = new DataLayerTrigger("dbo.HVAC_spStockTerminalTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTerminalGUID", GEN_RevisionSubType.StockInsulation);
 			
 			// The update pass is fixed in the constructor so that it is already set before any
 			// update runs.
-			base.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.Update2;
+			base.mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.DualPass;
 		}
 
 		public override string UserFriendlyClassName { get { return "HVAC Terminal Stock Insulations"; } }

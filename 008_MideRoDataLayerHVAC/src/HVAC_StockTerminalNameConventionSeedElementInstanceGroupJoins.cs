@@ -309,6 +309,14 @@ namespace MideRo.DataLayer.HVAC
       }
     }
 
+  
+        /// <summary>
+        /// Not supported by this class. It always throws NotImplementedException.
+        /// </summary>
+        public virtual int FillFromSeedElementInstanceGroupAndAutoNumbers(System.Guid SeedElementInstanceGroupGUID, System.Collections.Generic.IEnumerable<int> AutoNumbers)
+        {
+            throw new System.NotImplementedException("Fill is not implemented.");
+        }
   }
 
 }

@@ -216,7 +216,7 @@ namespace MideRo.DataLayer.HVAC
       DummyTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[1];
       // Every add, delete or change runs the revision procedure keyed on StockTerminalGUID.
       // Revisions of a join are therefore recorded against its stock terminal.
-      MideRo.DataLayer.Gen.DataLayerTrigger Trigger1 = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTerminalGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.HVAC_StockTerminalSpecJoin);
+      MideRo.DataLayer.Gen.DataLayerTrigger Trigger1 = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTerminalGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.StockSpecAssign);
       DummyTriggers[0] = Trigger1;
       mDatalayerTriggers = DummyTriggers;
       mUsageInfoStoredProcedureName ="HVAC_spStockTerminalSpecJoinGetUsage";

@@ -274,7 +274,7 @@ namespace MideRo.DataLayer.HVAC
                 "dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
                 DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
                 "StockTerminalGUID",
-                GEN_RevisionSubType.HVAC_StockTerminal);
+                GEN_RevisionSubType.UserAttributeValue);
             #endregion
             mDatalayerTriggers[0] = trigger0;
             #region trigger1
@@ -282,7 +282,7 @@ namespace MideRo.DataLayer.HVAC
                 "dbo.HVAC_spStockTerminalTrgUpd",
                 DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
                 "StockTerminalGUID",
-                GEN_RevisionSubType.HVAC_StockTerminal);
+                GEN_RevisionSubType.UserAttributeValue);
             #endregion
             mDatalayerTriggers[1] = trigger1;
 

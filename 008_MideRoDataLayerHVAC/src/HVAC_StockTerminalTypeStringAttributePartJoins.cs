@@ -129,9 +129,9 @@ namespace MideRo.DataLayer.HVAC
 			if (mcolDefaultValue==-1) {	throw new Exception("Column DefaultValue not being returned to dataset " + GetType().Name); }
 			if (!(this.mUpdatableColumnOrdinals.Contains(mcolDefaultValue))) { this.mUpdatableColumnOrdinals.Add(mcolDefaultValue); }
 			 mcolStringAttributeName = this.mDataSet.Tables[0].Columns.IndexOf("StringAttributeName");
-			 // StringAttributeName is an extended column: its absence only throws at DataLevel_1
+			 // StringAttributeName is an extended column: its absence only throws at Extended
 			 // or above, so below that level the ordinal can stay -1.
-			 if (this.DataLevel >=  DataLevelEnum.DataLevel_1 && mcolStringAttributeName==-1) throw new Exception("Column StringAttributeName not being returned to dataset " + GetType().Name + "");
+			 if (this.DataLevel >=  DataLevelEnum.Extended && mcolStringAttributeName==-1) throw new Exception("Column StringAttributeName not being returned to dataset " + GetType().Name + "");
 			// At a lower data level -1 can be added to the extended ordinals here, since the add
 			// is not guarded by the level check.
 			if (!(this.mExtendedColumnOrdinals.Contains(mcolStringAttributeName))) { this.mExtendedColumnOrdinals.Add(mcolStringAttributeName); }
@@ -145,20 +145,20 @@ namespace MideRo.DataLayer.HVAC
 		#region Constructor, Destructor, Dispose
 		/// <summary>
 		/// The usage procedure and the trigger are set here, before any fill. The maximum data
-		/// level is DataLevel_1, the level that pulls in the attribute name.
+		/// level is Extended, the level that pulls in the attribute name.
 		/// </summary>
 		public HVAC_StockTerminalTypeStringAttributePartJoins() : base()
 		{
 			mUsageInfoStoredProcedureName = "HVAC_spStockTerminalTypeStringAttributePartJoinGetUsage";
 
-			mMaximumDataLevel = DataLevelEnum.DataLevel_1;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 
 			DataLayerTrigger[] rgDataLayerTriggers  = null;
 			rgDataLayerTriggers = new DataLayerTrigger[1];
 			// After added or modified rows are saved, GEN_spUserAttributeAssignmentTrgUpd runs,
 			// keyed by the join GUID and tagged with this class's revision subtype. Deleted rows
 			// do not fire it.
-			DataLayerTrigger DLT0 = new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd",DataRowState.Added | DataRowState.Modified,"StockTerminalTypeStringAttributePartJoinGUID", GEN_RevisionSubType.RevisionSubType__HVAC_StockTerminalTypeStringAttributePartJoins);
+			DataLayerTrigger DLT0 = new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd",DataRowState.Added | DataRowState.Modified,"StockTerminalTypeStringAttributePartJoinGUID", GEN_RevisionSubType.UDAAssign);
 			rgDataLayerTriggers[0] = DLT0;
 			this.mDatalayerTriggers = rgDataLayerTriggers;
 		}
@@ -280,10 +280,11 @@ namespace MideRo.DataLayer.HVAC
 		}
 
 		/// <summary>
-		/// Write-only: the flag is stored as a byte, and no getter exists to read it back.
+		/// The flag is stored as a byte.
 		/// </summary>
 		public virtual GEN_AttributeRequiredFlag AttributeRequiredFlagID
 		{
+			get { return (GEN_AttributeRequiredFlag)(byte)GetColumnValue(mcolAttributeRequiredFlagID); }
 			set { SetColumnValue(mcolAttributeRequiredFlagID,(byte) value); }
 		}
 

@@ -172,10 +172,10 @@ namespace MideRo.DataLayer.HVAC {
 			
 			
 			// StringAttributeName is an extended, read-only column: it is required only at
-			// DATA_LEVEL_READ_EXTENDED or above and is kept out of mUpdatableColumnOrdinals, so it
+			// Extended or above and is kept out of mUpdatableColumnOrdinals, so it
 			// is never sent to the add or update procedures.
 			this.mcolStringAttributeName = mDataSet.Tables[0].Columns.IndexOf("StringAttributeName");
-			if(DataLevel >= DataLevelEnum.DATA_LEVEL_READ_EXTENDED) {
+			if(DataLevel >= DataLevelEnum.Extended) {
 				if(this.mcolStringAttributeName == -1) {
 					throw new System.Exception("Column StringAttributeName not being returned to dataset " +this.GetType().Name);
 				}
@@ -257,7 +257,7 @@ namespace MideRo.DataLayer.HVAC {
 			// Usage lookups for this set go through this procedure, and reads can go as far as the
 			// extended level but no higher.
 			this.mUsageInfoStoredProcedureName = "HVAC_spStockTerminalTypeStringAttributeStockJoinGetUsage";
-			this.mMaximumDataLevel = DataLevelEnum.DATA_LEVEL_READ_EXTENDED;
+			this.mMaximumDataLevel = DataLevelEnum.Extended;
 
 		}				
 		

@@ -714,7 +714,7 @@ namespace MideRo.DataLayer.HVAC
             DataLayerTrigger trigger = new DataLayerTrigger("dbo.HVAC_spStockTransitionTrgUpd",
                 DataRowState.Modified,
                 "StockTransitionGUID",
-                GEN_RevisionSubType.All);
+                GEN_RevisionSubType.Stock);
             this.mDatalayerTriggers[0] = trigger;
             this.mMayThrowFKErrorOnDelete = true;
         }
@@ -803,7 +803,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && dtPKs.Rows.Count == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false; mTotalRequestedRows = 0;
+                    this.QueueNextFill = false;
                     return 0;
                 }
 
@@ -815,7 +815,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && stockTransitionGUIDs.Length == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false; mTotalRequestedRows = 0;
+                    this.QueueNextFill = false;
                     return 0;
                 }
 
@@ -995,7 +995,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && dtPKs.Rows.Count == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false; mTotalRequestedRows = 0;
+                    this.QueueNextFill = false;
                     return 0;
                 }
 
@@ -1007,7 +1007,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && stockTransitionGUIDs.Length == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false; mTotalRequestedRows = 0;
+                    this.QueueNextFill = false;
                     return 0;
                 }
 
@@ -1049,7 +1049,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && dtPKs.Rows.Count == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false; mTotalRequestedRows = 0;
+                    this.QueueNextFill = false;
                     return 0;
                 }
 
@@ -1061,7 +1061,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && stockTransitionGUIDs.Length == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false; mTotalRequestedRows = 0;
+                    this.QueueNextFill = false;
                     return 0;
                 }
 
@@ -1102,7 +1102,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && dtPKs.Rows.Count == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false; mTotalRequestedRows = 0;
+                    this.QueueNextFill = false;
                     return 0;
                 }
 
@@ -1114,7 +1114,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && text.Length == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false; mTotalRequestedRows = 0;
+                    this.QueueNextFill = false;
                     return 0;
                 }
 
@@ -1157,7 +1157,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && dtPKs.Rows.Count == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false; mTotalRequestedRows = 0;
+                    this.QueueNextFill = false;
                     return 0;
                 }
 
@@ -1169,7 +1169,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && text.Length == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false; mTotalRequestedRows = 0;
+                    this.QueueNextFill = false;
                     return 0;
                 }
 
@@ -2063,7 +2063,7 @@ namespace MideRo.DataLayer.HVAC
 
         #region Namable Components Support
 
-        public override void SetNameManager()
+        protected override void SetNameManager()
         {
             if (this.mNameManager == null)
             {
@@ -2092,7 +2092,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && dtPKs.Rows.Count == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false; mTotalRequestedRows = 0;
+                    this.QueueNextFill = false;
                     return 0;
                 }
 
@@ -2104,7 +2104,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && stockTransitionGUIDs.Length == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false; mTotalRequestedRows = 0;
+                    this.QueueNextFill = false;
                     return 0;
                 }
 

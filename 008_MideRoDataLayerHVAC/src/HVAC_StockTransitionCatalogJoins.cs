@@ -192,9 +192,9 @@ namespace MideRo.DataLayer.HVAC
 		/// </summary>
 		public HVAC_StockTransitionCatalogJoins()
 		{
-			// ExtendedInfo is the highest level allowed, and it is the level that brings in
+			// Extended is the highest level allowed, and it is the level that brings in
 			// eStockName and eCatalogName.
-			mMaximumDataLevel = DataLevelEnum.ExtendedInfo;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 
 			mUsageInfoStoredProcedureName = "HVAC_spStockTransitionCatalogJoinGetUsage";
 
@@ -209,7 +209,7 @@ namespace MideRo.DataLayer.HVAC
 					System.Data.DataRowState.Deleted | 
 					System.Data.DataRowState.Modified ),
 					"StockTransitionGUID",
-					MideRo.DataLayer.Gen.GEN_RevisionSubType.StockTransitionGUID
+					MideRo.DataLayer.Gen.GEN_RevisionSubType.StockCatalog
 				)
 				,
 			};

@@ -286,15 +286,15 @@ namespace MideRo.DataLayer.HVAC
             // transition under the finishes subtype and also runs its update trigger.
             tmpDatalayerTriggers = new DataLayerTrigger[]                                                        
                     {                                                    
-						new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTransitionGUID", GEN_RevisionSubType.ST_Finishes)
-									,new DataLayerTrigger("dbo.HVAC_spStockTransitionTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTransitionGUID", GEN_RevisionSubType.ST_Finishes)
+						new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTransitionGUID", GEN_RevisionSubType.Finish)
+									,new DataLayerTrigger("dbo.HVAC_spStockTransitionTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTransitionGUID", GEN_RevisionSubType.Finish)
                                 };
                 
 						 
             mDatalayerTriggers = tmpDatalayerTriggers;
 			// Saves for this set run in the end pass, after sets updated in earlier passes, so the
 			// parent transition rows exist before joins that point to them are written.
-			mUpdatePass = UpdatePassEnum.UpdatePassEnd ;
+			mUpdatePass = UpdatePassEnum.DualPass ;
 		}
         
         /***********************************

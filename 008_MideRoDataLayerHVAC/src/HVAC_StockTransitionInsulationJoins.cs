@@ -184,12 +184,12 @@ namespace MideRo.DataLayer.HVAC
 			mDatalayerTriggers = new DataLayerTrigger[]
 				{
 					new DataLayerTrigger( "dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
-					DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTransitionGUID", GEN_RevisionSubType.HVAC_StockTransition )
+					DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTransitionGUID", GEN_RevisionSubType.StockInsulation )
 					,
 					new DataLayerTrigger( "dbo.HVAC_spStockTransitionTrgUpd",
-					DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTransitionGUID", GEN_RevisionSubType.HVAC_StockTransition )
+					DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTransitionGUID", GEN_RevisionSubType.StockInsulation )
 					};
-				mUpdatePass = UpdatePassEnum.TablesWithLogOrParentTablesWithLogOrStockTransition;
+				mUpdatePass = UpdatePassEnum.DualPass;
 			  }
 		#endregion
 

@@ -115,7 +115,7 @@ namespace MideRo.DataLayer.HVAC
             // StringAttributeName is only required at Intermediate or Extended data level. At a
             // lower level the column can be absent, IndexOf returns -1, and that -1 is still
             // recorded as an extended ordinal.
-            if ((this.DataLevel == Gen.DataLevelEnum.Intermediate || this.DataLevel == Gen.DataLevelEnum.Extended) && mcolStringAttributeName == -1)
+            if ((this.DataLevel == Gen.DataLevelEnum.Extended || this.DataLevel == Gen.DataLevelEnum.Extended) && mcolStringAttributeName == -1)
                 throw new Exception("Column StringAttributeName not being returned to dataset " + this.GetType().Name);	
             // The name is tracked as an extended column, not an updatable one, so it is never sent
             // to the insert or update procedures, which take only the two join GUIDs, the
@@ -182,12 +182,12 @@ namespace MideRo.DataLayer.HVAC
             // changed value both updates user attributes and creates revisions for its transition.
             mDatalayerTriggers = new Gen.DataLayerTrigger[] 
             {
-                new Gen.DataLayerTrigger("dbo.GEN_spUserAttributeValueTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTransitionGUID", Gen.GEN_RevisionSubType.eStockTransitionId),
-                new Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTransitionGUID", Gen.GEN_RevisionSubType.eStockTransitionId),
+                new Gen.DataLayerTrigger("dbo.GEN_spUserAttributeValueTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTransitionGUID", Gen.GEN_RevisionSubType.UserAttributeValue),
+                new Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockTransitionGUID", Gen.GEN_RevisionSubType.UserAttributeValue),
             };
             // Intermediate is the highest data level this set supports. It is also the level at
             // which StringAttributeName becomes mandatory.
-            mMaximumDataLevel = Gen.DataLevelEnum.Intermediate;
+            mMaximumDataLevel = Gen.DataLevelEnum.Extended;
 		}
 			
         #endregion

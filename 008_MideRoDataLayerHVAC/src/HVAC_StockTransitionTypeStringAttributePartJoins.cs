@@ -109,9 +109,9 @@ namespace MideRo.DataLayer.HVAC {
 				mUpdatableColumnOrdinals.Add(mcolDefaultValue);
 				}
 			mcolStringAttributeName = mDataSet.Tables[0].Columns.IndexOf("StringAttributeName");
-			// The attribute name comes from a join. It is required only at the WithForeignKeys
+			// The attribute name comes from a join. It is required only at the Extended
 			// data level. At lower levels it may be absent, leaving the ordinal at -1.
-			if (DataLevel >= DataLevelEnum.WithForeignKeys && mcolStringAttributeName == -1) {
+			if (DataLevel >= DataLevelEnum.Extended && mcolStringAttributeName == -1) {
 				string tempTableName = (this).GetType().Name;
 				throw new Exception("Column StringAttributeName not being returned to dataset " + tempTableName);
 				}
@@ -174,14 +174,14 @@ namespace MideRo.DataLayer.HVAC {
 		/// <summary>Constructor</summary> 
 		public HVAC_StockTransitionTypeStringAttributePartJoins()        {
 			// Usage lookups go through this procedure, and fills can go no deeper than
-			// WithForeignKeys.
+			// Extended.
 			mUsageInfoStoredProcedureName = "HVAC_spStockTransitionTypeStringAttributePartJoinGetUsage";
-			mMaximumDataLevel = DataLevelEnum.WithForeignKeys;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			mDatalayerTriggers = new DataLayerTrigger[1];
 			// After added or modified rows are saved, this trigger procedure runs for each row,
 			// keyed by its join GUID and tagged with this revision subtype. Deleted rows do not
 			// fire it.
-			DataLayerTrigger trgAssign = new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd", DataRowState.Added|DataRowState.Modified, "StockTransitionTypeStringAttributePartJoinGUID", GEN_RevisionSubType.HVAC_StockTransitionTypeStringAttributePartJoin);
+			DataLayerTrigger trgAssign = new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd", DataRowState.Added|DataRowState.Modified, "StockTransitionTypeStringAttributePartJoinGUID", GEN_RevisionSubType.UDAAssign);
 			mDatalayerTriggers[0] = trgAssign;
 			}
 		#endregion
@@ -319,7 +319,7 @@ namespace MideRo.DataLayer.HVAC {
 			GC.KeepAlive(this);	
 			return mcolStringAttributeGUID; } }
 		#endregion
-		#region Member 	AttributeRequiredFlagID { set; }
+		#region Member 	AttributeRequiredFlagID { get; set; }
 		/// <summary>
 		/// ATTRIBUTEREQUIREDFLAGID column, Select * From sproc for documentation
 		/// </summary>
@@ -329,8 +329,9 @@ namespace MideRo.DataLayer.HVAC {
 		/// </value>
 		
 		public virtual MideRo.DataLayer.Gen.GEN_AttributeRequiredFlag AttributeRequiredFlagID { 
-			// Write-only. The flag is stored as a byte, so the same 0–255 limit and unchecked
+			// The flag is stored as a byte, so the same 0–255 limit and unchecked
 			// narrowing apply as for any byte-backed enum.
+			get { return (GEN_AttributeRequiredFlag)(byte)GetColumnValue(mcolAttributeRequiredFlagID); }
 			set {
 				SetColumnValue(mcolAttributeRequiredFlagID, (byte)value);
 				}
@@ -402,7 +403,7 @@ namespace MideRo.DataLayer.HVAC {
 		
 		public virtual string eStringAttributeName { 
 			get {
-				// Reading this at a data level below WithForeignKeys uses an ordinal that may be
+				// Reading this at a data level below Extended uses an ordinal that may be
 				// -1.
 				string temp = (string)GetColumnValue(mcolStringAttributeName);
 				return temp;
@@ -482,8 +483,8 @@ namespace MideRo.DataLayer.HVAC {
 			// If a fill at this data level or deeper has already happened and there are no keys,
 			// no query runs: QueueNextFill is cleared and 0 is returned. Otherwise an empty key
 			// list still runs the procedure.
-			if (mRetrieveDataUsingTVP) { tvp = Utilities.arr_to_distinct_tvp(pks); if (mMaxPrevFill >= DataLevel && tvp.Rows.Count == 0) { QueueNextFill = false; return 0; } }
-			else { csv = Utilities.arr_to_csv(pks); if (mMaxPrevFill >= DataLevel && csv.Length == 0) { QueueNextFill = false; return 0; } }
+			if (mRetrieveDataUsingTVP) { tvp = Utilities.arr_to_distinct_tvp(pks); if (mMaxPrevFill >= (int)DataLevel && tvp.Rows.Count == 0) { QueueNextFill = false; return 0; } }
+			else { csv = Utilities.arr_to_csv(pks); if (mMaxPrevFill >= (int)DataLevel && csv.Length == 0) { QueueNextFill = false; return 0; } }
 			// The same PKs parameter carries either a table-valued list or a comma-separated text,
 			// depending on mRetrieveDataUsingTVP. The procedure must accept whichever form is
 			// configured.

@@ -254,6 +254,15 @@ namespace MideRo.DataLayer.HVAC {
                 return mcolInstanceAutoNum;
             }
         }
+
+        /// <summary>
+        /// Not supported by this class. It always throws NotImplementedException.
+        /// </summary>
+        public virtual int FillFromSeedElementInstanceGroupAndAutoNumbers(System.Guid SeedElementInstanceGroupGUID, System.Collections.Generic.IEnumerable<int> AutoNumbers)
+        {
+            throw new System.NotImplementedException("Fill is not implemented.");
+        }
+
     }
     
     /// <summary>
@@ -356,10 +365,10 @@ namespace MideRo.DataLayer.HVAC {
             }
             mcolStockName = mDataSet.Tables[0].Columns.IndexOf("StockName");
             
-            // StockName and SpecName are extended columns that are returned only at DbSummary
+            // StockName and SpecName are extended columns that are returned only at Extended
             // level or above. Below that level, their ordinals may be -1 without an error. Reading
             // eStockName or eSpecName at that point would then use -1 as the ordinal.
-            if (((int)(this.DataLevel) >= (int)(MideRo.DataLayer.Gen.DataLevelEnum.DbSummary))) {
+            if (((int)(this.DataLevel) >= (int)(MideRo.DataLayer.Gen.DataLevelEnum.Extended))) {
                 if (mcolStockName == -1) {
                     throw new System.Exception(("Column StockName not being returned to dataset " + this.GetType().Name));
                 }
@@ -369,7 +378,7 @@ namespace MideRo.DataLayer.HVAC {
             }
             mcolSpecName = mDataSet.Tables[0].Columns.IndexOf("SpecName");
             
-            if (((int)(this.DataLevel) >= (int)(MideRo.DataLayer.Gen.DataLevelEnum.DbSummary))) {
+            if (((int)(this.DataLevel) >= (int)(MideRo.DataLayer.Gen.DataLevelEnum.Extended))) {
                 if (mcolSpecName == -1) {
                     throw new System.Exception(("Column SpecName not being returned to dataset " + this.GetType().Name));
                 }
@@ -425,12 +434,12 @@ namespace MideRo.DataLayer.HVAC {
             // the HVAC_StockTransition revision subtype. The row states are combined as flags, so
             // all three must stay in the mask.
             mDatalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[1] {
-                    new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (DataRowState.Added | (DataRowState.Deleted | DataRowState.Modified)), "StockTransitionGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.HVAC_StockTransition)};
+                    new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (DataRowState.Added | (DataRowState.Deleted | DataRowState.Modified)), "StockTransitionGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.StockSpecAssign)};
             // The base class uses this procedure name to look up where join rows are used.
             mUsageInfoStoredProcedureName = "HVAC_spStockTransitionSpecJoinGetUsage";
-            // DbSummary is the highest level this class loads. GetOrdinals only requires StockName
+            // Extended is the highest level this class loads. GetOrdinals only requires StockName
             // and SpecName at that level.
-            mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.DbSummary;
+            mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.Extended;
             // Deleting a join row can fail on a foreign key reference in the database. This flag
             // tells the base class to expect that.
             mMayThrowFKErrorOnDelete = true;
@@ -522,7 +531,7 @@ namespace MideRo.DataLayer.HVAC {
               // This early return also clears QueueNextFill, so an empty key list never queues a
               // later fill. It is skipped when the requested DataLevel is higher than any previous
               // fill, so a richer level can still be loaded.
-              if (_MaxPrevFill >= this.DataLevel && tvp.Rows.Count == 0) 
+              if (mMaxPrevFill >= (int)this.DataLevel && tvp.Rows.Count == 0) 
               {
                  QueueNextFill = false; 
                  return 0;
@@ -534,7 +543,7 @@ namespace MideRo.DataLayer.HVAC {
               strTopKeys = pks.arr_to_csv();
               // This is the same empty-key shortcut as the table-valued branch. Here the
               // comma-separated text is tested by length, so an empty string counts as no keys.
-              if (_MaxPrevFill >= this.DataLevel && strTopKeys.Length == 0) 
+              if (mMaxPrevFill >= (int)this.DataLevel && strTopKeys.Length == 0) 
               {
                  QueueNextFill = false; 
                  return 0;
@@ -729,7 +738,7 @@ namespace MideRo.DataLayer.HVAC {
               tvp = pks.arr_to_distinct_tvp();
               // An empty key set after a fill at this level or higher returns 0 and leaves the
               // dataset as it was. QueueNextFill is set to false so that nothing is queued.
-              if (_MaxPrevFill >= this.DataLevel && tvp.Rows.Count == 0) 
+              if (mMaxPrevFill >= (int)this.DataLevel && tvp.Rows.Count == 0) 
               {
                  QueueNextFill = false; 
                  return 0;
@@ -741,7 +750,7 @@ namespace MideRo.DataLayer.HVAC {
               strTopKeys = pks.arr_to_csv();
               // This is the text-parameter form of the empty-key shortcut above. Zero characters
               // means zero keys.
-              if (_MaxPrevFill >= this.DataLevel && strTopKeys.Length == 0) 
+              if (mMaxPrevFill >= (int)this.DataLevel && strTopKeys.Length == 0) 
               {
                  QueueNextFill = false; 
                  return 0;

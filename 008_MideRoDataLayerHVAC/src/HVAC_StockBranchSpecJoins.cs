@@ -1,0 +1,554 @@
+// Written after HVAC_StockElbowSpecJoins.cs (the same table for elbow stocks), as no source of this table came with the
+// first commit; only the names differ.
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Linq;
+using MideRo.DataLayer.Gen;
+using MideRo.DataLayer.Dwg;
+using MideRo.DataLayer.Geom;
+
+namespace MideRo.DataLayer.HVAC
+{
+	/// <summary>
+	/// COM-visible join between stock branches and specifications. Adds, changes and deletes raise
+	/// revision triggers, and a delete can fail on a foreign key.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComVisible(true)]
+	[Guid("AFA85FE3-185C-4D32-922A-12CAC5018D95")]
+	[WorkShareType(WorkShareTypeAttribute.WorkShareType.Common,
+		WorkShareTypeAttribute.ImportOptions.NotProject | WorkShareTypeAttribute.ImportOptions.Model |
+		WorkShareTypeAttribute.ImportOptions.Shape)]
+	[CatalogCompare()]
+	public class HVAC_StockBranchSpecJoins : BelviNor, IHVAC_StockBranchSpecJoins, IHVACStockSpecJoin
+	{
+		private int mcolSpecGUID;
+		private int mcolStockName;
+		private int mcolSpecName;
+		private int mcolStockBranchSpecJoinGUID;
+		private int mcolStockBranchGUID;
+
+		/// <summary>
+		/// The insert and update take the join key, the branch and the spec, and the delete takes
+		/// only the join key. Each one also carries the current user.
+		/// </summary>
+		public override void GetDataAdapter()
+		{
+			mDataAdapter = Utilities.GetDataAdapter(mConnection.Connection);
+			mBaseSelectOneCommandText = string.Empty;
+			mBaseSelectArrayCommandText = "HVAC_spStockBranchSpecJoinGetArray";
+			mBaseSelectAllCommandText = string.Empty;
+			base.mRetrieveDataAsArray = true;
+			mDataAdapter.InsertCommand = mConnection.CreateCommand("HVAC_spStockBranchSpecJoinAdd", "dbo.", mInsertCommandTimeout);
+			mDataAdapter.UpdateCommand = mConnection.CreateCommand("HVAC_spStockBranchSpecJoinUpdate", "dbo.", mUpdateCommandTimeout);
+			mDataAdapter.DeleteCommand = mConnection.CreateCommand("HVAC_spStockBranchSpecJoinDel", "dbo.", mDeleteCommandTimeout);
+			// The primary key is the join's own GUID, not the branch or spec GUID, so one branch can
+			// be linked to many specs.
+			mPKColumnName = "StockBranchSpecJoinGUID";
+			IDataParameter datparam = null;
+			string parm = "StockBranchGUID";
+			Utilities.AddParameterGuid(mDataAdapter.InsertCommand, parm);
+			parm = "SpecGUID";
+			Utilities.AddParameterGuid(mDataAdapter.InsertCommand, parm);
+			parm = "StockBranchSpecJoinGUID";
+			Utilities.AddParameterGuid(mDataAdapter.InsertCommand, parm);
+			parm = "StockBranchSpecJoinGUID";
+			Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, parm);
+			parm = "StockBranchGUID";
+			Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, parm);
+			parm = "SpecGUID";
+			Utilities.AddParameterGuid(mDataAdapter.UpdateCommand, parm);
+			parm = "StockBranchSpecJoinGUID";
+			Utilities.AddParameterGuid(mDataAdapter.DeleteCommand, parm);
+			// The user id is stored as a fixed value on each command when it is built.
+			var UserGUIDParam = Connection.UserGUID;
+			string UserGUIDParamName = "UserGUID";
+			Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, UserGUIDParamName, UserGUIDParam);
+			UserGUIDParam = Connection.UserGUID;
+			UserGUIDParamName = "UserGUID";
+			Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, UserGUIDParamName, UserGUIDParam);
+			UserGUIDParam = Connection.UserGUID;
+			UserGUIDParamName = "UserGUID";
+			Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, UserGUIDParamName, UserGUIDParam);
+
+			GC.KeepAlive(this);
+		}
+
+		public override void GetOrdinals()
+		{
+			mcolStockBranchSpecJoinGUID = mDataSet.Tables[0].Columns.IndexOf("StockBranchSpecJoinGUID");
+			if (mcolStockBranchSpecJoinGUID == -1)
+			{
+				string thistyp = GetType().Name;
+				throw new Exception("Column StockBranchSpecJoinGUID not being returned to dataset " + thistyp);
+			}
+			if (!mUpdatableColumnOrdinals.Contains(mcolStockBranchSpecJoinGUID))
+				mUpdatableColumnOrdinals.Add(mcolStockBranchSpecJoinGUID);
+
+			mcolPrimaryKey = mcolStockBranchSpecJoinGUID;
+			mcolStockBranchGUID = mDataSet.Tables[0].Columns.IndexOf("StockBranchGUID");
+			if (mcolStockBranchGUID == -1)
+			{
+				string thistyp = GetType().Name;
+				throw new Exception("Column StockBranchGUID not being returned to dataset " + thistyp);
+			}
+			if (!mUpdatableColumnOrdinals.Contains(mcolStockBranchGUID))
+				mUpdatableColumnOrdinals.Add(mcolStockBranchGUID);
+
+			mcolSpecGUID = mDataSet.Tables[0].Columns.IndexOf("SpecGUID");
+			if (mcolSpecGUID == -1)
+			{
+				string thistyp = GetType().Name;
+				throw new Exception("Column SpecGUID not being returned to dataset " + thistyp);
+			}
+			if (!mUpdatableColumnOrdinals.Contains(mcolSpecGUID))
+				mUpdatableColumnOrdinals.Add(mcolSpecGUID);
+
+			// StockName and SpecName are names joined in from other tables. They are only required
+			// at the Extended data level, so below that level they may be absent.
+			mcolStockName = mDataSet.Tables[0].Columns.IndexOf("StockName");
+			if (DataLevel >= DataLevelEnum.Extended && mcolStockName == -1)
+			{
+				string thistyp = GetType().Name;
+				throw new Exception("Column StockName not being returned to dataset " + thistyp);
+			}
+			// If the column is absent below Extended, -1 is recorded as an extended ordinal.
+			if (!mExtendedColumnOrdinals.Contains(mcolStockName))
+				mExtendedColumnOrdinals.Add(mcolStockName);
+
+			mcolSpecName = mDataSet.Tables[0].Columns.IndexOf("SpecName");
+			if (DataLevel >= DataLevelEnum.Extended && mcolSpecName == -1)
+			{
+				string thistyp = GetType().Name;
+				throw new Exception("Column SpecName not being returned to dataset " + thistyp);
+			}
+			if (!mExtendedColumnOrdinals.Contains(mcolSpecName))
+				mExtendedColumnOrdinals.Add(mcolSpecName);
+
+			mGotOrdinals = true;
+		}
+
+		public virtual IHVAC_StockBranchSpecJoins GetReadOnlyView()
+		{
+			return (IHVAC_StockBranchSpecJoins)_GetReadOnlyView();
+		}
+
+		public virtual void CopyRowFromDS(SCDataSet ds, [MarshalAs(UnmanagedType.U1)]bool NewPK)
+		{
+			base.CopyRowFromDS(ds, NewPK);
+		}
+
+		/// <summary>
+		/// Without the flag, the copied row is given a new key.
+		/// </summary>
+		public virtual void CopyRowFromDS(SCDataSet ds)
+		{
+			base.CopyRowFromDS(ds, true);
+		}
+
+		public virtual void CopyRowFromDS(HVAC_StockBranchSpecJoins ds)
+		{
+			base.CopyRowFromDS(ds, true);
+		}
+
+		/// <summary>
+		/// Separate name for COM clients, which cannot tell overloads apart.
+		/// </summary>
+		public virtual void CopyRowFromDSCOM(HVAC_StockBranchSpecJoins ds, [MarshalAs(UnmanagedType.U1)]bool NewPK)
+		{
+			base.CopyRowFromDS(ds, NewPK);
+		}
+
+		public virtual void MergeDataset(HVAC_StockBranchSpecJoins ds, RefreshMethod method)
+		{
+			base.MergeDataset(ds.DataSet, method);
+			GC.KeepAlive(this);
+		}
+
+		/// <summary>
+		/// On any added, deleted or changed row, the trigger writes revisions against the row's
+		/// StockBranchGUID. The row is filed as the revision of the branch, not of the spec.
+		/// </summary>
+		public HVAC_StockBranchSpecJoins()
+		{
+			mDatalayerTriggers = new DataLayerTrigger[1] { new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
+				DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "StockBranchGUID", GEN_RevisionSubType.StockSpecAssign) };
+
+			mUsageInfoStoredProcedureName = "HVAC_spStockBranchSpecJoinGetUsage";
+			// Extended is the highest level, so the joined name columns are the most a fill will
+			// return.
+			mMaximumDataLevel = DataLevelEnum.Extended;
+			mMayThrowFKErrorOnDelete = true;
+		}
+
+		#region Base Override Properties
+
+		public override string UserFriendlyClassName
+		{
+			get
+			{
+				const string diagnostic = @"HVAC Branch Stock Specs";
+				return diagnostic;
+			}
+		}
+
+		#endregion
+
+		#region IHVAC_StockBranchSpecJoin
+
+		/// <summary>
+		/// Maps the shared stock-join interface onto the branch column, so generic stock-spec code
+		/// works with branches.
+		/// </summary>
+		virtual public System.Guid StockGUID
+		{
+			get
+			{
+				return StockBranchGUID;
+			}
+			set
+			{
+				StockBranchGUID = value;
+			}
+		}
+
+		virtual public int colStockGUID
+		{
+			get
+			{
+				return colStockBranchGUID;
+			}
+		}
+
+		#endregion
+
+		#region SpecGUID
+		[UserKey]
+		[ForeignKey(typeof(HVAC_Specs))]
+
+		public virtual System.Guid SpecGUID
+		{
+			[DebuggerStepThrough()]get
+			{
+				Guid retvalue = (Guid)GetColumnValue(mcolSpecGUID);
+				return retvalue;
+			}
+			[DebuggerStepThrough()]set
+			{
+				SetColumnValue(mcolSpecGUID, value);
+			}
+		}
+
+		public virtual int colSpecGUID
+		{
+			[DebuggerStepThrough()]get
+			{
+				if (!mGotOrdinals)
+				{
+					string thistyp = GetType().Name;
+					throw new Exception( @"Column SpecGUID not in dataset " + thistyp +
+						@". Must call Fill() first!");
+				}
+				GC.KeepAlive(this);
+				return mcolSpecGUID;
+			}
+		}
+
+		/// <summary>
+		/// Fill with Specs on pks
+		/// </summary>
+		public virtual int FillFromSpecs(Guid[] pks, int size)
+		{
+			return FillFromSpecs(pks as IEnumerable<Guid>);
+		}
+
+		/// <summary>
+		/// Loads the links for the given specs. Duplicate keys are removed before they are sent.
+		/// </summary>
+		public virtual int FillFromSpecs(IEnumerable<Guid> pks)
+		{
+			string where_clause = null;
+			System.Data.DataTable tvp_table = null;
+			_SetSelectCommand("HVAC_spStockBranchSpecJoinGetAllFromSpecs");
+			if (mRetrieveDataUsingTVP)
+			{
+				// A null sequence is passed through unchanged, so null and empty input are handled
+				// the same way by the helper.
+				if (pks != null) pks = pks.Distinct<Guid>();
+				tvp_table = Utilities.arr_to_distinct_tvp<Guid>(pks);
+				// If an earlier fill already reached this data level and there are no keys, the
+				// query is skipped and 0 is returned. Otherwise even an empty key set still runs
+				// Fill.
+				if (mMaxPrevFill >= (int)DataLevel && tvp_table.Rows.Count == 0)
+				{
+					QueueNextFill = false;
+					return 0;
+				}
+				Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "PKs", tvp_table);
+			}
+			else
+			{
+				// This path sends the keys as a comma-separated text parameter, for when
+				// table-valued parameters are not in use.
+				where_clause = Utilities.arr_to_csv<Guid>(pks);
+				if (mMaxPrevFill >= (int)DataLevel && where_clause.Length == 0)
+				{
+					QueueNextFill = false;
+					return 0;
+				}
+				Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, "PKs", where_clause);
+			}
+			GC.KeepAlive(this);
+			return Fill();
+		}
+		#endregion
+
+		#region SpecGUID
+		/// <summary>
+		/// Fill with Specs with pk.
+		/// </summary>
+		public virtual int FillFromSpec(Guid SpecGUID)
+		{
+			// A single spec goes through the multi-key path, so the same empty-key and duplicate
+			// rules apply.
+			var pks = new List<Guid>();
+			pks.Add(SpecGUID);
+			GC.KeepAlive(this);
+			var result = FillFromSpecs(pks);
+			return result;
+		}
+		#endregion
+
+		#region StockGUID
+		/// <summary>
+		/// Branch-named versions of the generic stock fill methods, kept for the shared interface.
+		/// </summary>
+		public virtual int FillFromStock(Guid StockGUID)
+		{
+			return FillFromStockBranch(StockGUID);
+		}
+
+		public virtual int FillFromStocks(Guid[] StockGUIDs, int size)
+		{
+			return FillFromStockBranches(StockGUIDs, size);
+		}
+
+		[ComVisible(false)]
+		public virtual int FillFromStocks(IEnumerable<Guid> StockGUIDs)
+		{
+			return FillFromStockBranches(StockGUIDs);
+		}
+		#endregion
+
+		/// <summary>
+		/// The cast allows a null from DBNull but throws if the column is absent, since -1 is not a
+		/// valid index.
+		/// </summary>
+		public virtual string eStockName
+		{
+			[DebuggerStepThrough()]get
+			{
+				// Only filled at the Extended level.
+				string retvalue = (string)GetColumnValue(mcolStockName);
+				return retvalue;
+			}
+			[DebuggerStepThrough()]set
+			{
+				SetColumnValue(mcolStockName, value);
+			}
+		}
+
+		public virtual int coleStockName
+		{
+			[DebuggerStepThrough()]get
+			{
+				if (!mGotOrdinals)
+				{
+					string thistyp = GetType().Name;
+					throw new Exception( @"Column eStockName not in dataset " + thistyp +
+						@". Must call Fill() first!");
+				}
+				GC.KeepAlive(this);
+				return mcolStockName;
+			}
+		}
+
+		public virtual string eSpecName
+		{
+			[DebuggerStepThrough()]get
+			{
+				string retvalue = (string)GetColumnValue(mcolSpecName);
+				return retvalue;
+			}
+			[DebuggerStepThrough()]set
+			{
+				SetColumnValue(mcolSpecName, value);
+			}
+		}
+
+		public virtual int coleSpecName
+		{
+			[DebuggerStepThrough()]get
+			{
+				if (!mGotOrdinals)
+				{
+					string thistyp = GetType().Name;
+					throw new Exception( @"Column eSpecName not in dataset " + thistyp +
+						@". Must call Fill() first!");
+				}
+				GC.KeepAlive(this);
+				return mcolSpecName;
+			}
+		}
+
+		public virtual Guid StockBranchSpecJoinGUID
+		{
+			[DebuggerStepThrough()]get
+			{
+				Guid retvalue = (Guid)GetColumnValue(mcolStockBranchSpecJoinGUID);
+				return retvalue;
+			}
+			[DebuggerStepThrough()]set
+			{
+				SetColumnValue(mcolStockBranchSpecJoinGUID, value);
+			}
+		}
+
+		public virtual int colStockBranchSpecJoinGUID
+		{
+			[DebuggerStepThrough()]get
+			{
+				if (!mGotOrdinals)
+				{
+					string thistyp = GetType().Name;
+					throw new Exception( @"Column StockBranchSpecJoinGUID not in dataset " + thistyp +
+						@". Must call Fill() first!");
+				}
+				GC.KeepAlive(this);
+				return mcolStockBranchSpecJoinGUID;
+			}
+		}
+
+		#region StockBranchGUID
+		[ForeignKey(typeof(HVAC_StockBranch))]
+		[UserKey]
+
+		public virtual Guid StockBranchGUID
+		{
+			[DebuggerStepThrough()]get
+			{
+				Guid retvalue = (Guid)GetColumnValue(mcolStockBranchGUID);
+				return retvalue;
+			}
+			[DebuggerStepThrough()]set
+			{
+				SetColumnValue(mcolStockBranchGUID, value);
+			}
+		}
+
+		public virtual int colStockBranchGUID
+		{
+			[DebuggerStepThrough()]get
+			{
+				if (!mGotOrdinals)
+				{
+					string thistyp = GetType().Name;
+					throw new Exception( @"Column StockBranchGUID not in dataset " + thistyp +
+						@". Must call Fill() first!");
+				}
+				GC.KeepAlive(this);
+				return mcolStockBranchGUID;
+			}
+		}
+		#endregion
+
+		#region FillFromStock
+
+		/// <summary>
+		/// The size argument is ignored; the whole array is used.
+		/// </summary>
+		public virtual int FillFromStockBranches(Guid[] pks, int size)
+		{
+			return FillFromStockBranches(pks as IEnumerable<Guid>);
+		}
+
+		/// <summary>
+		/// Loads the links for the given branches. Same skip rule and key handling as FillFromSpecs.
+		/// </summary>
+		[LoadStrategyFill(typeof(HVAC_StockBranch))]
+		public virtual int FillFromStockBranches(IEnumerable<Guid> pks)
+		{
+			string where_clause = null;
+			System.Data.DataTable tvp_table = null;
+			_SetSelectCommand("HVAC_spStockBranchSpecJoinGetAllFromStockBranches");
+			if (mRetrieveDataUsingTVP)
+			{
+				if (pks != null) pks = pks.Distinct<Guid>();
+				tvp_table = Utilities.arr_to_distinct_tvp<Guid>(pks);
+				if (mMaxPrevFill >= (int)DataLevel && tvp_table.Rows.Count == 0)
+				{
+					QueueNextFill = false;
+					return 0;
+				}
+				Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "PKs", tvp_table);
+			}
+			else
+			{
+				where_clause = Utilities.arr_to_csv<Guid>(pks);
+				if (mMaxPrevFill >= (int)DataLevel && where_clause.Length == 0)
+				{
+					QueueNextFill = false;
+					return 0;
+				}
+				Utilities.AddParameterTextVal(mDataAdapter.SelectCommand, "PKs", where_clause);
+			}
+			GC.KeepAlive(this);
+			return Fill();
+		}
+
+		public virtual int FillFromStockBranch(Guid StockBranchGUID)
+		{
+			var pks = new List<Guid>();
+			pks.Add(StockBranchGUID);
+			GC.KeepAlive(this);
+			var result = FillFromStockBranches(pks);
+			return result;
+		}
+
+		#endregion
+
+		#region FillFromNotProjectSplit
+
+		/// <summary>
+		/// Fill for all rows
+		/// </summary>
+		public virtual int FillFromNotProjectSplit()
+		{
+			_SetSelectCommand("HVAC_spStockBranchSpecJoinGetAllFromNotProjectSplit");
+			int retvalue = Fill();
+			return retvalue;
+		}
+
+		#endregion
+
+		#region FillFromModelDrawing
+
+		/// <summary>
+		/// Loads the links for branches used in one model drawing.
+		/// </summary>
+		public virtual int FillFromModelDrawing(Guid ModelDrawingGUID)
+		{
+			_SetSelectCommand("HVAC_spStockBranchSpecJoinGetAllFromModelDrawing");
+			Utilities.AddParameterGuidVal(mDataAdapter.SelectCommand, "ModelDrawingGUID", ModelDrawingGUID);
+			GC.KeepAlive(this);
+			int result = this.Fill();
+			return result;
+		}
+
+
+		#endregion
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+
+namespace MideRo.DataLayer.HVAC
+{
+    /// <summary>
+    /// Interface of HVAC_StockBranchTypeStringAttributeStockJoins, declared with the public members the class itself has.
+    /// </summary>
+    public partial interface IHVAC_StockBranchTypeStringAttributeStockJoins : MideRo.DataLayer.Gen.IBelviNor
+    {
+        System.Guid StockBranchTypeStringAttributeStockJoinGUID { get; set; }
+        int colStockBranchTypeStringAttributeStockJoinGUID { get; }
+        System.Guid StockBranchTypeGUID { get; set; }
+        int colStockBranchTypeGUID { get; }
+        System.Guid StringAttributeGUID { get; set; }
+        int colStringAttributeGUID { get; }
+        bool IsRequired { get; set; }
+        int colIsRequired { get; }
+        string DefaultValue { get; set; }
+        int colDefaultValue { get; }
+        string eStringAttributeName { get; set; }
+        int coleStringAttributeName { get; }
+        MideRo.DataLayer.HVAC.IHVAC_StockBranchTypeStringAttributeStockJoins GetReadOnlyView();
+        void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds, bool NewPK);
+        void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds);
+        void CopyRowFromDS(MideRo.DataLayer.HVAC.HVAC_StockBranchTypeStringAttributeStockJoins ds);
+        void CopyRowFromDSCOM(MideRo.DataLayer.HVAC.HVAC_StockBranchTypeStringAttributeStockJoins ds, bool NewPK);
+        void MergeDataset(MideRo.DataLayer.HVAC.HVAC_StockBranchTypeStringAttributeStockJoins ds, MideRo.DataLayer.Gen.RefreshMethod method);
+        int FillFromStockBranchTypes(System.Guid[] pks, int size);
+        int FillFromStockBranchTypes(System.Collections.Generic.IEnumerable<System.Guid> pks);
+        int FillFromStockBranchType(System.Guid StockBranchTypeGUID);
+    }
+}

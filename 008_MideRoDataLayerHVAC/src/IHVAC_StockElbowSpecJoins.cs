@@ -1,0 +1,40 @@
+using System;
+
+namespace MideRo.DataLayer.HVAC
+{
+    /// <summary>
+    /// Interface of HVAC_StockElbowSpecJoins, declared with the public members the class itself has.
+    /// </summary>
+    public partial interface IHVAC_StockElbowSpecJoins : MideRo.DataLayer.Gen.IBelviNor
+    {
+        System.Guid StockGUID { get; set; }
+        int colStockGUID { get; }
+        System.Guid SpecGUID { get; set; }
+        int colSpecGUID { get; }
+        string eStockName { get; set; }
+        int coleStockName { get; }
+        string eSpecName { get; set; }
+        int coleSpecName { get; }
+        System.Guid StockElbowSpecJoinGUID { get; set; }
+        int colStockElbowSpecJoinGUID { get; }
+        System.Guid StockElbowGUID { get; set; }
+        int colStockElbowGUID { get; }
+        MideRo.DataLayer.HVAC.IHVAC_StockElbowSpecJoins GetReadOnlyView();
+        void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds, bool NewPK);
+        void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds);
+        void CopyRowFromDS(MideRo.DataLayer.HVAC.HVAC_StockElbowSpecJoins ds);
+        void CopyRowFromDSCOM(MideRo.DataLayer.HVAC.HVAC_StockElbowSpecJoins ds, bool NewPK);
+        void MergeDataset(MideRo.DataLayer.HVAC.HVAC_StockElbowSpecJoins ds, MideRo.DataLayer.Gen.RefreshMethod method);
+        int FillFromSpecs(System.Guid[] pks, int size);
+        int FillFromSpecs(System.Collections.Generic.IEnumerable<System.Guid> pks);
+        int FillFromSpec(System.Guid SpecGUID);
+        int FillFromStock(System.Guid StockGUID);
+        int FillFromStocks(System.Guid[] StockGUIDs, int size);
+        int FillFromStocks(System.Collections.Generic.IEnumerable<System.Guid> StockGUIDs);
+        int FillFromStockElbows(System.Guid[] pks, int size);
+        int FillFromStockElbows(System.Collections.Generic.IEnumerable<System.Guid> pks);
+        int FillFromStockElbow(System.Guid StockElbowGUID);
+        int FillFromNotProjectSplit();
+        int FillFromModelDrawing(System.Guid ModelDrawingGUID);
+    }
+}

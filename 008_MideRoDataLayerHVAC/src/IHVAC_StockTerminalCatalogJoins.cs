@@ -1,0 +1,39 @@
+using System;
+
+namespace MideRo.DataLayer.HVAC
+{
+    /// <summary>
+    /// Interface of HVAC_StockTerminalCatalogJoins, declared with the public members the class itself has.
+    /// </summary>
+    public partial interface IHVAC_StockTerminalCatalogJoins : MideRo.DataLayer.Gen.IBelviNor
+    {
+        System.Guid StockGUID { get; set; }
+        int colStockGUID { get; }
+        System.Guid CatalogGUID { get; set; }
+        int colCatalogGUID { get; }
+        string eStockName { get; set; }
+        int coleStockName { get; }
+        string eCatalogName { get; set; }
+        int coleCatalogName { get; }
+        System.Guid StockTerminalCatalogJoinGUID { get; set; }
+        int colStockTerminalCatalogJoinGUID { get; }
+        System.Guid StockTerminalGUID { get; set; }
+        int colStockTerminalGUID { get; }
+        MideRo.DataLayer.HVAC.IHVAC_StockTerminalCatalogJoins GetReadOnlyView();
+        void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds, bool NewPK);
+        void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds);
+        void CopyRowFromDS(MideRo.DataLayer.HVAC.HVAC_StockTerminalCatalogJoins ds);
+        void CopyRowFromDSCOM(MideRo.DataLayer.HVAC.HVAC_StockTerminalCatalogJoins ds, bool NewPK);
+        void MergeDataset(MideRo.DataLayer.HVAC.HVAC_StockTerminalCatalogJoins ds, MideRo.DataLayer.Gen.RefreshMethod method);
+        int FillFromCatalogs(System.Guid[] pks, int size);
+        int FillFromCatalogs(System.Collections.Generic.IEnumerable<System.Guid> pks);
+        int FillFromCatalog(System.Guid CatalogGUID);
+        int FillFromStock(System.Guid StockGUID);
+        int FillFromStocks(System.Guid[] StockGUIDs, int size);
+        int FillFromStocks(System.Collections.Generic.IEnumerable<System.Guid> StockGUIDs);
+        int FillFromStockTerminals(System.Guid[] pks, int size);
+        int FillFromStockTerminals(System.Collections.Generic.IEnumerable<System.Guid> pks);
+        int FillFromStockTerminal(System.Guid StockTerminalGUID);
+        int FillFromNotProjectSplit();
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+
+namespace MideRo.DataLayer.HVAC
+{
+    /// <summary>
+    /// Interface of HVAC_StockTransitionInsulationJoins, declared with the public members the class itself has.
+    /// </summary>
+    public partial interface IHVAC_StockTransitionInsulationJoins : MideRo.DataLayer.Gen.IBelviNor
+    {
+        System.Guid ObjectGUID { get; set; }
+        int colObjectGUID { get; }
+        System.Guid StockTransitionInsulationJoinGUID { get; set; }
+        int colStockTransitionInsulationJoinGUID { get; }
+        System.Guid StockTransitionGUID { get; set; }
+        int colStockTransitionGUID { get; }
+        System.Guid InsulationGUID { get; set; }
+        int colInsulationGUID { get; }
+        int InsulationOrder { get; set; }
+        int colInsulationOrder { get; }
+        MideRo.DataLayer.HVAC.IHVAC_StockTransitionInsulationJoins GetReadOnlyView();
+        void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds, bool NewPK);
+        void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds);
+        void CopyRowFromDS(MideRo.DataLayer.HVAC.HVAC_StockTransitionInsulationJoins ds);
+        void CopyRowFromDSCOM(MideRo.DataLayer.HVAC.HVAC_StockTransitionInsulationJoins ds, bool NewPK);
+        void MergeDataset(MideRo.DataLayer.HVAC.HVAC_StockTransitionInsulationJoins ds, MideRo.DataLayer.Gen.RefreshMethod method);
+        int FillFromObject(System.Guid StockGUID);
+        int FillFromObjects(System.Guid[] StockGUIDs, int size);
+        int FillFromObjects(System.Collections.Generic.IEnumerable<System.Guid> StockGUIDs);
+        int FillFromSpools(System.Guid[] pks, int size);
+        int FillFromSpools(System.Collections.Generic.IEnumerable<System.Guid> pks);
+        int FillFromSpool(System.Guid SpoolGUID);
+        int FillFromSystemModelDrawings(System.Guid[] pks, int size);
+        int FillFromSystemModelDrawings(System.Collections.Generic.IEnumerable<System.Guid> pks);
+        int FillFromSystemModelDrawing(System.Guid SystemModelDrawingGUID);
+        int FillFromHVACParts(System.Guid[] pks, int size);
+        int FillFromHVACParts(System.Collections.Generic.IEnumerable<System.Guid> pks);
+        int FillFromHVACPart(System.Guid HVACPartGUID);
+        int FillFromStockTransitions(System.Guid[] pks, int size);
+        int FillFromStockTransitions(System.Collections.Generic.IEnumerable<System.Guid> pks);
+        int FillFromStockTransition(System.Guid StockTransitionGUID);
+        int FillFromNotProjectSplit();
+    }
+}
