@@ -166,7 +166,7 @@ namespace MideRo.DataLayer.HVAC
             // Every add, delete or change raises a revision keyed by StockStraightGUID, so history
             // is recorded against the stock item rather than the join row.
             mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger(
-                "dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
+                Utilities.GetServerBase() + "GEN_spRevisionableObjectCreateRevisionsTrg",
                 DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
                 "StockStraightGUID", GEN_RevisionSubType.StockCatalog)};
 			// Extended is the highest data level this set loads; it is also the level at which the

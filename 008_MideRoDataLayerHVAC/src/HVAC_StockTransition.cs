@@ -19,6 +19,8 @@ namespace MideRo.DataLayer.HVAC
 
         #region ColumnOrdinals
         //General Columns
+        // Rows asked of the server by the last fill; an early exit asks for none.
+        private int mTotalRequestedRows;
         private int mcolStockName;
         private int mcolDescription;
         private int mcolIsMetric;
@@ -803,7 +805,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && dtPKs.Rows.Count == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false;
+                    this.QueueNextFill = false; mTotalRequestedRows = 0;
                     return 0;
                 }
 
@@ -815,7 +817,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && stockTransitionGUIDs.Length == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false;
+                    this.QueueNextFill = false; mTotalRequestedRows = 0;
                     return 0;
                 }
 
@@ -995,7 +997,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && dtPKs.Rows.Count == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false;
+                    this.QueueNextFill = false; mTotalRequestedRows = 0;
                     return 0;
                 }
 
@@ -1007,7 +1009,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && stockTransitionGUIDs.Length == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false;
+                    this.QueueNextFill = false; mTotalRequestedRows = 0;
                     return 0;
                 }
 
@@ -1049,7 +1051,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && dtPKs.Rows.Count == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false;
+                    this.QueueNextFill = false; mTotalRequestedRows = 0;
                     return 0;
                 }
 
@@ -1061,7 +1063,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && stockTransitionGUIDs.Length == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false;
+                    this.QueueNextFill = false; mTotalRequestedRows = 0;
                     return 0;
                 }
 
@@ -1102,7 +1104,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && dtPKs.Rows.Count == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false;
+                    this.QueueNextFill = false; mTotalRequestedRows = 0;
                     return 0;
                 }
 
@@ -1114,7 +1116,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && text.Length == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false;
+                    this.QueueNextFill = false; mTotalRequestedRows = 0;
                     return 0;
                 }
 
@@ -1157,7 +1159,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && dtPKs.Rows.Count == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false;
+                    this.QueueNextFill = false; mTotalRequestedRows = 0;
                     return 0;
                 }
 
@@ -1169,7 +1171,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && text.Length == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false;
+                    this.QueueNextFill = false; mTotalRequestedRows = 0;
                     return 0;
                 }
 
@@ -2092,7 +2094,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && dtPKs.Rows.Count == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false;
+                    this.QueueNextFill = false; mTotalRequestedRows = 0;
                     return 0;
                 }
 
@@ -2104,7 +2106,7 @@ namespace MideRo.DataLayer.HVAC
                 if (this.mMaxPrevFill >= (int)this.DataLevel && stockTransitionGUIDs.Length == 0)
                 {
                     // no need to do any more filling
-                    this.QueueNextFill = false;
+                    this.QueueNextFill = false; mTotalRequestedRows = 0;
                     return 0;
                 }
 

@@ -32,6 +32,14 @@ namespace MideRo.DataLayer.Gen
 
         #endregion
 
+        /// <summary>
+        /// The schema prefix of the project's stored procedures.
+        /// </summary>
+        public static string GetServerBase()
+        {
+            return "dbo.";
+        }
+
         #region Static Initializers
 
         /// <summary>
