@@ -211,7 +211,7 @@ namespace MideRo.DataLayer.PipePart
             // Deferral table parts.
             mDatalayerTriggers = new DataLayerTrigger[]
             {
-                new DataLayerTrigger("dbo.PIPE_spPartTrgUpd", DataRowState.Added|DataRowState.Deleted|DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType.Pipe)
+                new DataLayerTrigger("dbo.PIPE_spPartTrgUpd", DataRowState.Added|DataRowState.Deleted|DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType.PipePart)
             };
         }
 
@@ -242,7 +242,7 @@ namespace MideRo.DataLayer.PipePart
         /// <summary>
         /// Importing a value row also imports the join row it points to.
         /// </summary>
-        [ForeignKey(typeof(PIPE_ValveTypeStringAttributePartJoins), ForeignKeyAttribute.ImportBehavior.CascadeImport)] 
+        [ForeignKey(typeof(PIPE_ValveTypeStringAttributePartJoins), ForeignKeyAttribute.ImportBehavior.Required)] 
         public virtual Guid ValveTypeStringAttributePartJoinGUID 
         { 
             get

@@ -11,7 +11,6 @@ namespace MideRo.DataLayer.PipePart
 	using MideRo.DataLayer.Dwg;
 	using MideRo.DataLayer.Nam;
 	using MideRo.DataLayer.Struct;
-	using MideRo.DataLayer.Equip;
 	using MideRo.DataLayer.Pipe;
 	using MideRo.DataLayer.Elec;
 	using System.Runtime.InteropServices;

@@ -931,7 +931,7 @@ namespace MideRo.DataLayer.PipePart
 		/// Gets or sets the namespace for this object. THIS FIELD RENAMED a long while ago from NameColumnGUID--don't be confused
 		/// by (a) the type (b) the acronym, which would normally be "nnncolelementGUID". It's going to stay like this, just forget about it.
 		/// </summary>
-		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Nam.NAM_NameConventions), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.NoGUID)]
+		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Nam.NAM_NameConventions), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
 		System.Guid NameConventionGUID { get; set; }
 		/// <summary>
 		/// Returned as one byte.

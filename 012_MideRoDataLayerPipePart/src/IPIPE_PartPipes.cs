@@ -415,7 +415,7 @@ namespace MideRo.DataLayer.PipePart
         /// The ForeignKey attribute ties this GUID to NAM_NameConventions and asks import to match
         /// by name.
         /// </summary>
-        [ForeignKey(typeof(MideRo.DataLayer.Nam.NAM_NameConventions), ForeignKeyAttribute.ImportBehavior.MatchByName)]
+        [ForeignKey(typeof(MideRo.DataLayer.Nam.NAM_NameConventions), ForeignKeyAttribute.ImportBehavior.Required)]
         Guid NameConventionGUID { get; set; }
         bool ActiveNameConventionExists { [return: MarshalAs(UnmanagedType.U1)] get; }
         [ComVisible(false)]

@@ -1692,7 +1692,7 @@ namespace MideRo.DataLayer.PipePart
         /// Name convention primary key of the <see cref="NAM_NameConventions"/> parent table.
         /// The NameConvention the row belongs to.
         /// </summary>
-        [ForeignKey(typeof(Nam.NAM_NameConventions), ForeignKeyAttribute.ImportBehavior.AutoExport)]
+        [ForeignKey(typeof(Nam.NAM_NameConventions), ForeignKeyAttribute.ImportBehavior.Required)]
         Guid NameConventionGUID { get; set; }
 
         /// <summary>

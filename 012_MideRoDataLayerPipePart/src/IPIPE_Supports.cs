@@ -1,5 +1,4 @@
 using MideRo.DataLayer.Dwg;
-using MideRo.DataLayer.Equip;
 using MideRo.DataLayer.Gen;
 using MideRo.DataLayer.Geom;
 using MideRo.DataLayer.Nam;
@@ -777,9 +776,9 @@ namespace MideRo.DataLayer.PipePart
 
 		/// <summary>
 		/// The ForeignKey attribute ties this GUID to the NAM_NameConventions table, with
-		/// ImportBehavior.None.
+		/// ImportBehavior.Required.
 		/// </summary>
-		[MideRo.DataLayer.Gen.ForeignKey(typeof(MideRo.DataLayer.Nam.NAM_NameConventions), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.None)]
+		[MideRo.DataLayer.Gen.ForeignKey(typeof(MideRo.DataLayer.Nam.NAM_NameConventions), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
 		System.Guid NameConventionGUID { get; set; }
 
 		bool ActiveNameConventionExists { [return: MarshalAs(UnmanagedType.U1)] get; }

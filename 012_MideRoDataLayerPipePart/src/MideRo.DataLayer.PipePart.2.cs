@@ -670,7 +670,7 @@ namespace MideRo.DataLayer.PipePart {
         /// The ForeignKey attribute ties this column to NAM_NameConventions with the Validate
         /// import behavior.
         /// </summary>
-        [MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Nam.NAM_NameConventions), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Validate)]
+        [MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Nam.NAM_NameConventions), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
         System.Guid NameConventionGUID { get; set; }
         
         bool ActiveNameConventionExists { [return: MarshalAs(UnmanagedType.U1)] get; }

@@ -13,10 +13,10 @@ namespace MideRo.DataLayer.PipePart {
 		public PIPE_PartHangerAssemblyJoins() : base()
 		{
 			// Added or modified rows run the object-version trigger keyed on PartHangerGUID, so a
-			// change to a join counts as a change to its hanger's piping-model revision.
+			// change to a join counts as a change to its hanger part's revision.
 			mDatalayerTriggers = new DataLayerTrigger[]
 			{
-				new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Added | DataRowState.Modified, "PartHangerGUID", GEN_RevisionSubType.PipingModel )
+				new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Added | DataRowState.Modified, "PartHangerGUID", GEN_RevisionSubType.HangerPart )
 			};
 			
 			mBulkUpdateStoredProcedureName = "PIPE_spPartHangerAssemblyJoinBulkUpdate";
@@ -250,7 +250,7 @@ namespace MideRo.DataLayer.PipePart {
 		/// imported, while the assembly is imported only if it exists.
 		/// </summary>
 		[global::MideRo.DataLayer.Gen.UserKey]		
-		[global::MideRo.DataLayer.Gen.ForeignKey(typeof(global::MideRo.DataLayer.PipePart.PIPE_PartHangers), global::MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Always)]		
+		[global::MideRo.DataLayer.Gen.ForeignKey(typeof(global::MideRo.DataLayer.PipePart.PIPE_PartHangers), global::MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]		
 		public virtual Guid PartHangerGUID
 		{
 			get
@@ -277,7 +277,7 @@ namespace MideRo.DataLayer.PipePart {
 		}
 		
 		[global::MideRo.DataLayer.Gen.UserKey]		
-		[global::MideRo.DataLayer.Gen.ForeignKey(typeof(global::MideRo.DataLayer.Gen.GEN_Assemblies), global::MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.IfExists)]		
+		[global::MideRo.DataLayer.Gen.ForeignKey(typeof(global::MideRo.DataLayer.Gen.GEN_Assemblies), global::MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]		
 		public virtual Guid AssemblyGUID
 		{
 			get

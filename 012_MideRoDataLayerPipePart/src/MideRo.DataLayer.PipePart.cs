@@ -8,7 +8,6 @@ namespace MideRo.DataLayer.PipePart {
     using System.Linq;
     using System.Runtime.InteropServices;
     using MideRo.DataLayer.Dwg;
-    using MideRo.DataLayer.Equip;
     using MideRo.DataLayer.Gen;
     using MideRo.DataLayer.Geom;
     using MideRo.DataLayer.Nam;
@@ -67,9 +66,9 @@ public class PIPE_SupportModelDrawingJoins : BelviNor, IPIPE_SupportModelDrawing
         Utilities.AddParameterGuid(this.mDataAdapter.DeleteCommand, "SupportModelDrawingJoinGUID");
         // UserGUID is bound as a fixed value when the adapter is built. A change to
         // Connection.UserGUID after this point is not seen by commands that already exist.
-        Utilities.AddParameterGuidVal(this.mDataAdapter.InsertCommand, "UserGUID", MideRo.DataLayer.Gen.Connection.UserGUID);
-        Utilities.AddParameterGuidVal(this.mDataAdapter.UpdateCommand, "UserGUID", MideRo.DataLayer.Gen.Connection.UserGUID);
-        Utilities.AddParameterGuidVal(this.mDataAdapter.DeleteCommand, "UserGUID", MideRo.DataLayer.Gen.Connection.UserGUID);
+        Utilities.AddParameterGuidVal(this.mDataAdapter.InsertCommand, "UserGUID", Connection.UserGUID);
+        Utilities.AddParameterGuidVal(this.mDataAdapter.UpdateCommand, "UserGUID", Connection.UserGUID);
+        Utilities.AddParameterGuidVal(this.mDataAdapter.DeleteCommand, "UserGUID", Connection.UserGUID);
         GC.KeepAlive(this);
     }
 
@@ -159,9 +158,9 @@ public class PIPE_SupportModelDrawingJoins : BelviNor, IPIPE_SupportModelDrawing
     /// Initializes an instance of PIPE_spSupportModelDrawingJoin with its read/write style
     /// </summary>
     public PIPE_SupportModelDrawingJoins() {
-        // Saves from this set run updates before inserts, as selected by UpdateFirstThenInsert.
+        // Saves from this set run in a single pass.
         // The second class leaves mUpdatePass at the base default.
-        this.mUpdatePass = UpdatePassEnum.UpdateFirstThenInsert;
+        this.mUpdatePass = UpdatePassEnum.SinglePass;
     }
 
     /// <summary>
@@ -447,9 +446,9 @@ public class PIPE_SupportNameConventionSeedElementInstanceGroupJoins : BelviNor,
         Utilities.AddParameterGuid(this.mDataAdapter.UpdateCommand, "SeedElementInstanceGroupGUID");
         Utilities.AddParameterInt(this.mDataAdapter.UpdateCommand, "InstanceAutoNum");
         Utilities.AddParameterGuid(this.mDataAdapter.DeleteCommand, "ItemGUID");
-        Utilities.AddParameterGuidVal(this.mDataAdapter.InsertCommand, "UserGUID", MideRo.DataLayer.Gen.Connection.UserGUID);
-        Utilities.AddParameterGuidVal(this.mDataAdapter.UpdateCommand, "UserGUID", MideRo.DataLayer.Gen.Connection.UserGUID);
-        Utilities.AddParameterGuidVal(this.mDataAdapter.DeleteCommand, "UserGUID", MideRo.DataLayer.Gen.Connection.UserGUID);
+        Utilities.AddParameterGuidVal(this.mDataAdapter.InsertCommand, "UserGUID", Connection.UserGUID);
+        Utilities.AddParameterGuidVal(this.mDataAdapter.UpdateCommand, "UserGUID", Connection.UserGUID);
+        Utilities.AddParameterGuidVal(this.mDataAdapter.DeleteCommand, "UserGUID", Connection.UserGUID);
         GC.KeepAlive(this);
     }
 

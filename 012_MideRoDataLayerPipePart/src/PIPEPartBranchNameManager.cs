@@ -3,7 +3,6 @@ using System.Data.Common;
 using System.Xml.Schema;
 
 using MideRo.DataLayer.Dwg;
-using MideRo.DataLayer.Equip;
 using MideRo.DataLayer.Gen;
 using MideRo.DataLayer.Geom;
 using MideRo.DataLayer.Nam;

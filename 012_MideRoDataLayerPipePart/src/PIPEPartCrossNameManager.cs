@@ -1,6 +1,5 @@
 using System;
 using MideRo.DataLayer.Gen;
-using MideRo.DataLayer.Equip;
 using MideRo.DataLayer.Geom;
 using MideRo.DataLayer.Nam;
 using MideRo.DataLayer.Dwg;

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using System.Xml.Schema;
 
 using MideRo.DataLayer.Dwg;
-using MideRo.DataLayer.Equip;
 using MideRo.DataLayer.Gen;
 using MideRo.DataLayer.Geom;
 using MideRo.DataLayer.Nam;
@@ -31,6 +30,167 @@ namespace MideRo.DataLayer.PipePart
 			mNameRelatedTypes.Add(typeof(PIPE_PartPipes));
 			mNameRelatedTypes.Add(typeof(PIPE_PartReducers));
 			mNameRelatedTypes.Add(typeof(PIPE_PartValves));
+			GC.KeepAlive(this);
+		}
+
+		/// <summary>
+		/// The category follows the part table. Branches, connectors and valves are narrowed by the
+		/// row's stock sub type (branch, connector or valve type), whose keys are fixed in
+		/// PIPEConstants; a row without a sub type, or with one not listed there, keeps the
+		/// table's category.
+		/// </summary>
+		protected override NAM_Category CategoryOfCurrentRow
+		{
+			get
+			{
+				NAM_Category category;
+				IPipePart part = mDataset as IPipePart;
+				if (part != null && part.coleStockTypeGUID >= 0 && !part.IsNull(part.coleStockTypeGUID)
+					&& mSubTypeCategories.TryGetValue(part.eStockTypeGUID, out category))
+					return category;
+				if (mDataset is PIPE_PartBranchs)
+					return NAM_Category.PipePartsBranches;
+				if (mDataset is PIPE_PartCaps)
+					return NAM_Category.PipePartsCap;
+				if (mDataset is PIPE_PartConnectors)
+					return NAM_Category.PipePartsConnectors;
+				if (mDataset is PIPE_PartCrosses)
+					return NAM_Category.PipePartsCross;
+				if (mDataset is PIPE_PartElbows)
+					return NAM_Category.PipePartsElbow;
+				if (mDataset is PIPE_PartPipes)
+					return NAM_Category.PipePartsPipe;
+				if (mDataset is PIPE_PartReducers)
+					return NAM_Category.PipePartsReducer;
+				if (mDataset is PIPE_PartValves)
+					return NAM_Category.PipePartsValves;
+				if (mDataset is PIPE_PartHangers)
+					return NAM_Category.PipePartsHanger;
+				return NAM_Category.INVALID;
+			}
+		}
+
+		private static readonly Dictionary<Guid, NAM_Category> mSubTypeCategories = new Dictionary<Guid, NAM_Category>
+		{
+			{ PIPEConstants.mBranchTypeTeeGUID, NAM_Category.PipePartsBranchesTee },
+			{ PIPEConstants.mBranchTypeWyeGUID, NAM_Category.PipePartsBranchesWye },
+			{ PIPEConstants.mBranchTypeLateralGUID, NAM_Category.PipePartsBranchesLateral },
+			{ PIPEConstants.mBranchTypeMiscGUID, NAM_Category.PipePartsBranchesMisc },
+			{ PIPEConstants.mConnectorTypeUnionGUID, NAM_Category.PipePartsConnectorsUnion },
+			{ PIPEConstants.mConnectorTypeThreadoletGUID, NAM_Category.PipePartsConnectorsThreadolet },
+			{ PIPEConstants.mConnectorTypeFlangeGUID, NAM_Category.PipePartsConnectorsFlange },
+			{ PIPEConstants.mConnectorTypeWeldoletGUID, NAM_Category.PipePartsConnectorsWeldolet },
+			{ PIPEConstants.mConnectorTypeMiscGUID, NAM_Category.PipePartsConnectorsMisc },
+			{ PIPEConstants.mConnectorTypeCouplingGUID, NAM_Category.PipePartsConnectorsCoupling },
+			{ PIPEConstants.mConnectorTypeAdapterGUID, NAM_Category.PipePartsConnectorsAdapter },
+			{ PIPEConstants.mValveTypeBallGUID, NAM_Category.PipePartsValvesBall },
+			{ PIPEConstants.mValveTypeGateGUID, NAM_Category.PipePartsValvesGate },
+			{ PIPEConstants.mValveTypeButterflyGUID, NAM_Category.PipePartsValvesButterfly },
+			{ PIPEConstants.mValveTypeCheckGUID, NAM_Category.PipePartsValvesCheck },
+			{ PIPEConstants.mValveTypeSDNRGUID, NAM_Category.PipePartsValvesSDNR },
+			{ PIPEConstants.mValveTypeReliefGUID, NAM_Category.PipePartsValvesRelief },
+			{ PIPEConstants.mValveTypeDiaphragmGUID, NAM_Category.PipePartsValvesDiaphragm },
+			{ PIPEConstants.mValveTypePlugGUID, NAM_Category.PipePartsValvesPlug },
+			{ PIPEConstants.mValveTypeMiscGUID, NAM_Category.PipePartsValvesMisc },
+			{ PIPEConstants.mValveTypeGlobeGUID, NAM_Category.PipePartsValvesGlobe },
+		};
+
+		/// <summary>
+		/// Builds one element of the name: static text, the auto number, the row key, the project,
+		/// the unit of the part's model drawing, the assembly the part is joined to, or, for the
+		/// eight pipe part tables, the spec or catalog reached through the part's stock spec or
+		/// catalog join (of the join type the part kind gives), the standard the part was placed
+		/// from, the material grade or material, the part type, or its system at the element's
+		/// system level. Hangers have no stock spec or catalog join, system or sub type.
+		/// </summary>
+		protected override void GenerateElement()
+		{
+			IPipePart part = mDataset as IPipePart;
+			PIPE_PartHangers hanger = mDataset as PIPE_PartHangers;
+
+			// A part kind with an element of its own builds it there.
+			if (GenerateElementHelper())
+				return;
+
+			if (mDSElements.ElementType == NAM_ElementTypes.Static)
+			{
+				GenerateStaticElement();
+			}
+			else if (mDSElements.ElementType == NAM_ElementTypes.AutoNum)
+			{
+				GenerateAutoNumberElement();
+			}
+			else if (mDSElements.ElementType == NAM_ElementTypes.GUID)
+			{
+				GenerateGUIDElement();
+			}
+			else if (mDSElements.ElementType == NAM_ElementTypes.DB &&
+				mDSElements.ElementDBType == NAM_ElementDBTypes.Direct)
+			{
+				switch (mDSElements.eElementDBDirectFieldID)
+				{
+					case NAM_ElementDBDirectField.Project:
+						AddFormatNameElement(GetMemProjectName());
+						break;
+					case NAM_ElementDBDirectField.Unit:
+						GenMemUnitElementFromModelDrawing(part != null ? part.SystemModelDrawingGUID : hanger.ePipeSystemModelDrawingGUID);
+						break;
+					case NAM_ElementDBDirectField.Spec when part != null:
+						GenMemNameElementFromDatasetList(part.StockSpecJoinGUID,
+							new ISCDataSet[] { mDataset.RelatedDataSets.GetDataSet(GetStockSpecJoinType()), mDataset.RelatedDataSets.GetDataSet<PIPE_Specs>() },
+							new string[] { "SpecGUID", "SpecName" });
+						break;
+					case NAM_ElementDBDirectField.Catalog when part != null:
+						GenMemNameElementFromDatasetList(part.StockCatalogJoinGUID,
+							new ISCDataSet[] { mDataset.RelatedDataSets.GetDataSet(GetStockCatalogJoinType()), mDataset.RelatedDataSets.GetDataSet<PIPE_Catalogs>() },
+							new string[] { "CatalogGUID", "CatalogName" });
+						break;
+					case NAM_ElementDBDirectField.SAStandard when part != null:
+						GenMemSAStandardElement(part.StandardAssemblyStandardHierarchyGUID);
+						break;
+					case NAM_ElementDBDirectField.MaterialGrade when part != null:
+						GenMemNameElementFromDatasetList(part.eMaterialGradeGUID,
+							new ISCDataSet[] { mDataset.RelatedDataSets.GetDataSet<GEN_MaterialGrades>() },
+							new string[] { "MaterialGradeName" });
+						break;
+					case NAM_ElementDBDirectField.Material when part != null:
+						GenMemMaterialElementFromMaterialGrade(part.eMaterialGradeGUID);
+						break;
+					case NAM_ElementDBDirectField.PartType when part is PIPE_PartBranchs:
+						GenMemNameElementFromDatasetList(part.eStockTypeGUID,
+							new ISCDataSet[] { mDataset.RelatedDataSets.GetDataSet<PIPE_StockBranchTypes>() },
+							new string[] { "StockSubTypeName" });
+						break;
+					case NAM_ElementDBDirectField.PartType when part is PIPE_PartConnectors:
+						GenMemNameElementFromDatasetList(part.eStockTypeGUID,
+							new ISCDataSet[] { mDataset.RelatedDataSets.GetDataSet<PIPE_StockConnectorTypes>() },
+							new string[] { "StockSubTypeName" });
+						break;
+					case NAM_ElementDBDirectField.PartType when part is PIPE_PartValves:
+						GenMemNameElementFromDatasetList(part.eStockTypeGUID,
+							new ISCDataSet[] { mDataset.RelatedDataSets.GetDataSet<PIPE_ValveTypes>() },
+							new string[] { "StockSubTypeName" });
+						break;
+					default:
+						throw new InvalidElementDBDirectFieldTypeException(mDSElements.eElementDBDirectFieldID);
+				}
+			}
+			else if (mDSElements.ElementType == NAM_ElementTypes.DB &&
+				mDSElements.ElementDBType == NAM_ElementDBTypes.Assembly)
+			{
+				GenMemAssemblyElementByJoinType(mDataset.PKGUID, hanger != null ? typeof(PIPE_PartHangerAssemblyJoins) : typeof(PIPE_PartAssemblyJoins));
+			}
+			else if (mDSElements.ElementType == NAM_ElementTypes.DB &&
+				mDSElements.ElementDBType == NAM_ElementDBTypes.System && part != null)
+			{
+				AddFormatNameElement(GetMemSystemNameAtSystemLevelAboveSystem(
+					mDSElements.SystemLevelID, part.SystemGUID, typeof(PIPE_Systems)));
+			}
+			else
+			{
+				throw new InvalidElementDBTypeException(mDSElements.ElementDBType);
+			}
+
 			GC.KeepAlive(this);
 		}
 

@@ -1,7 +1,6 @@
 namespace MideRo.DataLayer.PipePart {
 	using System;
 	using MideRo.DataLayer.Dwg;
-	using MideRo.DataLayer.Equip;
 	using MideRo.DataLayer.Gen;
 	using MideRo.DataLayer.Geom;
 	using MideRo.DataLayer.Nam;

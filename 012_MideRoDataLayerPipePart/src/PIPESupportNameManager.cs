@@ -14,6 +14,67 @@ namespace MideRo.DataLayer.PipePart
 		public PIPESupportNameManager(SCNameableDataSet dataset) : base(dataset)
 		{}
 
+		protected override NAM_Category CategoryOfCurrentRow
+		{
+			get { return NAM_Category.PipeSupports; }
+		}
+
+		/// <summary>
+		/// Builds one element of the name: static text, the auto number, the row key, the project,
+		/// the support's unit, the name of the support template it was made from, or the assembly
+		/// it is joined to.
+		/// </summary>
+		protected override void GenerateElement()
+		{
+			PIPE_Supports support = mDataset as PIPE_Supports;
+
+			if (mDSElements.ElementType == NAM_ElementTypes.Static)
+			{
+				GenerateStaticElement();
+			}
+			else if (mDSElements.ElementType == NAM_ElementTypes.AutoNum)
+			{
+				GenerateAutoNumberElement();
+			}
+			else if (mDSElements.ElementType == NAM_ElementTypes.GUID)
+			{
+				GenerateGUIDElement();
+			}
+			else if (mDSElements.ElementType == NAM_ElementTypes.DB &&
+				mDSElements.ElementDBType == NAM_ElementDBTypes.Direct)
+			{
+				switch (mDSElements.eElementDBDirectFieldID)
+				{
+					case NAM_ElementDBDirectField.Project:
+						AddFormatNameElement(GetMemProjectName());
+						break;
+					case NAM_ElementDBDirectField.Unit:
+						GenMemNameElementFromDatasetList(support.UnitGUID,
+							new ISCDataSet[] { mDataset.RelatedDataSets.GetDataSet<GEN_Units>() },
+							new string[] { "UnitName" });
+						break;
+					case NAM_ElementDBDirectField.SupportTemplate:
+						GenMemNameElementFromDatasetList(support.SupportTemplateGUID,
+							new ISCDataSet[] { mDataset.RelatedDataSets.GetDataSet<MideRo.DataLayer.Pipe.PIPE_SupportTemplates>() },
+							new string[] { "Name" });
+						break;
+					default:
+						throw new InvalidElementDBDirectFieldTypeException(mDSElements.eElementDBDirectFieldID);
+				}
+			}
+			else if (mDSElements.ElementType == NAM_ElementTypes.DB &&
+				mDSElements.ElementDBType == NAM_ElementDBTypes.Assembly)
+			{
+				GenMemAssemblyElementByJoinType(support.SupportGUID, typeof(PIPE_SupportAssemblyJoins));
+			}
+			else
+			{
+				throw new InvalidElementDBTypeException(mDSElements.ElementDBType);
+			}
+
+			GC.KeepAlive(this);
+		}
+
 		public override bool CheckNameIsValidInDatabase()
 		{
 			mDBFunctions.Connection = mDataset.Connection;

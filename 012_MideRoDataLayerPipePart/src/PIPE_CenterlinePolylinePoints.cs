@@ -186,7 +186,7 @@ public class PIPE_CenterlinePolylinePoints : BelviNor, IPIPE_CenterlinePolylineP
 		mDatalayerTriggers = new DataLayerTrigger[1];
 		// One trigger procedure runs for added, deleted and modified rows. It is keyed on
 		// PipePartGUID, so each change to a point is reported against its pipe part's revision.
-		DataLayerTrigger Trg = new DataLayerTrigger("dbo.PIPE_spPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType.PipeParts);
+		DataLayerTrigger Trg = new DataLayerTrigger("dbo.PIPE_spPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType.PipePart);
 		mDatalayerTriggers[0] = Trg;
 	}
 

@@ -191,10 +191,10 @@ namespace MideRo.DataLayer.PipePart{
 			mDatalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[2] {
 				new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.PIPE_spPartTrgUpdNoDirect", 
 					System.Data.DataRowState.Added | System.Data.DataRowState.Modified,
-					"PipePartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.Part),
+					"PipePartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.PipePart),
 				new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", 
 					System.Data.DataRowState.Added | System.Data.DataRowState.Modified, 
-					"PipePartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.Part)
+					"PipePartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.PipePart)
 			};
 
 			// Bulk updates go through this procedure instead of the per-row Update command; the
@@ -375,14 +375,14 @@ namespace MideRo.DataLayer.PipePart{
 		// Purpose:   Gets and sets a PipePartGUID column of type uniqueidentifier for the PIPE_PartAssemblyJoins dataset.
 		// Date:      6Dec2019 - 1:12 PM
 		//---------------------------------------------------------------------------------------------//
-		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(PIPE_PartBranchs), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Missing)]
-		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(PIPE_PartCaps), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Missing)]
-		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(PIPE_PartConnectors), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Missing)]
-		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(PIPE_PartCrosses), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Missing)]
-		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(PIPE_PartElbows), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Missing)]
-		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(PIPE_PartPipes), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Missing)]
-		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(PIPE_PartReducers), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Missing)]
-		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(PIPE_PartValves), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Missing)]
+		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(PIPE_PartBranchs), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
+		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(PIPE_PartCaps), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
+		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(PIPE_PartConnectors), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
+		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(PIPE_PartCrosses), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
+		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(PIPE_PartElbows), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
+		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(PIPE_PartPipes), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
+		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(PIPE_PartReducers), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
+		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(PIPE_PartValves), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
 		[MideRo.DataLayer.Gen.UserKeyAttribute()]
 		public virtual System.Guid PipePartGUID{
 			// PipePartGUID may point to any of the eight part tables in the attributes above;
@@ -408,7 +408,7 @@ namespace MideRo.DataLayer.PipePart{
 		// Purpose:   Gets and sets a AssemblyGUID column of type uniqueidentifier for the PIPE_PartAssemblyJoins dataset.
 		// Date:      6Dec2019 - 1:12 PM
 		//---------------------------------------------------------------------------------------------//
-		 [MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Gen.GEN_Assemblies), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Cascade)]
+		 [MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Gen.GEN_Assemblies), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
 		[MideRo.DataLayer.Gen.UserKeyAttribute()]
 		public virtual System.Guid AssemblyGUID{
 			// AssemblyGUID is the only key marked Cascade on import, so importing a join brings

@@ -271,9 +271,9 @@ namespace MideRo.DataLayer.PipePart
         /// </summary>
         public PIPE_PartBase()
         {
-            // Caps fills at ExtendedData, which is the deepest level whose columns
+            // Caps fills at Extended, which is the deepest level whose columns
             // (SizeDefinitionGUID and SpecGUID) this class maps.
-            mMaximumDataLevel = DataLevelEnum.ExtendedData;
+            mMaximumDataLevel = DataLevelEnum.Extended;
         }
         /// <summary>
         /// User-friendly description of this class' contents
@@ -317,11 +317,11 @@ namespace MideRo.DataLayer.PipePart
         /// </summary>
         public virtual MideRo.DataLayer.Gen.PIPE_PipeType rPipeTypeID
         {
+            get { return (MideRo.DataLayer.Gen.PIPE_PipeType)(byte)GetColumnValue(mcolPipeTypeID); }
             set
             {
-                // Setter only, with no getter. The enum is narrowed to byte before it is stored,
-                // so only values in the range 0 to 255 are stored unchanged; larger values are
-                // truncated by the cast.
+                // The enum is narrowed to byte before it is stored, so only values in the range
+                // 0 to 255 are stored unchanged; larger values are truncated by the cast.
                 SetColumnValue(mcolPipeTypeID, (byte)value);
             }
         }
@@ -1394,7 +1394,7 @@ namespace MideRo.DataLayer.PipePart
             string prmname;
             // Names are deduplicated into a table-valued parameter. Unlike the GUID fills, this
             // method always uses a TVP and has no CSV path or empty-input early return.
-            DataTable dt = strings.arr_to_distinct_tvp();
+            DataTable dt = Utilities.arr_to_distinct_tvp(strings);
             prmname = "Strings";
             Utilities.AddParameterStructuredVal(this.mDataAdapter.SelectCommand, prmname, dt);
             GC.KeepAlive(this);

@@ -1,5 +1,4 @@
 using DWG = MideRo.DataLayer.Dwg;
-using EQUIP = MideRo.DataLayer.Equip;
 using GEN = MideRo.DataLayer.Gen;
 using GEOM = MideRo.DataLayer.Geom;
 using NAM = MideRo.DataLayer.Nam;
@@ -229,7 +228,7 @@ namespace MideRo.DataLayer.PipePart {
         /// The join row is loaded on import when needed, so values can be imported without the join
         /// already being present.
         /// </summary>
-        [ForeignKey(typeof(PIPE_StockBranchTypeStringAttributePartJoins), ForeignKeyAttribute.ImportBehavior.LoadIfNeeded)]
+        [ForeignKey(typeof(PIPE_StockBranchTypeStringAttributePartJoins), ForeignKeyAttribute.ImportBehavior.Required)]
         public virtual Guid StockBranchTypeStringAttributePartJoinGUID {
             get {
                 return (Guid)GetColumnValue(mcolStockBranchTypeStringAttributePartJoinGUID);

@@ -5,7 +5,6 @@ namespace MideRo.DataLayer.PipePart
     using MideRo.DataLayer.SA;
     using MideRo.DataLayer.Geom;
     using MideRo.DataLayer.Dwg;
-    using MideRo.DataLayer.Equip;
     using MideRo.DataLayer.Struct;
     using MideRo.DataLayer.Nam;
     using System;
@@ -1010,7 +1009,7 @@ namespace MideRo.DataLayer.PipePart
         {
 
             mDatalayerTriggers = new DataLayerTrigger[1];
-            mDatalayerTriggers[0] = new DataLayerTrigger("dbo.PIPE_spPartTrgUpdNoDirect", DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType.Parts);
+            mDatalayerTriggers[0] = new DataLayerTrigger("dbo.PIPE_spPartTrgUpdNoDirect", DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType.PipePart);
             // Full is the highest data level, which allows the f-prefixed name columns to be
             // loaded.
             mMaximumDataLevel = DataLevelEnum.Full;
@@ -1289,7 +1288,7 @@ namespace MideRo.DataLayer.PipePart
         /// <summary>
         /// On import, a null from the imported data never replaces an existing SpoolGUID.
         /// </summary>
-        [ForeignKey(typeof(GEN_Spools),ForeignKeyAttribute.ImportBehavior.NeverOverwriteWithImportedNull,ForeignKeyAttribute.ForeignKeyType.Default)]
+        [ForeignKey(typeof(GEN_Spools),ForeignKeyAttribute.ImportBehavior.Required,ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid SpoolGUID
         {
             get
@@ -1691,7 +1690,7 @@ namespace MideRo.DataLayer.PipePart
         /// This is a self-reference to another branch part. On import, a null leaves the original
         /// value in place.
         /// </summary>
-        [ForeignKey(typeof(PIPE_PartBranchs),ForeignKeyAttribute.ImportBehavior.KeepOriginalValueOnOverwriteWithImportedNull,ForeignKeyAttribute.ForeignKeyType.Default)]
+        [ForeignKey(typeof(PIPE_PartBranchs),ForeignKeyAttribute.ImportBehavior.Required,ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid StandardAssemblyStandardPartGUID
         {
             get
@@ -1955,7 +1954,7 @@ namespace MideRo.DataLayer.PipePart
 
         public virtual int FillFromAssemblies(System.Guid[] pks, int size, GEN_AssemblyOptions AssemblyOptionID)
         {
-            return FillFromAssemblies(pks, GEN_AssemblyOptions.OnlyPartGUIDs);
+            return FillFromAssemblies(pks, AssemblyOptionID);
         }
 
 
@@ -2160,7 +2159,7 @@ namespace MideRo.DataLayer.PipePart
         #endregion
 
         #region eSizeDefinitionGUID
-        [ForeignKey(typeof(PIPE_SizeDefinitions),ForeignKeyAttribute.ForeignKeyType.ExtendedField)]
+        [ForeignKey(typeof(PIPE_SizeDefinitions),ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid eSizeDefinitionGUID
         {
             get
@@ -2803,7 +2802,7 @@ namespace MideRo.DataLayer.PipePart
         /// <summary>
         /// On import, a null never overwrites this value. It is flagged as an extended-field key.
         /// </summary>
-        [ForeignKey(typeof(PIPE_StockBranchCatalogJoins),ForeignKeyAttribute.ImportBehavior.NeverOverwriteWithImportedNull,ForeignKeyAttribute.ForeignKeyType.ExtendedField)]
+        [ForeignKey(typeof(PIPE_StockBranchCatalogJoins),ForeignKeyAttribute.ImportBehavior.Required,ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid StockBranchCatalogJoinGUID
         {
             get
@@ -2835,7 +2834,7 @@ namespace MideRo.DataLayer.PipePart
         /// This key marks work-share project ownership. Imports ignore its dependants. GetOrdinals
         /// keeps it read-only.
         /// </summary>
-        [ForeignKey(typeof(GEN_ProjectSplits),ForeignKeyAttribute.ImportBehavior.IgnoreDependants), WorkShareProjectOwnership]
+        [ForeignKey(typeof(GEN_ProjectSplits),ForeignKeyAttribute.ImportBehavior.Required), WorkShareProjectOwnership]
         public virtual Guid rProjectSplitGUID
         {
             get
@@ -3599,7 +3598,7 @@ namespace MideRo.DataLayer.PipePart
         /// <summary>
         /// The name manager is created lazily, once, and the same instance is reused afterwards.
         /// </summary>
-        public override void SetNameManager()
+        protected override void SetNameManager()
         {
             if (mNameManager == null)
                 mNameManager = new PIPEPartBranchNameManager(this);

@@ -1,7 +1,6 @@
 namespace MideRo.DataLayer.PipePart
 {
 using MideRo.DataLayer.Dwg;
-using MideRo.DataLayer.Equip;
 using MideRo.DataLayer.Gen;
 using MideRo.DataLayer.Geom;
 using MideRo.DataLayer.Nam;
@@ -25,7 +24,7 @@ using MideRo.DataLayer.SA;
 	[Guid("848E8C4F-B281-4B50-AEC4-56D291D24242")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComVisibleAttribute(true)]
-	public class PIPE_PartCaps : SCNameableDataSet, IPIPE_PartCaps
+	public class PIPE_PartCaps : SCNameableDataSet, IPIPE_PartCaps, IPipePart
 	{
 		private int mcolPartName;
 		private int mcolObjectHandleHi;
@@ -991,7 +990,7 @@ mSelectFromSystemsInNameCommandText = "PIPE_spPartCapGetAllFromSystemsInName";
 		public PIPE_PartCaps() 
 		{
 			mDatalayerTriggers = new DataLayerTrigger[1] {
-				new DataLayerTrigger("dbo.PIPE_spPartTrgUpdNoDirect", DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType.PIPE_Part)
+				new DataLayerTrigger("dbo.PIPE_spPartTrgUpdNoDirect", DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType.PipePart)
 			};
 			// Full is the highest level this class supports, so columns in the full group can be
 			// requested.
@@ -1326,7 +1325,7 @@ return this.FillFromStocks(pks);
 		/// Spool link. The reference import means importing a cap refers to the existing spool
 		/// rather than copying it.
 		/// </summary>
-		[ForeignKeyAttribute(typeof(GEN_Spools), ForeignKeyAttribute.ImportBehavior.Reference, ForeignKeyAttribute.ForeignKeyType.Link)]
+		[ForeignKeyAttribute(typeof(GEN_Spools), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid SpoolGUID
 		{
 			get
@@ -1783,7 +1782,7 @@ return this.FillFromSystemModelDrawings(pks);
 		/// What this part corresponds to for the standard assembly main standard hierarchy, that it is used in.  So you
 		/// can follow what to do with this part for assembly purposes.
 		/// </summary>
-		[ForeignKeyAttribute(typeof(PIPE_PartCaps), ForeignKeyAttribute.ImportBehavior.Copy ,ForeignKeyAttribute.ForeignKeyType.Link)]
+		[ForeignKeyAttribute(typeof(PIPE_PartCaps), ForeignKeyAttribute.ImportBehavior.Required ,ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid StandardAssemblyStandardPartGUID
 		{
 			get
@@ -2368,7 +2367,7 @@ return this.FillFromAssemblies(pks, AssemblyOptionID);
 		/// <summary>
 		/// GUID of the size definition of the part.
 		/// </summary>
-		[ForeignKeyAttribute(typeof(PIPE_SizeDefinitions), ForeignKeyAttribute.ForeignKeyType.None)]
+		[ForeignKeyAttribute(typeof(PIPE_SizeDefinitions), ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid eSizeDefinitionGUID
 		{
 			get
@@ -3190,7 +3189,7 @@ return this.FillFromAssemblies(pks, AssemblyOptionID);
 		/// Foreign key to specific Stock Catalog item upon which it is based, if it is derived from a catalog item. Used to
 		/// located the Swedge. Potentially Null to the extent that stock caps may not have to be related to catalog items.
 		/// </summary>
-		[ForeignKeyAttribute(typeof(PIPE_StockCapCatalogJoins), ForeignKeyAttribute.ImportBehavior.Reference, ForeignKeyAttribute.ForeignKeyType.None)]
+		[ForeignKeyAttribute(typeof(PIPE_StockCapCatalogJoins), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid StockCapCatalogJoinGUID
 		{
 			get
@@ -3223,7 +3222,7 @@ return this.FillFromAssemblies(pks, AssemblyOptionID);
 		/// Split GUID into project synchronizer table addtion groups.
 		/// </summary>
 		[WorkShareProjectOwnership()]
-		[ForeignKeyAttribute(typeof(GEN_ProjectSplits), ForeignKeyAttribute.ImportBehavior.Link)]
+		[ForeignKeyAttribute(typeof(GEN_ProjectSplits), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid rProjectSplitGUID
 		{
 			get
@@ -3630,7 +3629,7 @@ return this.FillFromAssemblies(pks, AssemblyOptionID);
 
 		#region Name table functions
 
-		public override void SetNameManager()
+		protected override void SetNameManager()
 		{
             // The name manager is created on first use and reused after that.
             if (mNameManager == null) mNameManager = new PIPEPartCapNameManager(this);

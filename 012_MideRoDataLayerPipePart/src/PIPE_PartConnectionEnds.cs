@@ -8,7 +8,6 @@ using MideRo.DataLayer.Gen;
 using MideRo.DataLayer.Geom;
 using MideRo.DataLayer.Nam;
 using MideRo.DataLayer.Pipe;
-using MideRo.DataLayer.Equip;
 using MideRo.DataLayer.Dwg;
 using MideRo.DataLayer.Struct;
 
@@ -288,9 +287,9 @@ namespace MideRo.DataLayer.PipePart
 			mDatalayerTriggers = new DataLayerTrigger[2] 
 			{
 				new DataLayerTrigger("dbo.PIPE_spPartTrgUpdNoDirect",DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, 
-				"PipePartGUID",GEN_RevisionSubType.PipeEngDiagLocation),
+				"PipePartGUID",GEN_RevisionSubType.PartConnectionEnds),
 				new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg",DataRowState.Added | DataRowState.Modified, 
-				"PipePartGUID",GEN_RevisionSubType.PipeEngDiagLocation),
+				"PipePartGUID",GEN_RevisionSubType.PartConnectionEnds),
 			};
 
 		}
@@ -360,23 +359,23 @@ namespace MideRo.DataLayer.PipePart
 		/// Foreign key to the stock end GUID
 		/// 
 		/// </remarks>
-        [ForeignKey(typeof(PIPE_StockElbows), ForeignKeyAttribute.ForeignKeyType.Reverse, Column = "rEnd1ConnectionEndGUID")]
-        [ForeignKey(typeof(PIPE_StockReducers), ForeignKeyAttribute.ForeignKeyType.Reverse, Column = "rEnd2ConnectionEndGUID")]
-        [ForeignKey(typeof(PIPE_StockBranchs), ForeignKeyAttribute.ForeignKeyType.Reverse, Column = "rEnd3ConnectionEndGUID")]
-        [ForeignKey(typeof(PIPE_StockBranchs), ForeignKeyAttribute.ForeignKeyType.Reverse, Column = "rEnd1ConnectionEndGUID")]
-        [ForeignKey(typeof(PIPE_StockCrosses), ForeignKeyAttribute.ForeignKeyType.Reverse, Column = "rEnd4ConnectionEndGUID")]
-        [ForeignKey(typeof(PIPE_StockCaps), ForeignKeyAttribute.ForeignKeyType.Reverse, Column = "rConnectionEndGUID")]
-        [ForeignKey(typeof(PIPE_StockElbows), ForeignKeyAttribute.ForeignKeyType.Reverse, Column = "rEnd2ConnectionEndGUID")]
-        [ForeignKey(typeof(PIPE_StockPipes), ForeignKeyAttribute.ForeignKeyType.Reverse, Column = "rEnd1ConnectionEndGUID")]
-        [ForeignKey(typeof(PIPE_StockPipes), ForeignKeyAttribute.ForeignKeyType.Reverse, Column = "rEnd2ConnectionEndGUID")]
-        [ForeignKey(typeof(PIPE_StockReducers), ForeignKeyAttribute.ForeignKeyType.Reverse, Column = "rEnd1ConnectionEndGUID")]
-        [ForeignKey(typeof(PIPE_StockConnectors), ForeignKeyAttribute.ForeignKeyType.Reverse, Column = "rEnd2ConnectionEndGUID")]
-        [ForeignKey(typeof(PIPE_StockValveConnectionEnds), ForeignKeyAttribute.ForeignKeyType.Reverse)]
-        [ForeignKey(typeof(PIPE_StockConnectors), ForeignKeyAttribute.ForeignKeyType.Reverse, Column = "rEnd1ConnectionEndGUID")]
-        [ForeignKey(typeof(PIPE_StockBranchs), ForeignKeyAttribute.ForeignKeyType.Reverse, Column = "rEnd2ConnectionEndGUID")]
-        [ForeignKey(typeof(PIPE_StockCrosses), ForeignKeyAttribute.ForeignKeyType.Reverse, Column = "rEnd3ConnectionEndGUID")]
-        [ForeignKey(typeof(PIPE_StockCrosses), ForeignKeyAttribute.ForeignKeyType.Reverse, Column = "rEnd1ConnectionEndGUID")]
-        [ForeignKey(typeof(PIPE_StockCrosses), ForeignKeyAttribute.ForeignKeyType.Reverse, Column = "rEnd2ConnectionEndGUID")]
+        [ForeignKey(typeof(PIPE_StockElbows), ForeignKeyAttribute.ForeignKeyType.Internal, Column = "rEnd1ConnectionEndGUID")]
+        [ForeignKey(typeof(PIPE_StockReducers), ForeignKeyAttribute.ForeignKeyType.Internal, Column = "rEnd2ConnectionEndGUID")]
+        [ForeignKey(typeof(PIPE_StockBranchs), ForeignKeyAttribute.ForeignKeyType.Internal, Column = "rEnd3ConnectionEndGUID")]
+        [ForeignKey(typeof(PIPE_StockBranchs), ForeignKeyAttribute.ForeignKeyType.Internal, Column = "rEnd1ConnectionEndGUID")]
+        [ForeignKey(typeof(PIPE_StockCrosses), ForeignKeyAttribute.ForeignKeyType.Internal, Column = "rEnd4ConnectionEndGUID")]
+        [ForeignKey(typeof(PIPE_StockCaps), ForeignKeyAttribute.ForeignKeyType.Internal, Column = "rConnectionEndGUID")]
+        [ForeignKey(typeof(PIPE_StockElbows), ForeignKeyAttribute.ForeignKeyType.Internal, Column = "rEnd2ConnectionEndGUID")]
+        [ForeignKey(typeof(PIPE_StockPipes), ForeignKeyAttribute.ForeignKeyType.Internal, Column = "rEnd1ConnectionEndGUID")]
+        [ForeignKey(typeof(PIPE_StockPipes), ForeignKeyAttribute.ForeignKeyType.Internal, Column = "rEnd2ConnectionEndGUID")]
+        [ForeignKey(typeof(PIPE_StockReducers), ForeignKeyAttribute.ForeignKeyType.Internal, Column = "rEnd1ConnectionEndGUID")]
+        [ForeignKey(typeof(PIPE_StockConnectors), ForeignKeyAttribute.ForeignKeyType.Internal, Column = "rEnd2ConnectionEndGUID")]
+        [ForeignKey(typeof(PIPE_StockValveConnectionEnds), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKey(typeof(PIPE_StockConnectors), ForeignKeyAttribute.ForeignKeyType.Internal, Column = "rEnd1ConnectionEndGUID")]
+        [ForeignKey(typeof(PIPE_StockBranchs), ForeignKeyAttribute.ForeignKeyType.Internal, Column = "rEnd2ConnectionEndGUID")]
+        [ForeignKey(typeof(PIPE_StockCrosses), ForeignKeyAttribute.ForeignKeyType.Internal, Column = "rEnd3ConnectionEndGUID")]
+        [ForeignKey(typeof(PIPE_StockCrosses), ForeignKeyAttribute.ForeignKeyType.Internal, Column = "rEnd1ConnectionEndGUID")]
+        [ForeignKey(typeof(PIPE_StockCrosses), ForeignKeyAttribute.ForeignKeyType.Internal, Column = "rEnd2ConnectionEndGUID")]
 		public virtual System.Guid StockConnectionEndGUID 
 		{
 			get 
@@ -590,7 +589,7 @@ namespace MideRo.DataLayer.PipePart
 
                 // An empty key table is only skipped once a previous fill has reached this data
                 // level; at a lower level the empty call still goes to the server.
-                if( ( this.mMaxPrevFill >= this.DataLevel) && 
+                if( ( this.mMaxPrevFill >= (int)this.DataLevel) && 
                     (dtPreserveForException.Rows.Count == 0 ))
                 {
                     // Looks like fill parameters are going to be zero and
@@ -611,7 +610,7 @@ namespace MideRo.DataLayer.PipePart
                 // an empty key table.
                 delimList = MideRo.DataLayer.Gen.Utilities.arr_to_csv(pks);
 
-                if( ( this.mMaxPrevFill >= this.DataLevel) && 
+                if( ( this.mMaxPrevFill >= (int)this.DataLevel) && 
                     (delimList.Length == 0 ))
                 {
                     // Looks like fill parameters are going to be zero and
@@ -677,7 +676,7 @@ namespace MideRo.DataLayer.PipePart
             {
                 dtPreserveForException = MideRo.DataLayer.Gen.Utilities.arr_to_distinct_tvp(pks);
 
-                if( ( this.mMaxPrevFill >= this.DataLevel) && 
+                if( ( this.mMaxPrevFill >= (int)this.DataLevel) && 
                     (dtPreserveForException.Rows.Count == 0 ))
                 {
                     // Looks like fill parameters are going to be zero and
@@ -695,7 +694,7 @@ namespace MideRo.DataLayer.PipePart
             {
                 delimList = MideRo.DataLayer.Gen.Utilities.arr_to_csv(pks);
 
-                if( ( this.mMaxPrevFill >= this.DataLevel) && 
+                if( ( this.mMaxPrevFill >= (int)this.DataLevel) && 
                     (delimList.Length == 0 ))
                 {
                     // Looks like fill parameters are going to be zero and
@@ -757,7 +756,7 @@ namespace MideRo.DataLayer.PipePart
             {
                 dtPreserveForException = MideRo.DataLayer.Gen.Utilities.arr_to_distinct_tvp(pks);
 
-                if( ( this.mMaxPrevFill >= this.DataLevel) && 
+                if( ( this.mMaxPrevFill >= (int)this.DataLevel) && 
                     (dtPreserveForException.Rows.Count == 0 ))
                 {
                     // Looks like fill parameters are going to be zero and
@@ -775,7 +774,7 @@ namespace MideRo.DataLayer.PipePart
             {
                 delimList = MideRo.DataLayer.Gen.Utilities.arr_to_csv(pks);
 
-                if( ( this.mMaxPrevFill >= this.DataLevel) && 
+                if( ( this.mMaxPrevFill >= (int)this.DataLevel) && 
                     (delimList.Length == 0 ))
                 {
                     // Looks like fill parameters are going to be zero and

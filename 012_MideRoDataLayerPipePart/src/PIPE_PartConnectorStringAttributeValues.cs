@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using MideRo.DataLayer.Gen;
-using MideRo.DataLayer.Equip;
 using MideRo.DataLayer.Geom;
 using MideRo.DataLayer.Pipe;
 using MideRo.DataLayer.Struct;
@@ -225,8 +224,8 @@ namespace MideRo.DataLayer.PipePart
             mMaximumDataLevel = DataLevelEnum.Extended;
             DataLayerTrigger[] arr = new DataLayerTrigger[1];
             // Any added, deleted or changed row fires the part update procedure for its
-            // PipePartGUID, so the owning pipe part is marked as revised in the PIPE subtype.
-            DataLayerTrigger trigbPipePart = new DataLayerTrigger("dbo.PIPE_spPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType.PIPE);
+            // PipePartGUID, so the owning pipe part is marked as revised in the PipePart subtype.
+            DataLayerTrigger trigbPipePart = new DataLayerTrigger("dbo.PIPE_spPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType.PipePart);
             arr[0] = trigbPipePart;
             mDatalayerTriggers = arr;
         }
@@ -267,7 +266,7 @@ namespace MideRo.DataLayer.PipePart
         /// Import treats the join row as authoritative; the part link below uses the default
         /// behaviour.
         /// </summary>
-        [ForeignKey(typeof(PIPE_StockConnectorTypeStringAttributePartJoins), ForeignKeyAttribute.ImportBehavior.Authoritative)]
+        [ForeignKey(typeof(PIPE_StockConnectorTypeStringAttributePartJoins), ForeignKeyAttribute.ImportBehavior.Required)]
         public virtual System.Guid StockConnectorTypeStringAttributePartJoinGUID
         {
             get

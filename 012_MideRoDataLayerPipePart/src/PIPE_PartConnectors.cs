@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.SqlClient;
 
 using MideRo.DataLayer.Gen;
-using MideRo.DataLayer.Equip;
 using MideRo.DataLayer.Pipe;
 using MideRo.DataLayer.Geom;
 using MideRo.DataLayer.Dwg;
@@ -430,168 +429,168 @@ namespace MideRo.DataLayer.PipePart
 				mReadOnlyColumnOrdinals.Add(mcolProjectSplitGUID);
 
 			// From here the columns come from related stock, spec and assembly items. They are
-			// required only when DataLevel is eExtended or higher, so a basic-level fill may leave
+			// required only when DataLevel is Extended or higher, so a basic-level fill may leave
 			// them out.
 			mcolUnitGUID = mDataSet.Tables[0].Columns.IndexOf("UnitGUID");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolUnitGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolUnitGUID == -1)
 				throw(new Exception("Column UnitGUID not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolUnitGUID))
 				mExtendedColumnOrdinals.Add(mcolUnitGUID);
 
 			mcolSpecGUID = mDataSet.Tables[0].Columns.IndexOf("SpecGUID");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolSpecGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolSpecGUID == -1)
 				throw(new Exception("Column SpecGUID not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolSpecGUID))
 				mExtendedColumnOrdinals.Add(mcolSpecGUID);
 
 			mcolSizeDefinitionGUID = mDataSet.Tables[0].Columns.IndexOf("SizeDefinitionGUID");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolSizeDefinitionGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolSizeDefinitionGUID == -1)
 				throw(new Exception("Column SizeDefinitionGUID not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolSizeDefinitionGUID))
 				mExtendedColumnOrdinals.Add(mcolSizeDefinitionGUID);
 
 			mcolMaterialGradeGUID = mDataSet.Tables[0].Columns.IndexOf("MaterialGradeGUID");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolMaterialGradeGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolMaterialGradeGUID == -1)
 				throw(new Exception("Column MaterialGradeGUID not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolMaterialGradeGUID))
 				mExtendedColumnOrdinals.Add(mcolMaterialGradeGUID);
 
 			mcolManufacturerGUID = mDataSet.Tables[0].Columns.IndexOf("ManufacturerGUID");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolManufacturerGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolManufacturerGUID == -1)
 				throw(new Exception("Column ManufacturerGUID not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolManufacturerGUID))
 				mExtendedColumnOrdinals.Add(mcolManufacturerGUID);
 
 			mcolStockConnectorGUID = mDataSet.Tables[0].Columns.IndexOf("StockConnectorGUID");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolStockConnectorGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolStockConnectorGUID == -1)
 				throw(new Exception("Column StockConnectorGUID not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolStockConnectorGUID))
 				mExtendedColumnOrdinals.Add(mcolStockConnectorGUID);
 
 			mcolStockWeight_g = mDataSet.Tables[0].Columns.IndexOf("StockWeight_g");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolStockWeight_g == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolStockWeight_g == -1)
 				throw(new Exception("Column StockWeight_g not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolStockWeight_g))
 				mExtendedColumnOrdinals.Add(mcolStockWeight_g);
 
 			mcolStockName = mDataSet.Tables[0].Columns.IndexOf("StockName");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolStockName == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolStockName == -1)
 				throw(new Exception("Column StockName not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolStockName))
 				mExtendedColumnOrdinals.Add(mcolStockName);
 
 			mcolStockDescription = mDataSet.Tables[0].Columns.IndexOf("StockDescription");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolStockDescription == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolStockDescription == -1)
 				throw(new Exception("Column StockDescription not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolStockDescription))
 				mExtendedColumnOrdinals.Add(mcolStockDescription);
 
 			mcolAdditionalThickness_mm = mDataSet.Tables[0].Columns.IndexOf("AdditionalThickness_mm");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolAdditionalThickness_mm == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolAdditionalThickness_mm == -1)
 				throw(new Exception("Column AdditionalThickness_mm not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolAdditionalThickness_mm))
 				mExtendedColumnOrdinals.Add(mcolAdditionalThickness_mm);
 
 			mcolWaterWeight_g = mDataSet.Tables[0].Columns.IndexOf("WaterWeight_g");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolWaterWeight_g == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolWaterWeight_g == -1)
 				throw(new Exception("Column WaterWeight_g not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolWaterWeight_g))
 				mExtendedColumnOrdinals.Add(mcolWaterWeight_g);
 
 			mcolStockLength_mm = mDataSet.Tables[0].Columns.IndexOf("StockLength_mm");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolStockLength_mm == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolStockLength_mm == -1)
 				throw(new Exception("Column StockLength_mm not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolStockLength_mm))
 				mExtendedColumnOrdinals.Add(mcolStockLength_mm);
 
 			mcolStockEnd1ConnectionEndGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd1ConnectionEndGUID");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolStockEnd1ConnectionEndGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolStockEnd1ConnectionEndGUID == -1)
 				throw(new Exception("Column StockEnd1ConnectionEndGUID not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolStockEnd1ConnectionEndGUID))
 				mExtendedColumnOrdinals.Add(mcolStockEnd1ConnectionEndGUID);
 
 			mcolStockEnd1EndTreatmentGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd1EndTreatmentGUID");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolStockEnd1EndTreatmentGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolStockEnd1EndTreatmentGUID == -1)
 				throw(new Exception("Column StockEnd1EndTreatmentGUID not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolStockEnd1EndTreatmentGUID))
 				mExtendedColumnOrdinals.Add(mcolStockEnd1EndTreatmentGUID);
 
 			mcolStockEnd2ConnectionEndGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd2ConnectionEndGUID");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolStockEnd2ConnectionEndGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolStockEnd2ConnectionEndGUID == -1)
 				throw(new Exception("Column StockEnd2ConnectionEndGUID not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolStockEnd2ConnectionEndGUID))
 				mExtendedColumnOrdinals.Add(mcolStockEnd2ConnectionEndGUID);
 
 			mcolStockEnd2EndTreatmentGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd2EndTreatmentGUID");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolStockEnd2EndTreatmentGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolStockEnd2EndTreatmentGUID == -1)
 				throw(new Exception("Column StockEnd2EndTreatmentGUID not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolStockEnd2EndTreatmentGUID))
 				mExtendedColumnOrdinals.Add(mcolStockEnd2EndTreatmentGUID);
 
 			mcolStockEnd1SizeDefinitionGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd1SizeDefinitionGUID");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolStockEnd1SizeDefinitionGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolStockEnd1SizeDefinitionGUID == -1)
 				throw(new Exception("Column StockEnd1SizeDefinitionGUID not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolStockEnd1SizeDefinitionGUID))
 				mExtendedColumnOrdinals.Add(mcolStockEnd1SizeDefinitionGUID);
 
 			mcolStockEnd2SizeDefinitionGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd2SizeDefinitionGUID");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolStockEnd2SizeDefinitionGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolStockEnd2SizeDefinitionGUID == -1)
 				throw(new Exception("Column StockEnd2SizeDefinitionGUID not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolStockEnd2SizeDefinitionGUID))
 				mExtendedColumnOrdinals.Add(mcolStockEnd2SizeDefinitionGUID);
 
 			mcolStockEnd1OuterDiameter_mm = mDataSet.Tables[0].Columns.IndexOf("StockEnd1OuterDiameter_mm");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolStockEnd1OuterDiameter_mm == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolStockEnd1OuterDiameter_mm == -1)
 				throw(new Exception("Column StockEnd1OuterDiameter_mm not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolStockEnd1OuterDiameter_mm))
 				mExtendedColumnOrdinals.Add(mcolStockEnd1OuterDiameter_mm);
 
 			mcolStockEnd2OuterDiameter_mm = mDataSet.Tables[0].Columns.IndexOf("StockEnd2OuterDiameter_mm");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolStockEnd2OuterDiameter_mm == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolStockEnd2OuterDiameter_mm == -1)
 				throw(new Exception("Column StockEnd2OuterDiameter_mm not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolStockEnd2OuterDiameter_mm))
 				mExtendedColumnOrdinals.Add(mcolStockEnd2OuterDiameter_mm);
 
 			mcolPrimaryAssemblyGUID = mDataSet.Tables[0].Columns.IndexOf("PrimaryAssemblyGUID");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolPrimaryAssemblyGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolPrimaryAssemblyGUID == -1)
 				throw(new Exception("Column PrimaryAssemblyGUID not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolPrimaryAssemblyGUID))
 				mExtendedColumnOrdinals.Add(mcolPrimaryAssemblyGUID);
 
 			mcolStockTypeGUID = mDataSet.Tables[0].Columns.IndexOf("StockTypeGUID");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolStockTypeGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolStockTypeGUID == -1)
 				throw(new Exception("Column StockTypeGUID not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolStockTypeGUID))
 				mExtendedColumnOrdinals.Add(mcolStockTypeGUID);
 
 			mcolStandardAssemblyStandardGUID = mDataSet.Tables[0].Columns.IndexOf("StandardAssemblyStandardGUID");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolStandardAssemblyStandardGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolStandardAssemblyStandardGUID == -1)
 				throw(new Exception("Column StandardAssemblyStandardGUID not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolStandardAssemblyStandardGUID))
 				mExtendedColumnOrdinals.Add(mcolStandardAssemblyStandardGUID);
 
 			mcolModelDrawingFileName = mDataSet.Tables[0].Columns.IndexOf("ModelDrawingFileName");
-			if (DataLevel >= DataLevelEnum.eExtended && mcolModelDrawingFileName == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolModelDrawingFileName == -1)
 				throw(new Exception("Column ModelDrawingFileName not being returned to dataset " + this.GetType().Name));
 			else if(!mExtendedColumnOrdinals.Contains(mcolModelDrawingFileName))
 				mExtendedColumnOrdinals.Add(mcolModelDrawingFileName);
 
 			// Name columns belong to the full level and are required only when DataLevel is at
-			// least eFull, the class maximum set in the constructor.
+			// least Full, the class maximum set in the constructor.
 			mcolSpecName = mDataSet.Tables[0].Columns.IndexOf("SpecName");
-			if (DataLevel >= DataLevelEnum.eFull && mcolSpecName == -1)
+			if (DataLevel >= DataLevelEnum.Full && mcolSpecName == -1)
 				throw(new Exception("Column SpecName not being returned to dataset " + this.GetType().Name));
 			else if(!mFullColumnOrdinals.Contains(mcolSpecName))
 				mFullColumnOrdinals.Add(mcolSpecName);
 
 			mcolMaterialName = mDataSet.Tables[0].Columns.IndexOf("MaterialName");
-			if (DataLevel >= DataLevelEnum.eFull && mcolMaterialName == -1)
+			if (DataLevel >= DataLevelEnum.Full && mcolMaterialName == -1)
 				throw(new Exception("Column MaterialName not being returned to dataset " + this.GetType().Name));
 			else if(!mFullColumnOrdinals.Contains(mcolMaterialName))
 				mFullColumnOrdinals.Add(mcolMaterialName);
 
 			mcolManufacturerName = mDataSet.Tables[0].Columns.IndexOf("ManufacturerName");
-			if (DataLevel >= DataLevelEnum.eFull && mcolManufacturerName == -1)
+			if (DataLevel >= DataLevelEnum.Full && mcolManufacturerName == -1)
 				throw(new Exception("Column ManufacturerName not being returned to dataset " + this.GetType().Name));
 			else if(!mFullColumnOrdinals.Contains(mcolManufacturerName))
 				mFullColumnOrdinals.Add(mcolManufacturerName);
@@ -688,13 +687,13 @@ return s;
     	
     	lTriggers = new DataLayerTrigger[1];
     
-      DataLayerTrigger lTriggerTmp = new DataLayerTrigger("dbo.PIPE_spPartTrgUpdNoDirect", DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType.eNoDirectEditUpdate);
+      DataLayerTrigger lTriggerTmp = new DataLayerTrigger("dbo.PIPE_spPartTrgUpdNoDirect", DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType.PipePart);
 	    lTriggers[0] = lTriggerTmp;
 
 	    mDatalayerTriggers = lTriggers;
-	    // eFull is the highest level this class will fill to. It is the level that brings in the
+	    // Full is the highest level this class will fill to. It is the level that brings in the
 	    // spec, material and manufacturer name columns.
-	    mMaximumDataLevel = DataLevelEnum.eFull;
+	    mMaximumDataLevel = DataLevelEnum.Full;
 	    // Marks rows as carrying an object version, which ties in with the RowVersion parameters
 	    // used for concurrency checks.
 	    mHasObjectVersion = true;
@@ -921,7 +920,7 @@ return s;
 		public virtual System.Guid ePrimaryAssemblyGUID
 		{
 			// Extended column filled from the assembly join. Reading it when the fill was below
-			// eExtended uses an ordinal of -1.
+			// Extended uses an ordinal of -1.
 			get { return((System.Guid)this.GetColumnValue(mcolPrimaryAssemblyGUID)); }
 			set { this.SetColumnValue(mcolPrimaryAssemblyGUID, value); }
 		}
@@ -1050,7 +1049,7 @@ return s;
 		///Allow nulls: False
 		///Default: 
 		///</return>
-		[ForeignKey(typeof(GEN_Spools), ForeignKeyAttribute.ImportBehavior.eImport, ForeignKeyAttribute.ForeignKeyType.eSoft)]
+		[ForeignKey(typeof(GEN_Spools), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual Guid SpoolGUID
 		{
 			get { return((Guid)this.GetColumnValue(mcolSpoolGUID)); }
@@ -1579,7 +1578,7 @@ return s;
 		///Allow nulls: False
 		///Default: 
 		///</return>
-		[ForeignKey(typeof(PIPE_PartConnectors), ForeignKeyAttribute.ImportBehavior.eIgnore, ForeignKeyAttribute.ForeignKeyType.eSoft)]
+		[ForeignKey(typeof(PIPE_PartConnectors), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual Guid StandardAssemblyStandardPartGUID
 		{
 			get { return((Guid)this.GetColumnValue(mcolStandardAssemblyStandardPartGUID)); }
@@ -2105,11 +2104,18 @@ return s;
 				// factor throws rather than returning 0 for every row.
 				if ((Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2)) == 0)
 					throw(new Exception("_mm2 Conversion factor not set."));
-				// Read-only in user units; there is no setter, so the stored mm² value is changed
-				// only by writing the row through other means.
 				double lValue = (double)this.GetColumnValue(mcolSurfaceArea_mm2) * Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2);
 				GC.KeepAlive(this);
 				return(lValue);
+			}
+			set
+			{
+				if (Double.IsNaN(value) || Double.IsInfinity(value))
+					throw(new Exception("Value passed into column is NaN!"));
+				if ((Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2)) == 0)
+					throw(new Exception("_mm2 Conversion factor not set."));
+				// Stored in mm²: the value is divided by the squared length factor.
+				this.SetColumnValue(mcolSurfaceArea_mm2, value / Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2));
 			}
 
 		}
@@ -2204,7 +2210,7 @@ return s;
 		///Allow nulls: True
 		///Default: 
 		///</return>
-		[ForeignKey(typeof(PIPE_SizeDefinitions), ForeignKeyAttribute.ForeignKeyType.eNullable)]
+		[ForeignKey(typeof(PIPE_SizeDefinitions), ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual Guid eSizeDefinitionGUID
 		{
 			get { return((Guid)this.GetColumnValue(mcolSizeDefinitionGUID)); }
@@ -3185,7 +3191,7 @@ return s;
 		///Allow nulls: False
 		///Default: 
 		///</return>
-		[ForeignKey(typeof(PIPE_StockConnectorCatalogJoins), ForeignKeyAttribute.ImportBehavior.eImport, ForeignKeyAttribute.ForeignKeyType.eNullable)]
+		[ForeignKey(typeof(PIPE_StockConnectorCatalogJoins), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual Guid StockConnectorCatalogJoinGUID
 		{
 			get { return((Guid)this.GetColumnValue(mcolStockConnectorCatalogJoinGUID)); }
@@ -3217,7 +3223,7 @@ return s;
 		///Allow nulls: True
 		///Default: 
 		///</return>
-		[ForeignKey(typeof(GEN_ProjectSplits), ForeignKeyAttribute.ImportBehavior.eClear)]
+		[ForeignKey(typeof(GEN_ProjectSplits), ForeignKeyAttribute.ImportBehavior.Required)]
 		[WorkShareProjectOwnership]
 		public virtual Guid rProjectSplitGUID
 		{
@@ -3757,7 +3763,7 @@ return s;
 			}
 		}
 
-		public override void SetNameManager()
+		protected override void SetNameManager()
 		{
 			// The name manager is created once on first need and then reused, so naming state
 			// carries over between calls.

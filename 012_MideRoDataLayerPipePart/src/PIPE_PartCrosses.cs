@@ -327,131 +327,131 @@ namespace MideRo.DataLayer.PipePart
             mcolUnitGUID = mDataSet.Tables[0].Columns.IndexOf("UnitGUID");
             // Columns from here on come from joined stock and catalog data and are only returned
             // at the extended level and above.
-            if (DataLevel >= 1 && mcolUnitGUID == -1) throw new System.Exception("Column UnitGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolUnitGUID == -1) throw new System.Exception("Column UnitGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolUnitGUID)) mExtendedColumnOrdinals.Add(mcolUnitGUID);
             mcolSpecGUID = mDataSet.Tables[0].Columns.IndexOf("SpecGUID");
-            if (DataLevel >= 1 && mcolSpecGUID == -1) throw new System.Exception("Column SpecGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolSpecGUID == -1) throw new System.Exception("Column SpecGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolSpecGUID)) mExtendedColumnOrdinals.Add(mcolSpecGUID);
             mcolSizeDefinitionGUID = mDataSet.Tables[0].Columns.IndexOf("SizeDefinitionGUID");
-            if (DataLevel >= 1 && mcolSizeDefinitionGUID == -1) throw new System.Exception("Column SizeDefinitionGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolSizeDefinitionGUID == -1) throw new System.Exception("Column SizeDefinitionGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolSizeDefinitionGUID)) mExtendedColumnOrdinals.Add(mcolSizeDefinitionGUID);
             mcolMaterialGradeGUID = mDataSet.Tables[0].Columns.IndexOf("MaterialGradeGUID");
-            if (DataLevel >= 1 && mcolMaterialGradeGUID == -1) throw new System.Exception("Column MaterialGradeGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolMaterialGradeGUID == -1) throw new System.Exception("Column MaterialGradeGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolMaterialGradeGUID)) mExtendedColumnOrdinals.Add(mcolMaterialGradeGUID);
             mcolManufacturerGUID = mDataSet.Tables[0].Columns.IndexOf("ManufacturerGUID");
-            if (DataLevel >= 1 && mcolManufacturerGUID == -1) throw new System.Exception("Column ManufacturerGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolManufacturerGUID == -1) throw new System.Exception("Column ManufacturerGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolManufacturerGUID)) mExtendedColumnOrdinals.Add(mcolManufacturerGUID);
             mcolStockCrossGUID = mDataSet.Tables[0].Columns.IndexOf("StockCrossGUID");
-            if (DataLevel >= 1 && mcolStockCrossGUID == -1) throw new System.Exception("Column StockCrossGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockCrossGUID == -1) throw new System.Exception("Column StockCrossGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockCrossGUID)) mExtendedColumnOrdinals.Add(mcolStockCrossGUID);
             mcolStockWeight_g = mDataSet.Tables[0].Columns.IndexOf("StockWeight_g");
-            if (DataLevel >= 1 && mcolStockWeight_g == -1) throw new System.Exception("Column StockWeight_g not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockWeight_g == -1) throw new System.Exception("Column StockWeight_g not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockWeight_g)) mExtendedColumnOrdinals.Add(mcolStockWeight_g);
             mcolStockName = mDataSet.Tables[0].Columns.IndexOf("StockName");
-            if (DataLevel >= 1 && mcolStockName == -1) throw new System.Exception("Column StockName not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockName == -1) throw new System.Exception("Column StockName not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockName)) mExtendedColumnOrdinals.Add(mcolStockName);
             mcolStockDescription = mDataSet.Tables[0].Columns.IndexOf("StockDescription");
-            if (DataLevel >= 1 && mcolStockDescription == -1) throw new System.Exception("Column StockDescription not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockDescription == -1) throw new System.Exception("Column StockDescription not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockDescription)) mExtendedColumnOrdinals.Add(mcolStockDescription);
             mcolAdditionalThickness_mm = mDataSet.Tables[0].Columns.IndexOf("AdditionalThickness_mm");
-            if (DataLevel >= 1 && mcolAdditionalThickness_mm == -1) throw new System.Exception("Column AdditionalThickness_mm not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolAdditionalThickness_mm == -1) throw new System.Exception("Column AdditionalThickness_mm not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolAdditionalThickness_mm)) mExtendedColumnOrdinals.Add(mcolAdditionalThickness_mm);
             mcolWaterWeight_g = mDataSet.Tables[0].Columns.IndexOf("WaterWeight_g");
-            if (DataLevel >= 1 && mcolWaterWeight_g == -1) throw new System.Exception("Column WaterWeight_g not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolWaterWeight_g == -1) throw new System.Exception("Column WaterWeight_g not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolWaterWeight_g)) mExtendedColumnOrdinals.Add(mcolWaterWeight_g);
             mcolEnd1Length_mm = mDataSet.Tables[0].Columns.IndexOf("End1Length_mm");
-            if (DataLevel >= 1 && mcolEnd1Length_mm == -1) throw new System.Exception("Column End1Length_mm not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolEnd1Length_mm == -1) throw new System.Exception("Column End1Length_mm not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolEnd1Length_mm)) mExtendedColumnOrdinals.Add(mcolEnd1Length_mm);
             mcolEnd2Length_mm = mDataSet.Tables[0].Columns.IndexOf("End2Length_mm");
-            if (DataLevel >= 1 && mcolEnd2Length_mm == -1) throw new System.Exception("Column End2Length_mm not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolEnd2Length_mm == -1) throw new System.Exception("Column End2Length_mm not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolEnd2Length_mm)) mExtendedColumnOrdinals.Add(mcolEnd2Length_mm);
             mcolEnd3Length_mm = mDataSet.Tables[0].Columns.IndexOf("End3Length_mm");
-            if (DataLevel >= 1 && mcolEnd3Length_mm == -1) throw new System.Exception("Column End3Length_mm not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolEnd3Length_mm == -1) throw new System.Exception("Column End3Length_mm not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolEnd3Length_mm)) mExtendedColumnOrdinals.Add(mcolEnd3Length_mm);
             mcolEnd4Length_mm = mDataSet.Tables[0].Columns.IndexOf("End4Length_mm");
-            if (DataLevel >= 1 && mcolEnd4Length_mm == -1) throw new System.Exception("Column End4Length_mm not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolEnd4Length_mm == -1) throw new System.Exception("Column End4Length_mm not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolEnd4Length_mm)) mExtendedColumnOrdinals.Add(mcolEnd4Length_mm);
             mcolEnd1IsTrimmable = mDataSet.Tables[0].Columns.IndexOf("End1IsTrimmable");
-            if (DataLevel >= 1 && mcolEnd1IsTrimmable == -1) throw new System.Exception("Column End1IsTrimmable not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolEnd1IsTrimmable == -1) throw new System.Exception("Column End1IsTrimmable not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolEnd1IsTrimmable)) mExtendedColumnOrdinals.Add(mcolEnd1IsTrimmable);
             mcolEnd2IsTrimmable = mDataSet.Tables[0].Columns.IndexOf("End2IsTrimmable");
-            if (DataLevel >= 1 && mcolEnd2IsTrimmable == -1) throw new System.Exception("Column End2IsTrimmable not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolEnd2IsTrimmable == -1) throw new System.Exception("Column End2IsTrimmable not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolEnd2IsTrimmable)) mExtendedColumnOrdinals.Add(mcolEnd2IsTrimmable);
             mcolEnd3IsTrimmable = mDataSet.Tables[0].Columns.IndexOf("End3IsTrimmable");
-            if (DataLevel >= 1 && mcolEnd3IsTrimmable == -1) throw new System.Exception("Column End3IsTrimmable not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolEnd3IsTrimmable == -1) throw new System.Exception("Column End3IsTrimmable not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolEnd3IsTrimmable)) mExtendedColumnOrdinals.Add(mcolEnd3IsTrimmable);
             mcolEnd4IsTrimmable = mDataSet.Tables[0].Columns.IndexOf("End4IsTrimmable");
-            if (DataLevel >= 1 && mcolEnd4IsTrimmable == -1) throw new System.Exception("Column End4IsTrimmable not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolEnd4IsTrimmable == -1) throw new System.Exception("Column End4IsTrimmable not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolEnd4IsTrimmable)) mExtendedColumnOrdinals.Add(mcolEnd4IsTrimmable);
             mcolStockEnd1ConnectionEndGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd1ConnectionEndGUID");
-            if (DataLevel >= 1 && mcolStockEnd1ConnectionEndGUID == -1) throw new System.Exception("Column StockEnd1ConnectionEndGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockEnd1ConnectionEndGUID == -1) throw new System.Exception("Column StockEnd1ConnectionEndGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockEnd1ConnectionEndGUID)) mExtendedColumnOrdinals.Add(mcolStockEnd1ConnectionEndGUID);
             mcolStockEnd1EndTreatmentGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd1EndTreatmentGUID");
-            if (DataLevel >= 1 && mcolStockEnd1EndTreatmentGUID == -1) throw new System.Exception("Column StockEnd1EndTreatmentGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockEnd1EndTreatmentGUID == -1) throw new System.Exception("Column StockEnd1EndTreatmentGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockEnd1EndTreatmentGUID)) mExtendedColumnOrdinals.Add(mcolStockEnd1EndTreatmentGUID);
             mcolStockEnd2ConnectionEndGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd2ConnectionEndGUID");
-            if (DataLevel >= 1 && mcolStockEnd2ConnectionEndGUID == -1) throw new System.Exception("Column StockEnd2ConnectionEndGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockEnd2ConnectionEndGUID == -1) throw new System.Exception("Column StockEnd2ConnectionEndGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockEnd2ConnectionEndGUID)) mExtendedColumnOrdinals.Add(mcolStockEnd2ConnectionEndGUID);
             mcolStockEnd2EndTreatmentGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd2EndTreatmentGUID");
-            if (DataLevel >= 1 && mcolStockEnd2EndTreatmentGUID == -1) throw new System.Exception("Column StockEnd2EndTreatmentGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockEnd2EndTreatmentGUID == -1) throw new System.Exception("Column StockEnd2EndTreatmentGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockEnd2EndTreatmentGUID)) mExtendedColumnOrdinals.Add(mcolStockEnd2EndTreatmentGUID);
             mcolStockEnd3ConnectionEndGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd3ConnectionEndGUID");
-            if (DataLevel >= 1 && mcolStockEnd3ConnectionEndGUID == -1) throw new System.Exception("Column StockEnd3ConnectionEndGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockEnd3ConnectionEndGUID == -1) throw new System.Exception("Column StockEnd3ConnectionEndGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockEnd3ConnectionEndGUID)) mExtendedColumnOrdinals.Add(mcolStockEnd3ConnectionEndGUID);
             mcolStockEnd3EndTreatmentGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd3EndTreatmentGUID");
-            if (DataLevel >= 1 && mcolStockEnd3EndTreatmentGUID == -1) throw new System.Exception("Column StockEnd3EndTreatmentGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockEnd3EndTreatmentGUID == -1) throw new System.Exception("Column StockEnd3EndTreatmentGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockEnd3EndTreatmentGUID)) mExtendedColumnOrdinals.Add(mcolStockEnd3EndTreatmentGUID);
             mcolStockEnd4ConnectionEndGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd4ConnectionEndGUID");
-            if (DataLevel >= 1 && mcolStockEnd4ConnectionEndGUID == -1) throw new System.Exception("Column StockEnd4ConnectionEndGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockEnd4ConnectionEndGUID == -1) throw new System.Exception("Column StockEnd4ConnectionEndGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockEnd4ConnectionEndGUID)) mExtendedColumnOrdinals.Add(mcolStockEnd4ConnectionEndGUID);
             mcolStockEnd4EndTreatmentGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd4EndTreatmentGUID");
-            if (DataLevel >= 1 && mcolStockEnd4EndTreatmentGUID == -1) throw new System.Exception("Column StockEnd4EndTreatmentGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockEnd4EndTreatmentGUID == -1) throw new System.Exception("Column StockEnd4EndTreatmentGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockEnd4EndTreatmentGUID)) mExtendedColumnOrdinals.Add(mcolStockEnd4EndTreatmentGUID);
             mcolStockEnd1SizeDefinitionGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd1SizeDefinitionGUID");
-            if (DataLevel >= 1 && mcolStockEnd1SizeDefinitionGUID == -1) throw new System.Exception("Column StockEnd1SizeDefinitionGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockEnd1SizeDefinitionGUID == -1) throw new System.Exception("Column StockEnd1SizeDefinitionGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockEnd1SizeDefinitionGUID)) mExtendedColumnOrdinals.Add(mcolStockEnd1SizeDefinitionGUID);
             mcolStockEnd2SizeDefinitionGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd2SizeDefinitionGUID");
-            if (DataLevel >= 1 && mcolStockEnd2SizeDefinitionGUID == -1) throw new System.Exception("Column StockEnd2SizeDefinitionGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockEnd2SizeDefinitionGUID == -1) throw new System.Exception("Column StockEnd2SizeDefinitionGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockEnd2SizeDefinitionGUID)) mExtendedColumnOrdinals.Add(mcolStockEnd2SizeDefinitionGUID);
             mcolStockEnd3SizeDefinitionGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd3SizeDefinitionGUID");
-            if (DataLevel >= 1 && mcolStockEnd3SizeDefinitionGUID == -1) throw new System.Exception("Column StockEnd3SizeDefinitionGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockEnd3SizeDefinitionGUID == -1) throw new System.Exception("Column StockEnd3SizeDefinitionGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockEnd3SizeDefinitionGUID)) mExtendedColumnOrdinals.Add(mcolStockEnd3SizeDefinitionGUID);
             mcolStockEnd4SizeDefinitionGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd4SizeDefinitionGUID");
-            if (DataLevel >= 1 && mcolStockEnd4SizeDefinitionGUID == -1) throw new System.Exception("Column StockEnd4SizeDefinitionGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockEnd4SizeDefinitionGUID == -1) throw new System.Exception("Column StockEnd4SizeDefinitionGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockEnd4SizeDefinitionGUID)) mExtendedColumnOrdinals.Add(mcolStockEnd4SizeDefinitionGUID);
             mcolStockEnd1OuterDiameter_mm = mDataSet.Tables[0].Columns.IndexOf("StockEnd1OuterDiameter_mm");
-            if (DataLevel >= 1 && mcolStockEnd1OuterDiameter_mm == -1) throw new System.Exception("Column StockEnd1OuterDiameter_mm not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockEnd1OuterDiameter_mm == -1) throw new System.Exception("Column StockEnd1OuterDiameter_mm not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockEnd1OuterDiameter_mm)) mExtendedColumnOrdinals.Add(mcolStockEnd1OuterDiameter_mm);
             mcolStockEnd2OuterDiameter_mm = mDataSet.Tables[0].Columns.IndexOf("StockEnd2OuterDiameter_mm");
-            if (DataLevel >= 1 && mcolStockEnd2OuterDiameter_mm == -1) throw new System.Exception("Column StockEnd2OuterDiameter_mm not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockEnd2OuterDiameter_mm == -1) throw new System.Exception("Column StockEnd2OuterDiameter_mm not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockEnd2OuterDiameter_mm)) mExtendedColumnOrdinals.Add(mcolStockEnd2OuterDiameter_mm);
             mcolStockEnd3OuterDiameter_mm = mDataSet.Tables[0].Columns.IndexOf("StockEnd3OuterDiameter_mm");
-            if (DataLevel >= 1 && mcolStockEnd3OuterDiameter_mm == -1) throw new System.Exception("Column StockEnd3OuterDiameter_mm not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockEnd3OuterDiameter_mm == -1) throw new System.Exception("Column StockEnd3OuterDiameter_mm not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockEnd3OuterDiameter_mm)) mExtendedColumnOrdinals.Add(mcolStockEnd3OuterDiameter_mm);
             mcolStockEnd4OuterDiameter_mm = mDataSet.Tables[0].Columns.IndexOf("StockEnd4OuterDiameter_mm");
-            if (DataLevel >= 1 && mcolStockEnd4OuterDiameter_mm == -1) throw new System.Exception("Column StockEnd4OuterDiameter_mm not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockEnd4OuterDiameter_mm == -1) throw new System.Exception("Column StockEnd4OuterDiameter_mm not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockEnd4OuterDiameter_mm)) mExtendedColumnOrdinals.Add(mcolStockEnd4OuterDiameter_mm);
             mcolPrimaryAssemblyGUID = mDataSet.Tables[0].Columns.IndexOf("PrimaryAssemblyGUID");
-            if (DataLevel >= 1 && mcolPrimaryAssemblyGUID == -1) throw new System.Exception("Column PrimaryAssemblyGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolPrimaryAssemblyGUID == -1) throw new System.Exception("Column PrimaryAssemblyGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPrimaryAssemblyGUID)) mExtendedColumnOrdinals.Add(mcolPrimaryAssemblyGUID);
             mcolStockTypeGUID = mDataSet.Tables[0].Columns.IndexOf("StockTypeGUID");
-            if (DataLevel >= 1 && mcolStockTypeGUID == -1) throw new System.Exception("Column StockTypeGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStockTypeGUID == -1) throw new System.Exception("Column StockTypeGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStockTypeGUID)) mExtendedColumnOrdinals.Add(mcolStockTypeGUID);
             mcolStandardAssemblyStandardGUID = mDataSet.Tables[0].Columns.IndexOf("StandardAssemblyStandardGUID");
-            if (DataLevel >= 1 && mcolStandardAssemblyStandardGUID == -1) throw new System.Exception("Column StandardAssemblyStandardGUID not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolStandardAssemblyStandardGUID == -1) throw new System.Exception("Column StandardAssemblyStandardGUID not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolStandardAssemblyStandardGUID)) mExtendedColumnOrdinals.Add(mcolStandardAssemblyStandardGUID);
             mcolModelDrawingFileName = mDataSet.Tables[0].Columns.IndexOf("ModelDrawingFileName");
-            if (DataLevel >= 1 && mcolModelDrawingFileName == -1) throw new System.Exception("Column ModelDrawingFileName not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 1 && mcolModelDrawingFileName == -1) throw new System.Exception("Column ModelDrawingFileName not being returned to dataset " + GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolModelDrawingFileName)) mExtendedColumnOrdinals.Add(mcolModelDrawingFileName);
             mcolSpecName = mDataSet.Tables[0].Columns.IndexOf("SpecName");
             // Names for spec, material and manufacturer are only returned at the full level.
-            if (DataLevel >= 2 && mcolSpecName == -1) throw new System.Exception("Column SpecName not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 2 && mcolSpecName == -1) throw new System.Exception("Column SpecName not being returned to dataset " + GetType().Name);
             if (!mFullColumnOrdinals.Contains(mcolSpecName)) mFullColumnOrdinals.Add(mcolSpecName);
             mcolMaterialName = mDataSet.Tables[0].Columns.IndexOf("MaterialName");
-            if (DataLevel >= 2 && mcolMaterialName == -1) throw new System.Exception("Column MaterialName not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 2 && mcolMaterialName == -1) throw new System.Exception("Column MaterialName not being returned to dataset " + GetType().Name);
             if (!mFullColumnOrdinals.Contains(mcolMaterialName)) mFullColumnOrdinals.Add(mcolMaterialName);
             mcolManufacturerName = mDataSet.Tables[0].Columns.IndexOf("ManufacturerName");
-            if (DataLevel >= 2 && mcolManufacturerName == -1) throw new System.Exception("Column ManufacturerName not being returned to dataset " + GetType().Name);
+            if ((int)DataLevel >= 2 && mcolManufacturerName == -1) throw new System.Exception("Column ManufacturerName not being returned to dataset " + GetType().Name);
             if (!mFullColumnOrdinals.Contains(mcolManufacturerName)) mFullColumnOrdinals.Add(mcolManufacturerName);
             // This flag is what the col* accessors check, so they throw until a fill has run.
             mGotOrdinals = true;
@@ -507,7 +507,7 @@ namespace MideRo.DataLayer.PipePart
         public PIPE_PartCrosses()
         {
             mDatalayerTriggers = new Gen.DataLayerTrigger[] { new Gen.DataLayerTrigger("dbo.PIPE_spPartTrgUpdNoDirect",
-                                                    DataRowState.Modified, "PipePartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.PIPE_Part_Updated) };
+                                                    DataRowState.Modified, "PipePartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.PipePart) };
             mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.Full;
             // Rows carry a version, which is the RowVersion parameter that the insert, update and
             // delete commands use.
@@ -570,7 +570,7 @@ namespace MideRo.DataLayer.PipePart
             if (mRetrieveDataUsingTVP)
             {
                 tvp = Gen.Utilities.arr_to_distinct_tvp(pks);
-                if (mMaxPrevFill >= DataLevel && tvp.Rows.Count == 0)
+                if (mMaxPrevFill >= (int)DataLevel && tvp.Rows.Count == 0)
                 {
                     // Clears the queued follow-up fill, so an empty request does not set off one.
                     QueueNextFill = false;
@@ -581,7 +581,7 @@ namespace MideRo.DataLayer.PipePart
             else
             {
                 csv = Gen.Utilities.arr_to_csv(pks);
-                if (mMaxPrevFill >= DataLevel && csv.Length == 0)
+                if (mMaxPrevFill >= (int)DataLevel && csv.Length == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -618,7 +618,7 @@ namespace MideRo.DataLayer.PipePart
         /// Spool link: on import the spool is kept as a constraint, but the database does not
         /// enforce the key.
         /// </summary>
-        [Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Gen.GEN_Spools), Gen.ForeignKeyAttribute.ImportBehavior.Constraint, Gen.ForeignKeyAttribute.ForeignKeyType.NotEnforced)]
+        [Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Gen.GEN_Spools), Gen.ForeignKeyAttribute.ImportBehavior.Required, Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid SpoolGUID { get { return (System.Guid)(GetColumnValue(mcolSpoolGUID)); } set { SetColumnValue(mcolSpoolGUID, value); } }
         public virtual int colSpoolGUID { get { if (!mGotOrdinals) throw new System.Exception("Column SpoolGUID not in dataset " + GetType().Name + ". Must call Fill() first!"); GC.KeepAlive(this); return mcolSpoolGUID; } }
         public virtual int FillFromSpools(System.Guid[] pks, int size)
@@ -639,7 +639,7 @@ namespace MideRo.DataLayer.PipePart
             if (mRetrieveDataUsingTVP)
             {
                 tvp = Gen.Utilities.arr_to_distinct_tvp(pks);
-                if (mMaxPrevFill >= DataLevel && tvp.Rows.Count == 0)
+                if (mMaxPrevFill >= (int)DataLevel && tvp.Rows.Count == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -649,7 +649,7 @@ namespace MideRo.DataLayer.PipePart
             else
             {
                 csv = Gen.Utilities.arr_to_csv(pks);
-                if (mMaxPrevFill >= DataLevel && csv.Length == 0)
+                if (mMaxPrevFill >= (int)DataLevel && csv.Length == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -689,7 +689,7 @@ namespace MideRo.DataLayer.PipePart
             if (mRetrieveDataUsingTVP)
             {
                 tvp = Gen.Utilities.arr_to_distinct_tvp(pks);
-                if (mMaxPrevFill >= DataLevel && tvp.Rows.Count == 0)
+                if (mMaxPrevFill >= (int)DataLevel && tvp.Rows.Count == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -699,7 +699,7 @@ namespace MideRo.DataLayer.PipePart
             else
             {
                 csv = Gen.Utilities.arr_to_csv(pks);
-                if (mMaxPrevFill >= DataLevel && csv.Length == 0)
+                if (mMaxPrevFill >= (int)DataLevel && csv.Length == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -746,7 +746,7 @@ namespace MideRo.DataLayer.PipePart
             if (mRetrieveDataUsingTVP)
             {
                 tvp = Gen.Utilities.arr_to_distinct_tvp(pks);
-                if (mMaxPrevFill >= DataLevel && tvp.Rows.Count == 0)
+                if (mMaxPrevFill >= (int)DataLevel && tvp.Rows.Count == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -756,7 +756,7 @@ namespace MideRo.DataLayer.PipePart
             else
             {
                 csv = Gen.Utilities.arr_to_csv(pks);
-                if (mMaxPrevFill >= DataLevel && csv.Length == 0)
+                if (mMaxPrevFill >= (int)DataLevel && csv.Length == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -786,7 +786,7 @@ namespace MideRo.DataLayer.PipePart
         /// Points back at another cross part. The key is not enforced, and on import the referenced
         /// part is cascaded along with this one.
         /// </summary>
-        [Gen.ForeignKeyAttribute(typeof(DataLayer.PipePart.PIPE_PartCrosses), Gen.ForeignKeyAttribute.ImportBehavior.Cascade, Gen.ForeignKeyAttribute.ForeignKeyType.NotEnforced)]
+        [Gen.ForeignKeyAttribute(typeof(DataLayer.PipePart.PIPE_PartCrosses), Gen.ForeignKeyAttribute.ImportBehavior.Required, Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid StandardAssemblyStandardPartGUID { get { return (System.Guid)(GetColumnValue(mcolStandardAssemblyStandardPartGUID)); } set { SetColumnValue(mcolStandardAssemblyStandardPartGUID, value); } }
         public virtual int colStandardAssemblyStandardPartGUID { get { if (!mGotOrdinals) throw new System.Exception("Column StandardAssemblyStandardPartGUID not in dataset " + GetType().Name + ". Must call Fill() first!"); GC.KeepAlive(this); return mcolStandardAssemblyStandardPartGUID; } }
         /// <summary>
@@ -835,7 +835,7 @@ namespace MideRo.DataLayer.PipePart
             if (mRetrieveDataUsingTVP)
             {
                 tvp = Gen.Utilities.arr_to_distinct_tvp(pks);
-                if (mMaxPrevFill >= DataLevel && tvp.Rows.Count == 0)
+                if (mMaxPrevFill >= (int)DataLevel && tvp.Rows.Count == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -845,7 +845,7 @@ namespace MideRo.DataLayer.PipePart
             else
             {
                 csv = Gen.Utilities.arr_to_csv(pks);
-                if (mMaxPrevFill >= DataLevel && csv.Length == 0)
+                if (mMaxPrevFill >= (int)DataLevel && csv.Length == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -882,7 +882,7 @@ namespace MideRo.DataLayer.PipePart
         /// factor of 0.001, a stored 2,500,000 reads as 2.5. The check throws when the factor for
         /// the current length unit is zero. The property is read-only here.
         /// </summary>
-        public virtual double SurfaceArea { get { if (Math.Pow(Gen.GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2) == 0) throw new System.Exception("_mm2 Conversion factor not set."); double ret = ((double)(GetColumnValue(mcolSurfaceArea_mm2))) * Math.Pow(Gen.GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2); GC.KeepAlive(this); return ret; } }
+        public virtual double SurfaceArea { get { if (Math.Pow(Gen.GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2) == 0) throw new System.Exception("_mm2 Conversion factor not set."); double ret = ((double)(GetColumnValue(mcolSurfaceArea_mm2))) * Math.Pow(Gen.GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2); GC.KeepAlive(this); return ret; } set { if (Double.IsNaN(value) || Double.IsInfinity(value)) { throw new System.Exception("Value passed into column is NaN!"); } if (Math.Pow(Gen.GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2) == 0) throw new System.Exception("_mm2 Conversion factor not set."); SetColumnValue(mcolSurfaceArea_mm2, value / Math.Pow(Gen.GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2)); } }
         public virtual int colSurfaceArea { get { if (!mGotOrdinals) throw new System.Exception("Column SurfaceArea not in dataset " + GetType().Name + ". Must call Fill() first!"); GC.KeepAlive(this); return mcolSurfaceArea_mm2; } }
         /// <summary>
         /// Stored in grams. The getter multiplies by the weight factor and the setter divides by
@@ -895,7 +895,7 @@ namespace MideRo.DataLayer.PipePart
         /// <summary>
         /// Correlated foreign key into the size definitions, taken from joined stock data.
         /// </summary>
-        [Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Pipe.PIPE_SizeDefinitions), Gen.ForeignKeyAttribute.ForeignKeyType.Correlated)]
+        [Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Pipe.PIPE_SizeDefinitions), Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid eSizeDefinitionGUID { get { return (System.Guid)(GetColumnValue(mcolSizeDefinitionGUID)); } set { SetColumnValue(mcolSizeDefinitionGUID, value); } }
         public virtual int coleSizeDefinitionGUID { get { if (!mGotOrdinals) throw new System.Exception("Column eSizeDefinitionGUID not in dataset " + GetType().Name + ". Must call Fill() first!"); GC.KeepAlive(this); return mcolSizeDefinitionGUID; } }
         public virtual System.Guid eUnitGUID { get { return (System.Guid)(GetColumnValue(mcolUnitGUID)); } set { SetColumnValue(mcolUnitGUID, value); } }
@@ -977,14 +977,14 @@ namespace MideRo.DataLayer.PipePart
         /// <summary>
         /// Catalog link. It is correlated, and kept as a constraint on import.
         /// </summary>
-        [Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Pipe.PIPE_StockCrossCatalogJoins), Gen.ForeignKeyAttribute.ImportBehavior.Constraint, Gen.ForeignKeyAttribute.ForeignKeyType.Correlated)]
+        [Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Pipe.PIPE_StockCrossCatalogJoins), Gen.ForeignKeyAttribute.ImportBehavior.Required, Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid StockCrossCatalogJoinGUID { get { return (System.Guid)(GetColumnValue(mcolStockCrossCatalogJoinGUID)); } set { SetColumnValue(mcolStockCrossCatalogJoinGUID, value); } }
         public virtual int colStockCrossCatalogJoinGUID { get { if (!mGotOrdinals) throw new System.Exception("Column StockCrossCatalogJoinGUID not in dataset " + GetType().Name + ". Must call Fill() first!"); GC.KeepAlive(this); return mcolStockCrossCatalogJoinGUID; } }
         /// <summary>
         /// Marks the column that decides project ownership in work sharing. It is not copied on
         /// import.
         /// </summary>
-        [Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Gen.GEN_ProjectSplits), Gen.ForeignKeyAttribute.ImportBehavior.NoCopy)]
+        [Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Gen.GEN_ProjectSplits), Gen.ForeignKeyAttribute.ImportBehavior.Required)]
         [Gen.WorkShareProjectOwnershipAttribute()]
         public virtual System.Guid rProjectSplitGUID { get { return (System.Guid)(GetColumnValue(mcolProjectSplitGUID)); } set { SetColumnValue(mcolProjectSplitGUID, value); } }
         public virtual int colrProjectSplitGUID { get { if (!mGotOrdinals) throw new System.Exception("Column rProjectSplitGUID not in dataset " + GetType().Name + ". Must call Fill() first!"); GC.KeepAlive(this); return mcolProjectSplitGUID; } }
@@ -1058,7 +1058,7 @@ namespace MideRo.DataLayer.PipePart
         /// The name manager is created once and then reused. Calling this again keeps the existing
         /// manager.
         /// </summary>
-        public override void SetNameManager()
+        protected override void SetNameManager()
         {
             if (mNameManager == null)
             {

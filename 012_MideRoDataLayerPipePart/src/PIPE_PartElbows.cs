@@ -14,7 +14,7 @@ namespace MideRo.DataLayer.PipePart
 [GuidAttribute("5069A461-1EE2-4D30-98AE-CBB2D2B24242"), ClassInterfaceAttribute(ClassInterfaceType.None)]
  [WorkShareTypeAttribute(Gen.WorkShareTypeAttribute.WorkShareType.ProjectPackaged)]
  [ComVisible(true)]
-public class PIPE_PartElbows : Gen.SCNameableDataSet, IPIPE_PartElbows
+public class PIPE_PartElbows : Gen.SCNameableDataSet, IPIPE_PartElbows, IPipePart
 {
 
  #region Class declaration 
@@ -437,156 +437,156 @@ public override void GetOrdinals()
 
 	// Extended Fields 
 	mcolUnitGUID = mDataSet.Tables[0].Columns.IndexOf("UnitGUID");
-	// Extended columns are mandatory only at FormattedNoLink and above. At lower data levels the
+	// Extended columns are mandatory only at Extended and above. At lower data levels the
 	// select may omit them, and the ordinal stays -1. In that case -1 itself is added once to
 	// mExtendedColumnOrdinals, because Contains guards against duplicates, so anything walking
 	// that list must allow for a -1 entry.
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolUnitGUID == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolUnitGUID == -1)
 		throw new Exception("Column UnitGUID not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolUnitGUID))
 		base.mExtendedColumnOrdinals.Add(mcolUnitGUID);
 	mcolSpecGUID = mDataSet.Tables[0].Columns.IndexOf("SpecGUID");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolSpecGUID == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolSpecGUID == -1)
 		throw new Exception("Column SpecGUID not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolSpecGUID))
 		base.mExtendedColumnOrdinals.Add(mcolSpecGUID);
 	mcolSizeDefinitionGUID = mDataSet.Tables[0].Columns.IndexOf("SizeDefinitionGUID");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolSizeDefinitionGUID == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolSizeDefinitionGUID == -1)
 		throw new Exception("Column SizeDefinitionGUID not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolSizeDefinitionGUID))
 		base.mExtendedColumnOrdinals.Add(mcolSizeDefinitionGUID);
 	mcolMaterialGradeGUID = mDataSet.Tables[0].Columns.IndexOf("MaterialGradeGUID");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolMaterialGradeGUID == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolMaterialGradeGUID == -1)
 		throw new Exception("Column MaterialGradeGUID not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolMaterialGradeGUID))
 		base.mExtendedColumnOrdinals.Add(mcolMaterialGradeGUID);
 	mcolManufacturerGUID = mDataSet.Tables[0].Columns.IndexOf("ManufacturerGUID");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolManufacturerGUID == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolManufacturerGUID == -1)
 		throw new Exception("Column ManufacturerGUID not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolManufacturerGUID))
 		base.mExtendedColumnOrdinals.Add(mcolManufacturerGUID);
 	mcolStockElbowGUID = mDataSet.Tables[0].Columns.IndexOf("StockElbowGUID");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolStockElbowGUID == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolStockElbowGUID == -1)
 		throw new Exception("Column StockElbowGUID not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolStockElbowGUID))
 		base.mExtendedColumnOrdinals.Add(mcolStockElbowGUID);
 	mcolStockWeight_g = mDataSet.Tables[0].Columns.IndexOf("StockWeight_g");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolStockWeight_g == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolStockWeight_g == -1)
 		throw new Exception("Column StockWeight_g not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolStockWeight_g))
 		base.mExtendedColumnOrdinals.Add(mcolStockWeight_g);
 	mcolStockName = mDataSet.Tables[0].Columns.IndexOf("StockName");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolStockName == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolStockName == -1)
 		throw new Exception("Column StockName not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolStockName))
 		base.mExtendedColumnOrdinals.Add(mcolStockName);
 	mcolStockDescription = mDataSet.Tables[0].Columns.IndexOf("StockDescription");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolStockDescription == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolStockDescription == -1)
 		throw new Exception("Column StockDescription not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolStockDescription))
 		base.mExtendedColumnOrdinals.Add(mcolStockDescription);
 	mcolAdditionalThickness_mm = mDataSet.Tables[0].Columns.IndexOf("AdditionalThickness_mm");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolAdditionalThickness_mm == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolAdditionalThickness_mm == -1)
 		throw new Exception("Column AdditionalThickness_mm not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolAdditionalThickness_mm))
 		base.mExtendedColumnOrdinals.Add(mcolAdditionalThickness_mm);
 	mcolWaterWeight_g = mDataSet.Tables[0].Columns.IndexOf("WaterWeight_g");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolWaterWeight_g == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolWaterWeight_g == -1)
 		throw new Exception("Column WaterWeight_g not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolWaterWeight_g))
 		base.mExtendedColumnOrdinals.Add(mcolWaterWeight_g);
 	mcolEnd1Length_mm = mDataSet.Tables[0].Columns.IndexOf("End1Length_mm");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolEnd1Length_mm == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolEnd1Length_mm == -1)
 		throw new Exception("Column End1Length_mm not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolEnd1Length_mm))
 		base.mExtendedColumnOrdinals.Add(mcolEnd1Length_mm);
 	mcolEnd2Length_mm = mDataSet.Tables[0].Columns.IndexOf("End2Length_mm");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolEnd2Length_mm == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolEnd2Length_mm == -1)
 		throw new Exception("Column End2Length_mm not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolEnd2Length_mm))
 		base.mExtendedColumnOrdinals.Add(mcolEnd2Length_mm);
 	mcolEnd1IsTrimmable = mDataSet.Tables[0].Columns.IndexOf("End1IsTrimmable");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolEnd1IsTrimmable == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolEnd1IsTrimmable == -1)
 		throw new Exception("Column End1IsTrimmable not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolEnd1IsTrimmable))
 		base.mExtendedColumnOrdinals.Add(mcolEnd1IsTrimmable);
 	mcolEnd2IsTrimmable = mDataSet.Tables[0].Columns.IndexOf("End2IsTrimmable");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolEnd2IsTrimmable == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolEnd2IsTrimmable == -1)
 		throw new Exception("Column End2IsTrimmable not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolEnd2IsTrimmable))
 		base.mExtendedColumnOrdinals.Add(mcolEnd2IsTrimmable);
 	mcolAngle = mDataSet.Tables[0].Columns.IndexOf("Angle");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolAngle == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolAngle == -1)
 		throw new Exception("Column Angle not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolAngle))
 		base.mExtendedColumnOrdinals.Add(mcolAngle);
 	mcolRadius_mm = mDataSet.Tables[0].Columns.IndexOf("Radius_mm");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolRadius_mm == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolRadius_mm == -1)
 		throw new Exception("Column Radius_mm not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolRadius_mm))
 		base.mExtendedColumnOrdinals.Add(mcolRadius_mm);
 	mcolNumSegments = mDataSet.Tables[0].Columns.IndexOf("NumSegments");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolNumSegments == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolNumSegments == -1)
 		throw new Exception("Column NumSegments not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolNumSegments))
 		base.mExtendedColumnOrdinals.Add(mcolNumSegments);
 	mcolStockEnd1ConnectionEndGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd1ConnectionEndGUID");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolStockEnd1ConnectionEndGUID == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolStockEnd1ConnectionEndGUID == -1)
 		throw new Exception("Column StockEnd1ConnectionEndGUID not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolStockEnd1ConnectionEndGUID))
 		base.mExtendedColumnOrdinals.Add(mcolStockEnd1ConnectionEndGUID);
 	mcolStockEnd1EndTreatmentGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd1EndTreatmentGUID");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolStockEnd1EndTreatmentGUID == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolStockEnd1EndTreatmentGUID == -1)
 		throw new Exception("Column StockEnd1EndTreatmentGUID not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolStockEnd1EndTreatmentGUID))
 		base.mExtendedColumnOrdinals.Add(mcolStockEnd1EndTreatmentGUID);
 	mcolStockEnd2ConnectionEndGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd2ConnectionEndGUID");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolStockEnd2ConnectionEndGUID == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolStockEnd2ConnectionEndGUID == -1)
 		throw new Exception("Column StockEnd2ConnectionEndGUID not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolStockEnd2ConnectionEndGUID))
 		base.mExtendedColumnOrdinals.Add(mcolStockEnd2ConnectionEndGUID);
 	mcolStockEnd2EndTreatmentGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd2EndTreatmentGUID");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolStockEnd2EndTreatmentGUID == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolStockEnd2EndTreatmentGUID == -1)
 		throw new Exception("Column StockEnd2EndTreatmentGUID not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolStockEnd2EndTreatmentGUID))
 		base.mExtendedColumnOrdinals.Add(mcolStockEnd2EndTreatmentGUID);
 	mcolStockEnd1SizeDefinitionGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd1SizeDefinitionGUID");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolStockEnd1SizeDefinitionGUID == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolStockEnd1SizeDefinitionGUID == -1)
 		throw new Exception("Column StockEnd1SizeDefinitionGUID not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolStockEnd1SizeDefinitionGUID))
 		base.mExtendedColumnOrdinals.Add(mcolStockEnd1SizeDefinitionGUID);
 	mcolStockEnd2SizeDefinitionGUID = mDataSet.Tables[0].Columns.IndexOf("StockEnd2SizeDefinitionGUID");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolStockEnd2SizeDefinitionGUID == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolStockEnd2SizeDefinitionGUID == -1)
 		throw new Exception("Column StockEnd2SizeDefinitionGUID not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolStockEnd2SizeDefinitionGUID))
 		base.mExtendedColumnOrdinals.Add(mcolStockEnd2SizeDefinitionGUID);
 	mcolStockEnd1OuterDiameter_mm = mDataSet.Tables[0].Columns.IndexOf("StockEnd1OuterDiameter_mm");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolStockEnd1OuterDiameter_mm == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolStockEnd1OuterDiameter_mm == -1)
 		throw new Exception("Column StockEnd1OuterDiameter_mm not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolStockEnd1OuterDiameter_mm))
 		base.mExtendedColumnOrdinals.Add(mcolStockEnd1OuterDiameter_mm);
 	mcolStockEnd2OuterDiameter_mm = mDataSet.Tables[0].Columns.IndexOf("StockEnd2OuterDiameter_mm");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolStockEnd2OuterDiameter_mm == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolStockEnd2OuterDiameter_mm == -1)
 		throw new Exception("Column StockEnd2OuterDiameter_mm not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolStockEnd2OuterDiameter_mm))
 		base.mExtendedColumnOrdinals.Add(mcolStockEnd2OuterDiameter_mm);
 	mcolPrimaryAssemblyGUID = mDataSet.Tables[0].Columns.IndexOf("PrimaryAssemblyGUID");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolPrimaryAssemblyGUID == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolPrimaryAssemblyGUID == -1)
 		throw new Exception("Column PrimaryAssemblyGUID not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolPrimaryAssemblyGUID))
 		base.mExtendedColumnOrdinals.Add(mcolPrimaryAssemblyGUID);
 	mcolStockTypeGUID = mDataSet.Tables[0].Columns.IndexOf("StockTypeGUID");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolStockTypeGUID == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolStockTypeGUID == -1)
 		throw new Exception("Column StockTypeGUID not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolStockTypeGUID))
 		base.mExtendedColumnOrdinals.Add(mcolStockTypeGUID);
 	mcolStandardAssemblyStandardGUID = mDataSet.Tables[0].Columns.IndexOf("StandardAssemblyStandardGUID");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolStandardAssemblyStandardGUID == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolStandardAssemblyStandardGUID == -1)
 		throw new Exception("Column StandardAssemblyStandardGUID not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolStandardAssemblyStandardGUID))
 		base.mExtendedColumnOrdinals.Add(mcolStandardAssemblyStandardGUID);
 	mcolModelDrawingFileName = mDataSet.Tables[0].Columns.IndexOf("ModelDrawingFileName");
-	if (DataLevel >= DataLayer.Gen.DataLevelEnum.FormattedNoLink && mcolModelDrawingFileName == -1)
+	if (DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolModelDrawingFileName == -1)
 		throw new Exception("Column ModelDrawingFileName not being returned to dataset " + GetType().Name);
 	if (!base.mExtendedColumnOrdinals.Contains(mcolModelDrawingFileName))
 		base.mExtendedColumnOrdinals.Add(mcolModelDrawingFileName);
@@ -687,7 +687,7 @@ public PIPE_PartElbows()
 {
 	// SQL Triggers Setup and Specific Info
 	mDatalayerTriggers = new Gen.DataLayerTrigger[1];
-	mDatalayerTriggers[0] = new Gen.DataLayerTrigger("dbo.PIPE_spPartTrgUpdNoDirect", DataRowState.Modified, "PipePartGUID", Gen.GEN_RevisionSubType.RevisionSubType_PV_ElbowParts);
+	mDatalayerTriggers[0] = new Gen.DataLayerTrigger("dbo.PIPE_spPartTrgUpdNoDirect", DataRowState.Modified, "PipePartGUID", Gen.GEN_RevisionSubType.PipePart);
 
 	// Full is the highest data level this class serves, which is the level whose columns are
 	// checked last in GetOrdinals.
@@ -956,7 +956,7 @@ public PIPE_PartElbows()
 			/// <summary>
 			/// This is an optional spool link. On import the value is cleared rather than mapped.
 			/// </summary>
-			[Gen.ForeignKeyAttribute(typeof(Gen.GEN_Spools), Gen.ForeignKeyAttribute.ImportBehavior.Clear, Gen.ForeignKeyAttribute.ForeignKeyType.Optional)]
+			[Gen.ForeignKeyAttribute(typeof(Gen.GEN_Spools), Gen.ForeignKeyAttribute.ImportBehavior.Required, Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
 			public virtual System.Guid SpoolGUID
 			{
 				get
@@ -1297,7 +1297,7 @@ public PIPE_PartElbows()
 			/// <summary>
 			/// This is a self-reference to another elbow part. It is optional, and import skips it.
 			/// </summary>
-			[Gen.ForeignKeyAttribute(typeof(PIPE_PartElbows), Gen.ForeignKeyAttribute.ImportBehavior.Skip, Gen.ForeignKeyAttribute.ForeignKeyType.Optional)]
+			[Gen.ForeignKeyAttribute(typeof(PIPE_PartElbows), Gen.ForeignKeyAttribute.ImportBehavior.SkipIfMissing, Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
 			public virtual System.Guid StandardAssemblyStandardPartGUID
 			{
 				get
@@ -1708,7 +1708,7 @@ public PIPE_PartElbows()
 			/// This is a lookup key from the stock data. It is loaded at extended levels and not
 			/// saved by this class.
 			/// </summary>
-			[Gen.ForeignKeyAttribute(typeof(Pipe.PIPE_SizeDefinitions), Gen.ForeignKeyAttribute.ForeignKeyType.Lookup)]
+			[Gen.ForeignKeyAttribute(typeof(Pipe.PIPE_SizeDefinitions), Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
 			public virtual System.Guid eSizeDefinitionGUID
 			{
 				get
@@ -2306,7 +2306,7 @@ public PIPE_PartElbows()
 			/// <summary>
 			/// This is a lookup link to the catalog join. Import clears it rather than mapping it.
 			/// </summary>
-			[Gen.ForeignKeyAttribute(typeof(Pipe.PIPE_StockElbowCatalogJoins), Gen.ForeignKeyAttribute.ImportBehavior.Clear, Gen.ForeignKeyAttribute.ForeignKeyType.Lookup)]
+			[Gen.ForeignKeyAttribute(typeof(Pipe.PIPE_StockElbowCatalogJoins), Gen.ForeignKeyAttribute.ImportBehavior.Required, Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
 			public virtual System.Guid StockElbowCatalogJoinGUID
 			{
 				get
@@ -2391,7 +2391,7 @@ public PIPE_PartElbows()
 			/// The project split marks workshare ownership and is mapped on import. It is a
 			/// read-only column, so local changes are not saved by the part procedures.
 			/// </summary>
-			[Gen.ForeignKeyAttribute(typeof(Gen.GEN_ProjectSplits), Gen.ForeignKeyAttribute.ImportBehavior.Map)]
+			[Gen.ForeignKeyAttribute(typeof(Gen.GEN_ProjectSplits), Gen.ForeignKeyAttribute.ImportBehavior.Required)]
 			[Gen.WorkShareProjectOwnershipAttribute]
 			public virtual System.Guid rProjectSplitGUID
 			{
@@ -2913,7 +2913,7 @@ public PIPE_PartElbows()
 		/// <summary>
 		/// The name manager is created once and reused on later calls.
 		/// </summary>
-		public override void SetNameManager()
+		protected override void SetNameManager()
 		{
 			if (mNameManager == null)
 				mNameManager = new PIPEPartElbowNameManager(this);

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
-using MideRo.DataLayer.Equip;
 using MideRo.DataLayer.Struct;
 using MideRo.DataLayer.Pipe;
 using MideRo.DataLayer.Nam;
@@ -220,10 +219,9 @@ namespace MideRo.DataLayer.PipePart
             // Any added, modified or deleted row fires dbo.PIPE_spPartTrgUpd, keyed by the row's
             // PipePartGUID, under the Parts revision subtype. A finish change is therefore
             // recorded as a revision of the owning part, not of the finish join itself.
-            mDatalayerTriggers = new DataLayerTrigger[1] {new DataLayerTrigger("dbo.PIPE_spPartTrgUpd", DataRowState.Added | DataRowState.Modified | DataRowState.Deleted, "PipePartGUID", GEN_RevisionSubType.Parts)};
-            // Saving runs in the third update pass. PipePartGUID and FinishGUID point at part and
-            // finish rows, which may be saved in earlier passes.
-            mUpdatePass = UpdatePassEnum.Third;
+            mDatalayerTriggers = new DataLayerTrigger[1] {new DataLayerTrigger("dbo.PIPE_spPartTrgUpd", DataRowState.Added | DataRowState.Modified | DataRowState.Deleted, "PipePartGUID", GEN_RevisionSubType.PipePart)};
+            // Saving allows a second pass for rows that failed on the first because of order.
+            mUpdatePass = UpdatePassEnum.DualPass;
 
         }
 

@@ -166,9 +166,8 @@ namespace MideRo.DataLayer.PipePart
 										 MideRo.DataLayer.Gen.GEN_RevisionSubType.PipePart)
 										 };
 
-			// Saved in the secondary pass, after the primary pass in which the hangers these rows
-			// point to are written.
-			this.mUpdatePass = UpdatePassEnum.SECONDARY;
+			// Saving allows a second pass for rows that failed on the first because of order.
+			this.mUpdatePass = UpdatePassEnum.DualPass;
 
 		}
 		#endregion

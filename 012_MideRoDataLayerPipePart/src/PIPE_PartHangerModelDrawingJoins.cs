@@ -8,7 +8,6 @@ using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using MideRo.DataLayer;
 using MideRo.DataLayer.Gen;
-using MideRo.DataLayer.Equip;
 using MideRo.DataLayer.Nam;
 using MideRo.DataLayer.Struct;
 using MideRo.DataLayer.Pipe;

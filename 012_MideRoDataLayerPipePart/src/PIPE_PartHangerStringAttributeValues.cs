@@ -7,7 +7,6 @@ using System.Data.SqlTypes;
 using System.Xml.Serialization;
 using System.Linq;
 using MideRo.DataLayer.Gen;
-using MideRo.DataLayer.Equip;
 using MideRo.DataLayer.Geom;
 using MideRo.DataLayer.Dwg;
 using MideRo.DataLayer.Pipe;
@@ -186,13 +185,13 @@ namespace MideRo.DataLayer.PipePart
 
 			mDatalayerTriggers = new DataLayerTrigger[1];
 			// Any added, deleted or modified row fires the part hanger update trigger, keyed on
-			// that row's PartHangerGUID. The change is then recorded as a PartHanger revision
+			// that row's PartHangerGUID. The change is then recorded as a HangerPart revision
 			// rather than under this table.
 			DataLayerTrigger t = new DataLayerTrigger(
 				"dbo.PIPE_spPartHangerTrgUpd",
 				DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
 				"PartHangerGUID",
-				GEN_RevisionSubType.PartHanger
+				GEN_RevisionSubType.HangerPart
 			);
 			mDatalayerTriggers[0] = t;
 		}

@@ -173,7 +173,7 @@ namespace MideRo.DataLayer.PipePart
 										 new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd",
 										 DataRowState.Added | DataRowState.Modified,
 										 "PartHangerStringAttributeGUID",
-										 MideRo.DataLayer.Gen.GEN_RevisionSubType.GeneralV)
+										 MideRo.DataLayer.Gen.GEN_RevisionSubType.UDAAssign)
 										 };
 		}
 		#endregion
@@ -227,12 +227,9 @@ namespace MideRo.DataLayer.PipePart
 				return mcolStringAttributeGUID;
 				}
 		}
-				/// <summary>
-				/// Write-only: the enum is stored as a byte, and reading the value back means
-				/// reading the column by colAttributeRequiredFlagID.
-				/// </summary>
 				public virtual MideRo.DataLayer.Gen.GEN_AttributeRequiredFlag AttributeRequiredFlagID
 		{
+			get { return (MideRo.DataLayer.Gen.GEN_AttributeRequiredFlag)(byte)this.GetColumnValue(mcolAttributeRequiredFlagID); }
 			set{
  				this.SetColumnValue(mcolAttributeRequiredFlagID, (byte)value);
 			}
@@ -260,7 +257,7 @@ namespace MideRo.DataLayer.PipePart
 				}
 		}
 				/// <summary>
-				/// Write-only as well, storing the hanger type enum as a byte.
+				/// Write-only, storing the hanger type enum as a byte.
 				/// </summary>
 				public virtual MideRo.DataLayer.Pipe.PIPE_StockHangerType StockHangerTypeID
 		{

@@ -214,7 +214,7 @@ namespace MideRo.DataLayer.PipePart
         /// <summary>
         /// Looks up each column ordinal in the first table after a fill. Core columns must always
         /// be present, or this throws. Extended columns must be present only when DataLevel is at
-        /// least SCLevelExtended, and ManufacturerName only at SCLevelFull. Each ordinal is added
+        /// least Extended, and ManufacturerName only at Full. Each ordinal is added
         /// to its list once, so repeated calls do not duplicate entries.
         /// </summary>
         public override void GetOrdinals()
@@ -311,66 +311,66 @@ namespace MideRo.DataLayer.PipePart
             else
                 if (!( mUpdatableColumnOrdinals.Contains( mcolSynchronizeSilently ) ) )
                     mUpdatableColumnOrdinals.Add( mcolSynchronizeSilently );
-            // From here on, columns are looked up by level. Below SCLevelExtended a missing column
+            // From here on, columns are looked up by level. Below Extended a missing column
             // does not throw, and the property that reads it cannot be used.
             mcolPipeSystemGUID = mDataSet.Tables[0].Columns.IndexOf("PipeSystemGUID");
-            if (DataLevel >= Gen.DataLevelEnum.SCLevelExtended && mcolPipeSystemGUID == -1)
+            if (DataLevel >= Gen.DataLevelEnum.Extended && mcolPipeSystemGUID == -1)
                 throw new System.Exception("Column " + "PipeSystemGUID" + " not being returned to dataset " + GetType().Name);
             else
                 if (!( mExtendedColumnOrdinals.Contains( mcolPipeSystemGUID ) ) )
                     mExtendedColumnOrdinals.Add( mcolPipeSystemGUID );
             mcolPipeSystemModelDrawingGUID = mDataSet.Tables[0].Columns.IndexOf("PipeSystemModelDrawingGUID");
-            if (DataLevel >= Gen.DataLevelEnum.SCLevelExtended && mcolPipeSystemModelDrawingGUID == -1)
+            if (DataLevel >= Gen.DataLevelEnum.Extended && mcolPipeSystemModelDrawingGUID == -1)
                 throw new System.Exception("Column " + "PipeSystemModelDrawingGUID" + " not being returned to dataset " + GetType().Name);
             else
                 if (!( mExtendedColumnOrdinals.Contains( mcolPipeSystemModelDrawingGUID ) ) )
                     mExtendedColumnOrdinals.Add( mcolPipeSystemModelDrawingGUID );
             mcolUnitGUID = mDataSet.Tables[0].Columns.IndexOf("UnitGUID");
-            if (DataLevel >= Gen.DataLevelEnum.SCLevelExtended && mcolUnitGUID == -1)
+            if (DataLevel >= Gen.DataLevelEnum.Extended && mcolUnitGUID == -1)
                 throw new System.Exception("Column " + "UnitGUID" + " not being returned to dataset " + GetType().Name);
             else
                 if (!( mExtendedColumnOrdinals.Contains( mcolUnitGUID ) ) )
                     mExtendedColumnOrdinals.Add( mcolUnitGUID );
             mcolStockHangerTypeID = mDataSet.Tables[0].Columns.IndexOf("StockHangerTypeID");
-            if (DataLevel >= Gen.DataLevelEnum.SCLevelExtended && mcolStockHangerTypeID == -1)
+            if (DataLevel >= Gen.DataLevelEnum.Extended && mcolStockHangerTypeID == -1)
                 throw new System.Exception("Column " + "StockHangerTypeID" + " not being returned to dataset " + GetType().Name);
             else
                 if (!( mExtendedColumnOrdinals.Contains( mcolStockHangerTypeID ) ) )
                     mExtendedColumnOrdinals.Add( mcolStockHangerTypeID );
             mcolManufacturerGUID = mDataSet.Tables[0].Columns.IndexOf("ManufacturerGUID");
-            if (DataLevel >= Gen.DataLevelEnum.SCLevelExtended && mcolManufacturerGUID == -1)
+            if (DataLevel >= Gen.DataLevelEnum.Extended && mcolManufacturerGUID == -1)
                 throw new System.Exception("Column " + "ManufacturerGUID" + " not being returned to dataset " + GetType().Name);
             else
                 if (!( mExtendedColumnOrdinals.Contains( mcolManufacturerGUID ) ) )
                     mExtendedColumnOrdinals.Add( mcolManufacturerGUID );
             mcolStockWeight_g = mDataSet.Tables[0].Columns.IndexOf("StockWeight_g");
-            if (DataLevel >= Gen.DataLevelEnum.SCLevelExtended && mcolStockWeight_g == -1)
+            if (DataLevel >= Gen.DataLevelEnum.Extended && mcolStockWeight_g == -1)
                 throw new System.Exception("Column " + "StockWeight_g" + " not being returned to dataset " + GetType().Name);
             else
                 if (!( mExtendedColumnOrdinals.Contains( mcolStockWeight_g ) ) )
                     mExtendedColumnOrdinals.Add( mcolStockWeight_g );
             mcolStockName = mDataSet.Tables[0].Columns.IndexOf("StockName");
-            if (DataLevel >= Gen.DataLevelEnum.SCLevelExtended && mcolStockName == -1)
+            if (DataLevel >= Gen.DataLevelEnum.Extended && mcolStockName == -1)
                 throw new System.Exception("Column " + "StockName" + " not being returned to dataset " + GetType().Name);
             else
                 if (!( mExtendedColumnOrdinals.Contains( mcolStockName ) ) )
                     mExtendedColumnOrdinals.Add( mcolStockName );
             mcolStockDescription = mDataSet.Tables[0].Columns.IndexOf("StockDescription");
-            if (DataLevel >= Gen.DataLevelEnum.SCLevelExtended && mcolStockDescription == -1)
+            if (DataLevel >= Gen.DataLevelEnum.Extended && mcolStockDescription == -1)
                 throw new System.Exception("Column " + "StockDescription" + " not being returned to dataset " + GetType().Name);
             else
                 if (!( mExtendedColumnOrdinals.Contains( mcolStockDescription ) ) )
                     mExtendedColumnOrdinals.Add( mcolStockDescription );
             mcolPrimaryAssemblyGUID = mDataSet.Tables[0].Columns.IndexOf("PrimaryAssemblyGUID");
-            if (DataLevel >= Gen.DataLevelEnum.SCLevelExtended && mcolPrimaryAssemblyGUID == -1)
+            if (DataLevel >= Gen.DataLevelEnum.Extended && mcolPrimaryAssemblyGUID == -1)
                 throw new System.Exception("Column " + "PrimaryAssemblyGUID" + " not being returned to dataset " + GetType().Name);
             else
                 if (!( mExtendedColumnOrdinals.Contains( mcolPrimaryAssemblyGUID ) ) )
                     mExtendedColumnOrdinals.Add( mcolPrimaryAssemblyGUID );
-            // ManufacturerName is the only column tied to SCLevelFull, the highest level this set
+            // ManufacturerName is the only column tied to Full, the highest level this set
             // allows.
             mcolManufacturerName = mDataSet.Tables[0].Columns.IndexOf("ManufacturerName");
-            if (DataLevel >= Gen.DataLevelEnum.SCLevelFull && mcolManufacturerName == -1)
+            if (DataLevel >= Gen.DataLevelEnum.Full && mcolManufacturerName == -1)
                 throw new System.Exception("Column " + "ManufacturerName" + " not being returned to dataset " + GetType().Name);
             else
                 if (!( mFullColumnOrdinals.Contains( mcolManufacturerName ) ) )
@@ -467,7 +467,7 @@ namespace MideRo.DataLayer.PipePart
         public PIPE_PartHangers() : 
             base()
         {
-            mMaximumDataLevel = Gen.DataLevelEnum.SCLevelFull;
+            mMaximumDataLevel = Gen.DataLevelEnum.Full;
             mHasObjectVersion = true;
         }
         public override string 
@@ -549,14 +549,14 @@ namespace MideRo.DataLayer.PipePart
         /// <summary>
         /// PipePartGUID is polymorphic: it may refer to a row in any of the listed part tables.
         /// </summary>
-        [Gen.ForeignKey(typeof(PIPE_PartValves), Gen.ForeignKeyAttribute.ImportBehavior.Default, Gen.ForeignKeyAttribute.ForeignKeyType.Polymorphic)]
-        [Gen.ForeignKey(typeof(PIPE_PartConnectors), Gen.ForeignKeyAttribute.ImportBehavior.Default, Gen.ForeignKeyAttribute.ForeignKeyType.Polymorphic)]
-        [Gen.ForeignKey(typeof(PIPE_PartCaps), Gen.ForeignKeyAttribute.ImportBehavior.Default, Gen.ForeignKeyAttribute.ForeignKeyType.Polymorphic)]
-        [Gen.ForeignKey(typeof(PIPE_PartElbows), Gen.ForeignKeyAttribute.ImportBehavior.Default, Gen.ForeignKeyAttribute.ForeignKeyType.Polymorphic)]
-        [Gen.ForeignKey(typeof(PIPE_PartPipes), Gen.ForeignKeyAttribute.ImportBehavior.Default, Gen.ForeignKeyAttribute.ForeignKeyType.Polymorphic)]
-        [Gen.ForeignKey(typeof(PIPE_PartReducers), Gen.ForeignKeyAttribute.ImportBehavior.Default, Gen.ForeignKeyAttribute.ForeignKeyType.Polymorphic)]
-        [Gen.ForeignKey(typeof(PIPE_PartCrosses), Gen.ForeignKeyAttribute.ImportBehavior.Default, Gen.ForeignKeyAttribute.ForeignKeyType.Polymorphic)]
-        [Gen.ForeignKey(typeof(PIPE_PartBranchs), Gen.ForeignKeyAttribute.ImportBehavior.Default, Gen.ForeignKeyAttribute.ForeignKeyType.Polymorphic)]
+        [Gen.ForeignKey(typeof(PIPE_PartValves), Gen.ForeignKeyAttribute.ImportBehavior.Required, Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [Gen.ForeignKey(typeof(PIPE_PartConnectors), Gen.ForeignKeyAttribute.ImportBehavior.Required, Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [Gen.ForeignKey(typeof(PIPE_PartCaps), Gen.ForeignKeyAttribute.ImportBehavior.Required, Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [Gen.ForeignKey(typeof(PIPE_PartElbows), Gen.ForeignKeyAttribute.ImportBehavior.Required, Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [Gen.ForeignKey(typeof(PIPE_PartPipes), Gen.ForeignKeyAttribute.ImportBehavior.Required, Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [Gen.ForeignKey(typeof(PIPE_PartReducers), Gen.ForeignKeyAttribute.ImportBehavior.Required, Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [Gen.ForeignKey(typeof(PIPE_PartCrosses), Gen.ForeignKeyAttribute.ImportBehavior.Required, Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [Gen.ForeignKey(typeof(PIPE_PartBranchs), Gen.ForeignKeyAttribute.ImportBehavior.Required, Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid PipePartGUID
         {
             get {
@@ -651,7 +651,7 @@ namespace MideRo.DataLayer.PipePart
         /// <summary>
         /// With DoNotImport, the catalog join is not brought along when records are imported.
         /// </summary>
-        [Gen.ForeignKey(typeof(Pipe.PIPE_StockHangerHangerCatalogJoins), Gen.ForeignKeyAttribute.ImportBehavior.DoNotImport)]
+        [Gen.ForeignKey(typeof(Pipe.PIPE_StockHangerHangerCatalogJoins), Gen.ForeignKeyAttribute.ImportBehavior.Required)]
         public virtual System.Guid StockHangerHangerCatalogJoinGUID
         {
             get {
@@ -712,6 +712,7 @@ namespace MideRo.DataLayer.PipePart
         /// </summary>
         public virtual Gen.SCPoint3D CGPoint
         {
+            get { return new Gen.SCPoint3D((byte[])GetColumnValue(mcolCGPoint), mLengthConversionUnit, mAngleConversionUnit); }
             set {
 				 if (IsNull(colCGPoint) ||!Gen.DataSetValueComparers.CGPointsRoughlyEqual(CGPoint, value, mLengthConversionUnit))
 					SetColumnValue(mcolCGPoint, value);
@@ -779,6 +780,7 @@ namespace MideRo.DataLayer.PipePart
         /// </summary>
         public virtual Gen.SCTransform Transform
         {
+            get { return new Gen.SCTransform((byte[])GetColumnValue(mcolTransform), mLengthConversionUnit, mAngleConversionUnit); }
             set {
                 
                      SetColumnValue(mcolTransform, value);
@@ -815,6 +817,7 @@ namespace MideRo.DataLayer.PipePart
         }
         public virtual Gen.SCPoint3D ExtMinPoint
         {
+            get { return new Gen.SCPoint3D((byte[])GetColumnValue(mcolExtMinPoint), mLengthConversionUnit, mAngleConversionUnit); }
             set {
                 
                      SetColumnValue(mcolExtMinPoint, value);
@@ -851,6 +854,7 @@ namespace MideRo.DataLayer.PipePart
         }
         public virtual Gen.SCPoint3D ExtMaxPoint
         {
+            get { return new Gen.SCPoint3D((byte[])GetColumnValue(mcolExtMaxPoint), mLengthConversionUnit, mAngleConversionUnit); }
             set {
                 
                      SetColumnValue(mcolExtMaxPoint, value);
@@ -983,7 +987,7 @@ namespace MideRo.DataLayer.PipePart
         }
         /// <summary>
         /// The e-prefixed members read extended-level columns. They are usable only after a fill at
-        /// SCLevelExtended or higher.
+        /// Extended or higher.
         /// </summary>
         public virtual System.Guid ePipeSystemGUID
         {
@@ -1218,7 +1222,7 @@ namespace MideRo.DataLayer.PipePart
             }
         }
         /// <summary>
-        /// The f prefix marks a full-level column, available only after a fill at SCLevelFull.
+        /// The f prefix marks a full-level column, available only after a fill at Full.
         /// </summary>
         public virtual string fManufacturerName
         {
@@ -1590,7 +1594,7 @@ namespace MideRo.DataLayer.PipePart
 
 /// <summary>Set member mNameManager to a new instance of this dataset's name manager -- 
 /// only if it is still null.</summary>
-        public override void
+        protected override void
         SetNameManager()
         {
             // The manager is created only once and reused on later calls.

@@ -10,7 +10,6 @@ namespace MideRo.DataLayer.PipePart
 	using System.Collections.Generic;
 	using System.Diagnostics.CodeAnalysis;
 using MideRo.DataLayer.Nam;
-using MideRo.DataLayer.Equip;
 using MideRo.DataLayer.Struct;
 using MideRo.DataLayer.Dwg;
 using MideRo.DataLayer.Pipe;
@@ -42,7 +41,7 @@ using MideRo.DataLayer.Geom;
 		private int	mcolInsulationGUID;
 		private int	mcolInsulationOrder;
 		/// <summary>
-		/// Filled only when DataLevel is ExtendedData or higher. Below that it may be -1.
+		/// Filled only when DataLevel is Extended or higher. Below that it may be -1.
 		/// </summary>
 		private int	mcolInsulationName;  // Extended column
 		#endregion
@@ -162,7 +161,7 @@ using MideRo.DataLayer.Geom;
 			mcolInsulationName = mDataSet.Tables[0].Columns.IndexOf("InsulationName");
 			// InsulationName is required only at extended data level. At lower levels -1 is
 			// accepted and recorded in the extended list.
-			if ((this.DataLevel >= DataLevelEnum.ExtendedData) && (mcolInsulationName == - 1)) 
+			if ((this.DataLevel >= DataLevelEnum.Extended) && (mcolInsulationName == - 1)) 
 			{
 				throw (new Exception("Column InsulationName not being returned to dataset " + GetType().Name));
 			}
@@ -227,15 +226,14 @@ using MideRo.DataLayer.Geom;
 
 			{
 				DataLayerTrigger[] svar = null;
-				this.mMaximumDataLevel = DataLevelEnum.ExtendedData;
+				this.mMaximumDataLevel = DataLevelEnum.Extended;
 				svar = new DataLayerTrigger[1];
 				DataLayerTrigger svar2 = new DataLayerTrigger("dbo.PIPE_spPartTrgUpd", DataRowState.Added | DataRowState.Deleted 
-					| DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType.Project_Part_Insulation_Join_Changed);
+					| DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType.PartInsulation);
 				svar[0] = svar2;
 				mDatalayerTriggers = svar;
-				// The update pass places these writes in the PipePartInsulation pass, relative to
-				// other datasets' passes.
-				this.mUpdatePass = UpdatePassEnum.PipePartInsulation;
+				// Saving allows a second pass for rows that failed on the first because of order.
+				this.mUpdatePass = UpdatePassEnum.DualPass;
 			}
 
 		}

@@ -91,7 +91,7 @@ namespace MideRo.DataLayer.PipePart
             // Modified rows fire this trigger procedure, keyed by PipePartGUID, so that an update
             // is recorded as a pipe part change revision. Inserted and deleted rows do not match
             // this trigger's state.
-            this.mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.PIPE_spPartTrgUpdNoDirect", DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType._RtPipePartChange) };
+            this.mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.PIPE_spPartTrgUpdNoDirect", DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType.PipePart) };
             // Full is the deepest data level this dataset may request. It decides which of the
             // extended and full columns GetOrdinals later insists on.
             this.mMaximumDataLevel = DataLevelEnum.Full;

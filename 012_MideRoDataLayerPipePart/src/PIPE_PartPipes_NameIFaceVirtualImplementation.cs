@@ -1,7 +1,6 @@
 using System;
 using MideRo.DataLayer.Gen;
 using MideRo.DataLayer.Dwg;
-using MideRo.DataLayer.Equip;
 using MideRo.DataLayer.Geom;
 using MideRo.DataLayer.Nam;
 using MideRo.DataLayer.Pipe;
@@ -314,7 +313,7 @@ namespace MideRo.DataLayer.PipePart
         /// <summary>
         /// [query/value] The spool this part belongs to
         /// </summary>
-        [ForeignKey(typeof(GEN_Spools), ForeignKeyAttribute.ImportBehavior.Traverse, ForeignKeyAttribute.ForeignKeyType.Web)]
+        [ForeignKey(typeof(GEN_Spools), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid SpoolGUID
         {
             get
@@ -745,7 +744,7 @@ namespace MideRo.DataLayer.PipePart
         /// This is the Standard Part for the structural member associated via steel standard build
         /// strategy.
         /// </summary>
-        [ForeignKey(typeof(PIPE_PartPipes), ForeignKeyAttribute.ImportBehavior.Null, ForeignKeyAttribute.ForeignKeyType.Web)]
+        [ForeignKey(typeof(PIPE_PartPipes), ForeignKeyAttribute.ImportBehavior.NullAlways, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid StandardAssemblyStandardPartGUID
         {
             get
@@ -1227,6 +1226,18 @@ namespace MideRo.DataLayer.PipePart
                 GC.KeepAlive(this);
                 return d;
             }
+            set
+            {	// set fields value once the caller gives it a value
+                if (Double.IsNaN(value) || Double.IsInfinity(value))
+                { throw new System.Exception("Value passed into column is NaN!"); }
+                // automatically convert units based on units factors set for this instance
+                if (((Math.Pow(GEN_LengthUnits.ConversionFactors[(Int32)mLengthConversionUnit], 2))) == 0)
+                { throw new System.Exception("_mm2 Conversion factor not set."); }
+                else
+                {
+                    SetColumnValue(mcolSurfaceArea_mm2, (value / (Math.Pow((GEN_LengthUnits.ConversionFactors[(Int32)mLengthConversionUnit]), 2))));
+                }
+            }
         }
         /// <summary>
         /// Column ordinal giving position of this field within this class's 
@@ -1291,7 +1302,7 @@ namespace MideRo.DataLayer.PipePart
         /// <summary>
         /// [query/value] The size definition associated with this part for the primary end of the pipe profile
         /// </summary>
-        [ForeignKey(typeof(PIPE_SizeDefinitions), ForeignKeyAttribute.ForeignKeyType.Table)]
+        [ForeignKey(typeof(PIPE_SizeDefinitions), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid eSizeDefinitionGUID
         {
             get
@@ -2290,7 +2301,7 @@ namespace MideRo.DataLayer.PipePart
         /// <summary>
         /// The stock pipe associated with this pipe profile's catalog properties
         /// </summary>
-        [ForeignKey(typeof(PIPE_StockPipeCatalogJoins), ForeignKeyAttribute.ImportBehavior.Traverse, ForeignKeyAttribute.ForeignKeyType.Table)]
+        [ForeignKey(typeof(PIPE_StockPipeCatalogJoins), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid StockPipeCatalogJoinGUID
         {
             get
@@ -2347,9 +2358,9 @@ namespace MideRo.DataLayer.PipePart
             }
         }
         /// <summary>
-        /// [write-only] ID for the flow direction of this part (towards primary, towards secondary, etc)
+        /// ID for the flow direction of this part (towards primary, towards secondary, etc)
         /// </summary>
-        public virtual GEN_FlowDirection FlowDirectionID { set { SetColumnValue(mcolFlowDirectionID, Convert.ToByte(value)); } }
+        public virtual GEN_FlowDirection FlowDirectionID { get { return (GEN_FlowDirection)Convert.ToByte(GetColumnValue(mcolFlowDirectionID)); } set { SetColumnValue(mcolFlowDirectionID, Convert.ToByte(value)); } }
         /// <summary>
         /// Column ordinal giving position of this field within this class's 
         /// datatable.
@@ -2518,7 +2529,7 @@ namespace MideRo.DataLayer.PipePart
         /// <summary>
         /// [query/value] The project split of this part
         /// </summary>
-        [ForeignKey(typeof(GEN_ProjectSplits), ForeignKeyAttribute.ImportBehavior.Insert)]
+        [ForeignKey(typeof(GEN_ProjectSplits), ForeignKeyAttribute.ImportBehavior.Required)]
         [WorkShareProjectOwnership]
         public virtual Guid rProjectSplitGUID
         {
@@ -3108,8 +3119,8 @@ namespace MideRo.DataLayer.PipePart
 
                 // The placeholder value and the count sentinel are not real units. Indexing the
                 // factor table with them would give a wrong factor or run past the array.
-                if (this.WeightConversionUnit == GEN_WeightUnit._GEN_ChangeMe ||
-                    this.WeightConversionUnit == GEN_WeightUnit._GEN_WeightUnitsCount)
+                if (this.WeightConversionUnit == GEN_WeightUnit.INVALID ||
+                    this.WeightConversionUnit == GEN_WeightUnit.SIZE)
                 { throw new Exception("Invalid Weight Conversion Unit.  The dataset's WeightConversionUnit is probably uninitialized."); }
 
                 double dblWaterWeight = dblVolume *
@@ -3125,7 +3136,7 @@ namespace MideRo.DataLayer.PipePart
         /// current dataset instance.  
         /// </summary>
 
-        public override void SetNameManager()
+        protected override void SetNameManager()
         {
             // The manager is created once and kept. Later calls reuse it rather than replacing it.
             if (mNameManager == null)

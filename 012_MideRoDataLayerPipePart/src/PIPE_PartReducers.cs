@@ -518,7 +518,7 @@ namespace MideRo.DataLayer.PipePart
 		/// </summary>
 		public PIPE_PartReducers() : base()
 		{
-			this.mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.PIPE_spPartTrgUpdNoDirect", System.Data.DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType.PIPE_PartReducer) };
+			this.mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.PIPE_spPartTrgUpdNoDirect", System.Data.DataRowState.Modified, "PipePartGUID", GEN_RevisionSubType.PipePart) };
 			// Full is the highest data level this set can be filled at. Columns gated above Full
 			// would never be required.
 			this.mMaximumDataLevel = DataLevelEnum.Full;
@@ -798,7 +798,7 @@ namespace MideRo.DataLayer.PipePart
 		/// RestrictCascade on import ties each part to its spool row. The exact import handling
 		/// belongs to the ForeignKey attribute.
 		/// </summary>
-		[ForeignKey(typeof(GEN_Spools), ForeignKeyAttribute.ImportBehavior.RestrictCascade, ForeignKeyAttribute.ForeignKeyType.SecondGEN)]
+		[ForeignKey(typeof(GEN_Spools), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual Guid SpoolGUID
 		{
 			get { return (Guid)GetColumnValue(mcolSpoolGUID); }
@@ -1180,7 +1180,7 @@ namespace MideRo.DataLayer.PipePart
 		/// The foreign key points back to this same type, so one reducer part can refer to another
 		/// reducer part as its standard part. NoCascade leaves the referenced row alone on import.
 		/// </summary>
-		[ForeignKey(typeof(PIPE_PartReducers), ForeignKeyAttribute.ImportBehavior.NoCascade, ForeignKeyAttribute.ForeignKeyType.SecondGEN)]
+		[ForeignKey(typeof(PIPE_PartReducers), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual Guid StandardAssemblyStandardPartGUID
 		{
 			get { return (Guid)GetColumnValue(mcolStandardAssemblyStandardPartGUID); }
@@ -1598,7 +1598,7 @@ namespace MideRo.DataLayer.PipePart
 
 		#region eSizeDefinitionGUID
 
-		[ForeignKey(typeof(PIPE_SizeDefinitions), ForeignKeyAttribute.ForeignKeyType.FirstGEN)]
+		[ForeignKey(typeof(PIPE_SizeDefinitions), ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual Guid eSizeDefinitionGUID
 		{
 			get { return (Guid)GetColumnValue(mcolSizeDefinitionGUID); }
@@ -2214,7 +2214,7 @@ namespace MideRo.DataLayer.PipePart
 		/// FirstGEN with RestrictCascade applies on import, while the spec join has a plain
 		/// ForeignKey. Keep the two apart when changing import handling.
 		/// </summary>
-		[ForeignKey(typeof(PIPE_StockReducerCatalogJoins), ForeignKeyAttribute.ImportBehavior.RestrictCascade, ForeignKeyAttribute.ForeignKeyType.FirstGEN)]
+		[ForeignKey(typeof(PIPE_StockReducerCatalogJoins), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual Guid StockReducerCatalogJoinGUID
 		{
 			get { return (Guid)GetColumnValue(mcolStockReducerCatalogJoinGUID); }
@@ -2240,7 +2240,7 @@ namespace MideRo.DataLayer.PipePart
 		/// set to null rather than blocking the row.
 		/// </summary>
 		[WorkShareProjectOwnership]
-		[ForeignKey(typeof(GEN_ProjectSplits), ForeignKeyAttribute.ImportBehavior.SetNull)]
+		[ForeignKey(typeof(GEN_ProjectSplits), ForeignKeyAttribute.ImportBehavior.NullAlways)]
 		public virtual Guid rProjectSplitGUID
 		{
 			get { return (Guid)GetColumnValue(mcolProjectSplitGUID); }
@@ -2670,7 +2670,7 @@ namespace MideRo.DataLayer.PipePart
 
 		#region NameManager
 
-		public override void SetNameManager()
+		protected override void SetNameManager()
 		{
 			// The name manager is made once and then reused. Later calls keep the existing
 			// instance.

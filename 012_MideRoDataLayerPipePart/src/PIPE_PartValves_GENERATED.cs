@@ -7,7 +7,6 @@ using System.Data.SqlTypes;
 using System.Linq;
 using System.Runtime.InteropServices;
 using MideRo.DataLayer.Dwg;
-using MideRo.DataLayer.Equip;
 using MideRo.DataLayer.Gen;
 using MideRo.DataLayer.Nam;
 using MideRo.DataLayer.Pipe;
@@ -17,6 +16,9 @@ using MideRo.DataLayer.Geom;
 
 namespace MideRo.DataLayer.PipePart
 {
+#if INLINE_INTERFACE_COPIES
+	// Stays out of the build: IPIPE_PartValves.cs declares this interface in full (every member
+	// the class implements, GetReadOnlyView among them), and that fuller copy is the one built.
 	/// <summary>
 	/// COM visible interface that describes functions of the strongly typed PIPE_PartValves class.
 	/// </summary>
@@ -30,6 +32,7 @@ namespace MideRo.DataLayer.PipePart
 		/// </summary>
 		new IPIPE_PartValves GetReadOnlyView();
 	}
+#endif
 	
 	/// <summary>
 	/// Strongly typed DataSet for PIPE_PartValve.
@@ -1409,7 +1412,7 @@ namespace MideRo.DataLayer.PipePart
 		/// <summary> 
 		/// gets or sets a System.Guid which represents the column 'SpoolGUID'
 		/// </summary>
-		[ForeignKey(typeof(GEN_Spools), ForeignKeyAttribute.ImportBehavior.NullForeignKeyIfParentIsMissing, ForeignKeyAttribute.ForeignKeyType.Explicit)]
+		[ForeignKey(typeof(GEN_Spools), ForeignKeyAttribute.ImportBehavior.NullIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid SpoolGUID
 		{
 			get
@@ -1822,7 +1825,7 @@ namespace MideRo.DataLayer.PipePart
 		/// <summary> 
 		/// gets or sets a System.Guid which represents the column 'StandardAssemblyStandardPartGUID'
 		/// </summary>
-		[ForeignKey(typeof(PIPE_PartValves), ForeignKeyAttribute.ImportBehavior.NullForeignKeyIfSourceInvisible, ForeignKeyAttribute.ForeignKeyType.Explicit)]
+		[ForeignKey(typeof(PIPE_PartValves), ForeignKeyAttribute.ImportBehavior.NullIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid StandardAssemblyStandardPartGUID
 		{
 			get
@@ -2237,6 +2240,16 @@ namespace MideRo.DataLayer.PipePart
 				System.Double ret = (System.Double)((System.Double)(double)this.GetColumnValue(mcolSurfaceArea_mm2)) * Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit],2);
 				System.GC.KeepAlive(this); 
 				return ret;
+			}
+			set
+			{
+				if (double.IsNaN(value) || double.IsInfinity(value))
+				{throw new Exception("Value passed into column is NaN!");}
+				if (Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2) == 0)
+				{ throw new Exception("_mm2 Conversion factor not set."); }
+				// Stored in square millimetres: the setter divides by the squared factor the
+				// getter multiplies by.
+				this.SetColumnValue(mcolSurfaceArea_mm2, (System.Double)(value / Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit],2)));
 			}
 		}
 		/// <summary> 
@@ -3057,7 +3070,7 @@ namespace MideRo.DataLayer.PipePart
 		/// <summary> 
 		/// gets or sets a System.Guid which represents the column 'StockValveCatalogJoinGUID'
 		/// </summary>
-		[ForeignKey(typeof(PIPE_StockValveCatalogJoins), ForeignKeyAttribute.ImportBehavior.NullForeignKeyIfParentIsMissing, ForeignKeyAttribute.ForeignKeyType.Normal)]
+		[ForeignKey(typeof(PIPE_StockValveCatalogJoins), ForeignKeyAttribute.ImportBehavior.NullIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid StockValveCatalogJoinGUID
 		{
 			get
@@ -3127,7 +3140,7 @@ namespace MideRo.DataLayer.PipePart
 		/// gets or sets a System.Guid which represents the column 'ProjectSplitGUID'
 		/// </summary>
 		[WorkShareProjectOwnership()]
-		[ForeignKey(typeof(GEN_ProjectSplits), ForeignKeyAttribute.ImportBehavior.TrackWhenWorkSharing)]
+		[ForeignKey(typeof(GEN_ProjectSplits), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid rProjectSplitGUID
 		{
 			get
@@ -3747,7 +3760,7 @@ namespace MideRo.DataLayer.PipePart
 		/// <summary>
 		/// Created once per object; later calls keep the existing manager.
 		/// </summary>
-		public override void SetNameManager()
+		protected override void SetNameManager()
 		{
             if (mNameManager == null) { mNameManager = new PIPEPartValveNameManager(this); }
 		}

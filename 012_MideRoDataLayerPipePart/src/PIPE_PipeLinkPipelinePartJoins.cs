@@ -237,7 +237,7 @@ namespace MideRo.DataLayer.PipePart
 		{
 			// Level 1 is the highest level this class supports, and it is the level that brings
 			// back the extended part columns.
-			mMaximumDataLevel = DataLevelEnum.Lev1;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 		}
 		public override string UserFriendlyClassName
 		{

@@ -245,8 +245,8 @@ namespace MideRo.DataLayer.PipePart
 		#region --- Init ---
 		public PIPE_PipeLinkPipelines() : base()
 		{
-			// Marks this object to be written in the structured-object update pass.
-			mUpdatePass = UpdatePassEnum.StructuredObject;
+			// Saving allows a second pass for rows that failed on the first because of order.
+			mUpdatePass = UpdatePassEnum.DualPass;
 		}
 		#endregion
 		#endregion

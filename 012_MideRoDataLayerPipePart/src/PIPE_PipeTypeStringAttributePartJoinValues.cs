@@ -183,7 +183,7 @@ namespace MideRo.DataLayer.PipePart
             // column or that parameter breaks the revision trigger.
             mDatalayerTriggers = new DataLayerTrigger[] { 
                 new DataLayerTrigger("dbo.PIPE_spPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "PipePartGUID", 
-                GEN_RevisionSubType.SubTypePartAttribute) 
+                GEN_RevisionSubType.PipePart) 
             };
         }
 
@@ -224,7 +224,7 @@ namespace MideRo.DataLayer.PipePart
         /// <summary>
         /// This is the only foreign key marked to cascade on import.
         /// </summary>
-        [ForeignKeyAttribute(typeof(PIPE_PipeTypeStringAttributePartJoins), ForeignKeyAttribute.ImportBehavior.Cascade)]
+        [ForeignKeyAttribute(typeof(PIPE_PipeTypeStringAttributePartJoins), ForeignKeyAttribute.ImportBehavior.Required)]
         public virtual Guid PipeTypeStringAttributePartJoinGUID { 
             get
             {

@@ -23,7 +23,7 @@ namespace MideRo.DataLayer.PipePart
                     "dbo.GEN_spUserAttributeAssignmentTrgUpd",
                     DataRowState.Added | DataRowState.Modified,
                     "PipeTypeStringAttributePartJoinGUID",
-                    GEN_RevisionSubType.PipeClassStringPartJoin
+                    GEN_RevisionSubType.UDAAssign
                 )
             };
         }

@@ -225,7 +225,7 @@ namespace MideRo.DataLayer.PipePart
             // is tolerated there and its ordinal stays -1; that -1 is still added to the extended
             // column list, and the eStringAttributeName accessors then read and write with that
             // ordinal.
-            if (((int)DataLevel >= (int)MideRo.DataLayer.Gen.DataLevelEnum.Standard) && (mcolStringAttributeName == -1))
+            if (((int)DataLevel >= (int)MideRo.DataLayer.Gen.DataLevelEnum.Extended) && (mcolStringAttributeName == -1))
             {
                 throw new Exception("Column StringAttributeName not being returned to dataset " + this.GetType().Name);
             }
@@ -295,7 +295,7 @@ namespace MideRo.DataLayer.PipePart
             mUsageInfoStoredProcedureName = "PIPE_spStockBranchTypeStringAttributePartJoinGetUsage";
 
             //Set maximum allowed data level for this DataSet:
-            mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.Standard;
+            mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.Extended;
             MideRo.DataLayer.Gen.DataLayerTrigger[] t = new MideRo.DataLayer.Gen.DataLayerTrigger[1];
             // After rows are added or modified, this trigger procedure is run keyed on the join
             // GUID so that attribute assignment changes are recorded under the pipe part
@@ -305,7 +305,7 @@ namespace MideRo.DataLayer.PipePart
                 "dbo.GEN_spUserAttributeAssignmentTrgUpd",
                 DataRowState.Added | DataRowState.Modified,
                 "StockBranchTypeStringAttributePartJoinGUID",
-				MideRo.DataLayer.Gen.GEN_RevisionSubType.GEN_data_layer_trigger_pipe_part_user_defined_attribute
+				MideRo.DataLayer.Gen.GEN_RevisionSubType.UDAAssign
             );
             t[0] = d;
             mDatalayerTriggers = t;
@@ -412,11 +412,9 @@ namespace MideRo.DataLayer.PipePart
             }
         }
 
-        /// <summary>
-        /// The flag can only be set through this property; there is no getter.
-        /// </summary>
         public virtual MideRo.DataLayer.Gen.GEN_AttributeRequiredFlag AttributeRequiredFlagID
         {
+			get { return (MideRo.DataLayer.Gen.GEN_AttributeRequiredFlag)(byte)this.GetColumnValue(mcolAttributeRequiredFlagID); }
 			set
 			{
 				this.SetColumnValue(mcolAttributeRequiredFlagID, (byte)value);

@@ -125,8 +125,8 @@ namespace MideRo.DataLayer.PipePart
                 this.mUpdatableColumnOrdinals.Add(this.mcolDefaultValue);
             this.mcolStringAttributeName = this.mDataSet.Tables[0].Columns.IndexOf("StringAttributeName");
             // StringAttributeName is joined in from the attribute table, so it is only demanded
-            // when the data level reaches mdlColumns; at lower levels the ordinal may stay -1.
-            if (this.DataLevel >= DataLevelEnum.mdlColumns && this.mcolStringAttributeName == -1)
+            // when the data level reaches Extended; at lower levels the ordinal may stay -1.
+            if (this.DataLevel >= DataLevelEnum.Extended && this.mcolStringAttributeName == -1)
                 throw new System.Exception($"Column StringAttributeName not being returned to dataset {this.GetType().Name}");
             // It is recorded as an extended column, not an updatable one, so it is never sent back
             // through the insert or update commands; at lower levels -1 itself is added to the
@@ -181,13 +181,13 @@ namespace MideRo.DataLayer.PipePart
         {
             DataLayerTrigger[] triggers = null;
             this.mUsageInfoStoredProcedureName = "PIPE_spStockConnectorTypeStringAttributePartJoinGetUsage";
-            // mdlColumns is the deepest level this set can load, which is also the level that
+            // Extended is the deepest level this set can load, which is also the level that
             // requires StringAttributeName.
-            this.mMaximumDataLevel = DataLevelEnum.mdlColumns;
+            this.mMaximumDataLevel = DataLevelEnum.Extended;
             triggers = new DataLayerTrigger[1];
             // After rows are added or modified, this procedure runs with each row's join GUID and
             // records a user attribute assignment revision.
-            triggers[0] = new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd", DataRowState.Added | DataRowState.Modified, "StockConnectorTypeStringAttributePartJoinGUID", GEN_RevisionSubType.UserAttributeAssignment);
+            triggers[0] = new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd", DataRowState.Added | DataRowState.Modified, "StockConnectorTypeStringAttributePartJoinGUID", GEN_RevisionSubType.UDAAssign);
             this.mDatalayerTriggers = triggers;
         }
 

@@ -72,7 +72,7 @@ namespace MideRo.DataLayer.PipePart
 
 			{
 				const string UserGUID = "UserGUID";
-				object UserGUIDVal;
+				Guid UserGUIDVal;
 
 				// Each command gets the current user GUID as a fixed value rather than a
 				// column-bound parameter.
@@ -283,7 +283,7 @@ namespace MideRo.DataLayer.PipePart
 				return mcolSupportAssemblyJoinGUID;
 			}
 		}
-		[ForeignKey(typeof(PIPE_Supports), ForeignKeyAttribute.ImportBehavior.NotImported)]
+		[ForeignKey(typeof(PIPE_Supports), ForeignKeyAttribute.ImportBehavior.Required)]
 		[UserKey]
 		public virtual Guid SupportGUID { get { return (Guid)GetColumnValue(mcolSupportGUID); } set { SetColumnValue(mcolSupportGUID, value); } }
 		public virtual int colSupportGUID
@@ -296,7 +296,7 @@ namespace MideRo.DataLayer.PipePart
 			}
 		}
 		[UserKey]
-		[ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.Validated)]
+		[ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual Guid AssemblyGUID { get { return (Guid)GetColumnValue(mcolAssemblyGUID); } set { SetColumnValue(mcolAssemblyGUID, value); } }
 		public virtual int colAssemblyGUID
 		{

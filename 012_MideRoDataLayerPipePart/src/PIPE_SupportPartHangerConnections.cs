@@ -199,13 +199,13 @@ namespace MideRo.DataLayer.PipePart
 			"dbo.GEN_spObjectVersionAddOrUpdateTrg",
 			DataRowState.Added | DataRowState.Deleted | DataRowState.Modified ,
 			"SupportGUID",
-			GEN_RevisionSubType.M_Z__Supports 
+			GEN_RevisionSubType.PipeSupport 
 			),
 			new DataLayerTrigger(
 			"dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
 			DataRowState.Added | DataRowState.Deleted | DataRowState.Modified ,
 			"SupportGUID",
-			GEN_RevisionSubType.M_Z__Supports 
+			GEN_RevisionSubType.PipeSupport 
 			),
 			};
         }
@@ -288,7 +288,7 @@ namespace MideRo.DataLayer.PipePart
         /// <summary>
         /// PartHangerGUID Property
         /// </summary>
-        [ForeignKeyAttribute(typeof(PIPE_PartHangers), ForeignKeyAttribute.ImportBehavior.NotNullIfImportEnabled, ForeignKeyAttribute.ForeignKeyType.External)]
+        [ForeignKeyAttribute(typeof(PIPE_PartHangers), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.External)]
         public virtual Guid PartHangerGUID
         {
             get
@@ -420,7 +420,9 @@ namespace MideRo.DataLayer.PipePart
         /// </summary>
         public virtual SCTransform Transform
         {
-            // Transform has only a setter here; TransformCOM's getter reads this.Transform.
+            // A new SCTransform is built from the stored bytes on every read; TransformCOM's getter
+            // reads it.
+            get { return new SCTransform((byte[])GetColumnValue(mcolTransform), mLengthConversionUnit, mAngleConversionUnit); }
             set
             {
                 SetColumnValue(mcolTransform, value);

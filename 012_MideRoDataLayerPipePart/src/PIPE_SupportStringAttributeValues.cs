@@ -97,7 +97,7 @@ public class PIPE_SupportStringAttributeValues : BelviNor													 , IPIPE_S
 			mcolStringAttributeName= mDataSet.Tables[0].Columns.IndexOf("StringAttributeName");
 			// StringAttributeName may be absent only at the Base data level, where IndexOf returns
 			// -1 and that -1 is still recorded as an extended ordinal.
-			if(mcolStringAttributeName ==-1 && this.DataLevel > DataLevelEnum.Base)
+			if(mcolStringAttributeName ==-1 && this.DataLevel > DataLevelEnum.Basic)
 				throw new System.Exception("Column StringAttributeName not being returned to dataset " + this.GetType().Name);
 
 			// This column goes into the extended ordinals, not the updatable ones, and no insert

@@ -145,9 +145,9 @@ namespace MideRo.DataLayer.PipePart
             columns = base.mDataSet.Tables[0].Columns;
             name = "StringAttributeName";
             this.mcolStringAttributeName = columns.IndexOf(name);
-            // StringAttributeName is only required when DataLevel is Extended2 or higher; below
+            // StringAttributeName is only required when DataLevel is Extended or higher; below
             // that a missing column is tolerated and the ordinal stays -1.
-            if ((this.DataLevel >= DataLevelEnum.Extended2) && (this.mcolStringAttributeName == -1))
+            if ((this.DataLevel >= DataLevelEnum.Extended) && (this.mcolStringAttributeName == -1))
             {
                 string str10 = base.GetType().Name;
                 throw new Exception("Column StringAttributeName not being returned to dataset " + str10);
@@ -206,13 +206,13 @@ namespace MideRo.DataLayer.PipePart
         public PIPE_SupportStringAttributes()
         {
             this.mUsageInfoStoredProcedureName = "PIPE_spSupportStringAttributeGetUsage";
-            // Extended2 is the highest data level this dataset allows, which is the level at which
+            // Extended is the highest data level this dataset allows, which is the level at which
             // StringAttributeName becomes mandatory.
-            this.mMaximumDataLevel = DataLevelEnum.Extended2;
+            this.mMaximumDataLevel = DataLevelEnum.Extended;
             // After rows are added or modified, this trigger procedure is run with the
             // SupportStringAttributeGUID of each row and the PipeSupportString revision subtype;
             // deletions do not fire it.
-            this.mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd", DataRowState.Added | DataRowState.Modified, "SupportStringAttributeGUID", GEN_RevisionSubType.PipeSupportString) };
+            this.mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd", DataRowState.Added | DataRowState.Modified, "SupportStringAttributeGUID", GEN_RevisionSubType.UDAAssign) };
         }
 
         public override string UserFriendlyClassName =>
@@ -277,11 +277,9 @@ namespace MideRo.DataLayer.PipePart
             }
         }
 
-        /// <summary>
-        /// This property only has a setter; the flag is read through the column ordinal.
-        /// </summary>
         public virtual GEN_AttributeRequiredFlag AttributeRequiredFlagID
         {
+            get { return (GEN_AttributeRequiredFlag)(byte)base.GetColumnValue(this.mcolAttributeRequiredFlagID); }
             set
             {
                 // The checked cast throws an OverflowException for an enum value outside 0 to 255
@@ -338,7 +336,7 @@ namespace MideRo.DataLayer.PipePart
         {
             get
             {
-                // At data levels below Extended2 the ordinal may be -1, so this column may not be
+                // At data levels below Extended the ordinal may be -1, so this column may not be
                 // readable there.
                 string str = (string) base.GetColumnValue(this.mcolStringAttributeName);
                 return str;

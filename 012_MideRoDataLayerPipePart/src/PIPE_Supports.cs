@@ -603,10 +603,11 @@ namespace MideRo.DataLayer.PipePart
         }
 
         /// <summary>
-        /// Write-only. The enum is stored as a byte, so its value must fit in 0..255.
+        /// The enum is stored as a byte, so its value must fit in 0..255.
         /// </summary>
         public virtual PIPE_SupportTypes SupportTypeID
         {
+            get { return (PIPE_SupportTypes)(byte)GetColumnValue(mcolSupportTypeID); }
             set
             {
                 SetColumnValue(mcolSupportTypeID, (byte) value);
@@ -790,7 +791,7 @@ namespace MideRo.DataLayer.PipePart
             }
         }
 
-        [ForeignKey(typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.Optional)]
+        [ForeignKey(typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid VerticalOpenEndExtrusionStockEndcutStandardJoinGUID
         {
             get
@@ -814,7 +815,7 @@ namespace MideRo.DataLayer.PipePart
             }
         }
 
-        [ForeignKey(typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.Optional)]
+        [ForeignKey(typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid VerticalBaseEndExtrusionStockEndcutStandardJoinGUID
         {
             get
@@ -888,7 +889,7 @@ namespace MideRo.DataLayer.PipePart
             }
         }
 
-        [ForeignKey(typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.Optional)]
+        [ForeignKey(typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid CrossTierEndExtrusionStockEndcutStandardJoinGUID
         {
             get
@@ -912,7 +913,7 @@ namespace MideRo.DataLayer.PipePart
             }
         }
 
-        [ForeignKey(typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.Optional)]
+        [ForeignKey(typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid CrossTierStartExtrusionStockEndcutStandardJoinGUID
         {
             get
@@ -937,11 +938,12 @@ namespace MideRo.DataLayer.PipePart
         }
 
         /// <summary>
-        /// Write-only. The enum is stored as a byte, in the same column type the insert and update
-        /// commands send.
+        /// The enum is stored as a byte, in the same column type the insert and update commands
+        /// send.
         /// </summary>
         public virtual PIPE_SupportBasePlateTypes VerticalBasePlateTypeID
         {
+            get { return (PIPE_SupportBasePlateTypes)(byte)GetColumnValue(mcolVerticalBasePlateTypeID); }
             set
             {
                 SetColumnValue(mcolVerticalBasePlateTypeID, (byte) value);
@@ -1071,10 +1073,11 @@ namespace MideRo.DataLayer.PipePart
         }
 
         /// <summary>
-        /// Write-only. This is stored the same way as VerticalBasePlateTypeID.
+        /// This is stored the same way as VerticalBasePlateTypeID.
         /// </summary>
         public virtual PIPE_SupportBasePlateTypes AngleBasePlateTypeID
         {
+            get { return (PIPE_SupportBasePlateTypes)(byte)GetColumnValue(mcolAngleBasePlateTypeID); }
             set
             {
                 SetColumnValue(mcolAngleBasePlateTypeID, (byte) value);
@@ -1204,11 +1207,11 @@ namespace MideRo.DataLayer.PipePart
         }
 
         /// <summary>
-        /// Write-only here. TransformCOM reads Transform, so that read relies on a getter from
-        /// another part of this partial class.
+        /// A new SCTransform is built from the stored bytes on every read; TransformCOM reads it.
         /// </summary>
         public virtual SCTransform Transform
         {
+            get { return new SCTransform((byte[])GetColumnValue(mcolTransform), mLengthConversionUnit, mAngleConversionUnit); }
             set
             {
                 SetColumnValue(mcolTransform, value);
@@ -1244,6 +1247,7 @@ namespace MideRo.DataLayer.PipePart
 
         public virtual SCPoint3D CGPoint
         {
+            get { return new SCPoint3D((byte[])GetColumnValue(mcolCGPoint), mLengthConversionUnit, mAngleConversionUnit); }
             set
             {
                 // The point is written only when the column is null or the new value is not
@@ -1284,6 +1288,7 @@ namespace MideRo.DataLayer.PipePart
 
         public virtual SCPoint3D ExtMinPoint
         {
+            get { return new SCPoint3D((byte[])GetColumnValue(mcolExtMinPoint), mLengthConversionUnit, mAngleConversionUnit); }
             set
             {
                 SetColumnValue(mcolExtMinPoint, value);
@@ -1316,6 +1321,7 @@ namespace MideRo.DataLayer.PipePart
 
         public virtual SCPoint3D ExtMaxPoint
         {
+            get { return new SCPoint3D((byte[])GetColumnValue(mcolExtMaxPoint), mLengthConversionUnit, mAngleConversionUnit); }
             set
             {
                 SetColumnValue(mcolExtMaxPoint, value);
@@ -1540,7 +1546,7 @@ namespace MideRo.DataLayer.PipePart
                 // fill already reached at least the current DataLevel. QueueNextFill is cleared
                 // and 0 is returned. With an empty list and no such earlier fill, Fill() still
                 // runs.
-                if (mMaxPrevFill >= DataLevel && pk_tvp.Rows.Count == 0)
+                if (mMaxPrevFill >= (int)DataLevel && pk_tvp.Rows.Count == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -1552,7 +1558,7 @@ namespace MideRo.DataLayer.PipePart
                 pk_csv = Utilities.arr_to_csv(pks);
                 // An empty CSV string stands for an empty key list here. The early-return rule is
                 // the same as in the table-valued branch.
-                if (mMaxPrevFill >= DataLevel && pk_csv.Length == 0)
+                if (mMaxPrevFill >= (int)DataLevel && pk_csv.Length == 0)
                 {
                 QueueNextFill = false;
                 return 0;
@@ -1610,7 +1616,7 @@ namespace MideRo.DataLayer.PipePart
                 pk_tvp = Utilities.arr_to_distinct_tvp(pks);
                 // Same empty-list shortcut as in FillFromModelDrawings. The return happens only if
                 // a previous fill reached the current DataLevel.
-                if (mMaxPrevFill >= DataLevel && pk_tvp.Rows.Count == 0)
+                if (mMaxPrevFill >= (int)DataLevel && pk_tvp.Rows.Count == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -1622,7 +1628,7 @@ namespace MideRo.DataLayer.PipePart
                 // A null or empty key list gives an empty CSV string here. The early return then
                 // depends only on the previous fill level.
                 pk_csv = Utilities.arr_to_csv(pks);
-                if (mMaxPrevFill >= DataLevel && pk_csv.Length == 0)
+                if (mMaxPrevFill >= (int)DataLevel && pk_csv.Length == 0)
                 {
                     QueueNextFill = false;
                     return 0;
@@ -1699,7 +1705,7 @@ namespace MideRo.DataLayer.PipePart
         /// <summary>
         /// The name manager is created once, on first call. Later calls keep the existing one.
         /// </summary>
-        public override void SetNameManager()
+        protected override void SetNameManager()
         {
             if (mNameManager == null)
                 mNameManager = new PIPESupportNameManager(this);

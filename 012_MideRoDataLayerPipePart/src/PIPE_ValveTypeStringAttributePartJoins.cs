@@ -205,7 +205,7 @@ namespace MideRo.DataLayer.PipePart
 			{ 
 						  new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd"
                                                 , DataRowState.Added | DataRowState.Modified
-                                                , "ValveTypeStringAttributePartJoinGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.PIPE_Valve_Part_Attribute_Assignment ) 
+                                                , "ValveTypeStringAttributePartJoinGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.UDAAssign ) 
 			};
         }
 
@@ -305,11 +305,11 @@ namespace MideRo.DataLayer.PipePart
             
         }
 
-        /// <summary>Column mapped to column in the underlying DataSet. Lookup column, stored as a byte. Write-only. </summary><value><c> GEN_AttributeRequiredFlag </c></value>
+        /// <summary>Column mapped to column in the underlying DataSet. Lookup column, stored as a byte. </summary><value><c> GEN_AttributeRequiredFlag </c></value>
 		public virtual MideRo.DataLayer.Gen.GEN_AttributeRequiredFlag AttributeRequiredFlagID 
         {
-            // This property has a setter only. The enum value is stored as a byte, so any value
-            // must fit in 0 to 255.
+            get { return (MideRo.DataLayer.Gen.GEN_AttributeRequiredFlag)(Byte)GetColumnValue(mcolAttributeRequiredFlagID); }
+            // The enum value is stored as a byte, so any value must fit in 0 to 255.
             set 
             { 
                 SetColumnValue(mcolAttributeRequiredFlagID, (Byte) value ) ;

@@ -19,13 +19,13 @@ namespace MideRo.DataLayer.Pipe {
 			mDatalayerTriggers = new global::MideRo.DataLayer.Gen.DataLayerTrigger[]{
 				new global::MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg",
 						DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
-						"SupportGUID", global::MideRo.DataLayer.Gen.GEN_RevisionSubType.ModelDrawingContents),
+						"SupportGUID", global::MideRo.DataLayer.Gen.GEN_RevisionSubType.SupportTier),
 				new global::MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
 						DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
-						"SupportGUID", global::MideRo.DataLayer.Gen.GEN_RevisionSubType.ModelDrawingContents),
+						"SupportGUID", global::MideRo.DataLayer.Gen.GEN_RevisionSubType.SupportTier),
 			};
 			// Lets the save be split into several update passes.
-			mUpdatePass = UpdatePassEnum.MultipleUpdatePassesAllowed;
+			mUpdatePass = UpdatePassEnum.MultiPass;
 			//##custom_code_end##
 
 		}
@@ -87,16 +87,16 @@ namespace MideRo.DataLayer.Pipe {
 			global::MideRo.DataLayer.Gen.Utilities.AddParameterGuid(mDataAdapter.DeleteCommand, "SupportTierGUID");
 
 			// Each command captures the current user GUID at adapter build time, not at save time.
-			global::System.Guid spUserGuidValUserGuid = global::MideRo.DataLayer.Gen.Connection.UserGUID;
+			global::System.Guid spUserGuidValUserGuid = Connection.UserGUID;
 			global::MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand, "UserGUID", spUserGuidValUserGuid);
 			// On insert, RowVersion comes back from the procedure so the row holds the server's
 			// version for later updates.
 			spRowVersion = global::MideRo.DataLayer.Gen.Utilities.AddParameterTimestamp(mDataAdapter.InsertCommand, "RowVersion");
 			spRowVersion.Direction = ParameterDirection.Output;
 
-			global::System.Guid spUserGuidValUserGuid1 = global::MideRo.DataLayer.Gen.Connection.UserGUID;
+			global::System.Guid spUserGuidValUserGuid1 = Connection.UserGUID;
 			global::MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.UpdateCommand, "UserGUID", spUserGuidValUserGuid1);
-			global::System.Guid spUserGuidValUserGuid2 = global::MideRo.DataLayer.Gen.Connection.UserGUID;
+			global::System.Guid spUserGuidValUserGuid2 = Connection.UserGUID;
 			global::MideRo.DataLayer.Gen.Utilities.AddParameterGuidVal(mDataAdapter.DeleteCommand, "UserGUID", spUserGuidValUserGuid2);
 			// On update, RowVersion goes in for the concurrency check and the new value comes
 			// back.
