@@ -1,4 +1,5 @@
 using MideRo.DataLayer.Gen;
+using MideRo.DataLayer.Nam;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Data;
@@ -423,7 +424,7 @@ namespace MideRo.DataLayer.Pen
 		String GenerateNameFromAutoNumber_DEPRECATED(int DesiredAutoNumber);
 		NameNumberPair GenerateNameFromAutoNumberSerial(int DesiredAutoNumber);
 		String[] GenerateMultipleNames(int number);
-		int GetNextAutoNumber();
+		int GetNextAutoNumber(Guid NameConventionGUID);
 		String[] GenerateMultipleNamesFromNameConvention(int number, Guid NameConventionGUID);
 		NameNumberPair[] GenerateMultipleNamesFromNameConventionSerial(int number, Guid NameConventionGUID);
 		String[] GenerateMultipleNamesFromAutoNumber(int number, int AutoNumber);
@@ -491,7 +492,7 @@ namespace MideRo.DataLayer.Pen
 		int colPenetrationName { get; }
 		PEN_Status StatusID { get; set; }
 		int colStatusID { get; }
-		GEN_NCProcess ProcessID { get; set; }
+		GEN_NCProcess ProcessID { set; }
 		int colProcessID { get; }
 		/// <summary>
 		/// IsCustom and IncludeInsulation marshal as one byte in both directions.
@@ -513,7 +514,7 @@ namespace MideRo.DataLayer.Pen
 		/// </summary>
 		Guid rProjectSplitGUID { get; set; }
 		int colrProjectSplitGUID { get; }
-		DateTime eLastModifiedDate { get; set; }
+		DateTime eLastModifiedDate { set; }
 		int coleLastModifiedDate { get; }
 
 		// "FillFromAssemblies"

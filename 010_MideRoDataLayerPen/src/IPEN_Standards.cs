@@ -428,7 +428,7 @@ namespace MideRo.DataLayer.Pen {
 		int colMoldSideItemLength { get; }
 		Guid PressureRatingGUID { get; set; }
 		int colPressureRatingGUID { get; }
-		STRUCT_ExtrusionProfileStandardType ExtrusionProfileStandardTypeID { get; set; }
+		STRUCT_ExtrusionProfileStandardType ExtrusionProfileStandardTypeID { set; }
 		int colExtrusionProfileStandardTypeID { get; }
 
 		//Fills

@@ -13,7 +13,6 @@ using MideRo.DataLayer.Geom;
 using MideRo.DataLayer.HVAC;
 using MideRo.DataLayer.Pipe;
 using MideRo.DataLayer.Dwg;
-using MideRo.DataLayer.Dwg.DGN;
 
 
 namespace MideRo.DataLayer.Pen {
@@ -307,10 +306,10 @@ namespace MideRo.DataLayer.Pen {
             {
                 mReadOnlyColumnOrdinals.Add(mcolProjectSplitGUID);
             }
-            // LastModifiedDate is required only when DataLevel is Simple or higher. Below that,
+            // LastModifiedDate is required only when DataLevel is Extended or higher. Below that,
             // IndexOf may give -1, and that -1 is still added to the extended list.
             mcolLastModifiedDate = this.mDataSet.Tables[0].Columns.IndexOf("LastModifiedDate");
-            if (DataLevel >= DataLevelEnum.Simple && mcolLastModifiedDate == -1)
+            if (DataLevel >= DataLevelEnum.Extended && mcolLastModifiedDate == -1)
             {
                 throw new Exception("Column LastModifiedDate not being returned to dataset " + GetType().Name);
             }
@@ -324,12 +323,12 @@ namespace MideRo.DataLayer.Pen {
         } // GetOrdinals
 
         /// <summary>
-        /// Simple is the highest data level this set supports. The extended LastModifiedDate column
+        /// Extended is the highest data level this set supports. The extended LastModifiedDate column
         /// belongs to that level.
         /// </summary>
         public PEN_Penetrations()
         {
-            mMaximumDataLevel = DataLevelEnum.Simple;
+            mMaximumDataLevel = DataLevelEnum.Extended;
         }
 
         private int mcolPenetrationGUID;
@@ -500,7 +499,7 @@ namespace MideRo.DataLayer.Pen {
         /// The leading r marks the read-only ProjectSplitGUID column. The property name differs
         /// from the column name, and the error text in colrProjectSplitGUID uses the property name.
         /// </summary>
-        [ForeignKey(typeof(MideRo.DataLayer.Gen.GEN_ProjectSplits), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.UpdateRow)]
+        [ForeignKey(typeof(MideRo.DataLayer.Gen.GEN_ProjectSplits), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
         public virtual Guid rProjectSplitGUID
         {
             get { return (Guid)GetColumnValue(mcolProjectSplitGUID);}
@@ -537,7 +536,7 @@ namespace MideRo.DataLayer.Pen {
         /// <summary>
         /// The name manager is created once and reused after that.
         /// </summary>
-        public override void SetNameManager()
+        protected override void SetNameManager()
         {
             if (mNameManager == null) mNameManager = new PENPenetrationNameManager(this);
         }

@@ -8,6 +8,7 @@ using MideRo.DataLayer.Dwg;
 using MideRo.DataLayer.Gen;
 using MideRo.DataLayer.Geom;
 using MideRo.DataLayer.HVAC;
+using MideRo.DataLayer.Nam;
 
 namespace MideRo.DataLayer.Pen
 {
@@ -16,6 +17,11 @@ namespace MideRo.DataLayer.Pen
 		public PENPenetrationNameManager(SCNameableDataSet dataset)
 			: base(dataset)
 		{
+		}
+
+		protected override NAM_Category CategoryOfCurrentRow
+		{
+			get { return NAM_Category.PenetrationsPenetration; }
 		}
 
 		public override bool CheckNameIsValidInDatabase()
@@ -57,14 +63,14 @@ namespace MideRo.DataLayer.Pen
 			PEN_PenetrationModelDrawingJoins drawingJoins = null;
 			IDrawingUnit drawingUnit = null;
 			GEN_Units units = null;
-			// AddSpace, AutoNumber and GUID elements need no related data and are produced by the
+			// Static, AutoNum and GUID elements need no related data and are produced by the
 			// base class.
-			if (mDSElements.ElementType == NAM_ElementTypes.AddSpace)
+			if (mDSElements.ElementType == NAM_ElementTypes.Static)
 			{
 				GenerateStaticElement();
 				return;
 			}
-			if (mDSElements.ElementType == NAM_ElementTypes.AutoNumber)
+			if (mDSElements.ElementType == NAM_ElementTypes.AutoNum)
 			{
 				GenerateAutoNumberElement();
 				return;
@@ -74,11 +80,11 @@ namespace MideRo.DataLayer.Pen
 				GenerateGUIDElement();
 				return;
 			}
-			if (mDSElements.ElementType == NAM_ElementTypes.DatabaseField && mDSElements.ElementDBType == NAM_ElementDBTypes.DirectField)
+			if (mDSElements.ElementType == NAM_ElementTypes.DB && mDSElements.ElementDBType == NAM_ElementDBTypes.Direct)
 			{
 				// Only the unit-name direct field is supported for penetrations; any other direct
 				// field throws.
-				if (mDSElements.eElementDBDirectFieldID != NAM_ElementDBDirectField.GEN_Units)
+				if (mDSElements.eElementDBDirectFieldID != NAM_ElementDBDirectField.Unit)
 				{
 					throw new InvalidElementDBDirectFieldTypeException(mDSElements.eElementDBDirectFieldID);
 				}

@@ -23,6 +23,8 @@ namespace MideRo.DataLayer.Pen
         private int mcolNameConventionGUID;
         private int mcolSeedElementInstanceGroupGUID;
         private int mcolInstanceAutoNum;
+        // The rows are read from and written to the first table of the data set.
+        private int mWritableTableOffset = 0;
         
         public override void GetDataAdapter()
         {

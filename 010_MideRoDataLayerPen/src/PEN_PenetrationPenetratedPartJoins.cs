@@ -170,9 +170,9 @@ namespace MideRo.DataLayer.Pen
 				mUpdatableColumnOrdinals.Add(mcolPenetrableTypeID);
 			}
 			mcolPlanarGroupModelDrawingGUID = mDataSet.Tables[0].Columns.IndexOf("PlanarGroupModelDrawingGUID");
-			// PlanarGroupModelDrawingGUID is required only when DataLevel is dlList or higher. At
+			// PlanarGroupModelDrawingGUID is required only when DataLevel is Extended or higher. At
 			// lower levels the dataset may lack it and no exception is raised.
-			if (DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.dlList && mcolPlanarGroupModelDrawingGUID == MideRo.DataLayer.Gen.Utilities.EmptyDatasetColumn)
+			if (DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.Extended && mcolPlanarGroupModelDrawingGUID == MideRo.DataLayer.Gen.Utilities.EmptyDatasetColumn)
 			{
 				throw new System.Exception("Column PlanarGroupModelDrawingGUID not being returned to dataset " + (this.GetType().Name));
 			}
@@ -181,8 +181,8 @@ namespace MideRo.DataLayer.Pen
 				mExtendedColumnOrdinals.Add(mcolPlanarGroupModelDrawingGUID);
 			}
 			mcolPartName = mDataSet.Tables[0].Columns.IndexOf("PartName");
-			// PartName follows the same rule: it is mandatory only from dlList upward.
-			if (DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.dlList && mcolPartName == MideRo.DataLayer.Gen.Utilities.EmptyDatasetColumn)
+			// PartName follows the same rule: it is mandatory only from Extended upward.
+			if (DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.Extended && mcolPartName == MideRo.DataLayer.Gen.Utilities.EmptyDatasetColumn)
 			{
 				throw new System.Exception("Column PartName not being returned to dataset " + (this.GetType().Name));
 			}
@@ -263,16 +263,16 @@ namespace MideRo.DataLayer.Pen
 			// This runs for added or modified rows and is keyed on each row's PartGUID with the
 			// plate-part revision subtype. Changing a link therefore revises the part it cuts
 			// through.
-			tDSTrigger = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", System.Data.DataRowState.Modified | System.Data.DataRowState.Added, "PartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.PlatePartRevSubType);
+			tDSTrigger = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", System.Data.DataRowState.Modified | System.Data.DataRowState.Added, "PartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.PlatePart);
 			triggers[0] = tDSTrigger;
 			//GEN_spObjectVersionAddOrUpdateTrg
-			tDSTrigger = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", System.Data.DataRowState.Modified | System.Data.DataRowState.Added, "PartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.PlatePartRevSubType);
+			tDSTrigger = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", System.Data.DataRowState.Modified | System.Data.DataRowState.Added, "PartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.PlatePart);
 			triggers[1] = tDSTrigger;
 
 			mDatalayerTriggers = triggers;
 
-			// Data for this class is never loaded above dlList.
-			mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.dlList;
+			// Data for this class is never loaded above Extended.
+			mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.Extended;
 		}
 
 		#endregion // Construction section
@@ -380,9 +380,9 @@ namespace MideRo.DataLayer.Pen
 		}
 		/// <summary>
 		/// The cutout polyline belongs to the Struct data layer. The attribute names the assembly
-		/// and type as strings and uses ConstructorNoLoad for import.
+		/// and type as strings.
 		/// </summary>
-		[MideRo.DataLayer.Gen.ForeignKey("MideRo.DataLayer.Struct.dll", "MideRo.DataLayer.Struct.STRUCT_ConstructionLinePolylines", MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.ConstructorNoLoad)]
+		[MideRo.DataLayer.Gen.ForeignKey("MideRo.DataLayer.Struct.dll", "MideRo.DataLayer.Struct.STRUCT_ConstructionLinePolylines", MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid CutoutPolylineGUID
 		{
 			get

@@ -133,9 +133,9 @@ if (!mUpdatableColumnOrdinals.Contains(mcolCutoutPolylineGUID))
 	mUpdatableColumnOrdinals.Add(mcolCutoutPolylineGUID);
 var ColName4 = "ObjectHandleHi";
 mcolObjectHandleHi = mDataSet.Tables[0].Columns.IndexOf(ColName4);
-// The extended columns are required only at NoRevisions or above; at lower data levels the ordinal
+// The extended columns are required only at Extended or above; at lower data levels the ordinal
 // may stay -1 and is still added to the extended list.
-if (DataLevel >= DataLevelEnum.NoRevisions && mcolObjectHandleHi == -1 )
+if (DataLevel >= DataLevelEnum.Extended && mcolObjectHandleHi == -1 )
 {
 	var ClassName4 = this.GetType().Name;
 	throw new Exception("Column ObjectHandleHi not being returned to dataset " + ClassName4);
@@ -144,7 +144,7 @@ if (!mExtendedColumnOrdinals.Contains(mcolObjectHandleHi))
 	mExtendedColumnOrdinals.Add(mcolObjectHandleHi);
 var ColName5 = "ObjectHandleLo";
 mcolObjectHandleLo = mDataSet.Tables[0].Columns.IndexOf(ColName5);
-if (DataLevel >= DataLevelEnum.NoRevisions && mcolObjectHandleLo == -1 )
+if (DataLevel >= DataLevelEnum.Extended && mcolObjectHandleLo == -1 )
 {
 	var ClassName5 = this.GetType().Name;
 	throw new Exception("Column ObjectHandleLo not being returned to dataset " + ClassName5);
@@ -153,7 +153,7 @@ if (!mExtendedColumnOrdinals.Contains(mcolObjectHandleLo))
 	mExtendedColumnOrdinals.Add(mcolObjectHandleLo);
 var ColName6 = "PlanarGroupModelDrawingGUID";
 mcolPlanarGroupModelDrawingGUID = mDataSet.Tables[0].Columns.IndexOf(ColName6);
-if (DataLevel >= DataLevelEnum.NoRevisions && mcolPlanarGroupModelDrawingGUID == -1 )
+if (DataLevel >= DataLevelEnum.Extended && mcolPlanarGroupModelDrawingGUID == -1 )
 {
 	var ClassName6 = this.GetType().Name;
 	throw new Exception("Column PlanarGroupModelDrawingGUID not being returned to dataset " + ClassName6);
@@ -162,7 +162,7 @@ if (!mExtendedColumnOrdinals.Contains(mcolPlanarGroupModelDrawingGUID))
 	mExtendedColumnOrdinals.Add(mcolPlanarGroupModelDrawingGUID);
 var ColName7 = "PartName";
 mcolPartName = mDataSet.Tables[0].Columns.IndexOf(ColName7);
-if (DataLevel >= DataLevelEnum.NoRevisions && mcolPartName == -1 )
+if (DataLevel >= DataLevelEnum.Extended && mcolPartName == -1 )
 {
 	var ClassName7 = this.GetType().Name;
 	throw new Exception("Column PartName not being returned to dataset " + ClassName7);
@@ -230,11 +230,11 @@ public PEN_PenetrationPenetratedPlateJoins()
 	mDatalayerTriggers = new DataLayerTrigger[1];
 	// Any added, deleted or changed row fires the plate part trigger procedure for its
 	// PlatePartGUID, so plate part revisions follow changes to their cutouts.
-	DataLayerTrigger drxTrigger0 = new DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "PlatePartGUID",MideRo.DataLayer.Gen.GEN_RevisionSubType.PartAll);
+	DataLayerTrigger drxTrigger0 = new DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "PlatePartGUID",MideRo.DataLayer.Gen.GEN_RevisionSubType.PlatePart);
     mDatalayerTriggers[0] = drxTrigger0;
-// This data set never loads above NoRevisions, which is the level the extended columns require in
+// This data set never loads above Extended, which is the level the extended columns require in
 // GetOrdinals.
-mMaximumDataLevel = DataLevelEnum.NoRevisions;
+mMaximumDataLevel = DataLevelEnum.Extended;
     }
 
         #endregion
@@ -312,7 +312,7 @@ public virtual int colPenetrationGUID
 /// Multiple tables in differing scopes.
 /// Applications should query this column in lieu of hard coding the dependent table importer data layer.
 /// </summary>
-[ForeignKey("MideRo.DataLayer.StructPart.dll", "MideRo.DataLayer.StructPart.STRUCT_PlateParts", MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Manual, MideRo.DataLayer.Gen.ForeignKeyAttribute.ForeignKeyType.MultipleTables)] 
+[ForeignKey("MideRo.DataLayer.StructPart.dll", "MideRo.DataLayer.StructPart.STRUCT_PlateParts", MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required, MideRo.DataLayer.Gen.ForeignKeyAttribute.ForeignKeyType.Internal)] 
 public virtual Guid PlatePartGUID
 {
     get {
@@ -340,7 +340,7 @@ public virtual int colPlatePartGUID
 }
 
 
-[ForeignKey("MideRo.DataLayer.Struct.dll", "MideRo.DataLayer.Struct.STRUCT_ConstructionLinePolylines", MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Skip)] 
+[ForeignKey("MideRo.DataLayer.Struct.dll", "MideRo.DataLayer.Struct.STRUCT_ConstructionLinePolylines", MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.SkipIfMissing)] 
 public virtual Guid CutoutPolylineGUID
 {
     get {
@@ -370,7 +370,7 @@ public virtual int colCutoutPolylineGUID
 
 
 /// <summary>
-/// The e-prefixed properties read extended columns that come back only at NoRevisions or above; on
+/// The e-prefixed properties read extended columns that come back only at Extended or above; on
 /// a lower-level fill their ordinal can be -1.
 /// </summary>
 public virtual int eObjectHandleHi

@@ -276,7 +276,7 @@ namespace MideRo.DataLayer.Pen
 		/// <summary>
 		/// Foreign key exists for this property
 		/// </summary>
-		[ ForeignKey("MideRo.DataLayer.Equip.dll", "MideRo.DataLayer.Equip.EQUIP_EquipmentParts", ForeignKeyAttribute.ImportBehavior.DataLink, ForeignKeyAttribute.ForeignKeyType.MasterDetail) ]
+		[ ForeignKey("MideRo.DataLayer.Equip.dll", "MideRo.DataLayer.Equip.EQUIP_EquipmentParts", ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal) ]
 		public virtual Guid EquipmentPartGUID
 		{
 			get 

@@ -14,7 +14,6 @@ using MideRo.DataLayer.Geom;
 using MideRo.DataLayer.HVAC;
 using MideRo.DataLayer.Dwg;
 using MideRo.DataLayer.Nam;
-using MideRo.DataLayer.Nam.ClassInfo;
 
 namespace MideRo.DataLayer.Pen
 {
@@ -315,15 +314,15 @@ public class PEN_PenetrationPenetratorHVACJoins : BelviNor, IPEN_PenetrationPene
 	/// HVAC Part GUID property
 	/// </summary>
 	[ForeignKey("MideRo.DataLayer.HVAC.dll", "MideRo.DataLayer.HVAC.HVAC_PartTerminals", 
-		ForeignKeyAttribute.ImportBehavior.Clone, ForeignKeyAttribute.ForeignKeyType.SplitHierachical)]
+		ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 	[ForeignKey("MideRo.DataLayer.HVAC.dll", "MideRo.DataLayer.HVAC.HVAC_PartBranches", 
-		ForeignKeyAttribute.ImportBehavior.Clone, ForeignKeyAttribute.ForeignKeyType.SplitHierachical)]
+		ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 	[ForeignKey("MideRo.DataLayer.HVAC.dll", "MideRo.DataLayer.HVAC.HVAC_PartTransitions", 
-		ForeignKeyAttribute.ImportBehavior.Clone, ForeignKeyAttribute.ForeignKeyType.SplitHierachical)]
+		ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 	[ForeignKey("MideRo.DataLayer.HVAC.dll", "MideRo.DataLayer.HVAC.HVAC_PartElbows", 
-		ForeignKeyAttribute.ImportBehavior.Clone, ForeignKeyAttribute.ForeignKeyType.SplitHierachical)]
+		ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 	[ForeignKey("MideRo.DataLayer.HVAC.dll", "MideRo.DataLayer.HVAC.HVAC_PartStraights",
-		ForeignKeyAttribute.ImportBehavior.Clone, ForeignKeyAttribute.ForeignKeyType.SplitHierachical)]
+		ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 	public virtual Guid HVACPartGUID
 	{
 		get

@@ -239,21 +239,21 @@ return retView;
 	/// The pipe part may be a row in any of these part tables; each link is optional on import.
 	/// </summary>
 	[ForeignKey("MideRo.DataLayer.PipePart.dll", "MideRo.DataLayer.PipePart.PIPE_PartValves", 
-			ForeignKeyAttribute.ImportBehavior.ImportOptional, ForeignKeyAttribute.ForeignKeyType.Children)]
+			ForeignKeyAttribute.ImportBehavior.ImportIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
 	[ForeignKey("MideRo.DataLayer.PipePart.dll", "MideRo.DataLayer.PipePart.PIPE_PartCaps", 
-			ForeignKeyAttribute.ImportBehavior.ImportOptional, ForeignKeyAttribute.ForeignKeyType.Children)]
+			ForeignKeyAttribute.ImportBehavior.ImportIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
 	[ForeignKey("MideRo.DataLayer.PipePart.dll", "MideRo.DataLayer.PipePart.PIPE_PartCrosses", 
-			ForeignKeyAttribute.ImportBehavior.ImportOptional, ForeignKeyAttribute.ForeignKeyType.Children)]
+			ForeignKeyAttribute.ImportBehavior.ImportIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
 	[ForeignKey("MideRo.DataLayer.PipePart.dll", "MideRo.DataLayer.PipePart.PIPE_PartBranchs", 
-			ForeignKeyAttribute.ImportBehavior.ImportOptional, ForeignKeyAttribute.ForeignKeyType.Children)]
+			ForeignKeyAttribute.ImportBehavior.ImportIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
 	[ForeignKey("MideRo.DataLayer.PipePart.dll", "MideRo.DataLayer.PipePart.PIPE_PartConnectors", 
-			ForeignKeyAttribute.ImportBehavior.ImportOptional, ForeignKeyAttribute.ForeignKeyType.Children)]
+			ForeignKeyAttribute.ImportBehavior.ImportIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
 	[ForeignKey("MideRo.DataLayer.PipePart.dll", "MideRo.DataLayer.PipePart.PIPE_PartPipes", 
-			ForeignKeyAttribute.ImportBehavior.ImportOptional, ForeignKeyAttribute.ForeignKeyType.Children)]
+			ForeignKeyAttribute.ImportBehavior.ImportIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
 	[ForeignKey("MideRo.DataLayer.PipePart.dll", "MideRo.DataLayer.PipePart.PIPE_PartElbows", 
-			ForeignKeyAttribute.ImportBehavior.ImportOptional, ForeignKeyAttribute.ForeignKeyType.Children)]
+			ForeignKeyAttribute.ImportBehavior.ImportIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
 	[ForeignKey("MideRo.DataLayer.PipePart.dll", "MideRo.DataLayer.PipePart.PIPE_PartReducers", 
-			ForeignKeyAttribute.ImportBehavior.ImportOptional, ForeignKeyAttribute.ForeignKeyType.Children)]
+			ForeignKeyAttribute.ImportBehavior.ImportIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
 	public virtual System.Guid PipePartGUID {
 		get {
 			System.Guid ret = ((System.Guid)(base.GetColumnValue(mcolPipePartGUID)));

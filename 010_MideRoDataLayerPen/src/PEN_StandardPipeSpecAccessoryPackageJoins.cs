@@ -169,9 +169,9 @@ namespace MideRo.DataLayer.Pen
 		}
 		public PEN_StandardPipeSpecAccessoryPackageJoins()
 		{
-			// Caps the data level at Display. That setting controls whether the extended
+			// Caps the data level at Extended. That setting controls whether the extended
 			// AccessoryPackageGUID column is expected in GetOrdinals.
-			mMaximumDataLevel = DataLevelEnum.Display;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 		}
 		public override string UserFriendlyClassName
 		{

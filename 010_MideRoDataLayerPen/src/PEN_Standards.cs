@@ -249,7 +249,7 @@ namespace MideRo.DataLayer.Pen
 		public PEN_Standards() : base()
 		{
 			mUsageInfoStoredProcedureName = "PEN_spStandardGetUsage";
-			mUpdatePass = UpdatePassEnum.TwoPass;
+			mUpdatePass = UpdatePassEnum.DualPass;
 			mMayThrowFKErrorOnDelete = true;
 		}
 

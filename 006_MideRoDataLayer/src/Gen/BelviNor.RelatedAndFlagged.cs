@@ -78,6 +78,11 @@ namespace MideRo.DataLayer.Gen
             return mRelatedDataSets.GetDataSet(t);
         }
 
+        public T GetRelatedDataSet<T>() where T : SCDataSet
+        {
+            return mRelatedDataSets.GetDataSet<T>();
+        }
+
         /// <summary>
         /// Reports an error caught by a data set: written to the debug output with the stack
         /// trace, and shown to the user when showDialog is set.

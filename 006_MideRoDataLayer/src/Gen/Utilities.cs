@@ -29,6 +29,8 @@ namespace MideRo.DataLayer.Gen
         public static bool TestMode = false;
         //Random number generator used by various functions
         public static System.Random mRandomNumberGenerator;
+        //Ordinal that DataColumnCollection.IndexOf gives for a column the data set lacks
+        public const int EmptyDatasetColumn = -1;
 
         #endregion
 
