@@ -3,15 +3,78 @@ using System.Collections.Generic;
 using System.Linq;
 using MideRo.DataLayer.Gen;
 using MideRo.DataLayer.Dwg;
+using MideRo.DataLayer.Nam;
 
 
 
 namespace MideRo.DataLayer.Equip
 {
-public class EQUIPEquipmentPartNameManager : MideRo.DataLayer.Gen.NameManager
+public class EQUIPEquipmentPartNameManager : MideRo.DataLayer.Nam.NameManager
 	{
 		public EQUIPEquipmentPartNameManager(MideRo.DataLayer.Gen.SCNameableDataSet dataset) : base(dataset)
 		{
+		}
+
+		protected override NAM_Category CategoryOfCurrentRow
+		{
+			get { return NAM_Category.GeneralEquipmentPart; }
+		}
+
+		/// <summary>
+		/// Builds one element of the name: static text, the auto number, the row key, the part's
+		/// equipment class, the unit of its model drawing, the project, the standard it was placed
+		/// from, or the assembly it is joined to.
+		/// </summary>
+		protected override void GenerateElement()
+		{
+			EQUIP_EquipmentParts part = (EQUIP_EquipmentParts)mDataset;
+
+			if (mDSElements.ElementType == NAM_ElementTypes.Static)
+			{
+				GenerateStaticElement();
+			}
+			else if (mDSElements.ElementType == NAM_ElementTypes.AutoNum)
+			{
+				GenerateAutoNumberElement();
+			}
+			else if (mDSElements.ElementType == NAM_ElementTypes.GUID)
+			{
+				GenerateGUIDElement();
+			}
+			else if (mDSElements.ElementType == NAM_ElementTypes.DB &&
+				mDSElements.ElementDBType == NAM_ElementDBTypes.Direct)
+			{
+				switch (mDSElements.eElementDBDirectFieldID)
+				{
+					case NAM_ElementDBDirectField.PartType:
+						GenMemNameElementFromDatasetList(part.EquipmentClassGUID,
+							new ISCDataSet[] { mDataset.RelatedDataSets.GetDataSet<EQUIP_EquipmentClasses>() },
+							new string[] { "EquipmentClassName" });
+						break;
+					case NAM_ElementDBDirectField.Unit:
+						GenMemUnitElementFromModelDrawing(part.SystemModelDrawingGUID);
+						break;
+					case NAM_ElementDBDirectField.Project:
+						AddFormatNameElement(GetMemProjectName());
+						break;
+					case NAM_ElementDBDirectField.SAStandard:
+						GenMemSAStandardElement(part.StandardAssemblyStandardHierarchyGUID);
+						break;
+					default:
+						throw new InvalidElementDBDirectFieldTypeException(mDSElements.eElementDBDirectFieldID);
+				}
+			}
+			else if (mDSElements.ElementType == NAM_ElementTypes.DB &&
+				mDSElements.ElementDBType == NAM_ElementDBTypes.Assembly)
+			{
+				GenMemAssemblyElementByJoinType(part.EquipmentPartGUID, typeof(EQUIP_EquipmentPartAssemblyJoins));
+			}
+			else
+			{
+				throw new InvalidElementDBTypeException(mDSElements.ElementDBType);
+			}
+
+			GC.KeepAlive(this);
 		}
 
         public override bool CheckNameIsValidInDatabase()

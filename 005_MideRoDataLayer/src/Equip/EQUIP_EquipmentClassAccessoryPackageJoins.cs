@@ -110,6 +110,16 @@ namespace MideRo.DataLayer.Equip
 			mGotOrdinals = true;
 		}
 
+		/// <summary>
+		/// Throws when a column the select must return is missing; a column of a higher data level
+		/// than the one filled may be missing.
+		/// </summary>
+		private void CheckMissingColumn(int col, string columnName, DataLevelEnum level = DataLevelEnum.Basic)
+		{
+			if (col == -1 && DataLevel >= level)
+				throw new Exception("Column " + columnName + " not being returned to dataset " + this.GetType().Name);
+		}
+
 		#endregion
 
 		#region Construction Finalization
@@ -201,7 +211,7 @@ namespace MideRo.DataLayer.Equip
 			mDatalayerTriggers	= new DataLayerTrigger[] {
 				new DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgRevOnly",
 					DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
-					"EquipmentClassGUID", GEN_RevisionSubType.Equipment_Classes_TABLE)
+					"EquipmentClassGUID", GEN_RevisionSubType.AccessoryPackage)
 				};
 		}
 		#endregion

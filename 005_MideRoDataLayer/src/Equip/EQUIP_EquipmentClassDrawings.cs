@@ -138,12 +138,12 @@ namespace MideRo.DataLayer.Equip
 		{
 			// A trigger fires only for modified rows and is keyed on EquipmentClassGUID. The
 			// delete may be rejected by a foreign key while the class is still referenced.
-			mUpdatePass = UpdatePassEnum.CascadeSetValueOnly;
+			mUpdatePass = UpdatePassEnum.DualPass;
 			mUsageInfoStoredProcedureName = "EQUIP_spEquipmentClassGetUsage";
 
 			//Add for smart and batch refreshing
 			mDatalayerTriggers = new DataLayerTrigger[1];
-			DataLayerTrigger trig = new DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgUpd", DataRowState.Modified, "EquipmentClassGUID", GEN_RevisionSubType.Equipment_24_Drawing);
+			DataLayerTrigger trig = new DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgUpd", DataRowState.Modified, "EquipmentClassGUID", GEN_RevisionSubType.StockDrawing);
 			mDatalayerTriggers[0] = trig;
 			mMayThrowFKErrorOnDelete = true;
         }

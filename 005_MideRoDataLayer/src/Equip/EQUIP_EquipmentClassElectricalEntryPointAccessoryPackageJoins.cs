@@ -109,7 +109,7 @@ namespace MideRo.DataLayer.Equip
 		{
 			//Add for smart and batch refreshing
 			mDatalayerTriggers = new DataLayerTrigger[1];
-			DataLayerTrigger trig = new DataLayerTrigger("dbo.EQUIP_spEquipmentClassElectricalEntryPointTrgRevOnly", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "EquipmentClassElectricalEntryPointGUID", GEN_RevisionSubType.Equipment_191_SSEP_StandardApplyto);
+			DataLayerTrigger trig = new DataLayerTrigger("dbo.EQUIP_spEquipmentClassElectricalEntryPointTrgRevOnly", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "EquipmentClassElectricalEntryPointGUID", GEN_RevisionSubType.ElectricalEntryPointAccessoryPackage);
 			mDatalayerTriggers[0] = trig;
         }
 		#region Class Properties

@@ -178,6 +178,18 @@ namespace MideRo.DataLayer.Equip {
 			base.MergeDataset(ds.DataSet, method);
 		}
 
+		/// <summary>
+		/// Two entry points are Same when their points (the stored values) and cable cut lengths
+		/// match, else Interchangeable. Any other type is NotInterchangeable.
+		/// </summary>
+		public virtual MideRo.DataLayer.Gen.GEN_CompareGeometryEnum CompareGeometry(MideRo.DataLayer.Gen.IGeometryComparable other, MideRo.DataLayer.Gen.DataLayerDataSetsBase local, MideRo.DataLayer.Gen.DataLayerDataSetsBase remote) {
+			if (other.GetType() != typeof(EQUIP_EquipmentClassElectricalEntryPoints))
+				return MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.NotInterchangeable;
+			bool same = EquipGeometryCompare.SameColumns(this, (EQUIP_EquipmentClassElectricalEntryPoints)other, "Point", "CableCutLength_mm");
+			System.GC.KeepAlive(this);
+			return same ? MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Same : MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Interchangeable;
+		}
+
 		public EQUIP_EquipmentClassElectricalEntryPoints() {
 			MideRo.DataLayer.Gen.DataLayerTrigger[] triggers = null;
 			triggers = new MideRo.DataLayer.Gen.DataLayerTrigger[2];
@@ -185,11 +197,11 @@ namespace MideRo.DataLayer.Equip {
 			// Both triggers fire for added, deleted and modified rows, keyed by
 			// EquipmentClassGUID. Any change to an entry point therefore reaches the owning
 			// equipment class.
-			MideRo.DataLayer.Gen.DataLayerTrigger updateTrigger = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgUpd", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified, "EquipmentClassGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.RV_EQUIP_EquipmentClassElectricalEntryPoints);
+			MideRo.DataLayer.Gen.DataLayerTrigger updateTrigger = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgUpd", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified, "EquipmentClassGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.StockElectricalEntryPoints);
 			triggers[0] = updateTrigger;
 			// This second trigger is registered with the same row states, key column and revision
 			// subtype as the first one.
-			revisionTrigger = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgRevOnly", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified, "EquipmentClassGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.RV_EQUIP_EquipmentClassElectricalEntryPoints);
+			revisionTrigger = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgRevOnly", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified, "EquipmentClassGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.StockElectricalEntryPoints);
 			triggers[1] = revisionTrigger;
 			this.mDatalayerTriggers = triggers;
 			// This procedure is run when usage information for these rows is requested.

@@ -199,7 +199,7 @@ namespace MideRo.DataLayer.Equip
 			// Any added, deleted or modified join row fires the end's revision-only procedure
 			// keyed by its EquipmentClassHVACGeometricEndGUID, so the parent connection end is
 			// flagged for revision tracking whenever its spec list changes.
-			MideRo.DataLayer.Gen.DataLayerTrigger thisRelatedTrigger = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.EQUIP_spEquipmentClassHVACGeometricEndTrgRevOnly", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "EquipmentClassHVACGeometricEndGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.EquipmentClassHVACGeometricEnd);
+			MideRo.DataLayer.Gen.DataLayerTrigger thisRelatedTrigger = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.EQUIP_spEquipmentClassHVACGeometricEndTrgRevOnly", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "EquipmentClassHVACGeometricEndGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.StockConnectionEnd);
 			triggerList[0] = thisRelatedTrigger;
 			mDatalayerTriggers = triggerList;
 		}

@@ -279,8 +279,8 @@ namespace MideRo.DataLayer.Equip
 			// recording the change as an equipment class update.
 			mDatalayerTriggers = new DataLayerTrigger[]
 			{
-				new DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "EquipmentClassGUID", GEN_RevisionSubType.EquipmentClass_Update)
-				,new DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgRevOnly", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "EquipmentClassGUID", GEN_RevisionSubType.EquipmentClass_Update)
+				new DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "EquipmentClassGUID", GEN_RevisionSubType.StockConnectionEnd)
+				,new DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgRevOnly", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "EquipmentClassGUID", GEN_RevisionSubType.StockConnectionEnd)
 			};
 		}
 
@@ -357,6 +357,7 @@ namespace MideRo.DataLayer.Equip
 		
 		public virtual SCTransform Transform
 		{
+			get { return new SCTransform((byte[])GetColumnValue(mcolTransform), mLengthConversionUnit, mAngleConversionUnit); }
 			set
 			{
 				SetColumnValue(mcolTransform, value);

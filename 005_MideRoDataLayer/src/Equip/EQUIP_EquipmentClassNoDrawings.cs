@@ -222,14 +222,14 @@ namespace MideRo.DataLayer.Equip
 		{
 			// Must equal the highest data level in the SP, or extended columns such as
 			// EquipmentClassPath will not be requested or checked.
-			mMaximumDataLevel = DataLevelEnum.AllExtender; //this must equal the highest data level in the SP
-			mUpdatePass = UpdatePassEnum.Concrrency;                        
+			mMaximumDataLevel = DataLevelEnum.Extended; //this must equal the highest data level in the SP
+			mUpdatePass = UpdatePassEnum.DualPass;                        
 			mUsageInfoStoredProcedureName = "EQUIP_spEquipmentClassGetUsage";
 
 			DataLayerTrigger[] lstDatalayerTriggers = new DataLayerTrigger[1];
 			// A single trigger procedure runs for modified rows only, keyed by EquipmentClassGUID.
 			// Inserted and deleted rows do not fire it.
-			DataLayerTrigger firstTrigger = new DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgUpd", DataRowState.Modified, "EquipmentClassGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.EquipmentClass);
+			DataLayerTrigger firstTrigger = new DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgUpd", DataRowState.Modified, "EquipmentClassGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.Stock);
 			lstDatalayerTriggers[0] = firstTrigger;
 			mDatalayerTriggers = lstDatalayerTriggers; 
 			// A class can still be referenced, for example as another class's parent, so deleting
@@ -337,6 +337,7 @@ namespace MideRo.DataLayer.Equip
 		/// </summary>
 		public virtual MideRo.DataLayer.Gen.SCPoint3D EquipmentClassCGPoint
 		{
+			get { return new MideRo.DataLayer.Gen.SCPoint3D((byte[])GetColumnValue(mcolEquipmentClassCGPoint), mLengthConversionUnit, mAngleConversionUnit); }
 			set
 			{
 				SetColumnValue(mcolEquipmentClassCGPoint, value);
@@ -546,6 +547,7 @@ namespace MideRo.DataLayer.Equip
 		}
 		public virtual MideRo.DataLayer.Gen.SCPoint3D PipeLinkCenterPoint
 		{
+			get { return new MideRo.DataLayer.Gen.SCPoint3D((byte[])GetColumnValue(mcolPipeLinkCenterPoint), mLengthConversionUnit, mAngleConversionUnit); }
 			set
 			{
 				SetColumnValue(mcolPipeLinkCenterPoint, value);
@@ -573,6 +575,7 @@ namespace MideRo.DataLayer.Equip
 		}
 		public virtual MideRo.DataLayer.Gen.SCPoint3D PipeLinkLocationPoint
 		{
+			get { return new MideRo.DataLayer.Gen.SCPoint3D((byte[])GetColumnValue(mcolPipeLinkLocationPoint), mLengthConversionUnit, mAngleConversionUnit); }
 			set
 			{
 				SetColumnValue(mcolPipeLinkLocationPoint, value);

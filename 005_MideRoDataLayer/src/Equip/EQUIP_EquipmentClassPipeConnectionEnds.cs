@@ -246,6 +246,19 @@ namespace MideRo.DataLayer.Equip
 
 			base.MergeDataset(ds.DataSet, method);
 		}
+
+		/// <summary>
+		/// Two ends are Same when their transforms (the stored values) and end treatments match,
+		/// else Interchangeable. Any other type is NotInterchangeable.
+		/// </summary>
+		public virtual GEN_CompareGeometryEnum CompareGeometry(IGeometryComparable other, DataLayerDataSetsBase local, DataLayerDataSetsBase remote)
+		{
+			if (other.GetType() != typeof(EQUIP_EquipmentClassPipeConnectionEnds))
+				return GEN_CompareGeometryEnum.NotInterchangeable;
+			bool same = EquipGeometryCompare.SameColumns(this, (EQUIP_EquipmentClassPipeConnectionEnds)other, "Transform", "EndTreatmentGUID");
+			GC.KeepAlive(this);
+			return same ? GEN_CompareGeometryEnum.Same : GEN_CompareGeometryEnum.Interchangeable;
+		}
 		public EQUIP_EquipmentClassPipeConnectionEnds() : base()
 		{
 
@@ -254,8 +267,8 @@ namespace MideRo.DataLayer.Equip
 			// sub-type for use in pipe specifications.
 			mDatalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[]
 			{
-				new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "EquipmentClassGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.UsedInPipeSpecifications),
-				new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgRevOnly", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "EquipmentClassGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.UsedInPipeSpecifications)
+				new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "EquipmentClassGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.StockConnectionEnd),
+				new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgRevOnly", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "EquipmentClassGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.StockConnectionEnd)
 			};
 
 			// Deleting a pipe connection end is not expected to hit a foreign-key error, so the
@@ -306,6 +319,7 @@ namespace MideRo.DataLayer.Equip
 		}
 
 		public virtual MideRo.DataLayer.Gen.SCTransform Transform {
+			get { return new MideRo.DataLayer.Gen.SCTransform((byte[])GetColumnValue(mcolTransform), mLengthConversionUnit, mAngleConversionUnit); }
 			set { SetColumnValue(mcolTransform, value); }
 		}
 		public virtual int colTransform {

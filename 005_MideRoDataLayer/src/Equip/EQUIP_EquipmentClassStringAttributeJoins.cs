@@ -162,7 +162,7 @@ namespace MideRo.DataLayer.Equip
             // After rows are added or modified, this trigger runs the user attribute revision
             // procedure keyed on EquipmentClassGUID. Deletions are not included in the row-state
             // mask, so they do not fire it.
-            mDatalayerTriggers[0]=new DataLayerTrigger("dbo.GEN_spUserAttributeValueTrgUpd",DataRowState.Modified|DataRowState.Added,"EquipmentClassGUID",GEN_RevisionSubType.Equipment);
+            mDatalayerTriggers[0]=new DataLayerTrigger("dbo.GEN_spUserAttributeValueTrgUpd",DataRowState.Modified|DataRowState.Added,"EquipmentClassGUID",GEN_RevisionSubType.UserAttributeValue);
 		}
 		public override string UserFriendlyClassName{get{ return "Equipment Standard User Defined Attributes"; }}
 		public virtual System.Guid EquipmentClassStringAttributeJoinGUID

@@ -172,7 +172,7 @@ namespace MideRo.DataLayer.Equip
 		
 			// The name is required only when DataLevel is at least LookupOnly. Below that it may
 			// be missing and its ordinal stays -1.
-			if (DataLevel >= DataLevelEnum.LookupOnly && -1 == mcolStringAttributeName) 
+			if (DataLevel >= DataLevelEnum.Extended && -1 == mcolStringAttributeName) 
 			{
 				throw new Exception("Column StringAttributeName not being returned to dataset " + this.GetType().Name);
 			}
@@ -230,9 +230,9 @@ namespace MideRo.DataLayer.Equip
 		/// </summary>
 		public EQUIP_EquipmentClassStringAttributePartJoins()
 		{
-			mMaximumDataLevel = Gen.DataLevelEnum.LookupOnly;
+			mMaximumDataLevel = Gen.DataLevelEnum.Extended;
 			mDatalayerTriggers = new DataLayerTrigger[1];
-			var trigger = new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd",System.Data.DataRowState.Added|System.Data.DataRowState.Modified,"EquipmentClassStringAttributePartJoinGUID",Gen.GEN_RevisionSubType.None);
+			var trigger = new DataLayerTrigger("dbo.GEN_spUserAttributeAssignmentTrgUpd",System.Data.DataRowState.Added|System.Data.DataRowState.Modified,"EquipmentClassStringAttributePartJoinGUID",Gen.GEN_RevisionSubType.UDAAssign);
 			mDatalayerTriggers[0] = trigger;
 		}
 
@@ -331,12 +331,11 @@ namespace MideRo.DataLayer.Equip
 
 
 		/// <summary>
-		/// This property can be set but not read, so the flag can be read only through
-		/// colAttributeRequiredFlagID and the row. The enum is stored as a byte to match the Byte
-		/// parameter.
+		/// The enum is stored as a byte to match the Byte parameter.
 		/// </summary>
 		public virtual MideRo.DataLayer.Gen.GEN_AttributeRequiredFlag AttributeRequiredFlagID
 		{
+			get { return (MideRo.DataLayer.Gen.GEN_AttributeRequiredFlag)(byte)GetColumnValue(mcolAttributeRequiredFlagID); }
 			set
 			{
 				SetColumnValue(mcolAttributeRequiredFlagID, (byte)value);

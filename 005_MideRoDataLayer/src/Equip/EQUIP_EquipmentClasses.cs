@@ -278,7 +278,7 @@ namespace MideRo.DataLayer.Equip
 
 			// EquipmentClassPath is required only when DataLevel is at least Path. Below that
 			// level the ordinal can be -1 and is still recorded.
-			if (DataLevel >= DataLevelEnum.Path && mcolEquipmentClassPath == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolEquipmentClassPath == -1)
 				throw new System.Exception("Column EquipmentClassPath not being returned to dataset " + GetType().Name);
 
 			// The path is tracked as an extended column, not an updatable one, and no stored
@@ -329,10 +329,10 @@ namespace MideRo.DataLayer.Equip
 
 		public EQUIP_EquipmentClasses() : base()
 		{
-            mMaximumDataLevel = DataLevelEnum.Path;
+            mMaximumDataLevel = DataLevelEnum.Extended;
             // Two update passes are set, and ParentEquipmentClassGUID refers to this same table.
             // Rows may therefore depend on parent rows saved in the same batch.
-            mUpdatePass = UpdatePassEnum.TwoUpdatePass;
+            mUpdatePass = UpdatePassEnum.DualPass;
             mUsageInfoStoredProcedureName = "EQUIP_spEquipmentClassGetUsage";
             DataLayerTrigger[] tmpTriggers = new DataLayerTrigger[1];
             // The trigger procedure runs for modified rows only, keyed by EquipmentClassGUID.
@@ -340,7 +340,7 @@ namespace MideRo.DataLayer.Equip
                 "dbo.EQUIP_spEquipmentClassTrgUpd",
                 DataRowState.Modified,
                 "EquipmentClassGUID",
-                GEN_RevisionSubType.EQUIP_EquipmentClass);
+                GEN_RevisionSubType.Stock);
             mDatalayerTriggers = tmpTriggers;
 
             // Delete can fail on a foreign key, for example when other rows still reference this
@@ -480,11 +480,12 @@ namespace MideRo.DataLayer.Equip
 		}
 		
 		/// <summary>
-		/// The point has a setter only. The COM getter below reads PipeLinkCenterPoint-style
-		/// members through this property, which has no getter.
+		/// The point is stored as bytes and rebuilt in this set's length and angle units on every
+		/// read.
 		/// </summary>
 		public virtual MideRo.DataLayer.Gen.SCPoint3D EquipmentClassCGPoint
 		{
+			get { return new MideRo.DataLayer.Gen.SCPoint3D((byte[])GetColumnValue(mcolEquipmentClassCGPoint), mLengthConversionUnit, mAngleConversionUnit); }
 			set
 			{
 				SetColumnValue(mcolEquipmentClassCGPoint, value);
@@ -774,6 +775,7 @@ namespace MideRo.DataLayer.Equip
 		
 		public virtual MideRo.DataLayer.Gen.SCPoint3D PipeLinkCenterPoint
 		{
+			get { return new MideRo.DataLayer.Gen.SCPoint3D((byte[])GetColumnValue(mcolPipeLinkCenterPoint), mLengthConversionUnit, mAngleConversionUnit); }
 			set
 			{
 				SetColumnValue(mcolPipeLinkCenterPoint, value);
@@ -812,6 +814,7 @@ namespace MideRo.DataLayer.Equip
 		}				
 		public virtual MideRo.DataLayer.Gen.SCPoint3D PipeLinkLocationPoint
 		{
+			get { return new MideRo.DataLayer.Gen.SCPoint3D((byte[])GetColumnValue(mcolPipeLinkLocationPoint), mLengthConversionUnit, mAngleConversionUnit); }
 			set
 			{
 				SetColumnValue(mcolPipeLinkLocationPoint, value);

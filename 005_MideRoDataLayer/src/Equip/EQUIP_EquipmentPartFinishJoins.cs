@@ -5,8 +5,8 @@ using System.Collections;
 using MideRo.DataLayer.Gen;
 using System.Collections.Generic;
 using System.Linq;
-using MideRo.DataLayer.PIPE;
-using MideRo.DataLayer.DWG;
+using MideRo.DataLayer.Pipe;
+using MideRo.DataLayer.Dwg;
 using MideRo.DataLayer.HVAC;
 namespace MideRo.DataLayer.Equip
 {
@@ -258,14 +258,14 @@ else
 		/// </summary>
 		public EQUIP_EquipmentPartFinishJoins()
 		{
-			mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.None;
+			mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.Basic;
 			mDatalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[1];
 			// One trigger runs the part-revision procedure for every added, modified or deleted
 			// row. It is keyed on EquipmentPartGUID, so any change to a part's finish list raises
 			// a FinishChange revision on that part.
 			MideRo.DataLayer.Gen.DataLayerTrigger trigger = new MideRo.DataLayer.Gen.DataLayerTrigger(
 				"dbo.EQUIP_spEquipmentPartTrgUpd",
-				DataRowState.Modified | DataRowState.Added | DataRowState.Deleted, "EquipmentPartGUID", GEN_RevisionSubType.EQUIP_EquipmentPart_FinishChange);
+				DataRowState.Modified | DataRowState.Added | DataRowState.Deleted, "EquipmentPartGUID", GEN_RevisionSubType.Finish);
 			mDatalayerTriggers[0] = trigger;
 		}
 		#endregion

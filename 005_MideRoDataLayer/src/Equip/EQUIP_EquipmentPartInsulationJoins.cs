@@ -26,13 +26,13 @@ public class EQUIP_EquipmentPartInsulationJoins : MideRo.DataLayer.Gen.BelviNor,
 	public EQUIP_EquipmentPartInsulationJoins() {
 		// Trigger procedure runs for added, deleted and modified rows, keyed on EquipmentPartGUID,
 		// so any change to a part's insulation list is reported against that part.
-		mMaximumDataLevel = DataLevelEnum.kDataset;
+		mMaximumDataLevel = DataLevelEnum.Basic;
 		this.mDatalayerTriggers = new DataLayerTrigger[1];
 		// begin triggers
 		mDatalayerTriggers[0] = new DataLayerTrigger("dbo.EQUIP_spEquipmentPartTrgUpd",
             DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, 
             "EquipmentPartGUID",
-            MideRo.DataLayer.Gen.GEN_RevisionSubType.PWCStructuralSteelTypeTopSymbol);
+            MideRo.DataLayer.Gen.GEN_RevisionSubType.PartInsulation);
 		// end triggers
 	}
 	#endregion

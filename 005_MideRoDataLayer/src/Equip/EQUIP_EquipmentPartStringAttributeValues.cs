@@ -241,7 +241,7 @@ namespace MideRo.DataLayer.Equip
             // A single trigger runs the part update procedure, keyed by EquipmentPartGUID, for any
             // added, deleted or modified row. Each attribute value change is therefore finalized
             // against its owning part.
-            dlt = new DataLayerTrigger("dbo.EQUIP_spEquipmentPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "EquipmentPartGUID", GEN_RevisionSubType.Finalize);
+            dlt = new DataLayerTrigger("dbo.EQUIP_spEquipmentPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "EquipmentPartGUID", GEN_RevisionSubType.UserAttributeValue);
             dltarray[0] = dlt;
             mDatalayerTriggers = dltarray;
         } // Ctor

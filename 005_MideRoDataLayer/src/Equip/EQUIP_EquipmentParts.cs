@@ -367,61 +367,61 @@ namespace MideRo.DataLayer.Equip
             // Columns from here on are extended (read-only joined) columns. They are required only
             // when DataLevel is OneMinus or higher. At a lower level the column may be missing,
             // and its ordinal then stays at c_IndexOfError.
-            if ((int)DataLevel >= (int)DataLevelEnum.OneMinus && mcolParentEquipmentClassGUID == ConstantsGen.DataLayer.c_IndexOfError)
+            if ((int)DataLevel >= (int)DataLevelEnum.Extended && mcolParentEquipmentClassGUID == ConstantsGen.DataLayer.c_IndexOfError)
                 throw new Exception("Column ParentEquipmentClassGUID not being returned to dataset " + GetType().Name);
             else
                 if (!mExtendedColumnOrdinals.Contains(mcolParentEquipmentClassGUID)) mExtendedColumnOrdinals.Add(mcolParentEquipmentClassGUID);
 
             mcolEquipmentClassName = mDataSet.Tables[0].Columns.IndexOf("EquipmentClassName");
-            if ((int)DataLevel >= (int)DataLevelEnum.OneMinus && mcolEquipmentClassName == ConstantsGen.DataLayer.c_IndexOfError)
+            if ((int)DataLevel >= (int)DataLevelEnum.Extended && mcolEquipmentClassName == ConstantsGen.DataLayer.c_IndexOfError)
                 throw new Exception("Column EquipmentClassName not being returned to dataset " + GetType().Name);
             else
                 if (!mExtendedColumnOrdinals.Contains(mcolEquipmentClassName)) mExtendedColumnOrdinals.Add(mcolEquipmentClassName);
 
             mcolIsInsertable = mDataSet.Tables[0].Columns.IndexOf("IsInsertable");
-            if ((int)DataLevel >= (int)DataLevelEnum.OneMinus && mcolIsInsertable == ConstantsGen.DataLayer.c_IndexOfError)
+            if ((int)DataLevel >= (int)DataLevelEnum.Extended && mcolIsInsertable == ConstantsGen.DataLayer.c_IndexOfError)
                 throw new Exception("Column IsInsertable not being returned to dataset " + GetType().Name);
             else
                 if (!mExtendedColumnOrdinals.Contains(mcolIsInsertable)) mExtendedColumnOrdinals.Add(mcolIsInsertable);
 
             mcolEquipmentClassCGPoint = mDataSet.Tables[0].Columns.IndexOf("EquipmentClassCGPoint");
-            if ((int)DataLevel >= (int)DataLevelEnum.OneMinus && mcolEquipmentClassCGPoint == ConstantsGen.DataLayer.c_IndexOfError)
+            if ((int)DataLevel >= (int)DataLevelEnum.Extended && mcolEquipmentClassCGPoint == ConstantsGen.DataLayer.c_IndexOfError)
                 throw new Exception("Column EquipmentClassCGPoint not being returned to dataset " + GetType().Name);
             else
                 if (!mExtendedColumnOrdinals.Contains(mcolEquipmentClassCGPoint)) mExtendedColumnOrdinals.Add(mcolEquipmentClassCGPoint);
 
             mcolWeight_g = mDataSet.Tables[0].Columns.IndexOf("Weight_g");
-            if ((int)DataLevel >= (int)DataLevelEnum.OneMinus && mcolWeight_g == ConstantsGen.DataLayer.c_IndexOfError)
+            if ((int)DataLevel >= (int)DataLevelEnum.Extended && mcolWeight_g == ConstantsGen.DataLayer.c_IndexOfError)
                 throw new Exception("Column Weight_g not being returned to dataset " + GetType().Name);
             else
                 if (!mExtendedColumnOrdinals.Contains(mcolWeight_g)) mExtendedColumnOrdinals.Add(mcolWeight_g);
 
             mcolSldSrfcArea_mm2 = mDataSet.Tables[0].Columns.IndexOf("SldSrfcArea_mm2");
-            if ((int)DataLevel >= (int)DataLevelEnum.OneMinus && mcolSldSrfcArea_mm2 == ConstantsGen.DataLayer.c_IndexOfError)
+            if ((int)DataLevel >= (int)DataLevelEnum.Extended && mcolSldSrfcArea_mm2 == ConstantsGen.DataLayer.c_IndexOfError)
                 throw new Exception("Column SldSrfcArea_mm2 not being returned to dataset " + GetType().Name);
             else
                 if (!mExtendedColumnOrdinals.Contains(mcolSldSrfcArea_mm2)) mExtendedColumnOrdinals.Add(mcolSldSrfcArea_mm2);
 
             mcolIsSpoolable = mDataSet.Tables[0].Columns.IndexOf("IsSpoolable");
-            if ((int)DataLevel >= (int)DataLevelEnum.OneMinus && mcolIsSpoolable == ConstantsGen.DataLayer.c_IndexOfError)
+            if ((int)DataLevel >= (int)DataLevelEnum.Extended && mcolIsSpoolable == ConstantsGen.DataLayer.c_IndexOfError)
                 throw new Exception("Column IsSpoolable not being returned to dataset " + GetType().Name);
             else
                 if (!mExtendedColumnOrdinals.Contains(mcolIsSpoolable)) mExtendedColumnOrdinals.Add(mcolIsSpoolable);
 
             mcolPrimaryAssemblyGUID = mDataSet.Tables[0].Columns.IndexOf("PrimaryAssemblyGUID");
-            if ((int)DataLevel >= (int)DataLevelEnum.OneMinus && mcolPrimaryAssemblyGUID == ConstantsGen.DataLayer.c_IndexOfError)
+            if ((int)DataLevel >= (int)DataLevelEnum.Extended && mcolPrimaryAssemblyGUID == ConstantsGen.DataLayer.c_IndexOfError)
                 throw new Exception("Column PrimaryAssemblyGUID not being returned to dataset " + GetType().Name);
             else
                 if (!mExtendedColumnOrdinals.Contains(mcolPrimaryAssemblyGUID)) mExtendedColumnOrdinals.Add(mcolPrimaryAssemblyGUID);
 
             mcolStandardAssemblyStandardGUID = mDataSet.Tables[0].Columns.IndexOf("StandardAssemblyStandardGUID");
-            if ((int)DataLevel >= (int)DataLevelEnum.OneMinus && mcolStandardAssemblyStandardGUID == ConstantsGen.DataLayer.c_IndexOfError)
+            if ((int)DataLevel >= (int)DataLevelEnum.Extended && mcolStandardAssemblyStandardGUID == ConstantsGen.DataLayer.c_IndexOfError)
                 throw new Exception("Column StandardAssemblyStandardGUID not being returned to dataset " + GetType().Name);
             else
                 if (!mExtendedColumnOrdinals.Contains(mcolStandardAssemblyStandardGUID)) mExtendedColumnOrdinals.Add(mcolStandardAssemblyStandardGUID);
 
             mcolAccessoryPackageName = mDataSet.Tables[0].Columns.IndexOf("AccessoryPackageName");
-            if ((int)DataLevel >= (int)DataLevelEnum.OneMinus && mcolAccessoryPackageName == ConstantsGen.DataLayer.c_IndexOfError)
+            if ((int)DataLevel >= (int)DataLevelEnum.Extended && mcolAccessoryPackageName == ConstantsGen.DataLayer.c_IndexOfError)
                 throw new Exception("Column AccessoryPackageName not being returned to dataset " + GetType().Name);
             else
                 if (!mExtendedColumnOrdinals.Contains(mcolAccessoryPackageName)) mExtendedColumnOrdinals.Add(mcolAccessoryPackageName);
@@ -497,12 +497,12 @@ namespace MideRo.DataLayer.Equip
             // EquipmentPartGUID, for any revision subtype. Added and deleted rows do not fire it.
             mDatalayerTriggers = new DataLayerTrigger[]
         {
-            new DataLayerTrigger("dbo.EQUIP_spEquipmentPartTrgUpd", DataRowState.Modified, "EquipmentPartGUID", GEN_RevisionSubType.ANY) 
+            new DataLayerTrigger("dbo.EQUIP_spEquipmentPartTrgUpd", DataRowState.Modified, "EquipmentPartGUID", GEN_RevisionSubType.EquipmentPart) 
         };
 
             // Caps the data level at OneMinus, the level at which the extended columns in
             // GetOrdinals become required.
-            mMaximumDataLevel = DataLevelEnum.OneMinus;
+            mMaximumDataLevel = DataLevelEnum.Extended;
         }
         #region Public Properties
 
@@ -915,6 +915,7 @@ namespace MideRo.DataLayer.Equip
         // Set Only
         public virtual SCTransform Transform
         {
+            get { return new SCTransform((byte[])GetColumnValue(mcolTransform), mLengthConversionUnit, mAngleConversionUnit); }
             set
             {
                 SetColumnValue(mcolTransform, value);
@@ -935,7 +936,7 @@ namespace MideRo.DataLayer.Equip
 
         public virtual ISCTransformCOM TransformCOM
         {
-            get { return new SCTransformCOM(base.Transform); }
+            get { return new SCTransformCOM(Transform); }
             // The cast requires the COM value to be an SCTransformCOM. Any other ISCTransformCOM
             // implementation throws InvalidCastException.
             set { this.Transform = ((SCTransformCOM)value).mTransform; }
@@ -1409,10 +1410,9 @@ namespace MideRo.DataLayer.Equip
         }
 
         /// <summary>
-        /// This foreign key points back to this same table. It allows null on import and is marked
-        /// to cascade.
+        /// This foreign key points back to this same table.
         /// </summary>
-        [ForeignKey(typeof(EQUIP_EquipmentParts), ForeignKeyAttribute.ImportBehavior.AllowDBNull, ForeignKeyAttribute.ForeignKeyType.Cascade)]
+        [ForeignKey(typeof(EQUIP_EquipmentParts), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid StandardAssemblyStandardPartGUID
         {
             get
@@ -1787,7 +1787,7 @@ namespace MideRo.DataLayer.Equip
         /// <summary>
         /// The name manager is created once and then reused on later calls.
         /// </summary>
-        public override void SetNameManager()
+        protected override void SetNameManager()
         {
             if (mNameManager == null)
             {

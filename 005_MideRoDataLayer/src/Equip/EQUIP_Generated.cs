@@ -166,7 +166,7 @@ namespace MideRo.DataLayer.Equip
 			mDatalayerTriggers = new DataLayerTrigger[] {
 				new DataLayerTrigger("dbo.EQUIP_spEquipmentClassPipeConnectionEndTrgRevOnly", System.Data.DataRowState.Added |
 						  System.Data.DataRowState.Deleted |
-						  System.Data.DataRowState.Modified, "EquipmentClassPipeConnectionEndGUID", GEN_RevisionSubType.Standard_Equipment_Pipe_Connection_End),
+						  System.Data.DataRowState.Modified, "EquipmentClassPipeConnectionEndGUID", GEN_RevisionSubType.StockConnectionEnd),
 							};
         }
 
@@ -535,7 +535,7 @@ namespace MideRo.DataLayer.Equip
 			mDatalayerTriggers = new DataLayerTrigger[] {
 				new DataLayerTrigger("dbo.EQUIP_spEquipmentClassTrgRevOnly", System.Data.DataRowState.Added |
 						  System.Data.DataRowState.Deleted |
-						  System.Data.DataRowState.Modified, "EquipmentClassGUID", GEN_RevisionSubType.Standard_Equipment_Piece),
+						  System.Data.DataRowState.Modified, "EquipmentClassGUID", GEN_RevisionSubType.StockPlacementPoints),
 							};
         }
 
@@ -634,6 +634,7 @@ namespace MideRo.DataLayer.Equip
         /// <value>The value of the column</value>
         public virtual SCPoint3D PlacementPoint
         {
+            get { return new SCPoint3D((byte[])GetColumnValue(mcolPlacementPoint), mLengthConversionUnit, mAngleConversionUnit); }
             set
             {
                 this.SetColumnValue(mcolPlacementPoint,value);

@@ -178,7 +178,7 @@ namespace MideRo.DataLayer.Equip
 				// One trigger procedure runs for added, modified and deleted rows, keyed by
 				// EquipmentPartGUID, so any change to an end reaches its owning part under every
 				// revision subtype.
-				var triggerEquipmentPartTrgUpd = new DataLayerTrigger("dbo.EQUIP_spEquipmentPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "EquipmentPartGUID", GEN_RevisionSubType.All);
+				var triggerEquipmentPartTrgUpd = new DataLayerTrigger("dbo.EQUIP_spEquipmentPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "EquipmentPartGUID", GEN_RevisionSubType.PartConnectionEnds);
 				this.mDatalayerTriggers[0] = triggerEquipmentPartTrgUpd;
 			}
 			public override string UserFriendlyClassName
@@ -216,6 +216,7 @@ namespace MideRo.DataLayer.Equip
 			}
 			public virtual MideRo.DataLayer.Gen.SCTransform Transform
 			{
+				get { return new MideRo.DataLayer.Gen.SCTransform((byte[])GetColumnValue(mcolTransform), mLengthConversionUnit, mAngleConversionUnit); }
 				set { this.SetColumnValue(this.mcolTransform, value); }
 			}
 			public virtual int colTransform

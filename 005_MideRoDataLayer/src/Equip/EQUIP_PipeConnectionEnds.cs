@@ -229,7 +229,7 @@ namespace MideRo.DataLayer.Equip
 			mDatalayerTriggers = new global::MideRo.DataLayer.Gen.DataLayerTrigger[]{ new global::MideRo.DataLayer.Gen.DataLayerTrigger("dbo.EQUIP_spEquipmentPartTrgUpd"
 				, global::System.Data.DataRowState.Added | global::System.Data.DataRowState.Modified | global::System.Data.DataRowState.Deleted
 				, "EquipmentPartGUID"
-				, global::MideRo.DataLayer.Gen.GEN_RevisionSubType.Any )};
+				, global::MideRo.DataLayer.Gen.GEN_RevisionSubType.PartConnectionEnds )};
 		}
 		#endregion          
 				
@@ -368,6 +368,7 @@ namespace MideRo.DataLayer.Equip
         /// </summary>
 		public virtual global::MideRo.DataLayer.Gen.SCTransform Transform
 		{
+			get { return new global::MideRo.DataLayer.Gen.SCTransform((byte[])GetColumnValue(mcolTransform), mLengthConversionUnit, mAngleConversionUnit); }
 			set
 			{
 				SetColumnValue(mcolTransform, value);

@@ -138,7 +138,7 @@ namespace MideRo.DataLayer.PIL
 			// row's ConnectionGUID, recording an Attributes revision for that connection. Changing
 			// the key column name here would stop the revision being recorded.
 			mDatalayerTriggers = new DataLayerTrigger[1];
-			mDatalayerTriggers[0] = new DataLayerTrigger("dbo.GEN_spUserAttributeValueTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "ConnectionGUID", GEN_RevisionSubType.Attributes);
+			mDatalayerTriggers[0] = new DataLayerTrigger("dbo.GEN_spUserAttributeValueTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "ConnectionGUID", GEN_RevisionSubType.UserAttributeValue);
 		}
 
 		public override string UserFriendlyClassName

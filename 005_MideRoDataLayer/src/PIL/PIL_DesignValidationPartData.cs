@@ -105,7 +105,7 @@ namespace MideRo.DataLayer.PIL
 
 		public PIL_DesignValidationPartData() : base()
 		{
-			mMaximumDataLevel = Gen.DataLevelEnum.DataLevel0;
+			mMaximumDataLevel = Gen.DataLevelEnum.Basic;
 		}
 
 		public override string UserFriendlyClassName

@@ -202,7 +202,7 @@ namespace MideRo.DataLayer.PIL
 		public PIL_DesignValidationRules() : base()
 		{
 			// Data level 0 is the only level this dataset supports.
-			mMaximumDataLevel = Gen.DataLevelEnum.DataLevel0;
+			mMaximumDataLevel = Gen.DataLevelEnum.Basic;
 		}
 
 		public override string UserFriendlyClassName

@@ -220,7 +220,7 @@ PIL_ElectricalConnections ds, [System.Runtime.InteropServices.MarshalAs(System.R
          "dbo.PIL_spConnectionTrgAddUpd",
          System.Data.DataRowState.Added | System.Data.DataRowState.Modified,
          "ConnectionGUID",
-         Gen.GEN_RevisionSubType.ALL
+         Gen.GEN_RevisionSubType.PILConnection
          )};
 
             // Extended is the highest level this set supports, which is the level at which IsValid

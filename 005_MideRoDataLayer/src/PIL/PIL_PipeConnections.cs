@@ -374,7 +374,7 @@ namespace MideRo.DataLayer.PIL
             // This class has one trigger. It calls dbo.PIL_spConnectionTrgAddUpd for rows that are
             // added or modified, keyed by ConnectionGUID; deleted rows do not start it.
             this.mDatalayerTriggers = new Gen.DataLayerTrigger[1];
-            Gen.DataLayerTrigger trgPIL_spConnectionTrgAddUpd = new Gen.DataLayerTrigger("dbo.PIL_spConnectionTrgAddUpd", System.Data.DataRowState.Modified | System.Data.DataRowState.Added, "ConnectionGUID", Gen.GEN_RevisionSubType.GEN_RevisionSubTypeAll);            
+            Gen.DataLayerTrigger trgPIL_spConnectionTrgAddUpd = new Gen.DataLayerTrigger("dbo.PIL_spConnectionTrgAddUpd", System.Data.DataRowState.Modified | System.Data.DataRowState.Added, "ConnectionGUID", Gen.GEN_RevisionSubType.PILConnection);            
             this.mDatalayerTriggers[0] = trgPIL_spConnectionTrgAddUpd;
         }
         

@@ -204,7 +204,7 @@ public class PIL_VirtualPartUserAttributeValues : BelviNor, IPIL_VirtualPartUser
     {
         // Any added, changed or deleted row fires the virtual-part trigger procedure for its
         // VirtualPartGUID, tagged as a user-attribute revision.
-        mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.PIL_spVirtualPartTrgAddUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "VirtualPartGUID", GEN_RevisionSubType.UserAttributes)
+        mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.PIL_spVirtualPartTrgAddUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "VirtualPartGUID", GEN_RevisionSubType.UserAttributeValue)
     };
     }
 

@@ -226,14 +226,14 @@ namespace MideRo.DataLayer.PIL
 			DataLayerTrigger PIL_spVirtualPartTrgAddUpd = new DataLayerTrigger("dbo.PIL_spVirtualPartTrgAddUpd"
 			, DataRowState.Added|DataRowState.Modified
 			, "VirtualPartGUID"
-			, GEN_RevisionSubType.All);
+			, GEN_RevisionSubType.VirtualPart);
 			mDatalayerTriggers[0] = PIL_spVirtualPartTrgAddUpd;		
 			// Runs only for deleted rows and is keyed by PartGUID rather than the primary key, so
 			// it is passed the part that the removed row pointed at.
 			DataLayerTrigger EQUIP_spEquipmentPartTrgUpd = new DataLayerTrigger("dbo.EQUIP_spEquipmentPartTrgUpd"
 			, DataRowState.Deleted
 			, "PartGUID"
-			, GEN_RevisionSubType.All);
+			, GEN_RevisionSubType.VirtualPart);
 			mDatalayerTriggers[1] = EQUIP_spEquipmentPartTrgUpd;		
 			// Extended is the highest data level this set supports, and the five extended columns
 			// are only required at that level.
