@@ -128,8 +128,8 @@ using System.Runtime.InteropServices;
     /// </summary>
     public CON_ConnectionAccessoryAffinity() : base()
     {
-      // Data level is capped at Concise for this record set.
-      this.mMaximumDataLevel = DataLevelEnum.Concise;
+      // Data level is capped at Basic for this record set.
+      this.mMaximumDataLevel = DataLevelEnum.Basic;
     }
     /// <summary>
     /// Gets the user friendly name of Connection Accessory Affinity

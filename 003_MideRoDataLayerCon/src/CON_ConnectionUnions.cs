@@ -53,7 +53,7 @@ namespace MideRo.DataLayer.Con
 		/// </summary>
 		public CON_ConnectionUnions()
 		{
-			mMaximumDataLevel = DataLevelEnum.eOneTableWithChildren;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 		}
 
 		public override string UserFriendlyClassName
@@ -200,10 +200,10 @@ namespace MideRo.DataLayer.Con
 			}
 			mcolPart1GUID = mDataSet.Tables[0].Columns.IndexOf("Part1GUID");
 			// Columns from Part1GUID onward are required only when DataLevel is at least
-			// eOneTableWithChildren. At a lower level a missing column leaves its ordinal at -1.
+			// Extended. At a lower level a missing column leaves its ordinal at -1.
 			// That -1 is still added to mExtendedColumnOrdinals, once, because of the Contains
 			// check.
-			if ((DataLevel >= DataLevelEnum.eOneTableWithChildren) && mcolPart1GUID == -1)
+			if ((DataLevel >= DataLevelEnum.Extended) && mcolPart1GUID == -1)
 			{
 				throw new Exception("Column Part1GUID not being returned to dataset " + this.GetType().Name);
 			}
@@ -214,7 +214,7 @@ namespace MideRo.DataLayer.Con
 				mExtendedColumnOrdinals.Add(mcolPart1GUID);
 			}
 			mcolPart1Name = mDataSet.Tables[0].Columns.IndexOf("Part1Name");
-			if ((DataLevel >= DataLevelEnum.eOneTableWithChildren) && mcolPart1Name == -1)
+			if ((DataLevel >= DataLevelEnum.Extended) && mcolPart1Name == -1)
 			{
 				throw new Exception("Column Part1Name not being returned to dataset " + this.GetType().Name);
 			}
@@ -223,7 +223,7 @@ namespace MideRo.DataLayer.Con
 				mExtendedColumnOrdinals.Add(mcolPart1Name);
 			}
 			mcolPart1ObjectHandleHi = mDataSet.Tables[0].Columns.IndexOf("Part1ObjectHandleHi");
-			if ((DataLevel >= DataLevelEnum.eOneTableWithChildren) && mcolPart1ObjectHandleHi == -1)
+			if ((DataLevel >= DataLevelEnum.Extended) && mcolPart1ObjectHandleHi == -1)
 			{
 				throw new Exception("Column Part1ObjectHandleHi not being returned to dataset " + this.GetType().Name);
 			}
@@ -232,7 +232,7 @@ namespace MideRo.DataLayer.Con
 				mExtendedColumnOrdinals.Add(mcolPart1ObjectHandleHi);
 			}
 			mcolPart1ObjectHandleLo = mDataSet.Tables[0].Columns.IndexOf("Part1ObjectHandleLo");
-			if ((DataLevel >= DataLevelEnum.eOneTableWithChildren) && mcolPart1ObjectHandleLo == -1)
+			if ((DataLevel >= DataLevelEnum.Extended) && mcolPart1ObjectHandleLo == -1)
 			{
 				throw new Exception("Column Part1ObjectHandleLo not being returned to dataset " + this.GetType().Name);
 			}
@@ -241,7 +241,7 @@ namespace MideRo.DataLayer.Con
 				mExtendedColumnOrdinals.Add(mcolPart1ObjectHandleLo);
 			}
 			mcolPart1ModelDrawingGUID = mDataSet.Tables[0].Columns.IndexOf("Part1ModelDrawingGUID");
-			if ((DataLevel >= DataLevelEnum.eOneTableWithChildren) && mcolPart1ModelDrawingGUID == -1)
+			if ((DataLevel >= DataLevelEnum.Extended) && mcolPart1ModelDrawingGUID == -1)
 			{
 				throw new Exception("Column Part1ModelDrawingGUID not being returned to dataset " + this.GetType().Name);
 			}
@@ -250,7 +250,7 @@ namespace MideRo.DataLayer.Con
 				mExtendedColumnOrdinals.Add(mcolPart1ModelDrawingGUID);
 			}
 			mcolPart1SpoolGUID = mDataSet.Tables[0].Columns.IndexOf("Part1SpoolGUID");
-			if ((DataLevel >= DataLevelEnum.eOneTableWithChildren) && mcolPart1SpoolGUID == -1)
+			if ((DataLevel >= DataLevelEnum.Extended) && mcolPart1SpoolGUID == -1)
 			{
 				throw new Exception("Column Part1SpoolGUID not being returned to dataset " + this.GetType().Name);
 			}
@@ -259,7 +259,7 @@ namespace MideRo.DataLayer.Con
 				mExtendedColumnOrdinals.Add(mcolPart1SpoolGUID);
 			}
 			mcolPart1SpoolName = mDataSet.Tables[0].Columns.IndexOf("Part1SpoolName");
-			if ((DataLevel >= DataLevelEnum.eOneTableWithChildren) && mcolPart1SpoolName == -1)
+			if ((DataLevel >= DataLevelEnum.Extended) && mcolPart1SpoolName == -1)
 			{
 				throw new Exception("Column Part1SpoolName not being returned to dataset " + this.GetType().Name);
 			}
@@ -268,7 +268,7 @@ namespace MideRo.DataLayer.Con
 				mExtendedColumnOrdinals.Add(mcolPart1SpoolName);
 			}
 			mcolPart2GUID = mDataSet.Tables[0].Columns.IndexOf("Part2GUID");
-			if ((DataLevel >= DataLevelEnum.eOneTableWithChildren) && mcolPart2GUID == -1)
+			if ((DataLevel >= DataLevelEnum.Extended) && mcolPart2GUID == -1)
 			{
 				throw new Exception("Column Part2GUID not being returned to dataset " + this.GetType().Name);
 			}
@@ -277,7 +277,7 @@ namespace MideRo.DataLayer.Con
 				mExtendedColumnOrdinals.Add(mcolPart2GUID);
 			}
 			mcolPart2Name = mDataSet.Tables[0].Columns.IndexOf("Part2Name");
-			if ((DataLevel >= DataLevelEnum.eOneTableWithChildren) && mcolPart2Name == -1)
+			if ((DataLevel >= DataLevelEnum.Extended) && mcolPart2Name == -1)
 			{
 				throw new Exception("Column Part2Name not being returned to dataset " + this.GetType().Name);
 			}
@@ -286,7 +286,7 @@ namespace MideRo.DataLayer.Con
 				mExtendedColumnOrdinals.Add(mcolPart2Name);
 			}
 			mcolPart2ObjectHandleHi = mDataSet.Tables[0].Columns.IndexOf("Part2ObjectHandleHi");
-			if ((DataLevel >= DataLevelEnum.eOneTableWithChildren) && mcolPart2ObjectHandleHi == -1)
+			if ((DataLevel >= DataLevelEnum.Extended) && mcolPart2ObjectHandleHi == -1)
 			{
 				throw new Exception("Column Part2ObjectHandleHi not being returned to dataset " + this.GetType().Name);
 			}
@@ -295,7 +295,7 @@ namespace MideRo.DataLayer.Con
 				mExtendedColumnOrdinals.Add(mcolPart2ObjectHandleHi);
 			}
 			mcolPart2ObjectHandleLo = mDataSet.Tables[0].Columns.IndexOf("Part2ObjectHandleLo");
-			if ((DataLevel >= DataLevelEnum.eOneTableWithChildren) && mcolPart2ObjectHandleLo == -1)
+			if ((DataLevel >= DataLevelEnum.Extended) && mcolPart2ObjectHandleLo == -1)
 			{
 				throw new Exception("Column Part2ObjectHandleLo not being returned to dataset " + this.GetType().Name);
 			}
@@ -304,7 +304,7 @@ namespace MideRo.DataLayer.Con
 				mExtendedColumnOrdinals.Add(mcolPart2ObjectHandleLo);
 			}
 			mcolPart2ModelDrawingGUID = mDataSet.Tables[0].Columns.IndexOf("Part2ModelDrawingGUID");
-			if ((DataLevel >= DataLevelEnum.eOneTableWithChildren) && mcolPart2ModelDrawingGUID == -1)
+			if ((DataLevel >= DataLevelEnum.Extended) && mcolPart2ModelDrawingGUID == -1)
 			{
 				throw new Exception("Column Part2ModelDrawingGUID not being returned to dataset " + this.GetType().Name);
 			}
@@ -313,7 +313,7 @@ namespace MideRo.DataLayer.Con
 				mExtendedColumnOrdinals.Add(mcolPart2ModelDrawingGUID);
 			}
 			mcolPart2SpoolGUID = mDataSet.Tables[0].Columns.IndexOf("Part2SpoolGUID");
-			if ((DataLevel >= DataLevelEnum.eOneTableWithChildren) && mcolPart2SpoolGUID == -1)
+			if ((DataLevel >= DataLevelEnum.Extended) && mcolPart2SpoolGUID == -1)
 			{
 				throw new Exception("Column Part2SpoolGUID not being returned to dataset " + this.GetType().Name);
 			}
@@ -322,7 +322,7 @@ namespace MideRo.DataLayer.Con
 				mExtendedColumnOrdinals.Add(mcolPart2SpoolGUID);
 			}
 			mcolPart2SpoolName = mDataSet.Tables[0].Columns.IndexOf("Part2SpoolName");
-			if ((DataLevel >= DataLevelEnum.eOneTableWithChildren) && mcolPart2SpoolName == -1)
+			if ((DataLevel >= DataLevelEnum.Extended) && mcolPart2SpoolName == -1)
 			{
 				throw new Exception("Column Part2SpoolName not being returned to dataset " + this.GetType().Name);
 			}

@@ -550,7 +550,7 @@ namespace MideRo.DataLayer.Con
         public CON_EquipPipeEquipPipeConnections(): base()
         {
             mMaximumDataLevel = DataLevelEnum.Full; 
-            mUpdatePass = UpdatePassEnum.PassOneUpdate; 
+            mUpdatePass = UpdatePassEnum.SinglePass; 
             mHasObjectVersion = true; 
         }
         /// <summary>
@@ -598,7 +598,7 @@ namespace MideRo.DataLayer.Con
         /// The two pipe connection ends, one for each equipment part, are the two sides this
         /// connection joins.
         /// </summary>
-        [ForeignKey(typeof(MideRo.DataLayer.Equip.EQUIP_PipeConnectionEnds), ForeignKeyAttribute.ImportBehavior.Import, ForeignKeyAttribute.ForeignKeyType.UseMezzForReverse)]
+        [ForeignKey(typeof(MideRo.DataLayer.Equip.EQUIP_PipeConnectionEnds), ForeignKeyAttribute.ImportBehavior.ImportIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid EquipPart1PipeConnectionEndGUID
         {
             get
@@ -621,7 +621,7 @@ namespace MideRo.DataLayer.Con
                 return mcolEquipPart1PipeConnectionEndGUID;
             }
         }
-        [ForeignKey(typeof(MideRo.DataLayer.Equip.EQUIP_PipeConnectionEnds), ForeignKeyAttribute.ImportBehavior.Import, ForeignKeyAttribute.ForeignKeyType.UseMezzForReverse)]
+        [ForeignKey(typeof(MideRo.DataLayer.Equip.EQUIP_PipeConnectionEnds), ForeignKeyAttribute.ImportBehavior.ImportIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid EquipPart2PipeConnectionEndGUID
         {
             get
@@ -814,11 +814,7 @@ namespace MideRo.DataLayer.Con
                 return mcolConnectionSize;
             }
         }
-        /// <summary>
-        /// This foreign key is marked ReverseFalse, unlike the end and part keys, which are marked
-        /// UseMezzForReverse.
-        /// </summary>
-        [ForeignKey(typeof(MideRo.DataLayer.Pipe.PIPE_AllowableConnectionSpecAccessoryPackageJoins), ForeignKeyAttribute.ForeignKeyType.ReverseFalse)]
+        [ForeignKey(typeof(MideRo.DataLayer.Pipe.PIPE_AllowableConnectionSpecAccessoryPackageJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid AllowableConnectionSpecAccessoryPackageJoinGUID
         {
             get
@@ -921,7 +917,7 @@ namespace MideRo.DataLayer.Con
         /// The e prefix marks an extended-level column. Reading it below DataLevel Extended uses
         /// whatever ordinal GetOrdinals found, which may be -1.
         /// </summary>
-        [ForeignKey(typeof(MideRo.DataLayer.Equip.EQUIP_EquipmentParts), ForeignKeyAttribute.ForeignKeyType.UseMezzForReverse)]
+        [ForeignKey(typeof(MideRo.DataLayer.Equip.EQUIP_EquipmentParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid ePart1EquipmentPartGUID
         {
             get
@@ -1103,7 +1099,7 @@ namespace MideRo.DataLayer.Con
                 return mcolPart1SpoolName;
             }
         }
-        [ForeignKey(typeof(MideRo.DataLayer.Equip.EQUIP_EquipmentParts), ForeignKeyAttribute.ForeignKeyType.UseMezzForReverse)]
+        [ForeignKey(typeof(MideRo.DataLayer.Equip.EQUIP_EquipmentParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid ePart2EquipmentPartGUID
         {
             get

@@ -120,7 +120,7 @@ namespace MideRo.DataLayer.Con
 			// The extended columns are required only when DataLevel is extended or higher. Below
 			// that their ordinals stay 0, and reading any e-property then reads column 0 rather
 			// than throwing.
-			if (this.DataLevel >= DataLevelEnum.extended)
+			if (this.DataLevel >= DataLevelEnum.Extended)
 			{
 				mcolAccessoryName = mDataSet.Tables[0].Columns.IndexOf("AccessoryName");
 				if (mcolAccessoryName == -1)
@@ -131,7 +131,7 @@ namespace MideRo.DataLayer.Con
 				
 			}
 
-			if (this.DataLevel >= DataLevelEnum.extended)
+			if (this.DataLevel >= DataLevelEnum.Extended)
 			{
 				mcolAccessoryType = mDataSet.Tables[0].Columns.IndexOf("AccessoryType");
 				if (mcolAccessoryType == -1)
@@ -142,7 +142,7 @@ namespace MideRo.DataLayer.Con
 				
 			}
 
-			if (this.DataLevel >= DataLevelEnum.extended)
+			if (this.DataLevel >= DataLevelEnum.Extended)
 			{
 				mcolAccessoryPackage = mDataSet.Tables[0].Columns.IndexOf("AccessoryPackage");
 				if (mcolAccessoryPackage == -1)
@@ -153,7 +153,7 @@ namespace MideRo.DataLayer.Con
 				
 			}
 
-			if (this.DataLevel >= DataLevelEnum.extended)
+			if (this.DataLevel >= DataLevelEnum.Extended)
 			{
 				mcolQuantity = mDataSet.Tables[0].Columns.IndexOf("Quantity");
 				if (mcolQuantity == -1)
@@ -164,7 +164,7 @@ namespace MideRo.DataLayer.Con
 				
 			}
 
-			if (this.DataLevel >= DataLevelEnum.extended)
+			if (this.DataLevel >= DataLevelEnum.Extended)
 			{
 				mcolPart1Name = mDataSet.Tables[0].Columns.IndexOf("Part1Name");
 				if (mcolPart1Name == -1)
@@ -175,7 +175,7 @@ namespace MideRo.DataLayer.Con
 				
 			}
 
-			if (this.DataLevel >= DataLevelEnum.extended)
+			if (this.DataLevel >= DataLevelEnum.Extended)
 			{
 				mcolPart1Stock = mDataSet.Tables[0].Columns.IndexOf("Part1Stock");
 				if (mcolPart1Stock == -1)
@@ -186,7 +186,7 @@ namespace MideRo.DataLayer.Con
 				
 			}
 
-			if (this.DataLevel >= DataLevelEnum.extended)
+			if (this.DataLevel >= DataLevelEnum.Extended)
 			{
 				mcolPart1System = mDataSet.Tables[0].Columns.IndexOf("Part1System");
 				if (mcolPart1System == -1)
@@ -197,7 +197,7 @@ namespace MideRo.DataLayer.Con
 				
 			}
 
-			if (this.DataLevel >= DataLevelEnum.extended)
+			if (this.DataLevel >= DataLevelEnum.Extended)
 			{
 				mcolPart1Branch = mDataSet.Tables[0].Columns.IndexOf("Part1Branch");
 				if (mcolPart1Branch == -1)
@@ -208,7 +208,7 @@ namespace MideRo.DataLayer.Con
 				
 			}
 
-			if (this.DataLevel >= DataLevelEnum.extended)
+			if (this.DataLevel >= DataLevelEnum.Extended)
 			{
 				mcolPart2Name = mDataSet.Tables[0].Columns.IndexOf("Part2Name");
 				if (mcolPart2Name == -1)
@@ -219,7 +219,7 @@ namespace MideRo.DataLayer.Con
 				
 			}
 
-			if (this.DataLevel >= DataLevelEnum.extended)
+			if (this.DataLevel >= DataLevelEnum.Extended)
 			{
 				mcolPart2Stock = mDataSet.Tables[0].Columns.IndexOf("Part2Stock");
 				if (mcolPart2Stock == -1)
@@ -230,7 +230,7 @@ namespace MideRo.DataLayer.Con
 				
 			}
 
-			if (this.DataLevel >= DataLevelEnum.extended)
+			if (this.DataLevel >= DataLevelEnum.Extended)
 			{
 				mcolPart2System = mDataSet.Tables[0].Columns.IndexOf("Part2System");
 				if (mcolPart2System == -1)
@@ -241,7 +241,7 @@ namespace MideRo.DataLayer.Con
 				
 			}
 
-			if (this.DataLevel >= DataLevelEnum.extended)
+			if (this.DataLevel >= DataLevelEnum.Extended)
 			{
 				mcolPart2Branch = mDataSet.Tables[0].Columns.IndexOf("Part2Branch");
 				if (mcolPart2Branch == -1)
@@ -302,9 +302,9 @@ namespace MideRo.DataLayer.Con
 		
 		public CON_HVACConnectionAccessories()
 		{
-			// extended is the highest level this class can be filled at. Levels above it would
+			// Extended is the highest level this class can be filled at. Levels above it would
 			// require columns that this class never looks up.
-			mMaximumDataLevel = DataLevelEnum.extended;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 		}
 
 		public override string UserFriendlyClassName
@@ -387,7 +387,7 @@ namespace MideRo.DataLayer.Con
 		/// <summary>
 		/// On import, a missing accessory is created as an empty row.
 		/// </summary>
-		[ForeignKeyAttribute(typeof(GEN_Accessories), ForeignKeyAttribute.ImportBehavior.createemptyrow)]
+		[ForeignKeyAttribute(typeof(GEN_Accessories), ForeignKeyAttribute.ImportBehavior.ImportIfMissing)]
 		public virtual System.Guid rAccessoryGUID
         {
             get
@@ -447,7 +447,7 @@ namespace MideRo.DataLayer.Con
 		/// <summary>
 		/// On import, a missing join row is created as an empty row.
 		/// </summary>
-		[ForeignKeyAttribute(typeof(GEN_AccessoryPackageAccessoryJoins), ForeignKeyAttribute.ImportBehavior.createemptyrow)]
+		[ForeignKeyAttribute(typeof(GEN_AccessoryPackageAccessoryJoins), ForeignKeyAttribute.ImportBehavior.ImportIfMissing)]
 		public virtual System.Guid rAccessoryPackageAccessoryJoinGUID
         {
             get

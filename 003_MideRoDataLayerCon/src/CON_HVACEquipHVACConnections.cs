@@ -372,80 +372,80 @@ namespace MideRo.DataLayer.Con
                 throw new Exception("Column ConnectionName not being returned to dataset " + this.GetType().Name);
             if (!mReadOnlyColumnOrdinals.Contains(mcolConnectionName)) mReadOnlyColumnOrdinals.Add(mcolConnectionName);
             
-            // Part1 and Part2 joined columns are required only when DataLevel is Regular or
+            // Part1 and Part2 joined columns are required only when DataLevel is Extended or
             // higher. At a lower level they may be missing and keep ordinal -1.
             mcolPart1HVACPartGUID = mDataSet.Tables[0].Columns.IndexOf("Part1HVACPartGUID");            
-            if (this.DataLevel >= DataLevelEnum.Regular && mcolPart1HVACPartGUID == -1)
+            if (this.DataLevel >= DataLevelEnum.Extended && mcolPart1HVACPartGUID == -1)
                 throw new Exception("Column Part1HVACPartGUID not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPart1HVACPartGUID)) mExtendedColumnOrdinals.Add(mcolPart1HVACPartGUID);
             
             mcolPart1Name = mDataSet.Tables[0].Columns.IndexOf("Part1Name");            
-            if (this.DataLevel >= DataLevelEnum.Regular && mcolPart1Name == -1)
+            if (this.DataLevel >= DataLevelEnum.Extended && mcolPart1Name == -1)
                 throw new Exception("Column Part1Name not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPart1Name)) mExtendedColumnOrdinals.Add(mcolPart1Name);
             
             mcolPart1HVACTypeID = mDataSet.Tables[0].Columns.IndexOf("Part1HVACTypeID");            
-            if (this.DataLevel >= DataLevelEnum.Regular && mcolPart1HVACTypeID == -1)
+            if (this.DataLevel >= DataLevelEnum.Extended && mcolPart1HVACTypeID == -1)
                 throw new Exception("Column Part1HVACTypeID not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPart1HVACTypeID)) mExtendedColumnOrdinals.Add(mcolPart1HVACTypeID);
             
             mcolPart1ObjectHandleHi = mDataSet.Tables[0].Columns.IndexOf("Part1ObjectHandleHi");            
-            if (this.DataLevel >= DataLevelEnum.Regular && mcolPart1ObjectHandleHi == -1)
+            if (this.DataLevel >= DataLevelEnum.Extended && mcolPart1ObjectHandleHi == -1)
                 throw new Exception("Column Part1ObjectHandleHi not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPart1ObjectHandleHi)) mExtendedColumnOrdinals.Add(mcolPart1ObjectHandleHi);
             
             mcolPart1ObjectHandleLo = mDataSet.Tables[0].Columns.IndexOf("Part1ObjectHandleLo");            
-            if (this.DataLevel >= DataLevelEnum.Regular && mcolPart1ObjectHandleLo == -1)
+            if (this.DataLevel >= DataLevelEnum.Extended && mcolPart1ObjectHandleLo == -1)
                 throw new Exception("Column Part1ObjectHandleLo not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPart1ObjectHandleLo)) mExtendedColumnOrdinals.Add(mcolPart1ObjectHandleLo);
             
             mcolPart1ModelDrawingGUID = mDataSet.Tables[0].Columns.IndexOf("Part1ModelDrawingGUID");            
-            if (this.DataLevel >= DataLevelEnum.Regular && mcolPart1ModelDrawingGUID == -1)
+            if (this.DataLevel >= DataLevelEnum.Extended && mcolPart1ModelDrawingGUID == -1)
                 throw new Exception("Column Part1ModelDrawingGUID not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPart1ModelDrawingGUID)) mExtendedColumnOrdinals.Add(mcolPart1ModelDrawingGUID);
             
             mcolPart1SpoolGUID = mDataSet.Tables[0].Columns.IndexOf("Part1SpoolGUID");            
-            if (this.DataLevel >= DataLevelEnum.Regular && mcolPart1SpoolGUID == -1)
+            if (this.DataLevel >= DataLevelEnum.Extended && mcolPart1SpoolGUID == -1)
                 throw new Exception("Column Part1SpoolGUID not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPart1SpoolGUID)) mExtendedColumnOrdinals.Add(mcolPart1SpoolGUID);
             
             mcolPart1SpoolName = mDataSet.Tables[0].Columns.IndexOf("Part1SpoolName");            
-            if (this.DataLevel >= DataLevelEnum.Regular && mcolPart1SpoolName == -1)
+            if (this.DataLevel >= DataLevelEnum.Extended && mcolPart1SpoolName == -1)
                 throw new Exception("Column Part1SpoolName not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPart1SpoolName)) mExtendedColumnOrdinals.Add(mcolPart1SpoolName);
             
             mcolPart2EquipmentPartGUID = mDataSet.Tables[0].Columns.IndexOf("Part2EquipmentPartGUID");            
-            if (this.DataLevel >= DataLevelEnum.Regular && mcolPart2EquipmentPartGUID == -1)
+            if (this.DataLevel >= DataLevelEnum.Extended && mcolPart2EquipmentPartGUID == -1)
                 throw new Exception("Column Part2EquipmentPartGUID not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPart2EquipmentPartGUID)) mExtendedColumnOrdinals.Add(mcolPart2EquipmentPartGUID);
             
             mcolPart2Name = mDataSet.Tables[0].Columns.IndexOf("Part2Name");            
-            if (this.DataLevel >= DataLevelEnum.Regular && mcolPart2Name == -1)
+            if (this.DataLevel >= DataLevelEnum.Extended && mcolPart2Name == -1)
                 throw new Exception("Column Part2Name not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPart2Name)) mExtendedColumnOrdinals.Add(mcolPart2Name);
             
             mcolPart2ObjectHandleHi = mDataSet.Tables[0].Columns.IndexOf("Part2ObjectHandleHi");            
-            if (this.DataLevel >= DataLevelEnum.Regular && mcolPart2ObjectHandleHi == -1)
+            if (this.DataLevel >= DataLevelEnum.Extended && mcolPart2ObjectHandleHi == -1)
                 throw new Exception("Column Part2ObjectHandleHi not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPart2ObjectHandleHi)) mExtendedColumnOrdinals.Add(mcolPart2ObjectHandleHi);
             
             mcolPart2ObjectHandleLo = mDataSet.Tables[0].Columns.IndexOf("Part2ObjectHandleLo");            
-            if (this.DataLevel >= DataLevelEnum.Regular && mcolPart2ObjectHandleLo == -1)
+            if (this.DataLevel >= DataLevelEnum.Extended && mcolPart2ObjectHandleLo == -1)
                 throw new Exception("Column Part2ObjectHandleLo not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPart2ObjectHandleLo)) mExtendedColumnOrdinals.Add(mcolPart2ObjectHandleLo);
             
             mcolPart2ModelDrawingGUID = mDataSet.Tables[0].Columns.IndexOf("Part2ModelDrawingGUID");            
-            if (this.DataLevel >= DataLevelEnum.Regular && mcolPart2ModelDrawingGUID == -1)
+            if (this.DataLevel >= DataLevelEnum.Extended && mcolPart2ModelDrawingGUID == -1)
                 throw new Exception("Column Part2ModelDrawingGUID not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPart2ModelDrawingGUID)) mExtendedColumnOrdinals.Add(mcolPart2ModelDrawingGUID);
             
             mcolPart2SpoolGUID = mDataSet.Tables[0].Columns.IndexOf("Part2SpoolGUID");            
-            if (this.DataLevel >= DataLevelEnum.Regular && mcolPart2SpoolGUID == -1)
+            if (this.DataLevel >= DataLevelEnum.Extended && mcolPart2SpoolGUID == -1)
                 throw new Exception("Column Part2SpoolGUID not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPart2SpoolGUID)) mExtendedColumnOrdinals.Add(mcolPart2SpoolGUID);
             
             mcolPart2SpoolName = mDataSet.Tables[0].Columns.IndexOf("Part2SpoolName");            
-            if (this.DataLevel >= DataLevelEnum.Regular && mcolPart2SpoolName == -1)
+            if (this.DataLevel >= DataLevelEnum.Extended && mcolPart2SpoolName == -1)
                 throw new Exception("Column Part2SpoolName not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPart2SpoolName)) mExtendedColumnOrdinals.Add(mcolPart2SpoolName);
             
@@ -511,14 +511,14 @@ namespace MideRo.DataLayer.Con
             GC.KeepAlive(this);
         }
         /// <summary>
-        /// The maximum level Full means callers may request the full-path columns. DeleteFirstPass
+        /// The maximum level Full means callers may request the full-path columns. SinglePass
         /// sets the update-pass mode. mHasObjectVersion tells the base class that rows carry a
         /// RowVersion.
         /// </summary>
         public CON_HVACEquipHVACConnections():base()
         {        
             this.mMaximumDataLevel = DataLevelEnum.Full;
-            mUpdatePass = UpdatePassEnum.DeleteFirstPass;
+            mUpdatePass = UpdatePassEnum.SinglePass;
     
             mHasObjectVersion = true;
 
@@ -561,7 +561,7 @@ namespace MideRo.DataLayer.Con
             }
         }
         //--- Database Column HVACPartConnectionEndGUID accessor ---
-        [ForeignKey(typeof(HVAC_ConnectionEnds), ForeignKeyAttribute.ImportBehavior.CopyNonCompositeKeysNoPendingImport, ForeignKeyAttribute.ForeignKeyType.Secondary)]
+        [ForeignKey(typeof(HVAC_ConnectionEnds), ForeignKeyAttribute.ImportBehavior.PartialCopyIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid HVACPartConnectionEndGUID
         {
             get
@@ -589,7 +589,7 @@ namespace MideRo.DataLayer.Con
             }
         }
         //--- Database Column EquipPartHVACConnectionEndGUID accessor ---
-        [ForeignKey(typeof(EQUIP_HVACConnectionEnds), ForeignKeyAttribute.ImportBehavior.CopyNonCompositeKeysNoPendingImport, ForeignKeyAttribute.ForeignKeyType.Secondary)]
+        [ForeignKey(typeof(EQUIP_HVACConnectionEnds), ForeignKeyAttribute.ImportBehavior.PartialCopyIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid EquipPartHVACConnectionEndGUID
         {
             get
@@ -1024,11 +1024,11 @@ namespace MideRo.DataLayer.Con
             }
         }
         //--- Database Column Part1HVACPartGUID accessor ---
-        [ForeignKey(typeof(HVAC_PartStraights), ForeignKeyAttribute.ForeignKeyType.Secondary)]
-        [ForeignKey(typeof(HVAC_PartTerminals), ForeignKeyAttribute.ForeignKeyType.Secondary)]
-        [ForeignKey(typeof(HVAC_PartElbows), ForeignKeyAttribute.ForeignKeyType.Secondary)]
-        [ForeignKey(typeof(HVAC_PartBranches), ForeignKeyAttribute.ForeignKeyType.Secondary)]
-        [ForeignKey(typeof(HVAC_PartTransitions), ForeignKeyAttribute.ForeignKeyType.Secondary)]
+        [ForeignKey(typeof(HVAC_PartStraights), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKey(typeof(HVAC_PartTerminals), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKey(typeof(HVAC_PartElbows), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKey(typeof(HVAC_PartBranches), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKey(typeof(HVAC_PartTransitions), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid ePart1HVACPartGUID
         {
             get
@@ -1265,7 +1265,7 @@ namespace MideRo.DataLayer.Con
             }
         }
         //--- Database Column Part2EquipmentPartGUID accessor ---
-        [ForeignKey(typeof(EQUIP_EquipmentParts), ForeignKeyAttribute.ForeignKeyType.Secondary)]
+        [ForeignKey(typeof(EQUIP_EquipmentParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid ePart2EquipmentPartGUID
         {
             get

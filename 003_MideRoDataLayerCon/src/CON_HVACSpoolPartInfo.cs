@@ -214,27 +214,27 @@ namespace MideRo.DataLayer.Con
             // All six source datasets must be at the extended data level. The refresh reads
             // extended values such as eStockName, eDescription and the connection part GUIDs,
             // which are only expected at that level.
-            if (partBranchDS.DataLevel < DataLevel.DataLevelExtended)
+            if (partBranchDS.DataLevel < DataLevelEnum.Extended)
             {
                 throw new Exception("Part Branch DS must have datalevel set to extended!");
             }
-            if (partElbowDS.DataLevel < DataLevel.DataLevelExtended)
+            if (partElbowDS.DataLevel < DataLevelEnum.Extended)
             {
                 throw new Exception("Part Elbow DS must have datalevel set to extended!");
             }
-            if (partStraightDS.DataLevel < DataLevel.DataLevelExtended)
+            if (partStraightDS.DataLevel < DataLevelEnum.Extended)
             {
                 throw new Exception("Part Straight DS must have datalevel set to extended!");
             }
-            if (partTerminalDS.DataLevel < DataLevel.DataLevelExtended)
+            if (partTerminalDS.DataLevel < DataLevelEnum.Extended)
             {
                 throw new Exception("Part Terminal DS must have datalevel set to extended!");
             }
-            if (partTransitionDS.DataLevel < DataLevel.DataLevelExtended)
+            if (partTransitionDS.DataLevel < DataLevelEnum.Extended)
             {
                 throw new Exception("Part Transition DS must have datalevel set to extended!");
             }
-            if (hvacConnectionDS.DataLevel < DataLevel.DataLevelExtended)
+            if (hvacConnectionDS.DataLevel < DataLevelEnum.Extended)
             {
                 throw new Exception("HVAC-HVAC Connection DS must have datalevel set to extended!");
             }
@@ -264,7 +264,7 @@ namespace MideRo.DataLayer.Con
             {
                 this.NewRow();
                 this.rHVACPartGUID = this.mPartBranchDS.HVACPartGUID;
-                this.rHVACTypeID = HVAC_Type.HVAC_TYPE_BRANCH;
+                this.rHVACTypeID = HVAC_Type.Branch;
                 this.rPartName = this.mPartBranchDS.PartName;
                 this.rObjectHandleHi = this.mPartBranchDS.ObjectHandleHi;
                 this.rObjectHandleLo = this.mPartBranchDS.ObjectHandleLo;
@@ -288,7 +288,7 @@ namespace MideRo.DataLayer.Con
             {
                 this.NewRow();
                 this.rHVACPartGUID = this.mPartElbowDS.HVACPartGUID;
-                this.rHVACTypeID = HVAC_Type.HVAC_TYPE_ELBOW;
+                this.rHVACTypeID = HVAC_Type.Elbow;
                 this.rPartName = this.mPartElbowDS.PartName;
                 this.rObjectHandleHi = this.mPartElbowDS.ObjectHandleHi;
                 this.rObjectHandleLo = this.mPartElbowDS.ObjectHandleLo;
@@ -309,7 +309,7 @@ namespace MideRo.DataLayer.Con
             {
                 this.NewRow();
                 this.rHVACPartGUID = this.mPartStraightDS.HVACPartGUID;
-                this.rHVACTypeID = HVAC_Type.HVAC_TYPE_STRAIGHT;
+                this.rHVACTypeID = HVAC_Type.Straight;
                 this.rPartName = this.mPartStraightDS.PartName;
                 this.rObjectHandleHi = this.mPartStraightDS.ObjectHandleHi;
                 this.rObjectHandleLo = this.mPartStraightDS.ObjectHandleLo;
@@ -330,7 +330,7 @@ namespace MideRo.DataLayer.Con
             {
                 this.NewRow();
                 this.rHVACPartGUID = this.mPartTerminalDS.HVACPartGUID;
-                this.rHVACTypeID = HVAC_Type.HVAC_TYPE_TERMINAL;
+                this.rHVACTypeID = HVAC_Type.Terminal;
                 this.rPartName = this.mPartTerminalDS.PartName;
                 this.rObjectHandleHi = this.mPartTerminalDS.ObjectHandleHi;
                 this.rObjectHandleLo = this.mPartTerminalDS.ObjectHandleLo;
@@ -351,7 +351,7 @@ namespace MideRo.DataLayer.Con
             {
                 this.NewRow();
                 this.rHVACPartGUID = this.mPartTransitionDS.HVACPartGUID;
-                this.rHVACTypeID = HVAC_Type.HVAC_TYPE_TRANSITION;
+                this.rHVACTypeID = HVAC_Type.Transition;
                 this.rPartName = this.mPartTransitionDS.PartName;
                 this.rObjectHandleHi = this.mPartTransitionDS.ObjectHandleHi;
                 this.rObjectHandleLo = this.mPartTransitionDS.ObjectHandleLo;
@@ -743,7 +743,7 @@ namespace MideRo.DataLayer.Con
             tempHVAC.ClearFilter();
             // Connections marked as spool breaks are left out, which is what stops a group at a
             // break even when the parts are physically joined.
-            tempHVAC.AddFilterBool(tempHVAC.colHasSpoolBreak, false, Filter.FilterNone);
+            tempHVAC.AddFilterBool(tempHVAC.colHasSpoolBreak, false, Filter.Equal);
 
             // A connection can name this part on either side, so both GUID columns are matched.
             // The neighbour is then whichever side is not this part.

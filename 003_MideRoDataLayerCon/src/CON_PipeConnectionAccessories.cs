@@ -377,7 +377,7 @@ namespace MideRo.DataLayer.Con{
 
 		
 		[ForeignKey(typeof(MideRo.DataLayer.Gen.GEN_Accessories),
-		  ForeignKeyAttribute.ImportBehavior.Automatic)]
+		  ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual Guid rAccessoryGUID
 		{
 			get
@@ -450,7 +450,7 @@ namespace MideRo.DataLayer.Con{
 
 		
 		[ForeignKey(typeof(MideRo.DataLayer.Gen.GEN_AccessoryPackageAccessoryJoins),
-		  ForeignKeyAttribute.ImportBehavior.Automatic)]
+		  ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual Guid rAccessoryPackageAccessoryJoinGUID
 		{
 			get

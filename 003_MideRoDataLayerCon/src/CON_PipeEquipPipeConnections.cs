@@ -544,7 +544,7 @@ if(!mFullColumnOrdinals.Contains(mcolPart2FullModelDrawingPath))
 		// Extended and full columns can be requested, up to Full. The row carries an object
 		// version, and it is written in the first update pass.
 		mMaximumDataLevel = DataLevelEnum.Full;
-		mUpdatePass = UpdatePassEnum.Pass1;
+		mUpdatePass = UpdatePassEnum.SinglePass;
 		mHasObjectVersion = true;
 	}
 
@@ -591,7 +591,7 @@ if(!mFullColumnOrdinals.Contains(mcolPart2FullModelDrawingPath))
 		/// <summary>
 		/// Inserts and imports require the referenced pipe-part connection end to exist.
 		/// </summary>
-		[ForeignKey(typeof(PipePart.PIPE_PartConnectionEnds), ForeignKeyAttribute.ImportBehavior.MustExist, ForeignKeyAttribute.ForeignKeyType.MustExist)]
+		[ForeignKey(typeof(PipePart.PIPE_PartConnectionEnds), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 
 		public virtual System.Guid PipePartConnectionEndGUID
 		{  
@@ -621,7 +621,7 @@ if(!mFullColumnOrdinals.Contains(mcolPart2FullModelDrawingPath))
 			}
 		}
 		 
-		[ForeignKey(typeof(Equip.EQUIP_PipeConnectionEnds), ForeignKeyAttribute.ImportBehavior.MustExist, ForeignKeyAttribute.ForeignKeyType.MustExist)]
+		[ForeignKey(typeof(Equip.EQUIP_PipeConnectionEnds), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 
 		public virtual System.Guid EquipPartPipeConnectionEndGUID
 		{  
@@ -866,7 +866,7 @@ if(!mFullColumnOrdinals.Contains(mcolPart2FullModelDrawingPath))
 		/// <summary>
 		/// This reference may be DB null, unlike the must-exist keys above.
 		/// </summary>
-		[ForeignKey(typeof(Pipe.PIPE_AllowableConnectionSpecAccessoryPackageJoins), ForeignKeyAttribute.ForeignKeyType.AllowDBNull)]
+		[ForeignKey(typeof(Pipe.PIPE_AllowableConnectionSpecAccessoryPackageJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
 
 		public virtual System.Guid AllowableConnectionSpecAccessoryPackageJoinGUID
 		{  
@@ -989,14 +989,14 @@ if(!mFullColumnOrdinals.Contains(mcolPart2FullModelDrawingPath))
 		/// Part 1 may point into any of these pipe-part tables, and the part must exist in one of
 		/// them.
 		/// </summary>
-		[ForeignKey(typeof(PipePart.PIPE_PartConnectors), ForeignKeyAttribute.ForeignKeyType.MustExist)]
-		[ForeignKey(typeof(PipePart.PIPE_PartValves), ForeignKeyAttribute.ForeignKeyType.MustExist)]
-		[ForeignKey(typeof(PipePart.PIPE_PartReducers), ForeignKeyAttribute.ForeignKeyType.MustExist)]
-		[ForeignKey(typeof(PipePart.PIPE_PartElbows), ForeignKeyAttribute.ForeignKeyType.MustExist)]
-		[ForeignKey(typeof(PipePart.PIPE_PartPipes), ForeignKeyAttribute.ForeignKeyType.MustExist)]
-		[ForeignKey(typeof(PipePart.PIPE_PartCrosses), ForeignKeyAttribute.ForeignKeyType.MustExist)]
-		[ForeignKey(typeof(PipePart.PIPE_PartCaps), ForeignKeyAttribute.ForeignKeyType.MustExist)]
-		[ForeignKey(typeof(PipePart.PIPE_PartBranchs), ForeignKeyAttribute.ForeignKeyType.MustExist)]
+		[ForeignKey(typeof(PipePart.PIPE_PartConnectors), ForeignKeyAttribute.ForeignKeyType.Internal)]
+		[ForeignKey(typeof(PipePart.PIPE_PartValves), ForeignKeyAttribute.ForeignKeyType.Internal)]
+		[ForeignKey(typeof(PipePart.PIPE_PartReducers), ForeignKeyAttribute.ForeignKeyType.Internal)]
+		[ForeignKey(typeof(PipePart.PIPE_PartElbows), ForeignKeyAttribute.ForeignKeyType.Internal)]
+		[ForeignKey(typeof(PipePart.PIPE_PartPipes), ForeignKeyAttribute.ForeignKeyType.Internal)]
+		[ForeignKey(typeof(PipePart.PIPE_PartCrosses), ForeignKeyAttribute.ForeignKeyType.Internal)]
+		[ForeignKey(typeof(PipePart.PIPE_PartCaps), ForeignKeyAttribute.ForeignKeyType.Internal)]
+		[ForeignKey(typeof(PipePart.PIPE_PartBranchs), ForeignKeyAttribute.ForeignKeyType.Internal)]
 
 		public virtual System.Guid ePart1PipePartGUID
 		{  
@@ -1237,7 +1237,7 @@ if(!mFullColumnOrdinals.Contains(mcolPart2FullModelDrawingPath))
 			}
 		}
 		 
-		[ForeignKey(typeof(Equip.EQUIP_EquipmentParts), ForeignKeyAttribute.ForeignKeyType.MustExist)]
+		[ForeignKey(typeof(Equip.EQUIP_EquipmentParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
 
 		public virtual System.Guid ePart2EquipmentPartGUID
 		{  

@@ -457,7 +457,7 @@ return retVal;
 			// Fill methods can load up to Full-level columns.
 			mMaximumDataLevel = DataLevelEnum.Full;
             // Saves of this class run in the primary update pass.
-            mUpdatePass = UpdatePassEnum.Primary;
+            mUpdatePass = UpdatePassEnum.SinglePass;
             // The rows carry an object version, which matches the RowVersion parameters on insert,
             // update and delete.
             mHasObjectVersion = true;
@@ -509,7 +509,7 @@ return retVal;
 		/// <summary>
 		/// Indexer,Get/Set Property for PipePart1ConnectionEndGUID column
 		/// </summary>
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartConnectionEnds ), ForeignKeyAttribute.ImportBehavior.Queue, ForeignKeyAttribute.ForeignKeyType.Mandatory )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartConnectionEnds ), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal )]
 
 		public virtual Guid PipePart1ConnectionEndGUID
 		{
@@ -540,7 +540,7 @@ return retVal;
 		/// <summary>
 		/// Indexer,Get/Set Property for PipePart2ConnectionEndGUID column
 		/// </summary>
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartConnectionEnds ), ForeignKeyAttribute.ImportBehavior.Queue, ForeignKeyAttribute.ForeignKeyType.Mandatory )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartConnectionEnds ), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal )]
 
 		public virtual Guid PipePart2ConnectionEndGUID
 		{
@@ -788,7 +788,7 @@ return retVal;
 		/// <summary>
 		/// Indexer,Get/Set Property for AllowableConnectionSpecAccessoryPackageJoinGUID column
 		/// </summary>
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.Pipe.PIPE_AllowableConnectionSpecAccessoryPackageJoins ), ForeignKeyAttribute.ForeignKeyType.Optional )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.Pipe.PIPE_AllowableConnectionSpecAccessoryPackageJoins ), ForeignKeyAttribute.ForeignKeyType.Internal )]
 
 		public virtual Guid AllowableConnectionSpecAccessoryPackageJoinGUID
 		{
@@ -912,14 +912,14 @@ return retVal;
 		/// <summary>
 		/// Indexer,Get/Set Property for Part1PipePartGUID column
 		/// </summary>
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartReducers ), ForeignKeyAttribute.ForeignKeyType.Mandatory )]
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartCaps ), ForeignKeyAttribute.ForeignKeyType.Mandatory )]
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartConnectors ), ForeignKeyAttribute.ForeignKeyType.Mandatory )]
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartValves ), ForeignKeyAttribute.ForeignKeyType.Mandatory )]
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartBranchs ), ForeignKeyAttribute.ForeignKeyType.Mandatory )]
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartCrosses ), ForeignKeyAttribute.ForeignKeyType.Mandatory )]
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartElbows ), ForeignKeyAttribute.ForeignKeyType.Mandatory )]
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartPipes ), ForeignKeyAttribute.ForeignKeyType.Mandatory )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartReducers ), ForeignKeyAttribute.ForeignKeyType.Internal )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartCaps ), ForeignKeyAttribute.ForeignKeyType.Internal )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartConnectors ), ForeignKeyAttribute.ForeignKeyType.Internal )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartValves ), ForeignKeyAttribute.ForeignKeyType.Internal )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartBranchs ), ForeignKeyAttribute.ForeignKeyType.Internal )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartCrosses ), ForeignKeyAttribute.ForeignKeyType.Internal )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartElbows ), ForeignKeyAttribute.ForeignKeyType.Internal )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartPipes ), ForeignKeyAttribute.ForeignKeyType.Internal )]
 
 		public virtual Guid ePart1PipePartGUID
 		{
@@ -1178,14 +1178,14 @@ return retVal;
 		/// <summary>
 		/// Indexer,Get/Set Property for Part2PipePartGUID column
 		/// </summary>
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartElbows ), ForeignKeyAttribute.ForeignKeyType.Mandatory )]
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartCaps ), ForeignKeyAttribute.ForeignKeyType.Mandatory )]
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartConnectors ), ForeignKeyAttribute.ForeignKeyType.Mandatory )]
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartCrosses ), ForeignKeyAttribute.ForeignKeyType.Mandatory )]
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartReducers ), ForeignKeyAttribute.ForeignKeyType.Mandatory )]
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartBranchs ), ForeignKeyAttribute.ForeignKeyType.Mandatory )]
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartPipes ), ForeignKeyAttribute.ForeignKeyType.Mandatory )]
-        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartValves ), ForeignKeyAttribute.ForeignKeyType.Mandatory )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartElbows ), ForeignKeyAttribute.ForeignKeyType.Internal )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartCaps ), ForeignKeyAttribute.ForeignKeyType.Internal )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartConnectors ), ForeignKeyAttribute.ForeignKeyType.Internal )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartCrosses ), ForeignKeyAttribute.ForeignKeyType.Internal )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartReducers ), ForeignKeyAttribute.ForeignKeyType.Internal )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartBranchs ), ForeignKeyAttribute.ForeignKeyType.Internal )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartPipes ), ForeignKeyAttribute.ForeignKeyType.Internal )]
+        [ForeignKeyAttribute( typeof( MideRo.DataLayer.PipePart.PIPE_PartValves ), ForeignKeyAttribute.ForeignKeyType.Internal )]
 
 		public virtual Guid ePart2PipePartGUID
 		{
@@ -1965,7 +1965,7 @@ return retVal;
 
             // Collects the foreign key values through colAllowableConnectionGUID, so this throws
             // if Fill has not run yet.
-            List<Guid> fkList = GetSelectedColumnValues<Guid>(colAllowableConnectionGUID);
+            HashSet<Guid> fkList = GetSelectedColumnValues<Guid>(colAllowableConnectionGUID);
 
 			((SCDataSet)tds).FillArrayGUID( fkList );
             GC.KeepAlive(this);

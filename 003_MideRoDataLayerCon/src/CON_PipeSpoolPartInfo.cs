@@ -263,31 +263,31 @@ namespace MideRo.DataLayer.Con
         public virtual void SetDatasets(IPIPE_PartBranchs partBranchDS, IPIPE_PartCaps partCapDS, IPIPE_PartConnectors partConnectorDS, IPIPE_PartCrosses partCrossDS, IPIPE_PartElbows partElbowDS, IPIPE_PartPipes partPipeDS, IPIPE_PartReducers partReducerDS, IPIPE_PartValves partValveDS, ICON_PipePipeConnections PipeConnectionDS)  { 
     // Every source must be at least Extended. The copy reads the eStockName and eStockDescription
     // members, and grouping reads the ePart1/ePart2 members of the connection view.
-    if (partBranchDS.DataLevel < DataLevels.Extended)
+    if (partBranchDS.DataLevel < DataLevelEnum.Extended)
             throw new Exception("Part Branch DS must have datalevel set to extended!");
     
-    if (partCapDS.DataLevel < DataLevels.Extended)
+    if (partCapDS.DataLevel < DataLevelEnum.Extended)
             throw new Exception("Part Cap DS must have datalevel set to extended!");
     
-    if (partConnectorDS.DataLevel < DataLevels.Extended)
+    if (partConnectorDS.DataLevel < DataLevelEnum.Extended)
             throw new Exception("Part Connector DS must have datalevel set to extended!");
     
-    if (partCrossDS.DataLevel < DataLevels.Extended)
+    if (partCrossDS.DataLevel < DataLevelEnum.Extended)
             throw new Exception("Part Cross DS must have datalevel set to extended!");
     
-    if (partElbowDS.DataLevel < DataLevels.Extended)
+    if (partElbowDS.DataLevel < DataLevelEnum.Extended)
             throw new Exception("Part Elbow DS must have datalevel set to extended!");
     
-    if (partPipeDS.DataLevel < DataLevels.Extended)
+    if (partPipeDS.DataLevel < DataLevelEnum.Extended)
             throw new Exception("Part Pipe DS must have datalevel set to extended!");
     
-    if (partReducerDS.DataLevel < DataLevels.Extended)
+    if (partReducerDS.DataLevel < DataLevelEnum.Extended)
             throw new Exception("Part Reducer DS must have datalevel set to extended!");
     
-    if (partValveDS.DataLevel < DataLevels.Extended)
+    if (partValveDS.DataLevel < DataLevelEnum.Extended)
             throw new Exception("Part Valve DS must have datalevel set to extended!");
     
-    if (PipeConnectionDS.DataLevel < DataLevels.Extended)
+    if (PipeConnectionDS.DataLevel < DataLevelEnum.Extended)
             throw new Exception("Pipe-Pipe Connection DS must have datalevel set to extended!");
     
             // References are stored, not copied. Refresh selects and moves through these same
@@ -323,7 +323,7 @@ namespace MideRo.DataLayer.Con
         // Keeps the source part's GUID, replacing the sequential GUID that NewRow generated.
         rPipePartGUID = mPartBranchDS.PipePartGUID;
         // The setter stores the enum as a byte to match the column type.
-        rPipeTypeID = PIPE_PipeType.ttPipeBranch;
+        rPipeTypeID = PIPE_PipeType.Branch;
         rPartName = mPartBranchDS.PartName;
         rObjectHandleHi = mPartBranchDS.ObjectHandleHi;
         rObjectHandleLo = mPartBranchDS.ObjectHandleLo;
@@ -345,7 +345,7 @@ namespace MideRo.DataLayer.Con
         // copy the IDs for this part to 'this' dataset
         NewRow();
         rPipePartGUID = mPartCapDS.PipePartGUID;
-        rPipeTypeID = PIPE_PipeType.ttPipeCap;
+        rPipeTypeID = PIPE_PipeType.Cap;
         rPartName = mPartCapDS.PartName;
         rObjectHandleHi = mPartCapDS.ObjectHandleHi;
         rObjectHandleLo = mPartCapDS.ObjectHandleLo;
@@ -364,7 +364,7 @@ namespace MideRo.DataLayer.Con
         // copy the IDs for this part to 'this' dataset
         NewRow();
         rPipePartGUID = mPartConnectorDS.PipePartGUID;
-        rPipeTypeID = PIPE_PipeType.ttPipeConnector;
+        rPipeTypeID = PIPE_PipeType.Flange_Connector;
         rPartName = mPartConnectorDS.PartName;
         rObjectHandleHi = mPartConnectorDS.ObjectHandleHi;
         rObjectHandleLo = mPartConnectorDS.ObjectHandleLo;
@@ -383,7 +383,7 @@ namespace MideRo.DataLayer.Con
         // copy the IDs for this part to 'this' dataset
         NewRow();
         rPipePartGUID = mPartCrossDS.PipePartGUID;
-        rPipeTypeID = PIPE_PipeType.ttPipeCross;
+        rPipeTypeID = PIPE_PipeType.Cross;
         rPartName = mPartCrossDS.PartName;
         rObjectHandleHi = mPartCrossDS.ObjectHandleHi;
         rObjectHandleLo = mPartCrossDS.ObjectHandleLo;
@@ -402,7 +402,7 @@ namespace MideRo.DataLayer.Con
         // copy the IDs for this part to 'this' dataset
         NewRow();
         rPipePartGUID = mPartElbowDS.PipePartGUID;
-        rPipeTypeID = PIPE_PipeType.ttPipeElbow;
+        rPipeTypeID = PIPE_PipeType.Elbow;
         rPartName = mPartElbowDS.PartName;
         rObjectHandleHi = mPartElbowDS.ObjectHandleHi;
         rObjectHandleLo = mPartElbowDS.ObjectHandleLo;
@@ -421,7 +421,7 @@ namespace MideRo.DataLayer.Con
         // copy the IDs for this part to 'this' dataset
         NewRow();
         rPipePartGUID = mPartPipeDS.PipePartGUID;
-        rPipeTypeID = PIPE_PipeType.ttPipe;
+        rPipeTypeID = PIPE_PipeType.Pipe;
         rPartName = mPartPipeDS.PartName;
         rObjectHandleHi = mPartPipeDS.ObjectHandleHi;
         rObjectHandleLo = mPartPipeDS.ObjectHandleLo;
@@ -440,7 +440,7 @@ namespace MideRo.DataLayer.Con
         // copy the IDs for this part to 'this' dataset
         NewRow();
         rPipePartGUID = mPartReducerDS.PipePartGUID;
-        rPipeTypeID = PIPE_PipeType.ttPipeReducer;
+        rPipeTypeID = PIPE_PipeType.Reducer;
         rPartName = mPartReducerDS.PartName;
         rObjectHandleHi = mPartReducerDS.ObjectHandleHi;
         rObjectHandleLo = mPartReducerDS.ObjectHandleLo;
@@ -459,7 +459,7 @@ namespace MideRo.DataLayer.Con
         // copy the IDs for this part to 'this' dataset
         NewRow();
         rPipePartGUID = mPartValveDS.PipePartGUID;
-        rPipeTypeID = PIPE_PipeType.ttPipeValve;
+        rPipeTypeID = PIPE_PipeType.Valve;
         rPartName = mPartValveDS.PartName;
         rObjectHandleHi = mPartValveDS.ObjectHandleHi;
         rObjectHandleLo = mPartValveDS.ObjectHandleLo;
@@ -825,7 +825,7 @@ private void AddConnectedPartsToUnspooledGroup(HashSet<System.Guid> unspooledPar
     pc = mPipeConnectionDS.GetReadOnlyView();
     pc.ClearFilter();
     // Connections marked with a spool break never join two parts into one group.
-    pc.AddFilterBool(pc.colHasSpoolBreak, false);
+    pc.AddFilterBool(pc.colHasSpoolBreak, false, Filter.Equal);
     // A part can appear on either side of a connection, so both columns are matched. CONVERT is
     // needed because the filter is a DataColumn expression comparing Guid columns against a
     // string.

@@ -89,7 +89,7 @@ namespace MideRo.DataLayer.Con
         /// <summary>
         /// Gets or sets the value for the column HVACPart1ConnectionEndGUID
         /// </summary>
-        [ForeignKey(typeof(HVAC_ConnectionEnds), ForeignKeyAttribute.ImportBehavior.MergeNew, ForeignKeyAttribute.ForeignKeyType.Parent)]
+        [ForeignKey(typeof(HVAC_ConnectionEnds), ForeignKeyAttribute.ImportBehavior.ImportIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid HVACPart1ConnectionEndGUID
         { 
             get { return (System.Guid)GetColumnValue(mcolHVACPart1ConnectionEndGUID); }
@@ -112,7 +112,7 @@ namespace MideRo.DataLayer.Con
         /// <summary>
         /// Gets or sets the value for the column HVACPart2ConnectionEndGUID
         /// </summary>
-        [ForeignKey(typeof(HVAC_ConnectionEnds), ForeignKeyAttribute.ImportBehavior.MergeNew, ForeignKeyAttribute.ForeignKeyType.Parent)]
+        [ForeignKey(typeof(HVAC_ConnectionEnds), ForeignKeyAttribute.ImportBehavior.ImportIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid HVACPart2ConnectionEndGUID
         { 
             get { return (System.Guid)GetColumnValue(mcolHVACPart2ConnectionEndGUID); }
@@ -477,11 +477,11 @@ namespace MideRo.DataLayer.Con
         /// <summary>
         /// Gets or sets the value for the column ePart1HVACPartGUID
         /// </summary>
-        [ForeignKey(typeof(HVAC_PartStraights), ForeignKeyAttribute.ForeignKeyType.Parent)]
-        [ForeignKey(typeof(HVAC_PartElbows), ForeignKeyAttribute.ForeignKeyType.Parent)]
-        [ForeignKey(typeof(HVAC_PartTransitions), ForeignKeyAttribute.ForeignKeyType.Parent)]
-        [ForeignKey(typeof(HVAC_PartBranches), ForeignKeyAttribute.ForeignKeyType.Parent)]
-        [ForeignKey(typeof(HVAC_PartTerminals), ForeignKeyAttribute.ForeignKeyType.Parent)]
+        [ForeignKey(typeof(HVAC_PartStraights), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKey(typeof(HVAC_PartElbows), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKey(typeof(HVAC_PartTransitions), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKey(typeof(HVAC_PartBranches), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKey(typeof(HVAC_PartTerminals), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid ePart1HVACPartGUID
         { 
             get { return (System.Guid)GetColumnValue(mcolPart1HVACPartGUID); }
@@ -674,11 +674,11 @@ namespace MideRo.DataLayer.Con
         /// <summary>
         /// Gets or sets the value for the column ePart2HVACPartGUID
         /// </summary>
-        [ForeignKey(typeof(HVAC_PartStraights), ForeignKeyAttribute.ForeignKeyType.Parent)]
-        [ForeignKey(typeof(HVAC_PartElbows), ForeignKeyAttribute.ForeignKeyType.Parent)]
-        [ForeignKey(typeof(HVAC_PartTransitions), ForeignKeyAttribute.ForeignKeyType.Parent)]
-        [ForeignKey(typeof(HVAC_PartBranches), ForeignKeyAttribute.ForeignKeyType.Parent)]
-        [ForeignKey(typeof(HVAC_PartTerminals), ForeignKeyAttribute.ForeignKeyType.Parent)]
+        [ForeignKey(typeof(HVAC_PartStraights), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKey(typeof(HVAC_PartElbows), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKey(typeof(HVAC_PartTransitions), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKey(typeof(HVAC_PartBranches), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKey(typeof(HVAC_PartTerminals), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid ePart2HVACPartGUID
         { 
             get { return (System.Guid)GetColumnValue(mcolPart2HVACPartGUID); }
@@ -988,7 +988,7 @@ namespace MideRo.DataLayer.Con
             // These settings make the class fill up to the Full level, save in a single update
             // pass and track a row version.
             mMaximumDataLevel = DataLevelEnum.Full;
-            mUpdatePass = UpdatePassEnum.One;
+            mUpdatePass = UpdatePassEnum.SinglePass;
             mHasObjectVersion = true;
         }
         #endregion

@@ -387,7 +387,7 @@ public class CON_EquipHVACEquipHVACConnections :
   public CON_EquipHVACEquipHVACConnections()
   {
     this.mMaximumDataLevel = DataLevelEnum.Full;
-    this.mUpdatePass = UpdatePassEnum.BothPasses;
+    this.mUpdatePass = UpdatePassEnum.DualPass;
     this.mHasObjectVersion = true;
   }
 
@@ -421,11 +421,10 @@ public class CON_EquipHVACEquipHVACConnections :
   }
 
   /// <summary>
-  /// Each end of the connection points at an HVAC connection end record. Enforce means the
-  /// reference must resolve, and Attempt lets an import try to bring the referenced record in with
-  /// it.
+  /// Each end of the connection points at an HVAC connection end record; an import may
+  /// bring the referenced record in with it when it is missing.
   /// </summary>
-  [ForeignKey(typeof (EQUIP_HVACConnectionEnds), ForeignKey.ImportBehavior.Attempt, ForeignKey.ForeignKeyType.Enforce)]
+  [ForeignKey(typeof (EQUIP_HVACConnectionEnds), ForeignKeyAttribute.ImportBehavior.ImportIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
   public virtual Guid EquipPart1HVACConnectionEndGUID
   {
     get
@@ -446,7 +445,7 @@ public class CON_EquipHVACEquipHVACConnections :
     }
   }
 
-  [ForeignKey(typeof (EQUIP_HVACConnectionEnds), ForeignKey.ImportBehavior.Attempt, ForeignKey.ForeignKeyType.Enforce)]
+  [ForeignKey(typeof (EQUIP_HVACConnectionEnds), ForeignKeyAttribute.ImportBehavior.ImportIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
   public virtual Guid EquipPart2HVACConnectionEndGUID
   {
     get
@@ -770,7 +769,7 @@ public class CON_EquipHVACEquipHVACConnections :
   /// The e prefix marks extended columns, which hold data only when the set was filled at DataLevel
   /// Extended or above.
   /// </summary>
-  [ForeignKey(typeof (EQUIP_EquipmentParts), ForeignKey.ForeignKeyType.Enforce)]
+  [ForeignKey(typeof (EQUIP_EquipmentParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
   public virtual Guid ePart1EquipmentPartGUID
   {
     get => (Guid) this.GetColumnValue(this.mcolPart1EquipmentPartGUID);
@@ -902,7 +901,7 @@ public class CON_EquipHVACEquipHVACConnections :
     }
   }
 
-  [ForeignKey(typeof (EQUIP_EquipmentParts), ForeignKey.ForeignKeyType.Enforce)]
+  [ForeignKey(typeof (EQUIP_EquipmentParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
   public virtual Guid ePart2EquipmentPartGUID
   {
     get => (Guid) this.GetColumnValue(this.mcolPart2EquipmentPartGUID);

@@ -16,7 +16,7 @@ namespace MideRo.DataLayer.PipePart
     /// <summary>
     /// Interface of PIPE_PartBranchs, declared with the public members the class itself has.
     /// </summary>
-    public interface IPIPE_PartBranchs
+    public interface IPIPE_PartBranchs : MideRo.DataLayer.Gen.IBelviNor
     {
         IPIPE_PartBranchs GetReadOnlyView();
         void CopyRowFromDS(SCDataSet ds, bool NewPK);

@@ -16,7 +16,7 @@ namespace MideRo.DataLayer.PipePart
     /// <summary>
     /// Interface of PIPE_PartCaps, declared with the public members the class itself has.
     /// </summary>
-    public interface IPIPE_PartCaps
+    public interface IPIPE_PartCaps : MideRo.DataLayer.Gen.IBelviNor
     {
         IPIPE_PartCaps GetReadOnlyView();
         void CopyRowFromDS(SCDataSet ds, bool NewPK);

@@ -12,7 +12,7 @@ namespace MideRo.DataLayer.PipePart
     /// <summary>
     /// Interface of PIPE_PartElbows, declared with the public members the class itself has.
     /// </summary>
-    public interface IPIPE_PartElbows
+    public interface IPIPE_PartElbows : MideRo.DataLayer.Gen.IBelviNor
     {
         IPIPE_PartElbows GetReadOnlyView();
         void CopyRowFromDS(Gen.SCDataSet ds, bool NewPK);

@@ -18,7 +18,7 @@ namespace MideRo.DataLayer.PipePart
     /// <summary>
     /// Interface of PIPE_PartReducers, declared with the public members the class itself has.
     /// </summary>
-    public interface IPIPE_PartReducers
+    public interface IPIPE_PartReducers : MideRo.DataLayer.Gen.IBelviNor
     {
         IPIPE_PartReducers GetReadOnlyView();
         void CopyRowFromDS(SCDataSet ds, bool NewPK);
