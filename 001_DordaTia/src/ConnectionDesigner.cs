@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using Rhino.Geometry;
 
-using Panel = DordaTia.Plate_PanelX;
 
 namespace DordaTia
 {

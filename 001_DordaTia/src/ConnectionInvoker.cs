@@ -2,17 +2,11 @@ using System.Windows.Forms;
 using Rhino;
 using Rhino.Geometry;
 
-using SI = DordaTia.Special_internal_methods;
 
-using DordaTia.Properties;
 
 using BRASATEC.GenesisConnector;
-using BRASATEC.GenesisConnector.Base.Parts;
-using BRASATEC.GenesisConnector.Base.Properties;
 
-using BRASATEC.SQLITE;
 
-using Panel = DordaTia.Plate_PanelX;
 
 namespace DordaTia
 {

@@ -1,10 +1,5 @@
-using DordaTia.Transient;
 
-using SI = DordaTia.Special_internal_methods;
-using Panel = DordaTia.Plate_PanelX;
 
-using BRASATEC.SQLITE;
-using BRASATEC.GenesisConnector.Base.Components.Layout;
 using BRASATEC.GenesisConnector.Base.Components;
 
 

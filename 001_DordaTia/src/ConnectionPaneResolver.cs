@@ -5,7 +5,6 @@ using DordaTia.Forms_and_user_controls;
 
 using BRASATEC.DataLayerServices;
 
-using Panel = DordaTia.Plate_PanelX;
 
 namespace DordaTia
 {

@@ -5,11 +5,8 @@ using Rhino.Geometry;
 
 using DordaTia.Forms_and_user_controls;
 
-using SI = DordaTia.Special_internal_methods;
 
-using Panel = DordaTia.Plate_PanelX;
 
-using BRASATEC.SQLITE;
 using BRASATEC.GenesisConnector;
 
 namespace DordaTia

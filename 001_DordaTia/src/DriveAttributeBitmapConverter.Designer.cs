@@ -1,12 +1,7 @@
 using System.Windows.Forms;
 using DordaTia.Forms_and_user_controls;
-using DordaTia.Pressure_Impulse_Objects;
 using Rhino.Geometry;
 using BRASATEC.GenesisConnector;
-using BRASATEC.GenesisConnector.Components;
-using BRASATEC.GenesisConnector.Primary;
-using BRASATEC.GenesisConnector.Server;
-using BRASATEC.GenesisConnector.Tools;
 
 namespace DordaTia
 {

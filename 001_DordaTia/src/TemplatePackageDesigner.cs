@@ -4,9 +4,7 @@ using Rhino;
 using Rhino.Display;
 using Rhino.Geometry;
 using Rhino.DocObjects;
-using Rhino.Input.Custom;
 using Rhino.Collections;
-using Rhino.FileIO;
 
 using BRASATEC.GenesisConnector;
 

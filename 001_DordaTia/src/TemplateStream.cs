@@ -1,9 +1,6 @@
 using Rhino;
 using Rhino.Display;
 using Rhino.Geometry;
-using Rhino.Commands;
-using Rhino.Input;
-using Rhino.Input.Custom;
 
 using BRASATEC.GenesisConnector;
 

@@ -1,9 +1,6 @@
 using Rhino;
-using Rhino.Commands;
 using Rhino.Geometry;
-using Rhino.Input.Custom;
 
-using Rhino.FileIO;
 
 using BRASATEC.GenesisConnector;
 

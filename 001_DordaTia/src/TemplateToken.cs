@@ -1,9 +1,5 @@
-using DordaTia.Structural_Objects;
 using Rhino;
 using Rhino.Geometry;
-using Rhino.Geometry.Collections;
-using Rhino.Input;
-using Rhino.Input.Custom;
 using BRASATEC.GenesisConnector.Base;
 using System.Security.Policy;
 using System.Windows.Forms;

@@ -3,11 +3,7 @@ using System.Reflection;
 
 using BRASATEC.DataLayerServices;
 using DordaTia.Forms_and_user_controls;
-using DordaTia.Reports;
 using Rhino.Geometry;
-using DordaTia.Structural_Analysis_and_Optimization;
-using DordaTia.Structural_Objects;
-using DordaTia.Structural_Codes;
 
 namespace DordaTia {
   /// <summary>
