@@ -597,7 +597,7 @@ namespace MideRo.DataLayer.StructPart
 		/// </summary>
 		[ForeignKey(
 			typeof(NAM_NameConventions),
-			ForeignKeyAttribute.ImportBehavior.Update)]
+			ForeignKeyAttribute.ImportBehavior.Required)]
 		Guid NameConventionGUID {get;set;}
 
 		// are there any active naming conventions for this type of component

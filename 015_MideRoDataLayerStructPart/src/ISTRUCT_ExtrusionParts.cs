@@ -553,7 +553,7 @@ namespace MideRo.DataLayer.StructPart
 		/// The foreign key attribute ties this GUID to NAM_NameConventions. Its ImportBehavior is
 		/// MatchByName, which names the matching rule used when the value is imported.
 		/// </summary>
-		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Nam.NAM_NameConventions), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.MatchByName)]
+		[MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Nam.NAM_NameConventions), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
 		new System.Guid NameConventionGUID {
 			get;
 			set;

@@ -10,7 +10,6 @@ namespace MideRo.DataLayer.StructPart {
     /// </summary>
     [ComVisible(true)]
     [GuidAttribute("8CBB73A7-82E4-4A57-AD63-787DE3924242")]
-    [MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.ProjectBasedWorkSharing)]
     public interface ISTRUCT_PlatePartFaceplateJoins : ISCDataSet {
         System.Guid PlatePartFaceplateJoinGUID {
             get;

@@ -1658,7 +1658,7 @@ namespace MideRo.DataLayer.StructPart
 		/// new PK being added to a foriegn key constraint in the database
 		/// before the table has been updated successfully.  THIS IS DEFINITELY A POSSIBLILTY!
 		/// </summary>
-        [MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Nam.NAM_NameConventions), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.InsertWhenDefaultNeeded)]
+        [MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Nam.NAM_NameConventions), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
         System.Guid NameConventionGUID 
 		{
 			// ForeignKeyAttribute links this value to NAM_NameConventions, with the

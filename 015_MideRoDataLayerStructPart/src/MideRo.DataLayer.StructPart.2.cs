@@ -203,7 +203,7 @@ public class STRUCT_Piecemarks : MideRo.DataLayer.Gen.BelviNor, INTERFACE, MideR
         // A modified row fires the update trigger procedure, keyed on PiecemarkGUID and recorded
         // under the STRUCT_Piecemark revision subtype.
         mDatalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[] {
-            new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.STRUCT_spPiecemarkTrgUpd", System.Data.DataRowState.Modified, "PiecemarkGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.STRUCT_Piecemark)
+            new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.STRUCT_spPiecemarkTrgUpd", System.Data.DataRowState.Modified, "PiecemarkGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.Piecemark)
         };
         // Deleting a piecemark can fail on a foreign key constraint while other rows still
         // reference it.
@@ -245,11 +245,12 @@ public class STRUCT_Piecemarks : MideRo.DataLayer.Gen.BelviNor, INTERFACE, MideR
             }
         }
         /// <summary>
-        /// Write-only on this class. PiecemarkTransformCOM reads it, so the getter must come from
-        /// the base class or the interface.
+        /// The transform is read from and written to its binary column; PiecemarkTransformCOM reads
+        /// it.
         /// </summary>
         public virtual MideRo.DataLayer.Gen.SCTransform PiecemarkTransform
         {
+            get { return new MideRo.DataLayer.Gen.SCTransform((byte[])GetColumnValue(mcolPiecemarkTransform), mLengthConversionUnit, mAngleConversionUnit); }
             set
             {
                 SetColumnValue(mcolPiecemarkTransform, value);
@@ -692,6 +693,27 @@ public class STRUCT_Piecemarks : MideRo.DataLayer.Gen.BelviNor, INTERFACE, MideR
         base._SetSelectCommand("STRUCT_spPiecemarkGetAllFromNotProjectSplit");
         int v = Fill();
         return v;
+    }
+
+    /// <summary>
+    /// Two piecemarks are the Same when they use the same style and type join, the same bubble
+    /// style and NC process, and the same stored text and arrow sizes, else Interchangeable. Where
+    /// they sit (transform, leader point) is not compared. Any other type is NotInterchangeable.
+    /// </summary>
+    public virtual MideRo.DataLayer.Gen.GEN_CompareGeometryEnum CompareGeometry(MideRo.DataLayer.Gen.IGeometryComparable other, MideRo.DataLayer.Gen.DataLayerDataSetsBase local, MideRo.DataLayer.Gen.DataLayerDataSetsBase remote)
+    {
+        if (other.GetType() != typeof(STRUCT_Piecemarks))
+            return MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.NotInterchangeable;
+        STRUCT_Piecemarks o = (STRUCT_Piecemarks)other;
+        MideRo.DataLayer.Gen.GEN_CompareGeometryEnum retVal = MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Interchangeable;
+        if (StructPartGeometryCompare.SameValue(this, mcolPiecemarkStylePiecemarkTypeJoinGUID, o, o.mcolPiecemarkStylePiecemarkTypeJoinGUID)
+            && StructPartGeometryCompare.SameValue(this, mcolPiecemarkBubbleStyleID, o, o.mcolPiecemarkBubbleStyleID)
+            && StructPartGeometryCompare.SameValue(this, mcolPiecemarkNCProcessID, o, o.mcolPiecemarkNCProcessID)
+            && StructPartGeometryCompare.SameDouble(this, mcolPiecemarkTextSize_mm, o, o.mcolPiecemarkTextSize_mm)
+            && StructPartGeometryCompare.SameDouble(this, mcolPiecemarkArrowSize_mm, o, o.mcolPiecemarkArrowSize_mm))
+            retVal = MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Same;
+        System.GC.KeepAlive(this);
+        return retVal;
     }
 }
 }

@@ -434,7 +434,7 @@ namespace MideRo.DataLayer.StructPart
       /// <summary>
       /// Field: PlateNestGUID IDBType: uniqueidentifier SysType: Guid
       /// </summary>
-      [ForeignKey(typeof(STRUCT_PlateNests), ForeignKeyAttribute.ImportBehavior.PointToExactPK)]
+      [ForeignKey(typeof(STRUCT_PlateNests), ForeignKeyAttribute.ImportBehavior.Required)]
       /// <returns>Guid</returns>
       public virtual System.Guid PlateNestGUID
       {
@@ -465,7 +465,7 @@ namespace MideRo.DataLayer.StructPart
       /// <summary>
       /// Field: PlateNestDrawingGUID IDBType: uniqueidentifier SysType: Guid
       /// </summary>
-      [ForeignKey(typeof(DWG_PlateNestDrawings), ForeignKeyAttribute.ImportBehavior.PointToExactPK)]
+      [ForeignKey(typeof(DWG_PlateNestDrawings), ForeignKeyAttribute.ImportBehavior.Required)]
       /// <returns>Guid</returns>
       public virtual System.Guid PlateNestDrawingGUID
       {
@@ -498,7 +498,7 @@ namespace MideRo.DataLayer.StructPart
       [DoNotCopy()]
       /// <param name="value">SCTransform</param>
       public virtual SCTransform PlateNestDrawingLocationTransform
-      { set => this.SetColumnValue(this.mcolPlateNestDrawingLocationTransform, value); }
+      { get { return new SCTransform((byte[])this.GetColumnValue(this.mcolPlateNestDrawingLocationTransform), mLengthConversionUnit, mAngleConversionUnit); } set => this.SetColumnValue(this.mcolPlateNestDrawingLocationTransform, value); }
 
       /// <summary>
       /// Ordinal integer of the column "PlateNestDrawingLocationTransform"
@@ -558,7 +558,7 @@ namespace MideRo.DataLayer.StructPart
 
       /// <value>Setter set_ExtrusionPartTypeID</value>
       public virtual STRUCT_ExtrusionPartType ExtrusionPartTypeID
-      { set => this.SetColumnValue(this.mcolExtrusionPartTypeID, (byte)value); }
+      { get { return (STRUCT_ExtrusionPartType)(byte)this.GetColumnValue(this.mcolExtrusionPartTypeID); } set => this.SetColumnValue(this.mcolExtrusionPartTypeID, (byte)value); }
 
       /// <summary>
       /// Ordinal integer of the column "ExtrusionPartTypeID"
@@ -687,6 +687,18 @@ namespace MideRo.DataLayer.StructPart
               // double. Any other boxed type makes the cast throw.
               return (double)this.GetColumnValue(this.mcolExtrusionPartLength_mm) * GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit];
           }
+          set
+          {
+              if (double.IsNaN(value) || double.IsInfinity(value))
+              {
+                  throw new Exception("Value passed into column is NaN!");
+              }
+              if (GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0.0)
+              {
+                  throw new Exception("_mm Conversion factor not set.");
+              }
+              this.SetColumnValue(this.mcolExtrusionPartLength_mm, value / GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit]);
+          }
       }
 
       /// <summary>
@@ -727,6 +739,18 @@ namespace MideRo.DataLayer.StructPart
               double d = (double)this.GetColumnValue(this.mcolExtrusionPartVolume_mm3) * System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3);
               System.GC.KeepAlive(this);
               return d;
+          }
+          set
+          {
+              if (double.IsNaN(value) || double.IsInfinity(value))
+              {
+                  throw new Exception("Value passed into column is NaN!");
+              }
+              if (System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3) == 0.0)
+              {
+                  throw new Exception("_mm3 Conversion factor not set.");
+              }
+              this.SetColumnValue(this.mcolExtrusionPartVolume_mm3, value / System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3));
           }
       }
 
@@ -769,6 +793,18 @@ namespace MideRo.DataLayer.StructPart
               System.GC.KeepAlive(this);
               return d;
           }
+          set
+          {
+              if (double.IsNaN(value) || double.IsInfinity(value))
+              {
+                  throw new Exception("Value passed into column is NaN!");
+              }
+              if (System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2) == 0.0)
+              {
+                  throw new Exception("_mm2 Conversion factor not set.");
+              }
+              this.SetColumnValue(this.mcolExtrusionPartSurfaceArea_mm2, value / System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2));
+          }
       }
 
       /// <summary>
@@ -794,7 +830,7 @@ namespace MideRo.DataLayer.StructPart
 
       /// <value>Setter set_ExtrusionPartSideID</value>
       public virtual STRUCT_PartSide ExtrusionPartSideID
-      { set => this.SetColumnValue(this.mcolExtrusionPartSideID, (byte)value); }
+      { get { return (STRUCT_PartSide)(byte)this.GetColumnValue(this.mcolExtrusionPartSideID); } set => this.SetColumnValue(this.mcolExtrusionPartSideID, (byte)value); }
 
       /// <summary>
       /// Ordinal integer of the column "ExtrusionPartSideID"
@@ -818,7 +854,7 @@ namespace MideRo.DataLayer.StructPart
       /// <summary>
       /// Field: MoldlineConstructionLineGUID IDBType: uniqueidentifier SysType: Guid
       /// </summary>
-      [ForeignKey(typeof(STRUCT_UserConstructionLines), ForeignKeyAttribute.ForeignKeyType.VarBinaryBasic)]
+      [ForeignKey(typeof(STRUCT_UserConstructionLines), ForeignKeyAttribute.ForeignKeyType.Internal)]
       /// <returns>Guid</returns>
       public virtual System.Guid MoldlineConstructionLineGUID
       {

@@ -839,7 +839,7 @@ namespace MideRo.DataLayer.StructPart
         /// Declares this column as a foreign key to NAM_NameConventions, with
         /// ImportBehavior.SetNull recorded as its import behavior.
         /// </summary>
-        [ForeignKeyAttribute(typeof(NAM_NameConventions), ForeignKeyAttribute.ImportBehavior.SetNull)]
+        [ForeignKeyAttribute(typeof(NAM_NameConventions), ForeignKeyAttribute.ImportBehavior.NullIfMissing)]
         System.Guid NameConventionGUID
         {
             get;

@@ -299,6 +299,7 @@ namespace MideRo.DataLayer.StructPart
 		}
 		public virtual MideRo.DataLayer.Gen.SCTransform Transform
 		{
+			get { return new MideRo.DataLayer.Gen.SCTransform((byte[])GetColumnValue(mcolTransform), mLengthConversionUnit, mAngleConversionUnit); }
 			set
 			{
 				this.SetColumnValue(mcolTransform, value);

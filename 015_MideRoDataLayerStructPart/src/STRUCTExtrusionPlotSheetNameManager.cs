@@ -2,11 +2,49 @@ using System;
 using System.Data.SqlClient;
 using System.Runtime.InteropServices;
 using MideRo.DataLayer.Gen;
+using MideRo.DataLayer.Nam;
 using MideRo.DataLayer.StructPart;
 namespace MideRo.DataLayer.StructPart
 {
 	public class STRUCTExtrusionPlotSheetNameManager : STRUCTNameManager {
 	public STRUCTExtrusionPlotSheetNameManager(SCNameableDataSet dataset):base(dataset) {
+	}
+	protected override NAM_Category CategoryOfCurrentRow {
+	get { return NAM_Category.StructureProfilePlot; }
+	}
+	/// <summary>
+	/// Builds one element of the name: static text, the auto number, the row key, the project, or
+	/// the file name of the profile plot drawing the sheet belongs to.
+	/// </summary>
+	protected override void GenerateElement() {
+	var sheet=(STRUCT_ExtrusionPlotSheets)mDataset;
+	if ( mDSElements.ElementType == NAM_ElementTypes.Static ) {
+		GenerateStaticElement();
+	}
+	else if ( mDSElements.ElementType == NAM_ElementTypes.AutoNum ) {
+		GenerateAutoNumberElement();
+	}
+	else if ( mDSElements.ElementType == NAM_ElementTypes.GUID ) {
+		GenerateGUIDElement();
+	}
+	else if ( mDSElements.ElementType == NAM_ElementTypes.DB && mDSElements.ElementDBType == NAM_ElementDBTypes.Direct ) {
+		switch ( mDSElements.eElementDBDirectFieldID ) {
+		case NAM_ElementDBDirectField.Project:
+			AddFormatNameElement(GetMemProjectName());
+			break;
+		case NAM_ElementDBDirectField.ProfilePlotDrawing:
+			GenMemNameElementFromDatasetList(sheet.ExtrusionPlotDrawingGUID,
+				new ISCDataSet[] { mDataset.RelatedDataSets.GetDataSet<MideRo.DataLayer.Dwg.DWG_ExtrusionPlotDrawings>() },
+				new string[] { "ExtrusionPlotDrawingFileName" });
+			break;
+		default:
+			throw new InvalidElementDBDirectFieldTypeException(mDSElements.eElementDBDirectFieldID);
+		}
+	}
+	else {
+		throw new InvalidElementDBTypeException(mDSElements.ElementDBType);
+	}
+	GC.KeepAlive(this);
 	}
 	[return:MarshalAs(UnmanagedType.U1)]
 	public override bool CheckNameIsValidInDatabase() {

@@ -90,6 +90,40 @@ namespace MideRo.DataLayer.StructPart
 			return base.GenMemNameElementFromDatasetList(PipeSupportGUID, arrRelatedDS, strColNames);
 		}
 
+
+		/// <summary>
+		/// Adds the name of the unit the model drawing belongs to: drawing row, then its
+		/// UnitGUID to the unit row, giving UnitName.
+		/// </summary>
+		[return : MarshalAs(UnmanagedType.U1)]
+		protected bool GenMemUnitElementFromModelDrawing(Guid ModelDrawingGUID)
+		{
+			DWG_ModelDrawings dwgs = this.mDataset.RelatedDataSets.GetDataSet<DWG_ModelDrawings>();
+			GEN_Units units = this.mDataset.RelatedDataSets.GetDataSet<GEN_Units>();
+
+			ISCDataSet[] arrRelatedDS = new ISCDataSet[] { dwgs, units };
+			string[] strColNames = new string[] { "UnitGUID", "UnitName" };
+			GC.KeepAlive(this);
+			return base.GenMemNameElementFromDatasetList(ModelDrawingGUID, arrRelatedDS, strColNames);
+		}
+
+
+		/// <summary>
+		/// The drawing type of a model drawing: read from the drawing row when it is in memory, else
+		/// asked of the database.
+		/// </summary>
+		protected DWG_DrawingType GetMemModelDrawingType(Guid ModelDrawingGUID)
+		{
+			DWG_ModelDrawings dwgs = this.mDataset.RelatedDataSets.GetDataSet<DWG_ModelDrawings>();
+
+			if (dwgs.FindGUID(ModelDrawingGUID))
+				return dwgs.DrawingTypeID;
+
+			DBFunctions dbf = new DBFunctions();
+			dbf.Connection = this.mDataset.Connection;
+			return dbf.DWG_GetModelDrawingType(ModelDrawingGUID);
+		}
+
 	}
 	
 	public abstract class STRUCTNestNameManager : STRUCTNameManager
@@ -161,6 +195,78 @@ namespace MideRo.DataLayer.StructPart
 			return ret;
 		}
 
+
+		/// <summary>
+		/// Builds one element of the name: static text, the auto number, the row key, the project,
+		/// or, from the stock the nest is cut from, the stock name, its material grade or material;
+		/// a plate nest also gives the file name of its nest drawing.
+		/// </summary>
+		protected override void GenerateElement()
+		{
+			STRUCT_PlateNests plateNest = this.mDataset as STRUCT_PlateNests;
+			Type stockType = plateNest != null ? typeof(STRUCT_PlateStocks) : typeof(STRUCT_ExtrusionStocks);
+
+			if (mDSElements.ElementType == NAM_ElementTypes.Static)
+			{
+				GenerateStaticElement();
+			}
+			else if (mDSElements.ElementType == NAM_ElementTypes.AutoNum)
+			{
+				GenerateAutoNumberElement();
+			}
+			else if (mDSElements.ElementType == NAM_ElementTypes.GUID)
+			{
+				GenerateGUIDElement();
+			}
+			else if (mDSElements.ElementType == NAM_ElementTypes.DB &&
+				mDSElements.ElementDBType == NAM_ElementDBTypes.Direct)
+			{
+				switch (mDSElements.eElementDBDirectFieldID)
+				{
+					case NAM_ElementDBDirectField.Project:
+						AddFormatNameElement(GetMemProjectName());
+						break;
+					case NAM_ElementDBDirectField.Stock:
+						GenMemNameElementFromDatasetList(NestStockGUID(),
+							new ISCDataSet[] { this.mDataset.RelatedDataSets.GetDataSet(stockType) },
+							new string[] { plateNest != null ? "PlateStockName" : "ExtrusionStockName" });
+						break;
+					case NAM_ElementDBDirectField.MaterialGrade:
+						GenMemMaterialGradeElementFromStructStock(NestStockGUID(), stockType);
+						break;
+					case NAM_ElementDBDirectField.Material:
+						GenMemMaterialElementFromStructStock(NestStockGUID(), stockType);
+						break;
+					case NAM_ElementDBDirectField.NestDrawing when plateNest != null:
+						GenMemNameElementFromDatasetList(plateNest.PlateNestDrawingGUID,
+							new ISCDataSet[] { this.mDataset.RelatedDataSets.GetDataSet<DWG_PlateNestDrawings>() },
+							new string[] { "PlateNestDrawingFileName" });
+						break;
+					default:
+						throw new InvalidElementDBDirectFieldTypeException(mDSElements.eElementDBDirectFieldID);
+				}
+			}
+			else
+			{
+				throw new InvalidElementDBTypeException(mDSElements.ElementDBType);
+			}
+
+			GC.KeepAlive(this);
+		}
+
+
+		/// <summary>
+		/// The stock the nest is cut from: the plate stock of a plate nest, the profile stock of a
+		/// profile nest.
+		/// </summary>
+		private Guid NestStockGUID()
+		{
+			STRUCT_PlateNests plateNest = this.mDataset as STRUCT_PlateNests;
+			if (plateNest != null)
+				return plateNest.ePlateStockGUID;
+			return ((STRUCT_ExtrusionNests)this.mDataset).eExtrusionStockGUID;
+		}
+
 	}
 	
 	/// <summary>
@@ -172,6 +278,28 @@ namespace MideRo.DataLayer.StructPart
 			: base(dataset)
 		{
 
+		}
+
+		protected override NAM_Category CategoryOfCurrentRow
+		{
+			get { return NAM_Category.StructureNestsProfile; }
+		}
+	}
+
+	/// <summary>
+	/// Implements the STRUCTNestPlateNameManager class.
+	/// </summary>
+	public class STRUCTNestPlateNameManager : STRUCTNestNameManager
+	{
+		public STRUCTNestPlateNameManager(SCNameableDataSet dataset)
+			: base(dataset)
+		{
+
+		}
+
+		protected override NAM_Category CategoryOfCurrentRow
+		{
+			get { return NAM_Category.StructureNestsPlate; }
 		}
 	}
 	

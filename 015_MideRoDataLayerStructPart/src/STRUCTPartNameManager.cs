@@ -23,6 +23,190 @@ namespace MideRo.DataLayer.StructPart
         }
 
         /// <summary>
+        /// The category follows the part table; a profile part whose type column says faceplate is
+        /// named as a faceplate, any other profile part as a stiffener.
+        /// </summary>
+        protected override MideRo.DataLayer.Nam.NAM_Category CategoryOfCurrentRow
+        {
+            get
+            {
+                STRUCT_ExtrusionParts extrusion = mDataset as STRUCT_ExtrusionParts;
+                if (extrusion != null)
+                {
+                    if (!extrusion.IsNull(extrusion.colExtrusionPartTypeID)
+                        && extrusion.ExtrusionPartTypeID == MideRo.DataLayer.Struct.STRUCT_ExtrusionPartType.Faceplate)
+                        return MideRo.DataLayer.Nam.NAM_Category.StructurePartsFaceplate;
+                    return MideRo.DataLayer.Nam.NAM_Category.StructurePartsStiffener;
+                }
+                if (mDataset is STRUCT_TwistedExtrusionParts)
+                    return MideRo.DataLayer.Nam.NAM_Category.StructurePartsStiffener;
+                if (mDataset is STRUCT_PlateParts || mDataset is STRUCT_CurvedPlateParts)
+                    return MideRo.DataLayer.Nam.NAM_Category.StructurePartsPlate;
+                if (mDataset is STRUCT_CorrugationParts)
+                    return MideRo.DataLayer.Nam.NAM_Category.StructurePartsCorrugation;
+                if (mDataset is STRUCT_PlankParts)
+                    return MideRo.DataLayer.Nam.NAM_Category.StructurePartsPlank;
+                return MideRo.DataLayer.Nam.NAM_Category.StructureParts;
+            }
+        }
+
+        /// <summary>
+        /// Builds one element of the name: static text, the auto number, the row key, the project,
+        /// the default assembly of the part's planar group drawing, the unit or file name of that
+        /// drawing, the part side or part type (their aliases first), the stock the part is cut from
+        /// or its material grade or material, the standard the part was placed from, or the assembly
+        /// the part is joined to.
+        /// </summary>
+        protected override void GenerateElement()
+        {
+            MideRo.DataLayer.Nam.NAM_Elements el = mDSElements;
+
+            if (el.ElementType == MideRo.DataLayer.Nam.NAM_ElementTypes.Static)
+            {
+                GenerateStaticElement();
+            }
+            else if (el.ElementType == MideRo.DataLayer.Nam.NAM_ElementTypes.AutoNum)
+            {
+                GenerateAutoNumberElement();
+            }
+            else if (el.ElementType == MideRo.DataLayer.Nam.NAM_ElementTypes.GUID)
+            {
+                GenerateGUIDElement();
+            }
+            else if (el.ElementType == MideRo.DataLayer.Nam.NAM_ElementTypes.DB &&
+                el.ElementDBType == MideRo.DataLayer.Nam.NAM_ElementDBTypes.Direct)
+            {
+                MideRo.DataLayer.Gen.IStandardAssemblyEntity sae = mDataset as MideRo.DataLayer.Gen.IStandardAssemblyEntity;
+                switch (el.eElementDBDirectFieldID)
+                {
+                    case MideRo.DataLayer.Nam.NAM_ElementDBDirectField.Project:
+                        AddFormatNameElement(GetMemProjectName());
+                        break;
+                    case MideRo.DataLayer.Nam.NAM_ElementDBDirectField.AssemblyFromRank:
+                        CheckDatabaseAndDefaults();
+                        break;
+                    case MideRo.DataLayer.Nam.NAM_ElementDBDirectField.Unit:
+                        GenMemUnitElementFromModelDrawing(PartModelDrawingGUID());
+                        break;
+                    case MideRo.DataLayer.Nam.NAM_ElementDBDirectField.ModelDrawing:
+                        AddFormatNameElement(GetMemModelDrawingName(PartModelDrawingGUID()));
+                        break;
+                    case MideRo.DataLayer.Nam.NAM_ElementDBDirectField.PartSide:
+                        AddFormatNameElement(GetMemStructPartSideNameFromStructPartSideID(PartSide()));
+                        break;
+                    case MideRo.DataLayer.Nam.NAM_ElementDBDirectField.PartType:
+                        AddFormatNameElement(GetMemStructPartTypeNameFromStructPartTypeID((MideRo.DataLayer.Nam.NAM_StructPartType)(byte)PartType()));
+                        break;
+                    case MideRo.DataLayer.Nam.NAM_ElementDBDirectField.Stock:
+                        GenMemNameElementFromDatasetList(PartStockGUID(),
+                            new MideRo.DataLayer.Gen.ISCDataSet[] { mDataset.RelatedDataSets.GetDataSet(PartStockType()) },
+                            new string[] { PartStockNameColumn() });
+                        break;
+                    case MideRo.DataLayer.Nam.NAM_ElementDBDirectField.MaterialGrade:
+                        GenMemMaterialGradeElementFromStructStock(PartStockGUID(), PartStockType());
+                        break;
+                    case MideRo.DataLayer.Nam.NAM_ElementDBDirectField.Material:
+                        GenMemMaterialElementFromStructStock(PartStockGUID(), PartStockType());
+                        break;
+                    case MideRo.DataLayer.Nam.NAM_ElementDBDirectField.SAStandard when sae != null:
+                        GenMemSAStandardElement(sae.StandardAssemblyStandardHierarchyGUID);
+                        break;
+                    default:
+                        throw new MideRo.DataLayer.Gen.InvalidElementDBDirectFieldTypeException(el.eElementDBDirectFieldID);
+                }
+            }
+            else if (el.ElementType == MideRo.DataLayer.Nam.NAM_ElementTypes.DB &&
+                el.ElementDBType == MideRo.DataLayer.Nam.NAM_ElementDBTypes.Assembly)
+            {
+                STRUCT_PlankParts plank = mDataset as STRUCT_PlankParts;
+                if (plank != null)
+                    GenMemAssemblyElementByJoinType(plank.PlankPartCollectionGUID, typeof(STRUCT_PlankPartCollectionAssemblyJoins));
+                else
+                    GenMemAssemblyElementByJoinType(mDataset.PKGUID, PartAssemblyJoinType());
+            }
+            else
+            {
+                throw new MideRo.DataLayer.Gen.InvalidElementDBTypeException(el.ElementDBType);
+            }
+
+            GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// The planar group model drawing of the part; a plank part has it on its collection.
+        /// </summary>
+        private Guid PartModelDrawingGUID()
+        {
+            STRUCT_PlankParts plank = mDataset as STRUCT_PlankParts;
+            if (plank != null)
+            {
+                if (plank.PlankPartCollectionDataSet == null || !plank.PlankPartCollectionDataSet.FindGUID(plank.PlankPartCollectionGUID))
+                    throw new Exception("Part PlankPartCollection is null or not found. The model drawing cannot be derived without this parameter.");
+                return plank.PlankPartCollectionDataSet.PlanarGroupModelDrawingGUID;
+            }
+            return ((IStructNonCollectionPart)mDataset).PlanarGroupModelDrawingGUID;
+        }
+
+        private MideRo.DataLayer.Gen.STRUCT_PartSide PartSide()
+        {
+            if (mDataset is STRUCT_PlateParts) return ((STRUCT_PlateParts)mDataset).PlatePartSideID;
+            if (mDataset is STRUCT_CurvedPlateParts) return ((STRUCT_CurvedPlateParts)mDataset).CurvedPlatePartSideID;
+            if (mDataset is STRUCT_CorrugationParts) return ((STRUCT_CorrugationParts)mDataset).CorrugationPartSideID;
+            if (mDataset is STRUCT_ExtrusionParts) return ((STRUCT_ExtrusionParts)mDataset).ExtrusionPartSideID;
+            if (mDataset is STRUCT_TwistedExtrusionParts) return ((STRUCT_TwistedExtrusionParts)mDataset).TwistedExtrusionPartSideID;
+            return ((STRUCT_PlankParts)mDataset).PlankPartSideID;
+        }
+
+        /// <summary>
+        /// The structure part type of the part table, the ID the part type names and aliases are
+        /// kept under.
+        /// </summary>
+        private MideRo.DataLayer.Struct.STRUCT_PartType PartType()
+        {
+            if (mDataset is STRUCT_PlateParts) return MideRo.DataLayer.Struct.STRUCT_PartType.Plate;
+            if (mDataset is STRUCT_CurvedPlateParts) return MideRo.DataLayer.Struct.STRUCT_PartType.CurvedPlate;
+            if (mDataset is STRUCT_CorrugationParts) return MideRo.DataLayer.Struct.STRUCT_PartType.CorrugatedPlate;
+            if (mDataset is STRUCT_ExtrusionParts) return MideRo.DataLayer.Struct.STRUCT_PartType.Extrusion;
+            if (mDataset is STRUCT_TwistedExtrusionParts) return MideRo.DataLayer.Struct.STRUCT_PartType.TwistedExtrusion;
+            return MideRo.DataLayer.Struct.STRUCT_PartType.Plank;
+        }
+
+        private Guid PartStockGUID()
+        {
+            if (mDataset is STRUCT_PlateParts) return ((STRUCT_PlateParts)mDataset).PlateStockGUID;
+            if (mDataset is STRUCT_CurvedPlateParts) return ((STRUCT_CurvedPlateParts)mDataset).PlateStockGUID;
+            if (mDataset is STRUCT_CorrugationParts) return ((STRUCT_CorrugationParts)mDataset).CorrugationStockGUID;
+            if (mDataset is STRUCT_ExtrusionParts) return ((STRUCT_ExtrusionParts)mDataset).ExtrusionStockGUID;
+            if (mDataset is STRUCT_TwistedExtrusionParts) return ((STRUCT_TwistedExtrusionParts)mDataset).ExtrusionStockGUID;
+            return ((STRUCT_PlankParts)mDataset).ePlankStockGUID;
+        }
+
+        private Type PartStockType()
+        {
+            if (mDataset is STRUCT_PlateParts || mDataset is STRUCT_CurvedPlateParts) return typeof(MideRo.DataLayer.Struct.STRUCT_PlateStocks);
+            if (mDataset is STRUCT_CorrugationParts) return typeof(MideRo.DataLayer.Struct.STRUCT_CorrugationStocks);
+            if (mDataset is STRUCT_ExtrusionParts || mDataset is STRUCT_TwistedExtrusionParts) return typeof(MideRo.DataLayer.Struct.STRUCT_ExtrusionStocks);
+            return typeof(MideRo.DataLayer.Struct.STRUCT_PlankStocks);
+        }
+
+        private string PartStockNameColumn()
+        {
+            if (mDataset is STRUCT_PlateParts || mDataset is STRUCT_CurvedPlateParts) return "PlateStockName";
+            if (mDataset is STRUCT_CorrugationParts) return "CorrugationStockName";
+            if (mDataset is STRUCT_ExtrusionParts || mDataset is STRUCT_TwistedExtrusionParts) return "ExtrusionStockName";
+            return "PlankStockName";
+        }
+
+        private Type PartAssemblyJoinType()
+        {
+            if (mDataset is STRUCT_PlateParts) return typeof(STRUCT_PlatePartAssemblyJoins);
+            if (mDataset is STRUCT_CurvedPlateParts) return typeof(STRUCT_CurvedPlatePartAssemblyJoins);
+            if (mDataset is STRUCT_CorrugationParts) return typeof(STRUCT_CorrugationPartAssemblyJoins);
+            if (mDataset is STRUCT_ExtrusionParts) return typeof(STRUCT_ExtrusionPartAssemblyJoins);
+            return typeof(STRUCT_TwistedExtrusionPartAssemblyJoins);
+        }
+
+        /// <summary>
         /// Passes the part's key, its name and three grouping keys to the database check. A key
         /// whose column is null is sent as Guid.Empty, so the check sees "no group" rather than a
         /// stale value.
@@ -576,7 +760,7 @@ namespace MideRo.DataLayer.StructPart
             return dbf.NAM_GetStructPartTypeNameFromStructPartTypeID((byte)StructPartTypeID);
         }
         /// <summary>
-        /// Adds the assembly element of the name. Only group-part and trajectory-part drawings get
+        /// Adds the assembly element of the name. Only planar group and curved planar group drawings get
         /// an assembly name; every other drawing type adds an empty element, so element positions
         /// stay aligned. A null planar-group drawing throws.
         /// </summary>
@@ -589,8 +773,8 @@ namespace MideRo.DataLayer.StructPart
                 throw new Exception("Part PlanarGroupGUID is null. The Default Assembly name cannot be derived without this parameter.");
             }
 
-            if (GetMemModelDrawingType(snds.PlanarGroupModelDrawingGUID) != MideRo.DataLayer.Gen.DWG_DrawingType.GroupPart
-                && GetMemModelDrawingType(snds.PlanarGroupModelDrawingGUID) != MideRo.DataLayer.Gen.DWG_DrawingType.TrajectoryPart)
+            if (GetMemModelDrawingType(snds.PlanarGroupModelDrawingGUID) != MideRo.DataLayer.Gen.DWG_DrawingType.PlanarGroupModelDrawing
+                && GetMemModelDrawingType(snds.PlanarGroupModelDrawingGUID) != MideRo.DataLayer.Gen.DWG_DrawingType.PlanarGroupModelDrawingCurved)
             {
                 AddFormatNameElement(string.Empty);
             }

@@ -12,7 +12,8 @@ namespace MideRo.DataLayer.StructPart
 
         /// <summary>
         /// Adds the default name prefix for a plank part: an empty prefix unless its collection's
-        /// model drawing is a split or tiling plank model, in which case it uses an assembly name.
+        /// model drawing is a planar group or curved planar group model, in which case it uses an
+        /// assembly name.
         /// </summary>
         protected override void CheckDatabaseAndDefaults()
         {
@@ -37,8 +38,8 @@ namespace MideRo.DataLayer.StructPart
             }
 
             // Any other drawing type gives an empty name element.
-            if (GetMemModelDrawingType(prnt.PlankPartCollectionDataSet.PlanarGroupModelDrawingGUID) != DWG_DrawingType.STRUCT_PlankModelSplit
-                && GetMemModelDrawingType(prnt.PlankPartCollectionDataSet.PlanarGroupModelDrawingGUID) != DWG_DrawingType.STRUCT_PlankModelTiling)
+            if (GetMemModelDrawingType(prnt.PlankPartCollectionDataSet.PlanarGroupModelDrawingGUID) != DWG_DrawingType.PlanarGroupModelDrawing
+                && GetMemModelDrawingType(prnt.PlankPartCollectionDataSet.PlanarGroupModelDrawingGUID) != DWG_DrawingType.PlanarGroupModelDrawingCurved)
             {
                 AddFormatNameElement(string.Empty);
             }

@@ -147,12 +147,12 @@ namespace MideRo.DataLayer.StructPart
             tmp_0 = new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", System.Data.DataRowState.Added | System.Data.DataRowState.Modified, "CorrugationPartGUID", GEN_RevisionSubType.CorrugationPart);
 			newVals[0] = tmp_0;
             DataLayerTrigger tmp_1;
-            tmp_1 = new DataLayerTrigger("dbo.STRUCT_spPartAssemblyJoinTrgUpd", System.Data.DataRowState.Added | System.Data.DataRowState.Modified, "CorrugationPartGUID", GEN_RevisionSubType.PlatePartAssemblyJoin, DataLayerTrigger.LargeTimeout);
+            tmp_1 = new DataLayerTrigger("dbo.STRUCT_spPartAssemblyJoinTrgUpd", System.Data.DataRowState.Added | System.Data.DataRowState.Modified, "CorrugationPartGUID", GEN_RevisionSubType.PartAssembly, DataLayerTrigger.LargeTimeout);
 			newVals[1] = tmp_1;
 			mDatalayerTriggers = newVals;
 			// This is the highest data level a fill may request. BuildStrategyGUID and
 			// AssemblyName are required only at data level 1 and above.
-			mMaximumDataLevel = DataLevelEnum.PresentationDataLevel;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			mBulkUpdateStoredProcedureName = "STRUCT_spCorrugationPartAssemblyJoinBulkUpdate";
         }
     public override string UserFriendlyClassName
@@ -238,7 +238,7 @@ namespace MideRo.DataLayer.StructPart
                     return 0;
                 }
                 string paramName = "PKs";
-                Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, paramName, (object)dt);
+                Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, paramName, dt);
             }
             else
             {
@@ -311,7 +311,7 @@ namespace MideRo.DataLayer.StructPart
 		/// Imports cascade updates to this join from the corrugation part. This column and
 		/// AssemblyGUID together form the user key.
 		/// </summary>
-		[ForeignKey(typeof(STRUCT_CorrugationParts), ForeignKeyAttribute.ImportBehavior.CascadeUpdates)][UserKey()]
+		[ForeignKey(typeof(STRUCT_CorrugationParts), ForeignKeyAttribute.ImportBehavior.Required)][UserKey()]
 		public virtual Guid CorrugationPartGUID
 		{
 			get
@@ -339,7 +339,7 @@ namespace MideRo.DataLayer.StructPart
 		/// <summary>
 		/// When the referenced assembly is missing on import, this column is set to null.
 		/// </summary>
-		[ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.SetNull)][UserKey()]
+		[ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.NullIfMissing)][UserKey()]
 		public virtual Guid AssemblyGUID
 		{
 			get
@@ -368,7 +368,7 @@ namespace MideRo.DataLayer.StructPart
 		/// This is an extended column. It is read-only data from the select and is not written back
 		/// by the update command.
 		/// </summary>
-		[ForeignKey(typeof(GEN_BuildStrategies), ForeignKeyAttribute.ImportBehavior.SetNull)]
+		[ForeignKey(typeof(GEN_BuildStrategies), ForeignKeyAttribute.ImportBehavior.NullIfMissing)]
 		public virtual Guid eBuildStrategyGUID
 		{
 			get
@@ -453,7 +453,7 @@ namespace MideRo.DataLayer.StructPart
                     return 0;
                 }
                 string paramName = "PKs";
-                Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, paramName, (object)dt);
+                Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, paramName, dt);
             }
             else
             {
@@ -506,7 +506,7 @@ namespace MideRo.DataLayer.StructPart
                     return 0;
                 }
                 string paramName = "PKs";
-                Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, paramName, (object)dt);
+                Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, paramName, dt);
             }
             else
             {
@@ -567,7 +567,7 @@ namespace MideRo.DataLayer.StructPart
                     return 0;
                 }
                 string paramName = "PKs";
-                Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, paramName, (object)dt);
+                Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, paramName, dt);
             }
             else
             {

@@ -212,10 +212,10 @@ namespace MideRo.DataLayer.StructPart
 			}
 
 			mcolBevelTypeName = mDataSet.Tables[0].Columns.IndexOf("BevelTypeName");
-			// Extended (joined) columns are only required once DataLevel reaches Parents. Below
+			// Extended (joined) columns are only required once DataLevel reaches Extended. Below
 			// that level a missing column leaves the ordinal at -1, and the -1 is still added to
 			// mExtendedColumnOrdinals.
-			if( ( (int) DataLevel >= (int) DataLevelEnum.Parents ) && ( mcolBevelTypeName == -1 ) )
+			if( ( (int) DataLevel >= (int) DataLevelEnum.Extended ) && ( mcolBevelTypeName == -1 ) )
 			{
 				throw new System.Exception("Column BevelTypeName not being returned to dataset " + GetType().Name);
 			}
@@ -225,7 +225,7 @@ namespace MideRo.DataLayer.StructPart
 			}
 
 			mcolBevelCodeGUID = mDataSet.Tables[0].Columns.IndexOf("BevelCodeGUID");
-			if( ( (int) DataLevel >= (int) DataLevelEnum.Parents ) && ( mcolBevelCodeGUID == -1 ) )
+			if( ( (int) DataLevel >= (int) DataLevelEnum.Extended ) && ( mcolBevelCodeGUID == -1 ) )
 			{
 				throw new System.Exception("Column BevelCodeGUID not being returned to dataset " + GetType().Name);
 			}
@@ -235,7 +235,7 @@ namespace MideRo.DataLayer.StructPart
 			}
 
 			mcolBevelCodeName = mDataSet.Tables[0].Columns.IndexOf("BevelCodeName");
-			if( ( (int) DataLevel >= (int) DataLevelEnum.Parents ) && ( mcolBevelCodeName == -1 ) )
+			if( ( (int) DataLevel >= (int) DataLevelEnum.Extended ) && ( mcolBevelCodeName == -1 ) )
 			{
 				throw new System.Exception("Column BevelCodeName not being returned to dataset " + GetType().Name);
 			}
@@ -301,15 +301,15 @@ namespace MideRo.DataLayer.StructPart
 							"dbo.GEN_spObjectVersionAddOrUpdateTrg",
 							DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
 							"CorrugationPartGUID",
-							GEN_RevisionSubType.StructureGraphicInHull);
+							GEN_RevisionSubType.Bevel);
             mDatalayerTriggers[1] = new DataLayerTrigger(
 							"dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
 							DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
 							"CorrugationPartGUID",
-							GEN_RevisionSubType.StructureGraphicInHull);
-            // Parents is the highest level this set supports. It is the level at which
+							GEN_RevisionSubType.Bevel);
+            // Extended is the highest level this set supports. It is the level at which
             // BevelTypeName, BevelCodeGUID and BevelCodeName become mandatory in GetOrdinals.
-            mMaximumDataLevel = DataLevelEnum.Parents;
+            mMaximumDataLevel = DataLevelEnum.Extended;
 		}
 
 

@@ -110,7 +110,7 @@ namespace MideRo.DataLayer.StructPart
 			mcolFinishName = mDataSet.Tables[0].Columns.IndexOf( "FinishName" );
 			// FinishName is only required at the extended data level; below it the column may be
 			// missing and mcolFinishName stays -1.
-			if( DataLevel >= DataLevelEnum.fldExtended && mcolFinishName == -1 ) { throw new Exception( "Column FinishName not being returned to dataset " + this.GetType().Name ); }
+			if( DataLevel >= DataLevelEnum.Extended && mcolFinishName == -1 ) { throw new Exception( "Column FinishName not being returned to dataset " + this.GetType().Name ); }
 			// A missing FinishName still adds -1 to the extended ordinals, so -1 can only appear
 			// once; the duplicate check would fire if a second extended column were also missing.
 			if( !mExtendedColumnOrdinals.Contains( mcolFinishName ) ) { mExtendedColumnOrdinals.Add( mcolFinishName ); }
@@ -199,11 +199,11 @@ namespace MideRo.DataLayer.StructPart
 			// Both triggers key on CorrugationPartGUID, so any added, modified or deleted finish
 			// join is recorded against its owning corrugation part, not against the join row
 			// itself.
-			mDatalayerTriggers = new DataLayerTrigger[ 2 ] { new DataLayerTrigger( "dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CorrugationPartGUID", GEN_RevisionSubType.dsrCORRUGATIONPART ), new DataLayerTrigger( "dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CorrugationPartGUID", GEN_RevisionSubType.dsrCORRUGATIONPART ) }; 
-			mMaximumDataLevel = DataLevelEnum.fldExtended;
+			mDatalayerTriggers = new DataLayerTrigger[ 2 ] { new DataLayerTrigger( "dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CorrugationPartGUID", GEN_RevisionSubType.Finish ), new DataLayerTrigger( "dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CorrugationPartGUID", GEN_RevisionSubType.Finish ) }; 
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			// Saved after parent datalayers, so the corrugation part and finish rows that the
 			// foreign keys point to exist before these join rows are inserted.
-			mUpdatePass = UpdatePassEnum.updAfterParents;
+			mUpdatePass = UpdatePassEnum.DualPass;
 		}
 
 		

@@ -30,11 +30,11 @@ namespace MideRo.DataLayer.StructPart
             // Both triggers are keyed on CorrugationPartGUID, not on this table's primary key. Any
             // add, delete or change of a mark line therefore records a version against the owning
             // corrugation part.
-            DataLayerTrigger tmp0 = new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CorrugationPartGUID", GEN_RevisionSubType.System_Drawing);
+            DataLayerTrigger tmp0 = new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CorrugationPartGUID", GEN_RevisionSubType.FoldlineMarkline);
             mDatalayerTriggers[0] = tmp0;
             // The revision trigger uses the same row states and key column as the version trigger,
             // so both run for the same changes.
-            DataLayerTrigger tmp1 = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CorrugationPartGUID", GEN_RevisionSubType.System_Drawing);
+            DataLayerTrigger tmp1 = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CorrugationPartGUID", GEN_RevisionSubType.FoldlineMarkline);
             mDatalayerTriggers[1] = tmp1;
         }
 		

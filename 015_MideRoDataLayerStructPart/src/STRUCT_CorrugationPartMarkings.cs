@@ -321,11 +321,11 @@ namespace MideRo.DataLayer.StructPart {
 			// rows. Any change to a marking is therefore recorded against its owning corrugated
 			// part, not against the marking itself.
 			mDatalayerTriggers = new DataLayerTrigger[2];
-			DataLayerTrigger t = new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Deleted | DataRowState.Modified | DataRowState.Added, "CorrugationPartGUID", GEN_RevisionSubType.StructurePartDatabasedWithGenericJoin);
+			DataLayerTrigger t = new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Deleted | DataRowState.Modified | DataRowState.Added, "CorrugationPartGUID", GEN_RevisionSubType.Marking);
 			mDatalayerTriggers[0] = t;
 			// This entry comes after the object-version trigger in the array. If the triggers run
 			// in array order, moving it changes that order.
-			DataLayerTrigger t2 = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Deleted | DataRowState.Modified | DataRowState.Added, "CorrugationPartGUID", GEN_RevisionSubType.StructurePartDatabasedWithGenericJoin);
+			DataLayerTrigger t2 = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Deleted | DataRowState.Modified | DataRowState.Added, "CorrugationPartGUID", GEN_RevisionSubType.Marking);
 			mDatalayerTriggers[1] = t2;
 		}
 		// MODIFIABLE_CODE_END

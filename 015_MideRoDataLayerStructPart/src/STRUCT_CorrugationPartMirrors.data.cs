@@ -192,7 +192,7 @@ namespace MideRo.DataLayer.StructPart
 
             // Any add, delete or change of a mirror row creates revisions keyed on the mirror part
             // GUID, not the like part.
-            dt = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Deleted | DataRowState.Added | DataRowState.Modified, "MirrorCorrugationPartGUID", GEN_RevisionSubType.STRUCT_CorrugationPartMirror);
+            dt = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Deleted | DataRowState.Added | DataRowState.Modified, "MirrorCorrugationPartGUID", GEN_RevisionSubType.PartMirror);
             dts[0] = dt;
 
             // MOD_DATALAYER_TRIGGERS_MERGE
@@ -229,7 +229,7 @@ namespace MideRo.DataLayer.StructPart
 		/// Import is disallowed for this foreign key, so the referenced part must already exist
 		/// rather than being brought in with the row.
 		/// </summary>
-		[ForeignKeyAttribute(typeof (STRUCT_CorrugationParts),ForeignKeyAttribute.ImportBehavior.Disallow)]
+		[ForeignKeyAttribute(typeof (STRUCT_CorrugationParts),ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid LikeCorrugationPartGUID
 		{
 			get { return (System.Guid)GetColumnValue(mcolLikeCorrugationPartGUID); }
@@ -257,7 +257,7 @@ namespace MideRo.DataLayer.StructPart
 		public virtual int colLikePartGUID
 		{ get { return colLikeCorrugationPartGUID; } }
         
-		[ForeignKeyAttribute(typeof (STRUCT_CorrugationParts),ForeignKeyAttribute.ImportBehavior.Disallow)]
+		[ForeignKeyAttribute(typeof (STRUCT_CorrugationParts),ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid MirrorCorrugationPartGUID
 		{
 			get { return (System.Guid)GetColumnValue(mcolMirrorCorrugationPartGUID); }

@@ -204,5 +204,10 @@ namespace MideRo.DataLayer.StructPart
 		}
 
 	    #endregion
+
+        public virtual int FillFromSeedElementInstanceGroupAndAutoNumbers(System.Guid SeedElementInstanceGroupGUID, System.Collections.Generic.IEnumerable<int> AutoNumbers)
+        {
+            throw new System.NotImplementedException("Fill is not implemented.");
+        }
     }
 }

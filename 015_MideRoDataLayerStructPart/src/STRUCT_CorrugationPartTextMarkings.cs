@@ -245,14 +245,14 @@ namespace MideRo.DataLayer.StructPart
 						"dbo.GEN_spObjectVersionAddOrUpdateTrg",
 						DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
 						"CorrugationPartGUID",
-						GEN_RevisionSubType.STRUCT_CorrugationPart_TextMarking);
+						GEN_RevisionSubType.TextMarking);
 						mDatalayerTriggers[0] = dlt0;
 
 					DataLayerTrigger dlt1 = new DataLayerTrigger(
 						"dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
 						DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
 						"CorrugationPartGUID",
-						GEN_RevisionSubType.STRUCT_CorrugationPart_TextMarking);
+						GEN_RevisionSubType.TextMarking);
 						mDatalayerTriggers[1] = dlt1; 
 						}
 		

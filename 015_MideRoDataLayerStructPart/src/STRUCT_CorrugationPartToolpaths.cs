@@ -181,9 +181,9 @@ namespace MideRo.DataLayer.StructPart
 			// toolpath.
 			mDatalayerTriggers = new DataLayerTrigger[2];
 			DataLayerTrigger t;
-			t = new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified), "CorrugationPartGUID", (GEN_RevisionSubType.SX_STRUCT_CorrugationParts));
+			t = new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified), "CorrugationPartGUID", (GEN_RevisionSubType.Toolpath));
 			mDatalayerTriggers[0] = t;
-			t = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified), "CorrugationPartGUID", (GEN_RevisionSubType.SX_STRUCT_CorrugationParts));
+			t = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified), "CorrugationPartGUID", (GEN_RevisionSubType.Toolpath));
 			mDatalayerTriggers[1] = t;
 		}
 

@@ -97,7 +97,7 @@ namespace MideRo.DataLayer.StructPart
         /// </summary>
         public STRUCT_CorrugationParts()
 		{
-            mMaximumDataLevel = DataLevelEnum.Maximum;
+            mMaximumDataLevel = DataLevelEnum.Full;
             // Bulk saves go through this table-valued procedure rather than row-by-row through the
             // adapter commands set up in GetDataAdapter.
             mBulkUpdateStoredProcedureName = "STRUCT_spCorrugationPartBulkUpdateTVF";
@@ -603,10 +603,10 @@ namespace MideRo.DataLayer.StructPart
             // The last two columns form a third tier. They are required only at DataLevel Maximum,
             // which the constructor sets as this class's maximum.
             mcolIsSplitToOther = mDataSet.Tables[0].Columns.IndexOf("IsSplitToOther");
-            if (DataLevel >= DataLevelEnum.Maximum && mcolIsSplitToOther == -1) { throw new Exception("Column IsSplitToOther not being returned to dataset " + this.GetType().Name); }
+            if (DataLevel >= DataLevelEnum.Full && mcolIsSplitToOther == -1) { throw new Exception("Column IsSplitToOther not being returned to dataset " + this.GetType().Name); }
             if (!mFullColumnOrdinals.Contains(mcolIsSplitToOther)) { mFullColumnOrdinals.Add(mcolIsSplitToOther); }
             mcolFullAssemblyName = mDataSet.Tables[0].Columns.IndexOf("FullAssemblyName");
-            if (DataLevel >= DataLevelEnum.Maximum && mcolFullAssemblyName == -1) { throw new Exception("Column FullAssemblyName not being returned to dataset " + this.GetType().Name); }
+            if (DataLevel >= DataLevelEnum.Full && mcolFullAssemblyName == -1) { throw new Exception("Column FullAssemblyName not being returned to dataset " + this.GetType().Name); }
             if (!mFullColumnOrdinals.Contains(mcolFullAssemblyName)) { mFullColumnOrdinals.Add(mcolFullAssemblyName); }
 			// Every colXxx accessor checks this flag and throws until ordinals have been read,
 			// which happens on Fill.
@@ -812,7 +812,7 @@ namespace MideRo.DataLayer.StructPart
         /// This property reads an extended column, so it is only populated at DataLevel Full and
         /// above.
         /// </summary>
-        [ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.ShareExistUpdate)]
+        [ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual Guid ePrimaryAssemblyGUID
 		{
 			get
@@ -1151,6 +1151,18 @@ namespace MideRo.DataLayer.StructPart
                 GC.KeepAlive(this);
 				return retVal;
 			}
+			set
+			{
+				if (double.IsNaN(value) || double.IsInfinity(value))
+				{
+					throw new Exception("Value passed into column is NaN!");
+				}
+				if (System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3) == 0.0)
+				{
+					throw new Exception("_mm3 Conversion factor not set.");
+				}
+				SetColumnValue(mcolVolumeWithGreen_mm3, value / System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3));
+			}
 		}	
 		public virtual int  colVolumeWithGreen
 		{
@@ -1178,6 +1190,18 @@ namespace MideRo.DataLayer.StructPart
                 double retVal = (double)this.GetColumnValue(mcolAreaWithGreen_mm2) * Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit],2);
                 GC.KeepAlive(this);
 				return retVal;
+			}
+			set
+			{
+				if (double.IsNaN(value) || double.IsInfinity(value))
+				{
+					throw new Exception("Value passed into column is NaN!");
+				}
+				if (System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2) == 0.0)
+				{
+					throw new Exception("_mm2 Conversion factor not set.");
+				}
+				SetColumnValue(mcolAreaWithGreen_mm2, value / System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2));
 			}
 		}	
 		public virtual int  colAreaWithGreen
@@ -1247,7 +1271,7 @@ namespace MideRo.DataLayer.StructPart
 		/// This points to another row of this same table. The foreign-key attribute marks it as the
 		/// parent part, imported as a foreign reference.
 		/// </summary>
-		[ForeignKey(typeof(STRUCT_CorrugationParts), ForeignKeyAttribute.ImportBehavior.Foreign, ForeignKeyAttribute.ForeignKeyType.ParentClass)]
+		[ForeignKey(typeof(STRUCT_CorrugationParts), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual Guid StandardAssemblyStandardPartGUID
 		{
 			get
@@ -1700,11 +1724,11 @@ namespace MideRo.DataLayer.StructPart
         /// <summary>
         /// Populate the dataset with parts in given assemblies
         /// </summary>
-        public virtual int FillFromAssemblies(Guid[] pks, int size, GEN_AssemblyOptions AssemblyOptionID = GEN_AssemblyOptions.Default)
+        public virtual int FillFromAssemblies(Guid[] pks, int size, GEN_AssemblyOptions AssemblyOptionID = GEN_AssemblyOptions.IncludeAll)
         {
             return FillFromAssemblies((IEnumerable<System.Guid>)pks, AssemblyOptionID);
         }
-        public virtual int FillFromAssemblies(IEnumerable<System.Guid> pks, GEN_AssemblyOptions AssemblyOptionID = GEN_AssemblyOptions.Default)
+        public virtual int FillFromAssemblies(IEnumerable<System.Guid> pks, GEN_AssemblyOptions AssemblyOptionID = GEN_AssemblyOptions.IncludeAll)
         {
             System.Data.DataTable table = null;
             string PKs = null;
@@ -1734,7 +1758,7 @@ namespace MideRo.DataLayer.StructPart
             GC.KeepAlive(this);
             return this.Fill();
         }
-        public virtual int FillFromAssembly(System.Guid AssemblyGUID, GEN_AssemblyOptions AssemblyOptionID = GEN_AssemblyOptions.Default)
+        public virtual int FillFromAssembly(System.Guid AssemblyGUID, GEN_AssemblyOptions AssemblyOptionID = GEN_AssemblyOptions.IncludeAll)
         {
             List<System.Guid> list = null;
             list = new List<System.Guid>();
@@ -1760,7 +1784,7 @@ namespace MideRo.DataLayer.StructPart
         /// ShareExistReject on import: an existing nest is shared, and an import that would change
         /// it is rejected. Plate nest drawings below follow the same rule.
         /// </summary>
-        [ForeignKey(typeof(STRUCT_PlateNests), ForeignKeyAttribute.ImportBehavior.ShareExistReject)]
+        [ForeignKey(typeof(STRUCT_PlateNests), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual Guid PlateNestGUID
 		{
 			get
@@ -1785,7 +1809,7 @@ namespace MideRo.DataLayer.StructPart
 			}
 		}
 
-		[ForeignKey(typeof(Dwg.DWG_PlateNestDrawings), ForeignKeyAttribute.ImportBehavior.ShareExistReject)]
+		[ForeignKey(typeof(Dwg.DWG_PlateNestDrawings), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual Guid PlateNestDrawingGUID
 		{
 			get
@@ -1811,11 +1835,12 @@ namespace MideRo.DataLayer.StructPart
 		}
 
 		/// <summary>
-		/// Write-only. Reading goes through the COM wrapper, which reads
-		/// PlateNestDrawingLocationTransform. The serialized value must fit the 128-byte parameter.
+		/// The COM wrapper reads and writes through this property. The serialized value must fit the
+		/// 128-byte parameter.
 		/// </summary>
 		public virtual SCTransform PlateNestDrawingLocationTransform
 		{
+			get { return new SCTransform((byte[])GetColumnValue(mcolPlateNestDrawingLocationTransform), mLengthConversionUnit, mAngleConversionUnit); }
 			set
 			{
 				this.SetColumnValue(mcolPlateNestDrawingLocationTransform, value);
@@ -1897,11 +1922,12 @@ namespace MideRo.DataLayer.StructPart
 		}
 
 		/// <summary>
-		/// Write-only. The enum is narrowed to a byte to match the Byte parameter of the insert and
-		/// update procedures.
+		/// The enum is narrowed to a byte to match the Byte parameter of the insert and update
+		/// procedures.
 		/// </summary>
 		public virtual MideRo.DataLayer.Struct.STRUCT_CorrugationPartType CorrugationPartTypeID
 		{
+			get { return (MideRo.DataLayer.Struct.STRUCT_CorrugationPartType)(byte)GetColumnValue(mcolCorrugationPartTypeID); }
 			set
 			{
 				this.SetColumnValue(mcolCorrugationPartTypeID, (byte)value);
@@ -2009,6 +2035,18 @@ namespace MideRo.DataLayer.StructPart
                 GC.KeepAlive(this);
 				return retVal;
 			}
+			set
+			{
+				if (double.IsNaN(value) || double.IsInfinity(value))
+				{
+					throw new Exception("Value passed into column is NaN!");
+				}
+				if (System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2) == 0.0)
+				{
+					throw new Exception("_mm2 Conversion factor not set.");
+				}
+				SetColumnValue(mcolCorrugationPartArea_mm2, value / System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2));
+			}
 		}	
 		public virtual int  colCorrugationPartArea
 		{
@@ -2034,6 +2072,18 @@ namespace MideRo.DataLayer.StructPart
                     throw new Exception("_mm Conversion factor not set.");
                 }
 				return (double) this.GetColumnValue(mcolCorrugationPartOuterToolpathLength_mm) * GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit];
+			}
+			set
+			{
+				if (double.IsNaN(value) || double.IsInfinity(value))
+				{
+					throw new Exception("Value passed into column is NaN!");
+				}
+				if (GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0.0)
+				{
+					throw new Exception("_mm Conversion factor not set.");
+				}
+				SetColumnValue(mcolCorrugationPartOuterToolpathLength_mm, value / GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit]);
 			}
 		}	
 		public virtual int  colCorrugationPartOuterToolpathLength
@@ -2133,6 +2183,7 @@ namespace MideRo.DataLayer.StructPart
 
 		public virtual STRUCT_PartSide CorrugationPartSideID
 		{
+			get { return (STRUCT_PartSide)(byte)GetColumnValue(mcolCorrugationPartSideID); }
 			set
 			{
 				this.SetColumnValue(mcolCorrugationPartSideID, (byte)value);
@@ -2153,6 +2204,7 @@ namespace MideRo.DataLayer.StructPart
 
 		public virtual GEN_Direction CorrugationPartMarkSideID
 		{
+			get { return (GEN_Direction)(byte)GetColumnValue(mcolCorrugationPartMarkSideID); }
 			set
 			{
 				this.SetColumnValue(mcolCorrugationPartMarkSideID, (byte)value);
@@ -2173,6 +2225,7 @@ namespace MideRo.DataLayer.StructPart
 
 		public virtual GEN_Direction CorrugationPartThrowDirectionID
 		{
+			get { return (GEN_Direction)(byte)GetColumnValue(mcolCorrugationPartThrowDirectionID); }
 			set
 			{
 				this.SetColumnValue(mcolCorrugationPartThrowDirectionID, (byte)value);
@@ -3167,7 +3220,7 @@ namespace MideRo.DataLayer.StructPart
 			}
 		}
 
-        public override void SetNameManager()
+        protected override void SetNameManager()
         {
             // The name manager is created once and reused. Later calls leave the existing one in
             // place.

@@ -183,8 +183,8 @@ namespace MideRo.DataLayer.StructPart
             // part-assembly join revisions keyed on CurvedPlatePartGUID. The second trigger gets
             // the large timeout.
             mDatalayerTriggers = new DataLayerTrigger[]{
-                new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Added|DataRowState.Modified, @"CurvedPlatePartGUID", GEN_RevisionSubType.Object),
-                new DataLayerTrigger("dbo.STRUCT_spPartAssemblyJoinTrgUpd", DataRowState.Added|DataRowState.Modified, @"CurvedPlatePartGUID", GEN_RevisionSubType.Struct_Part_AssemblyJoin, DataLayerTrigger.LargeTimeout), 
+                new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Added|DataRowState.Modified, @"CurvedPlatePartGUID", GEN_RevisionSubType.PartAssembly),
+                new DataLayerTrigger("dbo.STRUCT_spPartAssemblyJoinTrgUpd", DataRowState.Added|DataRowState.Modified, @"CurvedPlatePartGUID", GEN_RevisionSubType.PartAssembly, DataLayerTrigger.LargeTimeout), 
             };
 
             // The data level can go up to Extended, which is what brings in the BuildStrategyGUID
@@ -347,7 +347,7 @@ namespace MideRo.DataLayer.StructPart
         /// The part GUID and the assembly GUID together form the user key for a join row.
         /// </summary>
         [UserKey]
-        [ForeignKey(typeof(STRUCT_CurvedPlateParts), ForeignKeyAttribute.ImportBehavior.Insert)]
+        [ForeignKey(typeof(STRUCT_CurvedPlateParts), ForeignKeyAttribute.ImportBehavior.Required)]
         public virtual Guid CurvedPlatePartGUID
         {
             get

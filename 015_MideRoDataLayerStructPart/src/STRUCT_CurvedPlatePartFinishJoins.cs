@@ -29,13 +29,13 @@ namespace MideRo.DataLayer.StructPart
 
 		public STRUCT_CurvedPlatePartFinishJoins()
 		{
-			/*CMF.CodeGen.CodeGenerator.cs*/mDatalayerTriggers = new DataLayerTrigger[] {new DataLayerTrigger ("dbo.GEN_spObjectVersionAddOrUpdateTrg" , DataRowState.Added | DataRowState.Deleted | DataRowState.Modified , "CurvedPlatePartGUID" , GEN_RevisionSubType.PhysicalAsset) , 
-				 new DataLayerTrigger ("dbo.GEN_spRevisionableObjectCreateRevisionsTrg" , DataRowState.Added | DataRowState.Deleted | DataRowState.Modified , "CurvedPlatePartGUID" , GEN_RevisionSubType.PhysicalAsset) } ;
+			/*CMF.CodeGen.CodeGenerator.cs*/mDatalayerTriggers = new DataLayerTrigger[] {new DataLayerTrigger ("dbo.GEN_spObjectVersionAddOrUpdateTrg" , DataRowState.Added | DataRowState.Deleted | DataRowState.Modified , "CurvedPlatePartGUID" , GEN_RevisionSubType.Finish) , 
+				 new DataLayerTrigger ("dbo.GEN_spRevisionableObjectCreateRevisionsTrg" , DataRowState.Added | DataRowState.Deleted | DataRowState.Modified , "CurvedPlatePartGUID" , GEN_RevisionSubType.Finish) } ;
 			// L1 is the highest data level, and it is the level at which the extended FinishName
 			// column becomes required in GetOrdinals.
-			mMaximumDataLevel = DataLevelEnum.L1;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			// Set update pass to 2, to avoid FKID fixups being lost
-			mUpdatePass = UpdatePassEnum.UpdatePass2 ; 
+			mUpdatePass = UpdatePassEnum.DualPass ; 
 		}
 
 		// Methods
@@ -191,7 +191,7 @@ namespace MideRo.DataLayer.StructPart
 			mcolFinishName = mDataSet.Tables [ 0 ].Columns.IndexOf ( "FinishName" );
 
 			// Optional Last Column names, but if returned, must match up exactly with the Table Column Names
-			if ( mcolFinishName == -1 && DataLevel >= DataLevelEnum.L1 )
+			if ( mcolFinishName == -1 && DataLevel >= DataLevelEnum.Extended )
 				throw new Exception ( "Column FinishName not being returned to dataset " + this.GetType().Name );
 			else
 			{

@@ -277,8 +277,8 @@ namespace MideRo.DataLayer.StructPart {
 			// CurvedPlatePartGUID and not on the marking's own key. A change to one marking
 			// therefore updates the object version and revisions of its parent curved plate part.
 			mDatalayerTriggers = new Gen.DataLayerTrigger[]{
-			new Gen.DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CurvedPlatePartGUID",  Gen.GEN_RevisionSubType.CURVEDPLATEPARTMARKING)
-, new Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CurvedPlatePartGUID",  Gen.GEN_RevisionSubType.CURVEDPLATEPARTMARKING)
+			new Gen.DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CurvedPlatePartGUID",  Gen.GEN_RevisionSubType.Marking)
+, new Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CurvedPlatePartGUID",  Gen.GEN_RevisionSubType.Marking)
 			};
 		}
 

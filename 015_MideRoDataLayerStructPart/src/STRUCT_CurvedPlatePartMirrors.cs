@@ -187,7 +187,7 @@ namespace MideRo.DataLayer.StructPart
         // MirrorCurvedPlatePartGUID, so revisions are made for the mirror part and not for the
         // link row.
         mDatalayerTriggers = new Gen.DataLayerTrigger[] {
-            new Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "MirrorCurvedPlatePartGUID", Gen.GEN_RevisionSubType.StructCurvedPlateMirror_DataLayerTrigger)
+            new Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "MirrorCurvedPlatePartGUID", Gen.GEN_RevisionSubType.PartMirror)
         };
         }
         
@@ -222,7 +222,7 @@ namespace MideRo.DataLayer.StructPart
         }
         
         
-        [ForeignKey(typeof(STRUCT_CurvedPlateParts), ForeignKeyAttribute.ImportBehavior.PrimaryKey)]
+        [ForeignKey(typeof(STRUCT_CurvedPlateParts), ForeignKeyAttribute.ImportBehavior.Required)]
         public virtual System.Guid LikeCurvedPlatePartGUID 
         {
         get { return ((System.Guid)(this.GetColumnValue(mcolLikeCurvedPlatePartGUID))); }
@@ -267,7 +267,7 @@ namespace MideRo.DataLayer.StructPart
         }
         
         
-        [ForeignKey(typeof(STRUCT_CurvedPlateParts), ForeignKeyAttribute.ImportBehavior.PrimaryKey)]
+        [ForeignKey(typeof(STRUCT_CurvedPlateParts), ForeignKeyAttribute.ImportBehavior.Required)]
         public virtual System.Guid MirrorCurvedPlatePartGUID 
         {
         get { return ((System.Guid)(this.GetColumnValue(mcolMirrorCurvedPlatePartGUID))); }

@@ -10,7 +10,6 @@ using System.Linq.Expressions;
 using System.Runtime.InteropServices;
 
 using MideRo.DataLayer.Gen;
-using MideRo.DataLayer.Gen.Exceptions;
 using MideRo.DataLayer.PipePart;
 using MideRo.DataLayer.StructPart;
 using MideRo.DataLayer.Struct;
@@ -366,9 +365,9 @@ GC.KeepAlive(this);
 		{
 			DataLayerTrigger[] dataLayerTriggers = null;
 			dataLayerTriggers = new DataLayerTrigger[2];
-			DataLayerTrigger dataLayerTrigger1 = new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CurvedPlatePartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.curvedPlatePart);
+			DataLayerTrigger dataLayerTrigger1 = new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CurvedPlatePartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.Toolpath);
 			dataLayerTriggers[0] = dataLayerTrigger1;
-			DataLayerTrigger dataLayerTrigger2 = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CurvedPlatePartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.curvedPlatePart);
+			DataLayerTrigger dataLayerTrigger2 = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "CurvedPlatePartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.Toolpath);
 			dataLayerTriggers[1] = dataLayerTrigger2;
 			mDatalayerTriggers = dataLayerTriggers;
 		}

@@ -2639,7 +2639,7 @@ namespace MideRo.DataLayer.StructPart
 		/// <summary>
 		/// AllowAdd is given as the import behavior for this reference to the plate nest table.
 		/// </summary>
-		[ForeignKey(typeof(STRUCT_PlateNests), ForeignKeyAttribute.ImportBehavior.AllowAdd)]
+		[ForeignKey(typeof(STRUCT_PlateNests), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid	PlateNestGUID
 		{
 			get
@@ -2662,7 +2662,7 @@ namespace MideRo.DataLayer.StructPart
 			}
 		}
 
-		[ForeignKey(typeof(MideRo.DataLayer.Dwg.DWG_PlateNestDrawings), ForeignKeyAttribute.ImportBehavior.AllowAdd)]
+		[ForeignKey(typeof(MideRo.DataLayer.Dwg.DWG_PlateNestDrawings), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid	PlateNestDrawingGUID
 		{
 			get
@@ -2693,6 +2693,7 @@ namespace MideRo.DataLayer.StructPart
 		[DoNotCopy]
 		public virtual MideRo.DataLayer.Gen.SCTransform 	PlateNestDrawingLocationTransform
 		{
+			get { return new MideRo.DataLayer.Gen.SCTransform((byte[])this.GetColumnValue(this.mcolPlateNestDrawingLocationTransform), mLengthConversionUnit, mAngleConversionUnit); }
 			set {
 				this.SetColumnValue(this.mcolPlateNestDrawingLocationTransform, value);
 			}
@@ -2859,8 +2860,7 @@ namespace MideRo.DataLayer.StructPart
 		
 
 		/// <summary>
-		/// The volume is stored in mm³ and scaled by the cube of the length factor. It is read-only
-		/// here.
+		/// The volume is stored in mm³ and scaled by the cube of the length factor.
 		/// </summary>
 		public virtual double CurvedPlatePartVolume
 		{	
@@ -2877,6 +2877,18 @@ namespace MideRo.DataLayer.StructPart
 					(GEN_LengthUnits.ConversionFactors[(int) this.mLengthConversionUnit],3);
 				GC.KeepAlive(this);
 				return result;
+			}
+			set
+			{
+				if (double.IsNaN(value) || double.IsInfinity(value))
+				{
+					throw new Exception("Value passed into column is NaN!");
+				}
+				if (System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3) == 0.0)
+				{
+					throw new Exception("_mm3 Conversion factor not set.");
+				}
+				this.SetColumnValue(this.mcolCurvedPlatePartVolume_mm3, value / System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3));
 			}
 		}
 		public virtual int colCurvedPlatePartVolume
@@ -2908,6 +2920,18 @@ namespace MideRo.DataLayer.StructPart
 				GC.KeepAlive(this);
 				return result;
 			}
+			set
+			{
+				if (double.IsNaN(value) || double.IsInfinity(value))
+				{
+					throw new Exception("Value passed into column is NaN!");
+				}
+				if (System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2) == 0.0)
+				{
+					throw new Exception("_mm2 Conversion factor not set.");
+				}
+				this.SetColumnValue(this.mcolCurvedPlatePartSurfaceArea_mm2, value / System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2));
+			}
 		}
 		public virtual int colCurvedPlatePartSurfaceArea
 		{
@@ -2927,6 +2951,7 @@ namespace MideRo.DataLayer.StructPart
 		/// </summary>
 		public virtual STRUCT_PartSide	CurvedPlatePartSideID
 		 {
+			get { return (STRUCT_PartSide)(byte)GetColumnValue(mcolCurvedPlatePartSideID); }
 			
 			set
 			{
@@ -3326,7 +3351,7 @@ namespace MideRo.DataLayer.StructPart
 		/// The name manager is created once and reused. The identical-GUID ordinal is refreshed on
 		/// every call, so this must run after GetOrdinals or the col accessor throws.
 		/// </summary>
-		public override void SetNameManager() {
+		protected override void SetNameManager() {
 			if (this.mNameManager == null) {
 				this.mNameManager = new STRUCTPartCurvedPlateNameManager(this);
 			}

@@ -146,7 +146,7 @@ namespace MideRo.DataLayer.StructPart
 			// toolpath counts as a plate part revision.
 			mDatalayerTriggers = new DataLayerTrigger[1]
 			{
-				new DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "PlatePartGUID", GEN_RevisionSubType.structplateparts_changed)
+				new DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "PlatePartGUID", GEN_RevisionSubType.Toolpath)
 			};
 		}
 

@@ -151,7 +151,7 @@ public STRUCT_CustomPlateSolids()
 {
     // The trigger fires only for Modified rows, so inserts and deletes do not run it.
     mDatalayerTriggers = new DataLayerTrigger[1];
-    mDatalayerTriggers[0] = new DataLayerTrigger("dbo.STRUCT_spCustomPlateSolidTrgUpd", DataRowState.Modified, "CustomPlateSolidGUID", GEN_RevisionSubType.STRUCT_CustomPlateSolids);
+    mDatalayerTriggers[0] = new DataLayerTrigger("dbo.STRUCT_spCustomPlateSolidTrgUpd", DataRowState.Modified, "CustomPlateSolidGUID", GEN_RevisionSubType.CustomPlatePartSolid);
 
     // Deleting a row can fail on a foreign-key reference, so callers must handle that error.
     mMayThrowFKErrorOnDelete = true;

@@ -37,7 +37,7 @@ namespace MideRo.DataLayer.StructPart
             // Any added, deleted or modified text row fires the revision procedure for its
             // DynamicMarkingBlockGUID, so editing a text revises the owning block rather than the
             // text row itself.
-            t = new global::MideRo.DataLayer.Gen.DataLayerTrigger("dbo.STRUCT_spDynamicMarkingBlockTrgUpd", global::System.Data.DataRowState.Added | global::System.Data.DataRowState.Deleted | global::System.Data.DataRowState.Modified, "DynamicMarkingBlockGUID", global::MideRo.DataLayer.Gen.GEN_RevisionSubType.MarkingI);
+            t = new global::MideRo.DataLayer.Gen.DataLayerTrigger("dbo.STRUCT_spDynamicMarkingBlockTrgUpd", global::System.Data.DataRowState.Added | global::System.Data.DataRowState.Deleted | global::System.Data.DataRowState.Modified, "DynamicMarkingBlockGUID", global::MideRo.DataLayer.Gen.GEN_RevisionSubType.DynamicMarkingBlock);
             mDatalayerTriggers[0] = t;
         }
         /// <summary>

@@ -313,5 +313,10 @@ namespace MideRo.DataLayer.StructPart
         #endregion
         #region SCDataSetWithFills
         #endregion
+
+        public virtual int FillFromSeedElementInstanceGroupAndAutoNumbers(System.Guid SeedElementInstanceGroupGUID, System.Collections.Generic.IEnumerable<int> AutoNumbers)
+        {
+            throw new System.NotImplementedException("Fill is not implemented.");
+        }
     }
 }

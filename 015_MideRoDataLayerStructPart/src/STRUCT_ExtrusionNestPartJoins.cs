@@ -284,8 +284,8 @@ public class STRUCT_ExtrusionNestPartJoins : BelviNor, ISTRUCT_ExtrusionNestPart
 	/// PartGUID can point at either of two part tables, so no single foreign key can be assumed
 	/// when the row is resolved.
 	/// </summary>
-	[ForeignKey(typeof(STRUCT_ExtrusionParts), ForeignKeyAttribute.ForeignKeyType.Polymorphic)]
-	[ForeignKey(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ForeignKeyType.Polymorphic)]
+	[ForeignKey(typeof(STRUCT_ExtrusionParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
+	[ForeignKey(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
 	public virtual Guid PartGUID
 	{
 		get
@@ -360,7 +360,7 @@ public class STRUCT_ExtrusionNestPartJoins : BelviNor, ISTRUCT_ExtrusionNestPart
 			// Check to see if we got called with a PK array of size 0. This means that a
 			// previous Fill did not bring back any records and therefore we don't want
 			// to have to perform a fill that will never bring back any records.
-			if(mMaxPrevFill >= DataLevel && tvp.Rows.Count == 0) {
+			if(mMaxPrevFill >= (int)DataLevel && tvp.Rows.Count == 0) {
 				// We skipped the Fill, but we need to make sure that a next fill will
 				// be performed so nested datasets will get filled if there are any.
 				QueueNextFill = false;
@@ -375,7 +375,7 @@ public class STRUCT_ExtrusionNestPartJoins : BelviNor, ISTRUCT_ExtrusionNestPart
 			// Check to see if we got called with a PK array of size 0. This means that a
 			// previous Fill did not bring back any records and therefore we don't want
 			// to have to perform a fill that will never bring back any records.
-			if(mMaxPrevFill >= DataLevel && csv.Length == 0) {
+			if(mMaxPrevFill >= (int)DataLevel && csv.Length == 0) {
 				// We skipped the Fill, but we need to make sure that a next fill will
 				// be performed so nested datasets will get filled if there are any.
 				QueueNextFill = false;
@@ -433,7 +433,7 @@ public class STRUCT_ExtrusionNestPartJoins : BelviNor, ISTRUCT_ExtrusionNestPart
 			// Check to see if we got called with a PK array of size 0. This means that a
 			// previous Fill did not bring back any records and therefore we don't want
 			// to have to perform a fill that will never bring back any records.
-			if(mMaxPrevFill >= DataLevel && tvp.Rows.Count == 0) {
+			if(mMaxPrevFill >= (int)DataLevel && tvp.Rows.Count == 0) {
 				// We skipped the Fill, but we need to make sure that a next fill will
 				// be performed so nested datasets will get filled if there are any.
 				QueueNextFill = false;
@@ -447,7 +447,7 @@ public class STRUCT_ExtrusionNestPartJoins : BelviNor, ISTRUCT_ExtrusionNestPart
 			// Check to see if we got called with a PK array of size 0. This means that a
 			// previous Fill did not bring back any records and therefore we don't want
 			// to have to perform a fill that will never bring back any records.
-			if(mMaxPrevFill >= DataLevel && csv.Length == 0) {
+			if(mMaxPrevFill >= (int)DataLevel && csv.Length == 0) {
 				// We skipped the Fill, but we need to make sure that a next fill will
 				// be performed so nested datasets will get filled if there are any.
 				QueueNextFill = false;

@@ -94,8 +94,8 @@ namespace MideRo.DataLayer.StructPart
 		public STRUCT_ExtrusionNests()
 		{
 			// Fills may load up to full data, so the full columns become required once DataLevel
-			// reaches enFull.
-			mMaximumDataLevel = DataLevelEnum.enFull;
+			// reaches Full.
+			mMaximumDataLevel = DataLevelEnum.Full;
 		}
 
 		/// <SUMMARY>
@@ -265,113 +265,113 @@ namespace MideRo.DataLayer.StructPart
 				mReadOnlyColumnOrdinals.Add(mcolCutUser);
 
 
-			// Extended columns are required only when DataLevel is enAutomaticExtended or higher.
+			// Extended columns are required only when DataLevel is Extended or higher.
 			// At a lower level a missing column is tolerated, and its ordinal is still recorded in
 			// the extended list.
 			mcolExtrusionStockName = mDataSet.Tables[0].Columns.IndexOf("ExtrusionStockName");
-			if (DataLevel >= DataLevelEnum.enAutomaticExtended && mcolExtrusionStockName==-1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolExtrusionStockName==-1)
 				throw new Exception("Column ExtrusionStockName not being returned to dataset " + this.GetType().Name);
 			if(!mExtendedColumnOrdinals.Contains(mcolExtrusionStockName))mExtendedColumnOrdinals.Add(mcolExtrusionStockName);
 		
 			mcolExtrusionStockLengthItemIdentifier = mDataSet.Tables[0].Columns.IndexOf("ExtrusionStockLengthItemIdentifier");
-			if (DataLevel >= DataLevelEnum.enAutomaticExtended && mcolExtrusionStockLengthItemIdentifier==-1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolExtrusionStockLengthItemIdentifier==-1)
 				throw new Exception("Column ExtrusionStockLengthItemIdentifier not being returned to dataset " + this.GetType().Name);
 			if(!mExtendedColumnOrdinals.Contains(mcolExtrusionStockLengthItemIdentifier))mExtendedColumnOrdinals.Add(mcolExtrusionStockLengthItemIdentifier);
 		
 			mcolExtrusionStockLengthItemHeatNumber = mDataSet.Tables[0].Columns.IndexOf("ExtrusionStockLengthItemHeatNumber");
-			if (DataLevel >= DataLevelEnum.enAutomaticExtended && mcolExtrusionStockLengthItemHeatNumber==-1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolExtrusionStockLengthItemHeatNumber==-1)
 				throw new Exception("Column ExtrusionStockLengthItemHeatNumber not being returned to dataset " + this.GetType().Name);
 			if(!mExtendedColumnOrdinals.Contains(mcolExtrusionStockLengthItemHeatNumber))mExtendedColumnOrdinals.Add(mcolExtrusionStockLengthItemHeatNumber);
 		
 			mcolExtrusionStockLengthGUID = mDataSet.Tables[0].Columns.IndexOf("ExtrusionStockLengthGUID");
-			if (DataLevel >= DataLevelEnum.enAutomaticExtended && mcolExtrusionStockLengthGUID==-1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolExtrusionStockLengthGUID==-1)
 				throw new Exception("Column ExtrusionStockLengthGUID not being returned to dataset " + this.GetType().Name);
 			if(!mExtendedColumnOrdinals.Contains(mcolExtrusionStockLengthGUID))mExtendedColumnOrdinals.Add(mcolExtrusionStockLengthGUID);
 		
 			mcolExtrusionStockLengthItemGUID = mDataSet.Tables[0].Columns.IndexOf("ExtrusionStockLengthItemGUID");
-			if (DataLevel >= DataLevelEnum.enAutomaticExtended && mcolExtrusionStockLengthItemGUID==-1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolExtrusionStockLengthItemGUID==-1)
 				throw new Exception("Column ExtrusionStockLengthItemGUID not being returned to dataset " + this.GetType().Name);
 			if(!mExtendedColumnOrdinals.Contains(mcolExtrusionStockLengthItemGUID))mExtendedColumnOrdinals.Add(mcolExtrusionStockLengthItemGUID);
 		
 			mcolExtrusionStockGUID = mDataSet.Tables[0].Columns.IndexOf("ExtrusionStockGUID");
-			if (DataLevel >= DataLevelEnum.enAutomaticExtended && mcolExtrusionStockGUID==-1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolExtrusionStockGUID==-1)
 				throw new Exception("Column ExtrusionStockGUID not being returned to dataset " + this.GetType().Name);
 			if(!mExtendedColumnOrdinals.Contains(mcolExtrusionStockGUID))mExtendedColumnOrdinals.Add(mcolExtrusionStockGUID);
 		
 			mcolExtrusionStockLength_mm = mDataSet.Tables[0].Columns.IndexOf("ExtrusionStockLength_mm");
-			if (DataLevel >= DataLevelEnum.enAutomaticExtended && mcolExtrusionStockLength_mm==-1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolExtrusionStockLength_mm==-1)
 				throw new Exception("Column ExtrusionStockLength_mm not being returned to dataset " + this.GetType().Name);
 			if(!mExtendedColumnOrdinals.Contains(mcolExtrusionStockLength_mm))mExtendedColumnOrdinals.Add(mcolExtrusionStockLength_mm);
 		
 			mcolExtrusionStockKerf_mm = mDataSet.Tables[0].Columns.IndexOf("ExtrusionStockKerf_mm");
-			if (DataLevel >= DataLevelEnum.enAutomaticExtended && mcolExtrusionStockKerf_mm==-1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolExtrusionStockKerf_mm==-1)
 				throw new Exception("Column ExtrusionStockKerf_mm not being returned to dataset " + this.GetType().Name);
 			if(!mExtendedColumnOrdinals.Contains(mcolExtrusionStockKerf_mm))mExtendedColumnOrdinals.Add(mcolExtrusionStockKerf_mm);
 		
 			mcolMinUsableLength_mm = mDataSet.Tables[0].Columns.IndexOf("MinUsableLength_mm");
-			if (DataLevel >= DataLevelEnum.enAutomaticExtended && mcolMinUsableLength_mm==-1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolMinUsableLength_mm==-1)
 				throw new Exception("Column MinUsableLength_mm not being returned to dataset " + this.GetType().Name);
 			if(!mExtendedColumnOrdinals.Contains(mcolMinUsableLength_mm))mExtendedColumnOrdinals.Add(mcolMinUsableLength_mm);
 		
 			mcolHasRemnant = mDataSet.Tables[0].Columns.IndexOf("HasRemnant");
-			if (DataLevel >= DataLevelEnum.enAutomaticExtended && mcolHasRemnant==-1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolHasRemnant==-1)
 				throw new Exception("Column HasRemnant not being returned to dataset " + this.GetType().Name);
 			if(!mExtendedColumnOrdinals.Contains(mcolHasRemnant))mExtendedColumnOrdinals.Add(mcolHasRemnant);
 		
-			// Full columns are required only when DataLevel is enFull. The constructor sets enFull
+			// Full columns are required only when DataLevel is Full. The constructor sets Full
 			// as the maximum level.
 			mcolIsCut = mDataSet.Tables[0].Columns.IndexOf("IsCut");
-			if (DataLevel >= DataLevelEnum.enFull && mcolIsCut==-1)
+			if (DataLevel >= DataLevelEnum.Full && mcolIsCut==-1)
 				throw new Exception("Column IsCut not being returned to dataset " + this.GetType().Name);
 			if(!mFullColumnOrdinals.Contains(mcolIsCut))mFullColumnOrdinals.Add(mcolIsCut);
 		
 			mcolIsIssued = mDataSet.Tables[0].Columns.IndexOf("IsIssued");
-			if (DataLevel >= DataLevelEnum.enFull && mcolIsIssued==-1)
+			if (DataLevel >= DataLevelEnum.Full && mcolIsIssued==-1)
 				throw new Exception("Column IsIssued not being returned to dataset " + this.GetType().Name);
 			if(!mFullColumnOrdinals.Contains(mcolIsIssued))mFullColumnOrdinals.Add(mcolIsIssued);
 		
 			mcolIsCreated = mDataSet.Tables[0].Columns.IndexOf("IsCreated");
-			if (DataLevel >= DataLevelEnum.enFull && mcolIsCreated==-1)
+			if (DataLevel >= DataLevelEnum.Full && mcolIsCreated==-1)
 				throw new Exception("Column IsCreated not being returned to dataset " + this.GetType().Name);
 			if(!mFullColumnOrdinals.Contains(mcolIsCreated))mFullColumnOrdinals.Add(mcolIsCreated);
 		
 			mcolPartCount = mDataSet.Tables[0].Columns.IndexOf("PartCount");
-			if (DataLevel >= DataLevelEnum.enFull && mcolPartCount==-1)
+			if (DataLevel >= DataLevelEnum.Full && mcolPartCount==-1)
 				throw new Exception("Column PartCount not being returned to dataset " + this.GetType().Name);
 			if(!mFullColumnOrdinals.Contains(mcolPartCount))mFullColumnOrdinals.Add(mcolPartCount);
 		
 			mcolTotalPartLength_mm = mDataSet.Tables[0].Columns.IndexOf("TotalPartLength_mm");
-			if (DataLevel >= DataLevelEnum.enFull && mcolTotalPartLength_mm==-1)
+			if (DataLevel >= DataLevelEnum.Full && mcolTotalPartLength_mm==-1)
 				throw new Exception("Column TotalPartLength_mm not being returned to dataset " + this.GetType().Name);
 			if(!mFullColumnOrdinals.Contains(mcolTotalPartLength_mm))mFullColumnOrdinals.Add(mcolTotalPartLength_mm);
 		
 			mcolNestLength_mm = mDataSet.Tables[0].Columns.IndexOf("NestLength_mm");
-			if (DataLevel >= DataLevelEnum.enFull && mcolNestLength_mm==-1)
+			if (DataLevel >= DataLevelEnum.Full && mcolNestLength_mm==-1)
 				throw new Exception("Column NestLength_mm not being returned to dataset " + this.GetType().Name);
 			if(!mFullColumnOrdinals.Contains(mcolNestLength_mm))mFullColumnOrdinals.Add(mcolNestLength_mm);
 		
 			mcolStockUtilization = mDataSet.Tables[0].Columns.IndexOf("StockUtilization");
-			if (DataLevel >= DataLevelEnum.enFull && mcolStockUtilization==-1)
+			if (DataLevel >= DataLevelEnum.Full && mcolStockUtilization==-1)
 				throw new Exception("Column StockUtilization not being returned to dataset " + this.GetType().Name);
 			if(!mFullColumnOrdinals.Contains(mcolStockUtilization))mFullColumnOrdinals.Add(mcolStockUtilization);
 		
 			mcolIsRemnant = mDataSet.Tables[0].Columns.IndexOf("IsRemnant");
-			if (DataLevel >= DataLevelEnum.enFull && mcolIsRemnant==-1)
+			if (DataLevel >= DataLevelEnum.Full && mcolIsRemnant==-1)
 				throw new Exception("Column IsRemnant not being returned to dataset " + this.GetType().Name);
 			if(!mFullColumnOrdinals.Contains(mcolIsRemnant))mFullColumnOrdinals.Add(mcolIsRemnant);
 		
 			mcolNestCount = mDataSet.Tables[0].Columns.IndexOf("NestCount");
-			if (DataLevel >= DataLevelEnum.enFull && mcolNestCount==-1)
+			if (DataLevel >= DataLevelEnum.Full && mcolNestCount==-1)
 				throw new Exception("Column NestCount not being returned to dataset " + this.GetType().Name);
 			if(!mFullColumnOrdinals.Contains(mcolNestCount))mFullColumnOrdinals.Add(mcolNestCount);
 		
 			mcolExtrusionProfileStandardUtilization = mDataSet.Tables[0].Columns.IndexOf("ExtrusionProfileStandardUtilization");
-			if (DataLevel >= DataLevelEnum.enFull && mcolExtrusionProfileStandardUtilization==-1)
+			if (DataLevel >= DataLevelEnum.Full && mcolExtrusionProfileStandardUtilization==-1)
 				throw new Exception("Column ExtrusionProfileStandardUtilization not being returned to dataset " + this.GetType().Name);
 			if(!mFullColumnOrdinals.Contains(mcolExtrusionProfileStandardUtilization))mFullColumnOrdinals.Add(mcolExtrusionProfileStandardUtilization);
 		
 			mcolExtrusionStockUtilization = mDataSet.Tables[0].Columns.IndexOf("ExtrusionStockUtilization");
-			if (DataLevel >= DataLevelEnum.enFull && mcolExtrusionStockUtilization==-1)
+			if (DataLevel >= DataLevelEnum.Full && mcolExtrusionStockUtilization==-1)
 				throw new Exception("Column ExtrusionStockUtilization not being returned to dataset " + this.GetType().Name);
 			if(!mFullColumnOrdinals.Contains(mcolExtrusionStockUtilization))mFullColumnOrdinals.Add(mcolExtrusionStockUtilization);
 		
@@ -1394,7 +1394,7 @@ namespace MideRo.DataLayer.StructPart
 		/// The name manager is created on first use only, and later calls keep the existing
 		/// instance.
 		/// </summary>
-		public override void SetNameManager()
+		protected override void SetNameManager()
 		{
 			if (mNameManager == null)
 				mNameManager = new STRUCTNestExtrusionNameManager(this);
@@ -1749,11 +1749,11 @@ namespace MideRo.DataLayer.StructPart
 			// the new status goes to the database in the same call rather than waiting for a batch
 			// update. The update command returns IssueDate and IssueUser as output parameters, so
 			// the stored procedure fills those in, not this method.
-			if( NestStatusID != STRUCT_ExtrusionNestStatus.enIsNotIssued  )
+			if( NestStatusID != STRUCT_ExtrusionNestStatus.Created  )
 				return false;
 
-			NestStatusID = STRUCT_ExtrusionNestStatus.enIsIssued;
-			Update();
+			NestStatusID = STRUCT_ExtrusionNestStatus.Issued;
+			Update(UpdateMethod.AllowPartial);
 			return true;
 
 		}
@@ -1768,11 +1768,11 @@ namespace MideRo.DataLayer.StructPart
 			// UnIssue is the reverse of Issue. It only steps an issued plan back to not issued. A
 			// plan that is already cut must go through UnCut first; otherwise this returns false
 			// and nothing is saved.
-			if( NestStatusID != STRUCT_ExtrusionNestStatus.enIsIssued )
+			if( NestStatusID != STRUCT_ExtrusionNestStatus.Issued )
 				return false;
 
-			NestStatusID = STRUCT_ExtrusionNestStatus.enIsNotIssued;
-			Update();
+			NestStatusID = STRUCT_ExtrusionNestStatus.Created;
+			Update(UpdateMethod.AllowPartial);
 			return true;
 		}
 
@@ -1784,11 +1784,11 @@ namespace MideRo.DataLayer.StructPart
 			// be marked cut directly. Together these four methods form a fixed chain: not issued,
 			// issued, cut, and back one step at a time. Each call changes exactly one step and
 			// persists it through Update().
-			if( NestStatusID != STRUCT_ExtrusionNestStatus.enIsIssued )
+			if( NestStatusID != STRUCT_ExtrusionNestStatus.Issued )
 				return false;
 
-			NestStatusID = STRUCT_ExtrusionNestStatus.enIsCut;
-			Update();
+			NestStatusID = STRUCT_ExtrusionNestStatus.Cut;
+			Update(UpdateMethod.AllowPartial);
 			return true;
 		}
 
@@ -1798,11 +1798,11 @@ namespace MideRo.DataLayer.StructPart
 			// UnCut returns a cut plan to issued, not to not issued. Undoing both steps takes
 			// UnCut followed by UnIssue. Any status other than cut returns false without an
 			// update.
-			if( NestStatusID != STRUCT_ExtrusionNestStatus.enIsCut )
+			if( NestStatusID != STRUCT_ExtrusionNestStatus.Cut )
 				return false;
 
-			NestStatusID = STRUCT_ExtrusionNestStatus.enIsIssued;
-			Update();
+			NestStatusID = STRUCT_ExtrusionNestStatus.Issued;
+			Update(UpdateMethod.AllowPartial);
 			return true;
 		}
 	}

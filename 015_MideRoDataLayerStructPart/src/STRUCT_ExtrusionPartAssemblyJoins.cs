@@ -124,9 +124,9 @@ namespace MideRo.DataLayer.StructPart
 			field = "BuildStrategyGUID";
 			mcolBuildStrategyGUID = dcc.IndexOf(field);
 			// BuildStrategyGUID and AssemblyName are extended columns. They are required only when
-			// DataLevel is Minimal or higher, so a lower-level fill can leave these ordinals at -1
+			// DataLevel is Extended or higher, so a lower-level fill can leave these ordinals at -1
 			// without throwing.
-			if (this.DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.Minimal && mcolBuildStrategyGUID == -1)
+			if (this.DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.Extended && mcolBuildStrategyGUID == -1)
 			{
 				string className = GetType().Name;
 				throw new Exception("Column BuildStrategyGUID not being returned to dataset " + className);
@@ -137,7 +137,7 @@ namespace MideRo.DataLayer.StructPart
 
 			field = "AssemblyName";
 			mcolAssemblyName = dcc.IndexOf(field);
-			if (this.DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.Minimal && mcolAssemblyName == -1)
+			if (this.DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.Extended && mcolAssemblyName == -1)
 			{
 				string className = GetType().Name;
 				throw new Exception("Column AssemblyName not being returned to dataset " + className);
@@ -195,13 +195,13 @@ namespace MideRo.DataLayer.StructPart
 			// is given the large timeout.
 			mDatalayerTriggers = 
 			new DataLayerTrigger[] {
-				new DataLayerTrigger("dbo.STRUCT_spExtrusionPartTrgUpd", DataRowState.Added | DataRowState.Modified, "ExtrusionPartGUID", GEN_RevisionSubType.Revision),
-				new DataLayerTrigger("dbo.STRUCT_spPartAssemblyJoinTrgUpd", DataRowState.Added | DataRowState.Modified, "ExtrusionPartGUID", GEN_RevisionSubType.SubAssemblyRevision, DataLayerTrigger.LargeTimeout)
+				new DataLayerTrigger("dbo.STRUCT_spExtrusionPartTrgUpd", DataRowState.Added | DataRowState.Modified, "ExtrusionPartGUID", GEN_RevisionSubType.PartAssembly),
+				new DataLayerTrigger("dbo.STRUCT_spPartAssemblyJoinTrgUpd", DataRowState.Added | DataRowState.Modified, "ExtrusionPartGUID", GEN_RevisionSubType.PartAssembly, DataLayerTrigger.LargeTimeout)
 			};
 
-			// Minimal is the highest level this set loads, so the extended columns are the most it
+			// Extended is the highest level this set loads, so the extended columns are the most it
 			// ever carries.
-			mMaximumDataLevel = DataLevelEnum.Minimal;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			mSelectCommandTimeout = 360;
 			mBulkUpdateStoredProcedureName = "STRUCT_spExtrusionPartAssemblyJoinBulkUpdate";
 		}
@@ -295,7 +295,7 @@ namespace MideRo.DataLayer.StructPart
 				// this DataLevel. In that case the next queued fill is cancelled and 0 is
 				// returned. Otherwise the empty set is still sent, so the stored procedure can
 				// return the columns.
-				if (mMaxPrevFill >= this.DataLevel && dt.Rows.Count == 0)
+				if (mMaxPrevFill >= (int)this.DataLevel && dt.Rows.Count == 0)
 				{
 					QueueNextFill = false;
 					return 0;
@@ -306,7 +306,7 @@ namespace MideRo.DataLayer.StructPart
 			else
 			{
 				pklist = Utilities.arr_to_csv(pks);
-				if (mMaxPrevFill >= this.DataLevel && pklist.Length == 0)
+				if (mMaxPrevFill >= (int)this.DataLevel && pklist.Length == 0)
 				{
 					QueueNextFill = false;
 					return 0;
@@ -381,7 +381,7 @@ namespace MideRo.DataLayer.StructPart
 		/// The part is part of the user key, and on import it is resolved against
 		/// STRUCT_ExtrusionParts with CopyProgress behaviour.
 		/// </summary>
-		[ForeignKey(typeof(STRUCT_ExtrusionParts), ForeignKeyAttribute.ImportBehavior.CopyProgress)]
+		[ForeignKey(typeof(STRUCT_ExtrusionParts), ForeignKeyAttribute.ImportBehavior.Required)]
 		[UserKey()]
 		public virtual Guid ExtrusionPartGUID
 		{
@@ -414,7 +414,7 @@ namespace MideRo.DataLayer.StructPart
 		/// The assembly is the second user-key column. On import it is resolved against
 		/// GEN_Assemblies with Update behaviour.
 		/// </summary>
-		[ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.Update)]
+		[ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.Required)]
 		[UserKey()]
 		public virtual Guid AssemblyGUID
 		{
@@ -447,7 +447,7 @@ namespace MideRo.DataLayer.StructPart
 		/// The property carries an e prefix, but the column is BuildStrategyGUID. Exception
 		/// messages use the property name.
 		/// </summary>
-		[ForeignKey(typeof(GEN_BuildStrategies), ForeignKeyAttribute.ImportBehavior.Update)]
+		[ForeignKey(typeof(GEN_BuildStrategies), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual Guid eBuildStrategyGUID
 		{
 			get
@@ -536,7 +536,7 @@ namespace MideRo.DataLayer.StructPart
 			if (mRetrieveDataUsingTVP == true)
 			{
 				dt = Utilities.arr_to_distinct_tvp(pks);
-				if (mMaxPrevFill >= this.DataLevel && dt.Rows.Count == 0)
+				if (mMaxPrevFill >= (int)this.DataLevel && dt.Rows.Count == 0)
 				{
 					QueueNextFill = false;
 					return 0;
@@ -547,7 +547,7 @@ namespace MideRo.DataLayer.StructPart
 			else
 			{
 				pklist = Utilities.arr_to_csv(pks);
-				if (mMaxPrevFill >= this.DataLevel && pklist.Length == 0)
+				if (mMaxPrevFill >= (int)this.DataLevel && pklist.Length == 0)
 				{
 					QueueNextFill = false;
 					return 0;
@@ -599,7 +599,7 @@ namespace MideRo.DataLayer.StructPart
 			if (mRetrieveDataUsingTVP == true)
 			{
 				dt = Utilities.arr_to_distinct_tvp(pks);
-				if (mMaxPrevFill >= this.DataLevel && dt.Rows.Count == 0)
+				if (mMaxPrevFill >= (int)this.DataLevel && dt.Rows.Count == 0)
 				{
 					QueueNextFill = false;
 					return 0;
@@ -610,7 +610,7 @@ namespace MideRo.DataLayer.StructPart
 			else
 			{
 				pklist = Utilities.arr_to_csv(pks);
-				if (mMaxPrevFill >= this.DataLevel && pklist.Length == 0)
+				if (mMaxPrevFill >= (int)this.DataLevel && pklist.Length == 0)
 				{
 					QueueNextFill = false;
 					return 0;
@@ -655,7 +655,7 @@ namespace MideRo.DataLayer.StructPart
 			if (mRetrieveDataUsingTVP == true)
 			{
 				dt = Utilities.arr_to_distinct_tvp(pks);
-				if (mMaxPrevFill >= this.DataLevel && dt.Rows.Count == 0)
+				if (mMaxPrevFill >= (int)this.DataLevel && dt.Rows.Count == 0)
 				{
 					QueueNextFill = false;
 					return 0;
@@ -666,7 +666,7 @@ namespace MideRo.DataLayer.StructPart
 			else
 			{
 				pklist = Utilities.arr_to_csv(pks);
-				if (mMaxPrevFill >= this.DataLevel && pklist.Length == 0)
+				if (mMaxPrevFill >= (int)this.DataLevel && pklist.Length == 0)
 				{
 					QueueNextFill = false;
 					return 0;
@@ -726,7 +726,7 @@ namespace MideRo.DataLayer.StructPart
 			if (mRetrieveDataUsingTVP == true)
 			{
 				dt = Utilities.arr_to_distinct_tvp(pks);
-				if (mMaxPrevFill >= this.DataLevel && dt.Rows.Count == 0)
+				if (mMaxPrevFill >= (int)this.DataLevel && dt.Rows.Count == 0)
 				{
 					QueueNextFill = false;
 					return 0;
@@ -737,7 +737,7 @@ namespace MideRo.DataLayer.StructPart
 			else
 			{
 				pklist = Utilities.arr_to_csv(pks);
-				if (mMaxPrevFill >= this.DataLevel && pklist.Length == 0)
+				if (mMaxPrevFill >= (int)this.DataLevel && pklist.Length == 0)
 				{
 					QueueNextFill = false;
 					return 0;

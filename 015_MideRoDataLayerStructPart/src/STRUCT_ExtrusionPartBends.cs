@@ -399,9 +399,9 @@ namespace MideRo.DataLayer.StructPart
             DataLayerTrigger trg1;
 			// The revision trigger is placed first in the array, and the part update trigger
 			// second.
-			DataLayerTrigger trg0 = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",DataRowState.Added | DataRowState.Deleted | DataRowState.Modified , "ExtrusionPartGUID" ,GEN_RevisionSubType.Beam);
+			DataLayerTrigger trg0 = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",DataRowState.Added | DataRowState.Deleted | DataRowState.Modified , "ExtrusionPartGUID" ,GEN_RevisionSubType.Bend);
 			mDatalayerTriggers[0] = trg0;
-			trg1 = new DataLayerTrigger("dbo.STRUCT_spExtrusionPartTrgUpd",DataRowState.Added | DataRowState.Deleted | DataRowState.Modified , "ExtrusionPartGUID" ,GEN_RevisionSubType.Beam);
+			trg1 = new DataLayerTrigger("dbo.STRUCT_spExtrusionPartTrgUpd",DataRowState.Added | DataRowState.Deleted | DataRowState.Modified , "ExtrusionPartGUID" ,GEN_RevisionSubType.Bend);
 			mDatalayerTriggers[1] = trg1;
 		}
 

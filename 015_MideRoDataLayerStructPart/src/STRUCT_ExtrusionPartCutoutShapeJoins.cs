@@ -148,16 +148,16 @@ mcolApplyToWeb = mDataSet.Tables[0].Columns.IndexOf("ApplyToWeb");
      if (!mUpdatableColumnOrdinals.Contains(mcolApplyToWeb)) mUpdatableColumnOrdinals.Add(mcolApplyToWeb);
 
 mcolCutoutShapeName = mDataSet.Tables[0].Columns.IndexOf("CutoutShapeName");
- // The extended name columns are required only from DataLevel_Extended up; at lower levels they
+ // The extended name columns are required only from Extended up; at lower levels they
  // may be missing and their ordinal stays -1.
- if (DataLevel>=DataLevelEnum.DataLevel_Extended && mcolCutoutShapeName == -1) 
+ if (DataLevel>=DataLevelEnum.Extended && mcolCutoutShapeName == -1) 
  { throw new Exception("Column CutoutShapeName not being returned to dataset " + this.GetType().Name); }
      // Extended ordinals go into their own list, not the updatable list, so the joined shape names
      // are kept out of the insert and update parameters.
      if (!mExtendedColumnOrdinals.Contains(mcolCutoutShapeName)) mExtendedColumnOrdinals.Add(mcolCutoutShapeName);
 
 mcolCutoutShapeTypeName = mDataSet.Tables[0].Columns.IndexOf("CutoutShapeTypeName");
- if (DataLevel>=DataLevelEnum.DataLevel_Extended && mcolCutoutShapeTypeName == -1) 
+ if (DataLevel>=DataLevelEnum.Extended && mcolCutoutShapeTypeName == -1) 
  { throw new Exception("Column CutoutShapeTypeName not being returned to dataset " + this.GetType().Name); }
      if (!mExtendedColumnOrdinals.Contains(mcolCutoutShapeTypeName)) mExtendedColumnOrdinals.Add(mcolCutoutShapeTypeName);
 
@@ -211,12 +211,12 @@ public STRUCT_ExtrusionPartCutoutShapeJoins() {
  // Every added, modified or deleted row fires both procedures, keyed on ExtrusionPartGUID, so the
  // owning profile part's revision and view data stay current.
  mDatalayerTriggers = new DataLayerTrigger[]{
-  new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,"ExtrusionPartGUID",GEN_RevisionSubType.ProfilePartViewData)
- ,new DataLayerTrigger("dbo.STRUCT_spExtrusionPartTrgUpd",DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,"ExtrusionPartGUID",GEN_RevisionSubType.ProfilePartViewData)
+  new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg",DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,"ExtrusionPartGUID",GEN_RevisionSubType.PartCutout)
+ ,new DataLayerTrigger("dbo.STRUCT_spExtrusionPartTrgUpd",DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,"ExtrusionPartGUID",GEN_RevisionSubType.PartCutout)
  };
 // Extended is the highest data level, which matches the two extra name columns checked in
 // GetOrdinals.
-mMaximumDataLevel = DataLevelEnum.DataLevel_Extended;
+mMaximumDataLevel = DataLevelEnum.Extended;
 
 }
 

@@ -132,7 +132,7 @@ namespace MideRo.DataLayer.StructPart
         /// <summary>
         /// Declared one-to-one, as the part key is also this table's primary key.
         /// </summary>
-        [ForeignKey(typeof(STRUCT_ExtrusionParts), ForeignKeyAttribute.ForeignKeyType.OneToOne)]
+        [ForeignKey(typeof(STRUCT_ExtrusionParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid ExtrusionPartGUID
         {
             get

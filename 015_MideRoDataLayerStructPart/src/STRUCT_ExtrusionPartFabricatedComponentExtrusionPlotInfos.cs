@@ -175,7 +175,7 @@ namespace MideRo.DataLayer.StructPart
         #region FK Retrieval
         #region ExtrusionPartFabricatedComponentGUID
 
-        [ForeignKey(typeof(STRUCT_ExtrusionPartFabricatedComponents), ForeignKeyAttribute.ForeignKeyType.Full)]
+        [ForeignKey(typeof(STRUCT_ExtrusionPartFabricatedComponents), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid ExtrusionPartFabricatedComponentGUID
         {
             get { return (Guid)GetColumnValue(mcolExtrusionPartFabricatedComponentGUID); }

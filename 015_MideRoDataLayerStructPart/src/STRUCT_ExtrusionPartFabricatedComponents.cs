@@ -371,7 +371,7 @@ namespace MideRo.DataLayer.StructPart
 			// procedure keyed on the row's ExtrusionPartGUID. An edit to a component is recorded
 			// as a change to its parent profile part. Added and deleted rows do not match this
 			// trigger.
-			DataLayerTrigger tr = new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Modified, "ExtrusionPartGUID", GEN_RevisionSubType.MCBExtrusionPartChanged);
+			DataLayerTrigger tr = new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Modified, "ExtrusionPartGUID", GEN_RevisionSubType.FabricatedComponent);
 			mDatalayerTriggers[0] = tr;
 			// Marks the object as taking part in object versioning, together with the trigger
 			// above.
@@ -751,7 +751,7 @@ namespace MideRo.DataLayer.StructPart
 		/// <summary>
 		/// Returns and sets the underlying value of PlateNestGUID.
 		/// </summary>
-		[ForeignKeyAttribute(typeof(STRUCT_PlateNests), ForeignKeyAttribute.ImportBehavior.MarkAsFkNotImported)]
+		[ForeignKeyAttribute(typeof(STRUCT_PlateNests), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid PlateNestGUID
 		{
 			get
@@ -786,7 +786,7 @@ namespace MideRo.DataLayer.StructPart
 		/// <summary>
 		/// Returns and sets the underlying value of PlateNestDrawingGUID.
 		/// </summary>
-		[ForeignKeyAttribute(typeof(DWG_PlateNestDrawings), ForeignKeyAttribute.ImportBehavior.MarkAsFkNotImported)]
+		[ForeignKeyAttribute(typeof(DWG_PlateNestDrawings), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid PlateNestDrawingGUID
 		{
 			get
@@ -825,6 +825,7 @@ namespace MideRo.DataLayer.StructPart
 		[DoNotCopy()]
 		public virtual MideRo.DataLayer.Gen.SCTransform PlateNestDrawingLocationTransform
 		{
+			get { return new MideRo.DataLayer.Gen.SCTransform((byte[])GetColumnValue(mcolPlateNestDrawingLocationTransform), mLengthConversionUnit, mAngleConversionUnit); }
 			set
 			{
 				SetColumnValue(mcolPlateNestDrawingLocationTransform, value);

@@ -188,12 +188,12 @@ namespace MideRo.DataLayer.StructPart
 		{
 			//workshare revision control info
 			mDatalayerTriggers = new DataLayerTrigger[]{
-				new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified), "ExtrusionPartGUID", GEN_RevisionSubType.STRUCT_ExtrusionPart),
-				new DataLayerTrigger("dbo.STRUCT_spExtrusionPartTrgUpd", (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified), "ExtrusionPartGUID", GEN_RevisionSubType.STRUCT_ExtrusionPart)};
+				new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified), "ExtrusionPartGUID", GEN_RevisionSubType.Finish),
+				new DataLayerTrigger("dbo.STRUCT_spExtrusionPartTrgUpd", (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified), "ExtrusionPartGUID", GEN_RevisionSubType.Finish)};
 
 			mMaximumDataLevel = DataLevelEnum.Extended;
 			// All changes are written in one pass.
-			mUpdatePass = UpdatePassEnum.Single;
+			mUpdatePass = UpdatePassEnum.SinglePass;
 		}
 
 		#endregion constructors destructors

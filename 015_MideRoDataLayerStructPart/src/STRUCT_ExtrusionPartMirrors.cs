@@ -210,7 +210,7 @@ namespace MideRo.DataLayer.StructPart
 			}
 		}
 
-		[ForeignKey(typeof(MideRo.DataLayer.Struct.STRUCT_ExtrusionParts), ForeignKeyAttribute.ImportBehavior.FillLookupData)]
+		[ForeignKey(typeof(MideRo.DataLayer.StructPart.STRUCT_ExtrusionParts), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual Guid LikeExtrusionPartGUID
 		{
 			get
@@ -260,7 +260,7 @@ namespace MideRo.DataLayer.StructPart
 			}
 		}
 
-		[ForeignKey(typeof(MideRo.DataLayer.Struct.STRUCT_ExtrusionParts), ForeignKeyAttribute.ImportBehavior.FillLookupData)]
+		[ForeignKey(typeof(MideRo.DataLayer.StructPart.STRUCT_ExtrusionParts), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual Guid MirrorExtrusionPartGUID
 		{
 			get

@@ -348,9 +348,9 @@ namespace MideRo.DataLayer.StructPart
 			// size and index assignments must stay in step.
 			mDatalayerTriggers = new DataLayerTrigger[2];
 			DataLayerTrigger LvarTrigger;
-			LvarTrigger = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "ExtrusionPartGUID", GEN_RevisionSubType.StructureProfilePartTextMarking);
+			LvarTrigger = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "ExtrusionPartGUID", GEN_RevisionSubType.TextMarking);
 			this.mDatalayerTriggers[0] = LvarTrigger;
-			LvarTrigger = new DataLayerTrigger("dbo.STRUCT_spExtrusionPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "ExtrusionPartGUID", GEN_RevisionSubType.StructureProfilePartTextMarking);
+			LvarTrigger = new DataLayerTrigger("dbo.STRUCT_spExtrusionPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "ExtrusionPartGUID", GEN_RevisionSubType.TextMarking);
 			this.mDatalayerTriggers[1] = LvarTrigger;
 		}
 
@@ -780,7 +780,7 @@ namespace MideRo.DataLayer.StructPart
 				}
 				else
 				{
-					Utilities.AddParameterStructuredVal(this.mDataAdapter.SelectCommand, "PKs", LvarPKs);
+					Utilities.AddParameterStructuredVal(this.mDataAdapter.SelectCommand, "PKs", (DataTable)LvarPKs);
 				}
 			}
 			else
@@ -849,7 +849,7 @@ namespace MideRo.DataLayer.StructPart
 				}
 				else
 				{
-					Utilities.AddParameterStructuredVal(this.mDataAdapter.SelectCommand, "PKs", LvarPKs);
+					Utilities.AddParameterStructuredVal(this.mDataAdapter.SelectCommand, "PKs", (DataTable)LvarPKs);
 				}
 			}
 			else

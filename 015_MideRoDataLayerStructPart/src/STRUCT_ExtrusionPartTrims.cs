@@ -408,9 +408,9 @@ namespace MideRo.DataLayer.StructPart
             mDatalayerTriggers = new DataLayerTrigger[2];
             mDatalayerTriggers[0] = new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", (System.Data.DataRowState.Added | System.Data.DataRowState.Deleted) | System.Data.DataRowState.Modified, "ExtrusionPartGUID", (MideRo.DataLayer.Gen.GEN_RevisionSubType)(56));
             mDatalayerTriggers[1] = new DataLayerTrigger("dbo.STRUCT_spExtrusionPartTrgUpd", (System.Data.DataRowState.Added | System.Data.DataRowState.Deleted) | System.Data.DataRowState.Modified, "ExtrusionPartGUID", (MideRo.DataLayer.Gen.GEN_RevisionSubType)(56));
-            // Level1 is the highest data level this class supports. The extended name and
+            // Extended is the highest data level this class supports. The extended name and
             // transform columns checked in GetOrdinals belong to that level.
-            mMaximumDataLevel = DataLevelEnum.Level1;
+            mMaximumDataLevel = DataLevelEnum.Extended;
         }
 
         /// <summary>
@@ -959,7 +959,7 @@ namespace MideRo.DataLayer.StructPart
             set
             {
                 // This is an extended column. Its ordinal is -1 when the fill returned only base
-                // columns, so it should be used only after a Level1 fill.
+                // columns, so it should be used only after an Extended fill.
                 this.SetColumnValue(mcolExtrusionPartComponentName, value);
             }
         }
@@ -1056,7 +1056,7 @@ namespace MideRo.DataLayer.StructPart
             set
             {
                 // This writes an extended column, which exists only when the dataset was filled at
-                // Level1 or higher. At a lower level its ordinal may be -1.
+                // Extended or higher. At a lower level its ordinal may be -1.
                 this.SetColumnValue(mcolAssociatedTransform, value);
             }
         }
@@ -1104,7 +1104,7 @@ namespace MideRo.DataLayer.StructPart
         /// </summary>
         /// <param name="pks">Collection of primary keys.</param>
         /// <internal-use>Calls [dbo].[STRUCT_spExtrusionPartTrimGetAllFromExtrusionParts]</internal-use>
-        [LoadStrategyFillAttribute( typeof(MideRo.DataLayer.Struct.STRUCT_ExtrusionParts))]
+        [LoadStrategyFillAttribute( typeof(MideRo.DataLayer.StructPart.STRUCT_ExtrusionParts))]
         public virtual int FillFromExtrusionParts(IEnumerable<Guid> pks)
         {
             string pkcsv = null;

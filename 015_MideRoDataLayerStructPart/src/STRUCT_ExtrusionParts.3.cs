@@ -13,10 +13,6 @@ namespace MideRo.DataLayer.StructPart
     // ==========================
     // STRUCT_ExtrusionParts
     // ==========================
-    [Guid("3F9C1BE6-F19E-4250-92EB-B0A234624242")]
-    [WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.NonWorkshared)]
-    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.ComVisible(true)]
     public partial class STRUCT_ExtrusionParts : SCNameableDataSet,
                                                  ISTRUCT_ExtrusionParts,
                                                  IStructIdenticalPart,
@@ -113,10 +109,10 @@ namespace MideRo.DataLayer.StructPart
                                                      new DataLayerTrigger("dbo.STRUCT_spExtrusionPartNoExtPartTrgUpd",
                                                                           DataRowState.Modified,
                                                                           "ExtrusionPartGUID",
-                                                                          GEN_RevisionSubType.Part)};
+                                                                          GEN_RevisionSubType.ExtrusionPart)};
             // The fill methods compare mMaxPrevFill against this level when deciding whether an
             // empty key list may skip the query.
-            mMaximumDataLevel = DataLevelEnum.Standard;
+            mMaximumDataLevel = DataLevelEnum.Extended;
 
             // The general procedure for a bulk update on this dataset
             mBulkUpdateStoredProcedureName = "STRUCT_spExtrusionPartBulkUpdateTVF";
@@ -150,7 +146,7 @@ namespace MideRo.DataLayer.StructPart
         /// <summary>
         /// Set the SetDirty Exclusions that do not actually affect the trigger.
         /// </summary>
-        public override void ConfigureTriggerColumns()
+        protected override void ConfigureTriggerColumns()
         {
             // Index 0 is the only trigger the constructor creates. The array size must match the
             // five assignments below, or one will go out of range.
@@ -323,7 +319,7 @@ namespace MideRo.DataLayer.StructPart
         /// <summary>
         /// Column from STRUCT_V_StructuralPartBase
         /// </summary>
-        [ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.AssemblyPartOnly)]
+        [ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.Required)]
         public virtual Guid ePrimaryAssemblyGUID
         {
             get
@@ -779,6 +775,18 @@ namespace MideRo.DataLayer.StructPart
                 GC.KeepAlive(this);
                 return temp;
             }
+            set
+            {
+                if (double.IsNaN(value) || double.IsInfinity(value))
+                {
+                    throw new Exception("Value passed into column is NaN!");
+                }
+                if (System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3) == 0.0)
+                {
+                    throw new Exception("_mm3 Conversion factor not set.");
+                }
+                SetColumnValue(mcolVolumeWithGreen_mm3, value / System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3));
+            }
         }
 
         public virtual int colVolumeWithGreen
@@ -855,7 +863,7 @@ namespace MideRo.DataLayer.StructPart
         /// <summary>
         /// STRUCT_V_StructuralPartBase
         /// </summary>
-        [ForeignKey(typeof(STRUCT_ExtrusionParts), ForeignKeyAttribute.ImportBehavior.Standard, ForeignKeyAttribute.ForeignKeyType.StandardNativeAssemblyPart)]
+        [ForeignKey(typeof(STRUCT_ExtrusionParts), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid StandardAssemblyStandardPartGUID
         {
             get

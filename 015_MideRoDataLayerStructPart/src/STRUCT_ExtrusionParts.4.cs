@@ -390,7 +390,7 @@ namespace MideRo.DataLayer.StructPart { // STRUCT_ExtrusionParts
         ///PartName that is used for nesting purposes and reporting (ex. if marks are reported out rather then stock bars in a .cap file).
         ///If this is null, the stock piece will use ExtrusionPartPieceName
         /// </summary>
-        [ForeignKeyAttribute(typeof(STRUCT_ExtrusionNests), ForeignKeyAttribute.ImportBehavior.WriteZeroGUID)]
+        [ForeignKeyAttribute(typeof(STRUCT_ExtrusionNests), ForeignKeyAttribute.ImportBehavior.Required)]
         public virtual Guid ExtrusionNestGUID
         {
             get
@@ -420,7 +420,7 @@ namespace MideRo.DataLayer.StructPart { // STRUCT_ExtrusionParts
         ///If specified, will direct the 535 machine to specific endcut directly based upon this entry.  Otherwise, the 535 will 
         ///resolve to the standard set based upon the string.  Directing via table entry and not string will speed up machine processing.
         /// </summary>
-        [ForeignKeyAttribute(typeof(STRUCT_ExtrusionStockEndcutStandardJoins),ForeignKeyAttribute.ForeignKeyType.Database)]
+        [ForeignKeyAttribute(typeof(STRUCT_ExtrusionStockEndcutStandardJoins),ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid ExtrusionPartEndcutStartGUID
         {
             get
@@ -449,7 +449,7 @@ namespace MideRo.DataLayer.StructPart { // STRUCT_ExtrusionParts
         ///If specified, will direct the 535 machine to specific endcut directly based upon this entry.  Otherwise, the 535 will 
         ///resolve to the standard set based upon the string.  Directing via table entry and not string will speed up machine processing.
         /// </summary>
-        [ForeignKeyAttribute(typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.Database)]
+        [ForeignKeyAttribute(typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid ExtrusionPartEndcutEndGUID
         {
             get
@@ -534,7 +534,7 @@ namespace MideRo.DataLayer.StructPart { // STRUCT_ExtrusionParts
         /// <summary>
         ///GUID that matches the plot definition in STRUCT_ExtrusionPlots
         /// </summary>
-        [ForeignKeyAttribute(typeof(STRUCT_ExtrusionPlots), ForeignKeyAttribute.ImportBehavior.WriteZeroGUID)]
+        [ForeignKeyAttribute(typeof(STRUCT_ExtrusionPlots), ForeignKeyAttribute.ImportBehavior.Required)]
         public virtual Guid ExtrusionPlotGUID
         {
             get
@@ -683,6 +683,7 @@ namespace MideRo.DataLayer.StructPart { // STRUCT_ExtrusionParts
         /// </summary>
         public virtual GEN_Direction FlangeDirectionID
         {
+            get { return (GEN_Direction)(byte)GetColumnValue(mcolFlangeDirectionID); }
             set
             {
                 // The enum is stored as a single byte, so only values from 0 to 255 fit the
@@ -709,6 +710,7 @@ namespace MideRo.DataLayer.StructPart { // STRUCT_ExtrusionParts
         /// </summary>
         public virtual GEN_Direction WebDirectionID
         {
+            get { return (GEN_Direction)(byte)GetColumnValue(mcolWebDirectionID); }
             set
             {
                 // Stored as a single byte like the flange direction, so only values from 0 to 255

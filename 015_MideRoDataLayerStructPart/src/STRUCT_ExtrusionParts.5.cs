@@ -365,7 +365,8 @@ namespace MideRo.DataLayer.StructPart
 
         public virtual STRUCT_ExtrusionProfileStandardType eExtrusionProfileStandardTypeID
         {
-            // Write-only. The enum is narrowed to a byte before storing, so only values from 0 to
+            get { return (STRUCT_ExtrusionProfileStandardType)(byte)GetColumnValue(mcolExtrusionProfileStandardTypeID); }
+            // The enum is narrowed to a byte before storing, so only values from 0 to
             // 255 keep their meaning. The cast is unchecked by default, so larger values wrap.
             set { SetColumnValue(mcolExtrusionProfileStandardTypeID, (byte)value); }
         }
@@ -653,7 +654,7 @@ namespace MideRo.DataLayer.StructPart
         /// <summary>
         /// Creates the name manager only once, so repeat calls keep the first instance.
         /// </summary>
-        public override void SetNameManager()
+        protected override void SetNameManager()
         {
             if (mNameManager == null)
             {

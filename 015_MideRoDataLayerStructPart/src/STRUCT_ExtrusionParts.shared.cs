@@ -7,10 +7,6 @@ using MideRo.DataLayer.Gen;
 
 namespace MideRo.DataLayer.StructPart
 {
-    [Guid("3F9C1BE6-F19E-4250-92EB-B0A234624242")]
-    [WorkShareType(WorkShareTypeAttribute.WorkShareType.CentralWrite)]
-    [ComVisible(true)]
-    [ClassInterface(ClassInterfaceType.None)]
     public partial class STRUCT_ExtrusionParts : SCNameableDataSet, ISTRUCT_ExtrusionParts, ISCDataSet, IBelviNor, ISCNameableDataSet, IStructIdenticalPart, IStructStandardizedPart, IStructNonCollectionPart, IStandardAssemblyEntity, IPipeSupportPart, IPenetrationPart, IStructPartPlateNestable, IStructPartProfileNestable, IStructPartProfilePlottable, IFlagForDelete, ICGExtentsNew
     {
 

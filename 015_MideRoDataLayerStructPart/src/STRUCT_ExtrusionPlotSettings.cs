@@ -906,11 +906,12 @@ namespace MideRo.DataLayer.StructPart
 
     
     /// <summary>
-    /// This property is write-only. The enum is narrowed to a byte to match the byte parameter
+    /// The enum is narrowed to a byte to match the byte parameter
     /// declared for this column, so an enum value above 255 would wrap.
     /// </summary>
     public virtual MideRo.DataLayer.Gen.GEN_TileDirection PlotTileDirectionID
     {
+      get { return (MideRo.DataLayer.Gen.GEN_TileDirection)(byte)GetColumnValue(mcolPlotTileDirectionID); }
       set
       { 
         this.SetColumnValue(mcolPlotTileDirectionID, (byte)value);
@@ -935,6 +936,7 @@ namespace MideRo.DataLayer.StructPart
     
     public virtual MideRo.DataLayer.Gen.GEN_TileDirection SheetTileDirectionID
     {
+      get { return (MideRo.DataLayer.Gen.GEN_TileDirection)(byte)GetColumnValue(mcolSheetTileDirectionID); }
       set
       { 
         this.SetColumnValue(mcolSheetTileDirectionID, (byte)value);
@@ -1135,11 +1137,12 @@ namespace MideRo.DataLayer.StructPart
 
     
     /// <summary>
-    /// This property is write-only. The value is stored as a byte, matching the byte parameter on
+    /// The value is stored as a byte, matching the byte parameter on
     /// the insert and update commands.
     /// </summary>
     public virtual MideRo.DataLayer.Struct.STRUCT_ExtrusionPlotBentViewRotationStyle BentViewRotationStyleID
     {
+      get { return (MideRo.DataLayer.Struct.STRUCT_ExtrusionPlotBentViewRotationStyle)(byte)GetColumnValue(mcolBentViewRotationStyleID); }
       set
       { 
         this.SetColumnValue(mcolBentViewRotationStyleID, (byte)value);
@@ -1259,11 +1262,12 @@ namespace MideRo.DataLayer.StructPart
 
     
     /// <summary>
-    /// This property is write-only. The enum is stored as a byte, matching the PlotScaleTypeID byte
+    /// The enum is stored as a byte, matching the PlotScaleTypeID byte
     /// parameter.
     /// </summary>
     public virtual MideRo.DataLayer.Struct.STRUCT_ExtrusionPlotScaleType PlotScaleTypeID
     {
+      get { return (MideRo.DataLayer.Struct.STRUCT_ExtrusionPlotScaleType)(byte)GetColumnValue(mcolPlotScaleTypeID); }
       set
       { 
         this.SetColumnValue(mcolPlotScaleTypeID, (byte)value);

@@ -398,7 +398,7 @@ public override void AddNameRelatedDataSet(MideRo.DataLayer.Gen.ISCNameableDataS
 			}
 		}
 
-		public override void SetNameManager()
+		protected override void SetNameManager()
 		{
 			// The name manager is created once and reused on later calls.
 			if (mNameManager == null)

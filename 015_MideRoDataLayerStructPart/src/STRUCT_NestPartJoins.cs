@@ -161,8 +161,8 @@ namespace MideRo.DataLayer.StructPart
         {
 
             // Unlike a writable dataset, no data-layer triggers are registered, and the level is
-            // capped at ACCESS.
-            this.mMaximumDataLevel = DataLevelEnum.ACCESS;
+            // capped at Extended.
+            this.mMaximumDataLevel = DataLevelEnum.Extended;
         }
         #endregion
 
@@ -213,13 +213,13 @@ namespace MideRo.DataLayer.StructPart
             }
         }        
         /// <summary>Property PartGUID of table STRUCT_NestPartJoins</summary>
-        [ForeignKeyAttribute(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ForeignKeyType.Logical)]
-        [ForeignKeyAttribute(typeof(STRUCT_CurvedPlateParts), ForeignKeyAttribute.ForeignKeyType.Logical)]
-        [ForeignKeyAttribute(typeof(STRUCT_TwistedExtrusionPartFabricatedComponents), ForeignKeyAttribute.ForeignKeyType.Logical)]
-        [ForeignKeyAttribute(typeof(STRUCT_CorrugationParts), ForeignKeyAttribute.ForeignKeyType.Logical)]
-        [ForeignKeyAttribute(typeof(STRUCT_ExtrusionParts), ForeignKeyAttribute.ForeignKeyType.Logical)]
+        [ForeignKeyAttribute(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKeyAttribute(typeof(STRUCT_CurvedPlateParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKeyAttribute(typeof(STRUCT_TwistedExtrusionPartFabricatedComponents), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKeyAttribute(typeof(STRUCT_CorrugationParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKeyAttribute(typeof(STRUCT_ExtrusionParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
         [ForeignKeyAttribute(typeof(STRUCT_PlateParts))]
-        [ForeignKeyAttribute(typeof(STRUCT_ExtrusionPartFabricatedComponents), ForeignKeyAttribute.ForeignKeyType.Logical)]
+        [ForeignKeyAttribute(typeof(STRUCT_ExtrusionPartFabricatedComponents), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid PartGUID
         {
             get

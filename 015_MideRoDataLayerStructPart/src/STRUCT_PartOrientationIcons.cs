@@ -57,7 +57,7 @@ namespace MideRo.DataLayer.StructPart
 
 			// When a row is Modified, the update trigger procedure runs keyed on
 			// PartOrientationIconGUID and records the change with the Replaced revision subtype.
-			DataLayerTrigger STRUCT_PartOrientationIconGUIDUpdateTrg = new DataLayerTrigger("dbo.STRUCT_spPartOrientationIconTrgUpd", DataRowState.Modified, "PartOrientationIconGUID", GEN_RevisionSubType.Replaced);
+			DataLayerTrigger STRUCT_PartOrientationIconGUIDUpdateTrg = new DataLayerTrigger("dbo.STRUCT_spPartOrientationIconTrgUpd", DataRowState.Modified, "PartOrientationIconGUID", GEN_RevisionSubType.OrientationIcon);
 			mDatalayerTriggers[0] = STRUCT_PartOrientationIconGUIDUpdateTrg;
 			
 			// Deleting an icon row can fail on a foreign key, so the base class is told to expect
@@ -193,7 +193,6 @@ namespace MideRo.DataLayer.StructPart
 			// The col* properties throw until this flag is set, so it has to be set only after
 			// every ordinal has been resolved.
 			mGotOrdinals = true;
-			this.ComputeFillDisplayNameT();
          GC.KeepAlive(this);
 
         }//GetOrdinals

@@ -107,7 +107,6 @@ namespace MideRo.DataLayer.StructPart
 			
 			
 			mGotOrdinals = true;
-			this.ComputeFillDisplayNameT();
          GC.KeepAlive(this);
 
         }//GetOrdinals

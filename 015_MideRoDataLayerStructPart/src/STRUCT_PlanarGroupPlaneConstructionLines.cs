@@ -243,7 +243,7 @@ public class STRUCT_PlanarGroupPlaneConstructionLines : BelviNor, ISTRUCT_Planar
 	{
 		mDatalayerTriggers = new DataLayerTrigger[1]
 		{
-			new DataLayerTrigger("dbo.STRUCT_spPlanarGroupPlaneConstructionLineTrgUpd", DataRowState.Modified, "PlanarGroupPlaneConstructionLineGUID", GEN_RevisionSubType.None)
+			new DataLayerTrigger("dbo.STRUCT_spPlanarGroupPlaneConstructionLineTrgUpd", DataRowState.Modified, "PlanarGroupPlaneConstructionLineGUID", GEN_RevisionSubType.ConstructionLine)
 		};
 		// Deleting a row here can be refused by a foreign key, because the record references
 		// planar group planes and a polyline.

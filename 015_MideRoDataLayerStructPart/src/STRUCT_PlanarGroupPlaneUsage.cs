@@ -239,7 +239,7 @@ namespace MideRo.DataLayer.StructPart
 			// Only when a fill at this data level or higher has already run does an empty key list
 			// end the fill early, with nothing queued and 0 returned. On a first fill an empty
 			// table still goes to the stored procedure.
-			if (mMaxPrevFill >= DataLevel && pksTable.Rows.Count == 0)
+			if (mMaxPrevFill >= (int)DataLevel && pksTable.Rows.Count == 0)
 			{
 				QueueNextFill = false;
 				return 0;
@@ -251,7 +251,7 @@ namespace MideRo.DataLayer.StructPart
 			pksString = MideRo.DataLayer.Gen.Utilities.arr_to_csv(pks);
 			// This is the same early exit as the table-valued path, tested on an empty
 			// comma-separated string.
-			if (mMaxPrevFill >= DataLevel && pksString.Length == 0)
+			if (mMaxPrevFill >= (int)DataLevel && pksString.Length == 0)
 			{
 				QueueNextFill = false;
 				return 0;

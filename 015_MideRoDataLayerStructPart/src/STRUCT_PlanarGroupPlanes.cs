@@ -204,9 +204,9 @@ namespace MideRo.DataLayer.StructPart
 			}
 
 			mcolPlanarGroupPlaneName = mDataSet.Tables[0].Columns.IndexOf("PlanarGroupPlaneName");
-			// Extended columns are only required at dlRegular or above; below that a missing
+			// Extended columns are only required at Extended or above; below that a missing
 			// column leaves the ordinal at -1, and -1 is still added to mExtendedColumnOrdinals.
-			if (DataLevel >= DataLevelEnum.dlRegular && mcolPlanarGroupPlaneName == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolPlanarGroupPlaneName == -1)
 			{
 				String s = GetType().Name; // Do not concatenate directly in exception, slow!
 				throw new Exception("Column PlanarGroupPlaneName not being returned to dataset " + s);
@@ -219,7 +219,7 @@ namespace MideRo.DataLayer.StructPart
 			}
 
 			mcolPlanarGroupModelDrawingFileName = mDataSet.Tables[0].Columns.IndexOf("PlanarGroupModelDrawingFileName");
-			if (DataLevel >= DataLevelEnum.dlRegular && mcolPlanarGroupModelDrawingFileName == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolPlanarGroupModelDrawingFileName == -1)
 			{
 				String s = GetType().Name; // Do not concatenate directly in exception, slow!
 				throw new Exception("Column PlanarGroupModelDrawingFileName not being returned to dataset " + s);
@@ -323,19 +323,19 @@ namespace MideRo.DataLayer.StructPart
                     "dbo.STRUCT_spPlanarGroupPlaneTrgUpd", 
                     DataRowState.Modified, 
                     "PlanarGroupPlaneGUID",
-                    GEN_RevisionSubType.All_Ops
+                    GEN_RevisionSubType.ConstructionLine
                 ),
                 new DataLayerTrigger(
                     "dbo.STRUCT_spExtrusionPartTrimPlanarGroupPlaneTrgUpd", 
                     DataRowState.Modified,
                     "PlanarGroupPlaneGUID",
-                    GEN_RevisionSubType.PartTrimChgModel_Ops
+                    GEN_RevisionSubType.ConstructionLine
                 )
             };
 
-            // dlRegular is the highest level, so the extended name columns are the most this
+            // Extended is the highest level, so the extended name columns are the most this
             // dataset loads.
-            mMaximumDataLevel = DataLevelEnum.dlRegular;
+            mMaximumDataLevel = DataLevelEnum.Extended;
             // Deletes can fail on foreign keys because other rows point at these planes.
             mMayThrowFKErrorOnDelete = true;
         }
@@ -517,7 +517,7 @@ namespace MideRo.DataLayer.StructPart
         }
 
         /// <summary>
-        /// The e prefix marks an extended column loaded only at dlRegular; the setter writes only
+        /// The e prefix marks an extended column loaded only at Extended; the setter writes only
         /// to the local row, because no save command sends this value.
         /// </summary>
         public virtual string ePlanarGroupPlaneName

@@ -36,7 +36,7 @@ namespace MideRo.DataLayer.StructPart
 				CONST_FILTER_COLNAME_1, unchecked((GEN_RevisionSubType)((int)1| (int)2| (int)4| (int)8| (int)16| (int)32| (int)64| (int)128| (int)256| (int)512| (int)1024| (int)2048| (int)4096| (int)8192| (int)16384| (int)32768| (int)65536| (int)131072| (int)262144| (int)524288| (int)1048576| (int)2097152| (int)4194304| (int)8388608| (int)16777216| (int)33554432| (int)67108864| (int)134217728| (int)268435456| (int)536870912| (int)1073741824| (int)-2147483648))), 
 				new DataLayerTrigger(CONST_STORED_PROC_UPD_2, DataRowState.Added | DataRowState.Modified, 
 				CONST_FILTER_COLNAME_2, (GEN_RevisionSubType)(1| 4| 16| 128| 16384), DataLayerTrigger.LargeTimeout)};
-			mMaximumDataLevel = DataLevelEnum.EXTENDED;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			mBulkUpdateStoredProcedureName = "STRUCT_spPlankPartCollectionAssemblyJoinBulkUpdate";
         }
 
@@ -170,8 +170,8 @@ namespace MideRo.DataLayer.StructPart
         // -----------------------
         // Primary key access property - Setting primary key from this property allows child data set to set appropriate foreign key values
         // GetRow methods in the user class should also set this property
-		public override Guid GUID_PropertyValue { get { return PlankPartCollectionAssemblyJoinGUID; } set { PlankPartCollectionAssemblyJoinGUID = value; } }
-        public override int GUID_ColumnOrdinal { get { return colPlankPartCollectionAssemblyJoinGUID; } }
+		public virtual Guid GUID_PropertyValue { get { return PlankPartCollectionAssemblyJoinGUID; } set { PlankPartCollectionAssemblyJoinGUID = value; } }
+        public virtual int GUID_ColumnOrdinal { get { return colPlankPartCollectionAssemblyJoinGUID; } }
 		#endregion Primary Key Property
 		#region MergeDataset
 
@@ -236,7 +236,7 @@ namespace MideRo.DataLayer.StructPart
             }
         }
 
-        [ForeignKey(typeof(STRUCT_PlankPartCollections), ForeignKeyAttribute.ImportBehavior.Optional)]
+        [ForeignKey(typeof(STRUCT_PlankPartCollections), ForeignKeyAttribute.ImportBehavior.NullIfMissing)]
 		[UserKey]
         public virtual Guid PlankPartCollectionGUID { get { return (Guid)this.GetColumnValue(mcolPlankPartCollectionGUID); } set { this.SetColumnValue(mcolPlankPartCollectionGUID, value); } }
         public virtual int colPlankPartCollectionGUID
@@ -252,7 +252,7 @@ namespace MideRo.DataLayer.StructPart
             }
         }
 
-        [ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.Import)]
+        [ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.Required)]
 		[UserKey]
         public virtual Guid AssemblyGUID { get { return (Guid)this.GetColumnValue(mcolAssemblyGUID); } set { this.SetColumnValue(mcolAssemblyGUID, value); } }
         public virtual int colAssemblyGUID
@@ -268,7 +268,7 @@ namespace MideRo.DataLayer.StructPart
             }
         }
 
-        [ForeignKey(typeof(GEN_BuildStrategies), ForeignKeyAttribute.ImportBehavior.Import)]
+        [ForeignKey(typeof(GEN_BuildStrategies), ForeignKeyAttribute.ImportBehavior.Required)]
         public virtual Guid eBuildStrategyGUID { get { return (Guid)this.GetColumnValue(mcolBuildStrategyGUID); } set { this.SetColumnValue(mcolBuildStrategyGUID, value); } }
         /// <summary>
         /// The extended build strategy column is exposed under an e-prefixed name, but its ordinal
@@ -588,9 +588,9 @@ namespace MideRo.DataLayer.StructPart
 			{
 				const string CONST_COLNAME_1 = "PlankPartCollectionAssemblyJoinGUID";
 
-				// Core columns are read from the non-extended result table, and a missing core
-				// column always throws whatever the data level is.
-				mcolPlankPartCollectionAssemblyJoinGUID = mDataSet.Tables[mSelectCommandTableNames[mNonExtendedDataTableIndex]].Columns.IndexOf(CONST_COLNAME_1);
+				// Core columns are read from the result table, and a missing core column always
+				// throws whatever the data level is.
+				mcolPlankPartCollectionAssemblyJoinGUID = mDataSet.Tables[0].Columns.IndexOf(CONST_COLNAME_1);
 
 				if (mcolPlankPartCollectionAssemblyJoinGUID == -1)
 				{
@@ -607,7 +607,7 @@ namespace MideRo.DataLayer.StructPart
 			{
 				const string CONST_COLNAME_2 = "PlankPartCollectionGUID";
 
-				mcolPlankPartCollectionGUID = mDataSet.Tables[mSelectCommandTableNames[mNonExtendedDataTableIndex]].Columns.IndexOf(CONST_COLNAME_2);
+				mcolPlankPartCollectionGUID = mDataSet.Tables[0].Columns.IndexOf(CONST_COLNAME_2);
 
 				if (mcolPlankPartCollectionGUID == -1)
 				{
@@ -621,7 +621,7 @@ namespace MideRo.DataLayer.StructPart
 			{
 				const string CONST_COLNAME_3 = "AssemblyGUID";
 
-				mcolAssemblyGUID = mDataSet.Tables[mSelectCommandTableNames[mNonExtendedDataTableIndex]].Columns.IndexOf(CONST_COLNAME_3);
+				mcolAssemblyGUID = mDataSet.Tables[0].Columns.IndexOf(CONST_COLNAME_3);
 
 				if (mcolAssemblyGUID == -1)
 				{
@@ -635,12 +635,12 @@ namespace MideRo.DataLayer.StructPart
 			{
 				const string CONST_COLNAME_4 = "BuildStrategyGUID";
 
-				// Extended columns come from the extended result table. A missing one is an error
+				// Extended columns come from the same result table. A missing one is an error
 				// only when the data level is EXTENDED or higher. At lower levels the ordinal
 				// stays -1, and that -1 is still added to the extended list.
-				mcolBuildStrategyGUID = mDataSet.Tables[mSelectCommandTableNames[mExtendedDataTableIndex]].Columns.IndexOf(CONST_COLNAME_4);
+				mcolBuildStrategyGUID = mDataSet.Tables[0].Columns.IndexOf(CONST_COLNAME_4);
 
-				if (mDataLevel >= DataLevelEnum.EXTENDED && mcolBuildStrategyGUID == -1)
+				if (mDataLevel >= DataLevelEnum.Extended && mcolBuildStrategyGUID == -1)
 				{
 					throw new Exception("Column BuildStrategyGUID not being returned to dataset " + this.GetType().Name);
 				}
@@ -652,9 +652,9 @@ namespace MideRo.DataLayer.StructPart
 			{
 				const string CONST_COLNAME_5 = "AssemblyName";
 
-				mcolAssemblyName = mDataSet.Tables[mSelectCommandTableNames[mExtendedDataTableIndex]].Columns.IndexOf(CONST_COLNAME_5);
+				mcolAssemblyName = mDataSet.Tables[0].Columns.IndexOf(CONST_COLNAME_5);
 
-				if (mDataLevel >= DataLevelEnum.EXTENDED && mcolAssemblyName == -1)
+				if (mDataLevel >= DataLevelEnum.Extended && mcolAssemblyName == -1)
 				{
 					throw new Exception("Column AssemblyName not being returned to dataset " + this.GetType().Name);
 				}

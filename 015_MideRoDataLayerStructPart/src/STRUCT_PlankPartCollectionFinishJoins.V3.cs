@@ -145,15 +145,15 @@ namespace MideRo.DataLayer.StructPart
                 DataRowState.Added		// Row's that have finishjoins are always marked added. something is wrong if not.
                 | DataRowState.Deleted	// Row's that are deleted should cause a structure rebuild
                 | DataRowState.Modified, // Row's that have finishjoin's are usually marked modified because the unchanged copies used to create the parts are marked as modified
-				"PlankPartCollectionGUID", GEN_RevisionSubType.Structure)};
+				"PlankPartCollectionGUID", GEN_RevisionSubType.Finish)};
 
 			
 			// Extended is the highest data level this set loads, which is the level that requires
 			// the FinishName column.
 			mMaximumDataLevel = DataLevelEnum.Extended;
-			// The DeleteFinal pass is kept for this set. Changing the pass changes where these
+			// The dual pass is kept for this set. Changing the pass changes where these
 			// link rows fall in the save order relative to the part groups they refer to.
-			mUpdatePass = UpdatePassEnum.DeleteFinal;
+			mUpdatePass = UpdatePassEnum.DualPass;
 		}
 		/// <summary>
 		/// Copies the values from another STRUCT_PlankPartCollectionFinishJoin. (direction?)
@@ -563,17 +563,5 @@ namespace MideRo.DataLayer.StructPart
 			return ret;
 			
 		}
-#region derived from BelviNor
-	new public STRUCT_PlankPartCollectionFinishJoins DataSet
-	{
-		get
-		{
-			// The DataSet property is read through reflection on mSourceType and cast to this
-			// type. It throws if the source type returns a different type.
-			return (STRUCT_PlankPartCollectionFinishJoins)mSourceType.InvokeMember("DataSet", System.Reflection.BindingFlags.GetProperty, null, this, null);
-		}
-	}
-	
-	#endregion	
  }
 }

@@ -213,7 +213,7 @@ namespace MideRo.DataLayer.StructPart
 		    // Any add, delete or change of a toolpath runs the collection update trigger keyed by
 		    // PlankPartCollectionGUID, so the owning collection is updated after toolpath edits.
 		    mDatalayerTriggers = new DataLayerTrigger[] {
-		        new DataLayerTrigger("dbo.STRUCT_spPlankPartCollectionTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "PlankPartCollectionGUID", GEN_RevisionSubType.None)
+		        new DataLayerTrigger("dbo.STRUCT_spPlankPartCollectionTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "PlankPartCollectionGUID", GEN_RevisionSubType.Toolpath)
 		    };
 		}
 

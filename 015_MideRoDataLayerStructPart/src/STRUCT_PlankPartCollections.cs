@@ -588,11 +588,12 @@ public class STRUCT_PlankPartCollections : DataLayer.Gen.BelviNor, ISTRUCT_Plank
       }
    }
    /// <summary>
-   /// Write-only. The enum is stored as a byte to match the byte parameter on the insert and update
+   /// The enum is stored as a byte to match the byte parameter on the insert and update
    /// commands.
    /// </summary>
    public virtual GEN_Direction ThrowDirectionID
    {
+      get { return (GEN_Direction)(byte)GetColumnValue(mcolThrowDirectionID); }
       set
       {
          SetColumnValue(mcolThrowDirectionID, (byte) value);
@@ -697,10 +698,11 @@ public class STRUCT_PlankPartCollections : DataLayer.Gen.BelviNor, ISTRUCT_Plank
       }
    }
    /// <summary>
-   /// Write-only. Stored as a byte to match the MarkSideID command parameter.
+   /// Stored as a byte to match the MarkSideID command parameter.
    /// </summary>
    public virtual GEN_Direction MarkSideID
    {
+      get { return (GEN_Direction)(byte)GetColumnValue(mcolMarkSideID); }
       set
       {
          SetColumnValue(mcolMarkSideID, (byte) value);
@@ -971,7 +973,7 @@ public class STRUCT_PlankPartCollections : DataLayer.Gen.BelviNor, ISTRUCT_Plank
     /// Primary assembly joined in at the Extended level. It is marked Exposed for import as a
     /// GEN_Assemblies foreign key.
     /// </summary>
-    [ForeignKey(typeof(DataLayer.Gen.GEN_Assemblies),DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Exposed)]
+    [ForeignKey(typeof(DataLayer.Gen.GEN_Assemblies),DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
    public virtual Guid ePrimaryAssemblyGUID
    {
       get

@@ -433,73 +433,73 @@ namespace MideRo.DataLayer.StructPart
 			// Below that, a missing column leaves the ordinal at -1, and that -1 is still recorded
 			// in the extended list.
 			mcolPrimaryAssemblyGUID = mDataSet.Tables[0].Columns.IndexOf("PrimaryAssemblyGUID");
-			if (DataLevel >= DataLevelEnum.Detail && mcolPrimaryAssemblyGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolPrimaryAssemblyGUID == -1)
 				throw new System.Exception("Column PrimaryAssemblyGUID not being returned to dataset " + this.GetType().Name);
 			// The Contains check keeps repeat fills from adding the same ordinal twice.
 			if (!mExtendedColumnOrdinals.Contains(mcolPrimaryAssemblyGUID))
 				mExtendedColumnOrdinals.Add(mcolPrimaryAssemblyGUID);
 			mcolPlankStockGUID = mDataSet.Tables[0].Columns.IndexOf("PlankStockGUID");
-			if (DataLevel >= DataLevelEnum.Detail && mcolPlankStockGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolPlankStockGUID == -1)
 				throw new System.Exception("Column PlankStockGUID not being returned to dataset " + this.GetType().Name);
 			if (!mExtendedColumnOrdinals.Contains(mcolPlankStockGUID))
 				mExtendedColumnOrdinals.Add(mcolPlankStockGUID);
 			mcolPlankStockName = mDataSet.Tables[0].Columns.IndexOf("PlankStockName");
-			if (DataLevel >= DataLevelEnum.Detail && mcolPlankStockName == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolPlankStockName == -1)
 				throw new System.Exception("Column PlankStockName not being returned to dataset " + this.GetType().Name);
 			if (!mExtendedColumnOrdinals.Contains(mcolPlankStockName))
 				mExtendedColumnOrdinals.Add(mcolPlankStockName);
 			mcolPlankStockColor = mDataSet.Tables[0].Columns.IndexOf("PlankStockColor");
-			if (DataLevel >= DataLevelEnum.Detail && mcolPlankStockColor == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolPlankStockColor == -1)
 				throw new System.Exception("Column PlankStockColor not being returned to dataset " + this.GetType().Name);
 			if (!mExtendedColumnOrdinals.Contains(mcolPlankStockColor))
 				mExtendedColumnOrdinals.Add(mcolPlankStockColor);
 			mcolPlanarGroupModelDrawingGUID = mDataSet.Tables[0].Columns.IndexOf("PlanarGroupModelDrawingGUID");
-			if (DataLevel >= DataLevelEnum.Detail && mcolPlanarGroupModelDrawingGUID == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolPlanarGroupModelDrawingGUID == -1)
 				throw new System.Exception("Column PlanarGroupModelDrawingGUID not being returned to dataset " + this.GetType().Name);
 			if (!mExtendedColumnOrdinals.Contains(mcolPlanarGroupModelDrawingGUID))
 				mExtendedColumnOrdinals.Add(mcolPlanarGroupModelDrawingGUID);
 			mcolPlanarGroupModelDrawingFileName = mDataSet.Tables[0].Columns.IndexOf("PlanarGroupModelDrawingFileName");
-			if (DataLevel >= DataLevelEnum.Detail && mcolPlanarGroupModelDrawingFileName == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolPlanarGroupModelDrawingFileName == -1)
 				throw new System.Exception("Column PlanarGroupModelDrawingFileName not being returned to dataset " + this.GetType().Name);
 			if (!mExtendedColumnOrdinals.Contains(mcolPlanarGroupModelDrawingFileName))
 				mExtendedColumnOrdinals.Add(mcolPlanarGroupModelDrawingFileName);
 			mcolPartSide = mDataSet.Tables[0].Columns.IndexOf("PartSide");
-			if (DataLevel >= DataLevelEnum.Detail && mcolPartSide == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolPartSide == -1)
 				throw new System.Exception("Column PartSide not being returned to dataset " + this.GetType().Name);
 			if (!mExtendedColumnOrdinals.Contains(mcolPartSide))
 				mExtendedColumnOrdinals.Add(mcolPartSide);
 			mcolThrowDirectionName = mDataSet.Tables[0].Columns.IndexOf("ThrowDirectionName");
-			if (DataLevel >= DataLevelEnum.Detail && mcolThrowDirectionName == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolThrowDirectionName == -1)
 				throw new System.Exception("Column ThrowDirectionName not being returned to dataset " + this.GetType().Name);
 			if (!mExtendedColumnOrdinals.Contains(mcolThrowDirectionName))
 				mExtendedColumnOrdinals.Add(mcolThrowDirectionName);
 			mcolPlankPartWeight_g = mDataSet.Tables[0].Columns.IndexOf("PlankPartWeight_g");
-			if (DataLevel >= DataLevelEnum.Detail && mcolPlankPartWeight_g == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolPlankPartWeight_g == -1)
 				throw new System.Exception("Column PlankPartWeight_g not being returned to dataset " + this.GetType().Name);
 			if (!mExtendedColumnOrdinals.Contains(mcolPlankPartWeight_g))
 				mExtendedColumnOrdinals.Add(mcolPlankPartWeight_g);
 			mcolHasMirror = mDataSet.Tables[0].Columns.IndexOf("HasMirror");
-			if (DataLevel >= DataLevelEnum.Detail && mcolHasMirror == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolHasMirror == -1)
 				throw new System.Exception("Column HasMirror not being returned to dataset " + this.GetType().Name);
 			if (!mExtendedColumnOrdinals.Contains(mcolHasMirror))
 				mExtendedColumnOrdinals.Add(mcolHasMirror);
 			mcolMaterialName = mDataSet.Tables[0].Columns.IndexOf("MaterialName");
-			if (DataLevel >= DataLevelEnum.Detail && mcolMaterialName == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolMaterialName == -1)
 				throw new System.Exception("Column MaterialName not being returned to dataset " + this.GetType().Name);
 			if (!mExtendedColumnOrdinals.Contains(mcolMaterialName))
 				mExtendedColumnOrdinals.Add(mcolMaterialName);
 			mcolFinishes = mDataSet.Tables[0].Columns.IndexOf("Finishes");
-			if (DataLevel >= DataLevelEnum.Detail && mcolFinishes == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolFinishes == -1)
 				throw new System.Exception("Column Finishes not being returned to dataset " + this.GetType().Name);
 			if (!mExtendedColumnOrdinals.Contains(mcolFinishes))
 				mExtendedColumnOrdinals.Add(mcolFinishes);
 			mcolWeightWithGreen_g = mDataSet.Tables[0].Columns.IndexOf("WeightWithGreen_g");
-			if (DataLevel >= DataLevelEnum.Detail && mcolWeightWithGreen_g == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolWeightWithGreen_g == -1)
 				throw new System.Exception("Column WeightWithGreen_g not being returned to dataset " + this.GetType().Name);
 			if (!mExtendedColumnOrdinals.Contains(mcolWeightWithGreen_g))
 				mExtendedColumnOrdinals.Add(mcolWeightWithGreen_g);
 			mcolManufacturerName = mDataSet.Tables[0].Columns.IndexOf("ManufacturerName");
-			if (DataLevel >= DataLevelEnum.Detail && mcolManufacturerName == -1)
+			if (DataLevel >= DataLevelEnum.Extended && mcolManufacturerName == -1)
 				throw new System.Exception("Column ManufacturerName not being returned to dataset " + this.GetType().Name);
 			if (!mExtendedColumnOrdinals.Contains(mcolManufacturerName))
 				mExtendedColumnOrdinals.Add(mcolManufacturerName);
@@ -708,7 +708,7 @@ namespace MideRo.DataLayer.StructPart
 		}
 
 		/// <summary>
-		/// Reading this below Detail level uses an ordinal of -1, because the column is only
+		/// Reading this below Extended level uses an ordinal of -1, because the column is only
 		/// returned from Detail upward.
 		/// </summary>
 		public virtual System.Guid ePrimaryAssemblyGUID
@@ -866,8 +866,7 @@ namespace MideRo.DataLayer.StructPart
 		}
 
 		/// <summary>
-		/// Read-only in practice: the setter assigns PlankPartSurfaceArea, which has no setter of
-		/// its own.
+		/// Reads and writes PlankPartSurfaceArea.
 		/// </summary>
 		public virtual double SurfaceArea
 		{
@@ -1294,7 +1293,7 @@ namespace MideRo.DataLayer.StructPart
 		public virtual ISCPoint3DCOM ExtMaxPointCOM { get { ISCPoint3DCOM s = new SCPoint3DCOM(ExtMaxPoint); return s; } set { ExtMaxPoint = ((SCPoint3DCOM)value).mPoint; } }
 
 		/// <summary>
-		/// This column is returned only at Detail level and above.
+		/// This column is returned only at Extended level and above.
 		/// </summary>
 		public virtual string ePlanarGroupModelDrawingFileName
 		{
@@ -1508,7 +1507,7 @@ namespace MideRo.DataLayer.StructPart
 		/// <summary>
 		/// Required key to the owning collection. A part cannot be saved without it.
 		/// </summary>
-		[ForeignKey(typeof(STRUCT_PlankPartCollections), ForeignKeyAttribute.ForeignKeyType.NotNull)]		public virtual System.Guid PlankPartCollectionGUID
+		[ForeignKey(typeof(STRUCT_PlankPartCollections), ForeignKeyAttribute.ForeignKeyType.Internal)]		public virtual System.Guid PlankPartCollectionGUID
 		{
 			get { Guid s = (Guid)this.GetColumnValue(mcolPlankPartCollectionGUID); return s; }
 			set { this.SetColumnValue(mcolPlankPartCollectionGUID, value); }
@@ -1566,10 +1565,9 @@ namespace MideRo.DataLayer.StructPart
 		}
 		 
 		/// <summary>
-		/// The stored volume is in mm³, so the length factor is cubed. There is no setter here, and
-		/// only the database supplies this value.
+		/// The stored volume is in mm³, so the length factor is cubed.
 		/// </summary>
-		public virtual double PlankPartVolume { get { double conv = Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3); if (conv == 0) throw new System.Exception("_mm3 Conversion factor not set."); double s = (double)this.GetColumnValue(mcolPlankPartVolume_mm3) * conv; GC.KeepAlive(this); return s;  } }
+		public virtual double PlankPartVolume { get { double conv = Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3); if (conv == 0) throw new System.Exception("_mm3 Conversion factor not set."); double s = (double)this.GetColumnValue(mcolPlankPartVolume_mm3) * conv; GC.KeepAlive(this); return s;  } set { double conv = Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3); if (conv == 0) throw new System.Exception("_mm3 Conversion factor not set."); if (double.IsNaN(value) || double.IsInfinity(value)) throw new System.Exception("Value passed into column is NaN!"); this.SetColumnValue(mcolPlankPartVolume_mm3, value / conv); } }
 
 		public virtual int colPlankPartVolume
 		{
@@ -1584,7 +1582,7 @@ namespace MideRo.DataLayer.StructPart
 		/// Area is in mm², so the length factor is squared. With a factor of 0.001, 3,000,000 mm²
 		/// reads as 3 m².
 		/// </summary>
-		public virtual double PlankPartSurfaceArea { get { double conv = Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2); if (conv == 0) throw new System.Exception("_mm2 Conversion factor not set."); double s = (double)this.GetColumnValue(mcolPlankPartSurfaceArea_mm2) * conv; GC.KeepAlive(this); return s;  } }
+		public virtual double PlankPartSurfaceArea { get { double conv = Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2); if (conv == 0) throw new System.Exception("_mm2 Conversion factor not set."); double s = (double)this.GetColumnValue(mcolPlankPartSurfaceArea_mm2) * conv; GC.KeepAlive(this); return s;  } set { double conv = Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2); if (conv == 0) throw new System.Exception("_mm2 Conversion factor not set."); if (double.IsNaN(value) || double.IsInfinity(value)) throw new System.Exception("Value passed into column is NaN!"); this.SetColumnValue(mcolPlankPartSurfaceArea_mm2, value / conv); } }
 
 		public virtual int colPlankPartSurfaceArea
 		{
@@ -1597,6 +1595,7 @@ namespace MideRo.DataLayer.StructPart
 
 		public virtual STRUCT_PartSide PlankPartSideID
 		{
+			get { return (STRUCT_PartSide)(byte)GetColumnValue(mcolPlankPartSideID); }
 			// The enum is narrowed to a byte to match the parameter type of the save procedures.
 			set { this.SetColumnValue(mcolPlankPartSideID, (byte)value); }
 		}
@@ -2032,7 +2031,7 @@ namespace MideRo.DataLayer.StructPart
         /// The name manager is created on first use and then reused, so repeat calls keep the same
         /// instance.
         /// </summary>
-        public override void SetNameManager()
+        protected override void SetNameManager()
         {
             if (mNameManager == null)
                 mNameManager = new STRUCTPartPlankNameManager(this);

@@ -259,8 +259,8 @@ namespace MideRo.DataLayer.StructPart
                         | System.Data.DataRowState.Modified))), "PartGUID", ((MideRo.DataLayer.Gen.GEN_RevisionSubType)(184)));
             newTriggers[0] = autoVarTriggerStructPlateNestPartJoinsAOU07152;
             this.mDatalayerTriggers = newTriggers;
-            // Fills cannot go above the ACCESS data level.
-            this.mMaximumDataLevel = DataLevelEnum.ACCESS;
+            // Fills cannot go above the Extended data level.
+            this.mMaximumDataLevel = DataLevelEnum.Extended;
         }
         #endregion
 
@@ -314,13 +314,13 @@ namespace MideRo.DataLayer.StructPart
             }
         }        
         /// <summary>Property PartGUID of table STRUCT_PlateNestPartJoins</summary>
-        [ForeignKeyAttribute(typeof(STRUCT_ExtrusionParts), ForeignKeyAttribute.ForeignKeyType.Logical)]
-        [ForeignKeyAttribute(typeof(STRUCT_ExtrusionPartFabricatedComponents), ForeignKeyAttribute.ForeignKeyType.Logical)]
-        [ForeignKeyAttribute(typeof(STRUCT_TwistedExtrusionPartFabricatedComponents), ForeignKeyAttribute.ForeignKeyType.Logical)]
+        [ForeignKeyAttribute(typeof(STRUCT_ExtrusionParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKeyAttribute(typeof(STRUCT_ExtrusionPartFabricatedComponents), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKeyAttribute(typeof(STRUCT_TwistedExtrusionPartFabricatedComponents), ForeignKeyAttribute.ForeignKeyType.Internal)]
         [ForeignKeyAttribute(typeof(STRUCT_PlateParts))]
-        [ForeignKeyAttribute(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ForeignKeyType.Logical)]
-        [ForeignKeyAttribute(typeof(STRUCT_CorrugationParts), ForeignKeyAttribute.ForeignKeyType.Logical)]
-        [ForeignKeyAttribute(typeof(STRUCT_CurvedPlateParts), ForeignKeyAttribute.ForeignKeyType.Logical)]
+        [ForeignKeyAttribute(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKeyAttribute(typeof(STRUCT_CorrugationParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
+        [ForeignKeyAttribute(typeof(STRUCT_CurvedPlateParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid PartGUID
         {
             get
@@ -358,6 +358,7 @@ namespace MideRo.DataLayer.StructPart
         /// <summary>Property LocationTransform of table STRUCT_PlateNestPartJoins</summary>
         public virtual MideRo.DataLayer.Gen.SCTransform LocationTransform
         {
+            get { return new MideRo.DataLayer.Gen.SCTransform((byte[])this.GetColumnValue(this.mcolLocationTransform), mLengthConversionUnit, mAngleConversionUnit); }
             set
             {
                 // The transform is stored through SetColumnValue at the LocationTransform ordinal.
@@ -482,7 +483,7 @@ namespace MideRo.DataLayer.StructPart
 
                 // With no keys and an earlier fill at or above the current level, the call returns
                 // 0 without querying and clears QueueNextFill. For example, a previous fill at
-                // ACCESS followed by an empty key list at ACCESS returns 0.
+                // Extended followed by an empty key list at Extended returns 0.
                 if (((this.mMaxPrevFill >= ((int)(this.DataLevel))) 
                             && (keysTable.Rows.Count == 0)))
                 {

@@ -707,7 +707,7 @@ namespace MideRo.DataLayer.StructPart
 		public STRUCT_PlateNests() : base()
 		{
 			mMaximumDataLevel = DataLevelEnum.Full;
-			mUpdatePass = UpdatePassEnum.singlePass;
+			mUpdatePass = UpdatePassEnum.SinglePass;
 			
 			// The select timeout is raised to 1080, far above the other command settings, because
 			// the nest selects join many tables.
@@ -2999,7 +2999,7 @@ DateTime tempvalue = value.ToUniversalTime();
 		/// <summary>
 		/// The name manager is created once, on first need, and kept for later calls.
 		/// </summary>
-		public override void SetNameManager()
+		protected override void SetNameManager()
 		{
 			if(mNameManager == null)
 			{
@@ -3339,7 +3339,7 @@ DateTime tempvalue = value.ToUniversalTime();
 			// End of user code
 
 			_SetSelectCommand("STRUCT_spPlateNestGetAllFromPlateNestNames");
-			DataTable dtstrings = strings.arr_to_distinct_tvp();
+			DataTable dtstrings = Utilities.arr_to_distinct_tvp(strings);
 
 			// Start of user code FillFromNames_tvp_pre Code
 			// End of user code
@@ -3423,14 +3423,14 @@ DateTime tempvalue = value.ToUniversalTime();
 			bool retVal;
 			// Start of user code Issue_pre Code
 			// End of user code
-			if(NestStatusID != Struct.STRUCT_PlateNestStatus.OPN_Open)
+			if(NestStatusID != Struct.STRUCT_PlateNestStatus.Created)
 			{
 				retVal = false;
 			}
 			else
 			{
-				NestStatusID = Struct.STRUCT_PlateNestStatus.ISS_Issued;
-				Update();
+				NestStatusID = Struct.STRUCT_PlateNestStatus.Issued;
+				Update(UpdateMethod.AllowPartial);
 				retVal = true;
 			}
 			// Start of user code Issue_post Code
@@ -3445,14 +3445,14 @@ DateTime tempvalue = value.ToUniversalTime();
 			bool retVal;
 			// Start of user code UnIssue_pre Code
 			// End of user code
-			if(NestStatusID != Struct.STRUCT_PlateNestStatus.ISS_Issued)
+			if(NestStatusID != Struct.STRUCT_PlateNestStatus.Issued)
 			{
 				retVal = false;
 			}
 			else
 			{
-				NestStatusID = Struct.STRUCT_PlateNestStatus.OPN_Open;
-				Update();
+				NestStatusID = Struct.STRUCT_PlateNestStatus.Created;
+				Update(UpdateMethod.AllowPartial);
 				retVal = true;
 			}
 			// Start of user code UnIssue_post Code
@@ -3467,14 +3467,14 @@ DateTime tempvalue = value.ToUniversalTime();
 			bool retVal;
 			// Start of user code Cut_pre Code
 			// End of user code
-			if(NestStatusID != Struct.STRUCT_PlateNestStatus.ISS_Issued)
+			if(NestStatusID != Struct.STRUCT_PlateNestStatus.Issued)
 			{
 				retVal = false;
 			}
 			else
 			{
-				NestStatusID = Struct.STRUCT_PlateNestStatus.CUT_Cut;
-				Update();
+				NestStatusID = Struct.STRUCT_PlateNestStatus.Cut;
+				Update(UpdateMethod.AllowPartial);
 				retVal = true;
 			}
 			// Start of user code Cut_post Code
@@ -3489,14 +3489,14 @@ DateTime tempvalue = value.ToUniversalTime();
 			bool retVal;
 			// Start of user code UnCut_pre Code
 			// End of user code
-			if(NestStatusID != Struct.STRUCT_PlateNestStatus.CUT_Cut)
+			if(NestStatusID != Struct.STRUCT_PlateNestStatus.Cut)
 			{
 				retVal = false;
 			}
 			else
 			{
-				NestStatusID = Struct.STRUCT_PlateNestStatus.ISS_Issued;
-				Update();
+				NestStatusID = Struct.STRUCT_PlateNestStatus.Issued;
+				Update(UpdateMethod.AllowPartial);
 				retVal = true;
 			}
 			// Start of user code UnCut_post Code

@@ -140,7 +140,7 @@ public class STRUCT_PlatePartAssemblyJoins : BelviNor, ISTRUCT_PlatePartAssembly
         this.mcolBuildStrategyGUID = columns.IndexOf(colName);
         // Extended columns are required only at summary level or above; below that their ordinals
         // may stay -1, and reading eBuildStrategyGUID or eAssemblyName then fails.
-        if (this.DataLevel >= DataLevelEnum.eSummary && mcolBuildStrategyGUID == -1)
+        if (this.DataLevel >= DataLevelEnum.Extended && mcolBuildStrategyGUID == -1)
         {
             var tableName = this.GetType().Name;
             throw new Exception("Column BuildStrategyGUID not being returned to dataset " + tableName);
@@ -154,7 +154,7 @@ public class STRUCT_PlatePartAssemblyJoins : BelviNor, ISTRUCT_PlatePartAssembly
         columns = mDataSet.Tables[0].Columns;
         colName = "AssemblyName";
         this.mcolAssemblyName = columns.IndexOf(colName);
-        if (this.DataLevel >= DataLevelEnum.eSummary && mcolAssemblyName == -1)
+        if (this.DataLevel >= DataLevelEnum.Extended && mcolAssemblyName == -1)
         {
             var tableName = this.GetType().Name;
             throw new Exception("Column AssemblyName not being returned to dataset " + tableName);
@@ -243,22 +243,22 @@ public class STRUCT_PlatePartAssemblyJoins : BelviNor, ISTRUCT_PlatePartAssembly
         // a join's plate part or assembly raises revisions on the plate part.
         var triggers = new DataLayerTrigger[3];
 
-        var trigger1 = new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Added | DataRowState.Modified, "PlatePartGUID", GEN_RevisionSubType.eStructFabricationRevision);
+        var trigger1 = new DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", DataRowState.Added | DataRowState.Modified, "PlatePartGUID", GEN_RevisionSubType.PartAssembly);
         triggers[0] = trigger1;
 
-        var trigger2 = new DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpdNoDirect", DataRowState.Added | DataRowState.Modified, "PlatePartGUID", GEN_RevisionSubType.eStructFabricationRevision);
+        var trigger2 = new DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpdNoDirect", DataRowState.Added | DataRowState.Modified, "PlatePartGUID", GEN_RevisionSubType.PartAssembly);
         triggers[1] = trigger2;
 
         // This trigger records a model drawing revision rather than a fabrication one and gets the
         // large timeout, as it can run longer than the others.
-        var trigger3 = new DataLayerTrigger("dbo.STRUCT_spPartAssemblyJoinTrgUpd", DataRowState.Added | DataRowState.Modified, "PlatePartGUID", GEN_RevisionSubType.eStructModelDrawingRevision, DataLayerTrigger.LargeTimeout);
+        var trigger3 = new DataLayerTrigger("dbo.STRUCT_spPartAssemblyJoinTrgUpd", DataRowState.Added | DataRowState.Modified, "PlatePartGUID", GEN_RevisionSubType.PartAssembly, DataLayerTrigger.LargeTimeout);
         triggers[2] = trigger3;
 
         this.mDatalayerTriggers = triggers;
 
         // Summary is the highest level this dataset offers, which is the level at which the
         // extended columns are required.
-        this.mMaximumDataLevel = DataLevelEnum.eSummary;
+        this.mMaximumDataLevel = DataLevelEnum.Extended;
         // Selects may run up to 360 seconds, since fills by null key lists can load the whole
         // table.
         this.mSelectCommandTimeout = 360;
@@ -470,7 +470,7 @@ public class STRUCT_PlatePartAssemblyJoins : BelviNor, ISTRUCT_PlatePartAssembly
     /// On import the plate part is copied locally, while a missing assembly or build strategy is
     /// set to null instead.
     /// </summary>
-    [ForeignKeyAttribute(typeof(STRUCT_PlateParts), ForeignKeyAttribute.ImportBehavior.eCopyLocal)]
+    [ForeignKeyAttribute(typeof(STRUCT_PlateParts), ForeignKeyAttribute.ImportBehavior.Required)]
     [UserKey()]
     public virtual System.Guid PlatePartGUID
     {
@@ -496,7 +496,7 @@ public class STRUCT_PlatePartAssemblyJoins : BelviNor, ISTRUCT_PlatePartAssembly
         }
     }
 
-    [ForeignKeyAttribute(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.eSetToNull)]
+    [ForeignKeyAttribute(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.NullIfMissing)]
     [UserKey()]
     public virtual System.Guid AssemblyGUID
     {
@@ -529,7 +529,7 @@ public class STRUCT_PlatePartAssemblyJoins : BelviNor, ISTRUCT_PlatePartAssembly
     /// <summary>
     /// gets/sets BuildStrategyGUID
     /// </summary>
-    [ForeignKeyAttribute(typeof(GEN_BuildStrategies), ForeignKeyAttribute.ImportBehavior.eSetToNull)]
+    [ForeignKeyAttribute(typeof(GEN_BuildStrategies), ForeignKeyAttribute.ImportBehavior.NullIfMissing)]
     public virtual System.Guid eBuildStrategyGUID
     {
         get

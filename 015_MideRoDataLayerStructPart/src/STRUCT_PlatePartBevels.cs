@@ -215,10 +215,10 @@ namespace MideRo.DataLayer.StructPart
 		{
 			this.mDatalayerTriggers = new DataLayerTrigger[]
 			{
-				new DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpd", (DataRowState) (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified), "PlatePartGUID", global::MideRo.DataLayer.Gen.GEN_RevisionSubType.structural_project)
+				new DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpd", (DataRowState) (DataRowState.Added | DataRowState.Deleted | DataRowState.Modified), "PlatePartGUID", global::MideRo.DataLayer.Gen.GEN_RevisionSubType.Bevel)
 			};
 			// Summary is the highest data level this set may be filled at.
-			this.mMaximumDataLevel = DataLevelEnum.Summary;
+			this.mMaximumDataLevel = DataLevelEnum.Extended;
 		}
 		public override string UserFriendlyClassName
 		{

@@ -275,5 +275,22 @@ namespace MideRo.DataLayer.StructPart
             _SetSelectCommand("STRUCT_spPlatePartCornerTreatmentStandardGetAllFromNotProjectSplit");
             return Fill();
         }
+
+        /// <summary>
+        /// Two corner treatment standards are the Same when they have the same treatment type and the
+        /// same stored radius, else Interchangeable. Any other type is NotInterchangeable.
+        /// </summary>
+        public virtual GEN_CompareGeometryEnum CompareGeometry(IGeometryComparable other, DataLayerDataSetsBase local, DataLayerDataSetsBase remote)
+        {
+            if (other.GetType() != typeof(STRUCT_PlatePartCornerTreatmentStandards))
+                return GEN_CompareGeometryEnum.NotInterchangeable;
+            STRUCT_PlatePartCornerTreatmentStandards o = (STRUCT_PlatePartCornerTreatmentStandards)other;
+            GEN_CompareGeometryEnum retVal = GEN_CompareGeometryEnum.Interchangeable;
+            if (StructPartGeometryCompare.SameValue(this, mcolPlatePartCornerTreatmentTypeID, o, o.mcolPlatePartCornerTreatmentTypeID)
+                && StructPartGeometryCompare.SameDouble(this, mcolPlatePartCornerTreatmentStandardRadius_mm, o, o.mcolPlatePartCornerTreatmentStandardRadius_mm))
+                retVal = GEN_CompareGeometryEnum.Same;
+            GC.KeepAlive(this);
+            return retVal;
+        }
     }
 }

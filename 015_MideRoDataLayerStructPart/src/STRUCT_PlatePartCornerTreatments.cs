@@ -342,12 +342,12 @@ namespace MideRo.DataLayer.StructPart
             // Trigger 0 runs the insert/update procedure for rows that are Added or Modified,
             // keyed by the primary key column, and tags the change with the
             // PlatePartCornerTreatment revision subtype.
-            mDatalayerTriggers[0] = new DataLayerTrigger("dbo.STRUCT_spPlatePartCornerTreatmentTrgInsUpd", DataRowState.Added | DataRowState.Modified, "PlatePartCornerTreatmentGUID", GEN_RevisionSubType.PlatePartCornerTreatment);
+            mDatalayerTriggers[0] = new DataLayerTrigger("dbo.STRUCT_spPlatePartCornerTreatmentTrgInsUpd", DataRowState.Added | DataRowState.Modified, "PlatePartCornerTreatmentGUID", GEN_RevisionSubType.CornerTreatment);
             // Triggers 1 to 3 fire only for Deleted rows and are keyed by the First toolpath join
             // columns; no trigger in this array names a Second toolpath join column.
-            mDatalayerTriggers[1] = new DataLayerTrigger("dbo.STRUCT_spToolpathUserConstructionLineJoinTrgUpd", DataRowState.Deleted, "FirstToolpathUserConstructionLineJoinGUID", GEN_RevisionSubType.PlatePartCornerTreatment);
-            mDatalayerTriggers[2] = new DataLayerTrigger("dbo.STRUCT_spToolpathPlanarGroupPlaneConstructionLineJoinTrgUpd", DataRowState.Deleted, "FirstToolpathPlanarGroupPlaneConstructionLineJoinGUID", GEN_RevisionSubType.PlatePartCornerTreatment);
-            mDatalayerTriggers[3] = new DataLayerTrigger("dbo.STRUCT_spToolpathPlanarGroupHullTraceConstructionLineJoinTrgUpd", DataRowState.Deleted, "FirstToolpathPlanarGroupHullTraceConstructionLineJoinGUID", GEN_RevisionSubType.PlatePartCornerTreatment);
+            mDatalayerTriggers[1] = new DataLayerTrigger("dbo.STRUCT_spToolpathUserConstructionLineJoinTrgUpd", DataRowState.Deleted, "FirstToolpathUserConstructionLineJoinGUID", GEN_RevisionSubType.CornerTreatment);
+            mDatalayerTriggers[2] = new DataLayerTrigger("dbo.STRUCT_spToolpathPlanarGroupPlaneConstructionLineJoinTrgUpd", DataRowState.Deleted, "FirstToolpathPlanarGroupPlaneConstructionLineJoinGUID", GEN_RevisionSubType.CornerTreatment);
+            mDatalayerTriggers[3] = new DataLayerTrigger("dbo.STRUCT_spToolpathPlanarGroupHullTraceConstructionLineJoinTrgUpd", DataRowState.Deleted, "FirstToolpathPlanarGroupHullTraceConstructionLineJoinGUID", GEN_RevisionSubType.CornerTreatment);
 		}
 		#endregion
 
@@ -399,7 +399,7 @@ namespace MideRo.DataLayer.StructPart
         /// <summary>
         /// Get/Sets value of column FirstToolpathUserConstructionLineJoinGUID
         /// </summary>
-        [ForeignKey(typeof(STRUCT_ToolpathUserConstructionLineJoins), ForeignKeyAttribute.ForeignKeyType.ProtectedRef)]
+        [ForeignKey(typeof(STRUCT_ToolpathUserConstructionLineJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid FirstToolpathUserConstructionLineJoinGUID
         {
             get
@@ -435,7 +435,7 @@ namespace MideRo.DataLayer.StructPart
         /// <summary>
         /// Get/Sets value of column FirstToolpathPlanarGroupPlaneConstructionLineJoinGUID
         /// </summary>
-        [ForeignKey(typeof(STRUCT_ToolpathPlanarGroupPlaneConstructionLineJoins), ForeignKeyAttribute.ForeignKeyType.ProtectedRef)]
+        [ForeignKey(typeof(STRUCT_ToolpathPlanarGroupPlaneConstructionLineJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid FirstToolpathPlanarGroupPlaneConstructionLineJoinGUID
         {
             get
@@ -471,7 +471,7 @@ namespace MideRo.DataLayer.StructPart
         /// <summary>
         /// Get/Sets value of column FirstToolpathPlanarGroupHullTraceConstructionLineJoinGUID
         /// </summary>
-        [ForeignKey(typeof(STRUCT_ToolpathPlanarGroupHullTraceConstructionLineJoins), ForeignKeyAttribute.ForeignKeyType.ProtectedRef)]
+        [ForeignKey(typeof(STRUCT_ToolpathPlanarGroupHullTraceConstructionLineJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid FirstToolpathPlanarGroupHullTraceConstructionLineJoinGUID
         {
             get
@@ -507,7 +507,7 @@ namespace MideRo.DataLayer.StructPart
         /// <summary>
         /// Get/Sets value of column SecondToolpathUserConstructionLineJoinGUID
         /// </summary>
-        [ForeignKey(typeof(STRUCT_ToolpathUserConstructionLineJoins), ForeignKeyAttribute.ForeignKeyType.ProtectedRef)]
+        [ForeignKey(typeof(STRUCT_ToolpathUserConstructionLineJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid SecondToolpathUserConstructionLineJoinGUID
         {
             get
@@ -543,7 +543,7 @@ namespace MideRo.DataLayer.StructPart
         /// <summary>
         /// Get/Sets value of column SecondToolpathPlanarGroupPlaneConstructionLineJoinGUID
         /// </summary>
-        [ForeignKey(typeof(STRUCT_ToolpathPlanarGroupPlaneConstructionLineJoins), ForeignKeyAttribute.ForeignKeyType.ProtectedRef)]
+        [ForeignKey(typeof(STRUCT_ToolpathPlanarGroupPlaneConstructionLineJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid SecondToolpathPlanarGroupPlaneConstructionLineJoinGUID
         {
             get
@@ -579,7 +579,7 @@ namespace MideRo.DataLayer.StructPart
         /// <summary>
         /// Get/Sets value of column SecondToolpathPlanarGroupHullTraceConstructionLineJoinGUID
         /// </summary>
-        [ForeignKey(typeof(STRUCT_ToolpathPlanarGroupHullTraceConstructionLineJoins), ForeignKeyAttribute.ForeignKeyType.ProtectedRef)]
+        [ForeignKey(typeof(STRUCT_ToolpathPlanarGroupHullTraceConstructionLineJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid SecondToolpathPlanarGroupHullTraceConstructionLineJoinGUID
         {
             get

@@ -423,7 +423,7 @@ namespace MideRo.DataLayer.StructPart
 		/// Import behaviour Always: when rows are brought in, the referenced plate part is brought
 		/// in with them.
 		/// </summary>
-		[ForeignKeyAttribute( typeof(STRUCT_PlateParts), ForeignKeyAttribute.ImportBehavior.Always)]
+		[ForeignKeyAttribute( typeof(STRUCT_PlateParts), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid PlatePartGUID
 		{
 			get
@@ -457,7 +457,7 @@ namespace MideRo.DataLayer.StructPart
 		/// The stiffener part reference is marked as a strong foreign key, unlike the plate part
 		/// reference.
 		/// </summary>
-		[ForeignKeyAttribute( typeof(STRUCT_ExtrusionParts), ForeignKeyAttribute.ImportBehavior.Always, ForeignKeyAttribute.ForeignKeyType.StrongForeignKey)]
+		[ForeignKeyAttribute( typeof(STRUCT_ExtrusionParts), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid ExtrusionPartGUID
 		{
 			get

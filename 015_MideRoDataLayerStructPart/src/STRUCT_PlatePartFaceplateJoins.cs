@@ -274,7 +274,7 @@ public class STRUCT_PlatePartFaceplateJoins : MideRo.DataLayer.Gen.BelviNor, Mid
 				throw new Exception("Column PlatePartFaceplateJoinGUID not in dataset " + GetType().Name + ". Must call Fill() first!");
 			GC.KeepAlive(this);
 			return mcolPlatePartFaceplateJoinGUID; }}
-		[ForeignKeyAttribute (typeof(STRUCT_PlateParts), MideRo.DataLayer.Gen.ForeignKeyAttribute.ForeignKeyType.Composition)]
+		[ForeignKeyAttribute (typeof(STRUCT_PlateParts), MideRo.DataLayer.Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid PlatePartGUID{
 		get {Guid val = (Guid)GetColumnValue(mcolPlatePartGUID);
 			return val; }
@@ -350,7 +350,7 @@ public class STRUCT_PlatePartFaceplateJoins : MideRo.DataLayer.Gen.BelviNor, Mid
 				throw new Exception("Column FaceplateIsClosed not in dataset " + GetType().Name + ". Must call Fill() first!");
 			GC.KeepAlive(this);
 			return mcolFaceplateIsClosed; }}
-		[ForeignKeyAttribute (typeof(MideRo.DataLayer.Struct.STRUCT_MarklineStyleMarklineTypeJoins), MideRo.DataLayer.Gen.ForeignKeyAttribute.ForeignKeyType.None)]
+		[ForeignKeyAttribute (typeof(MideRo.DataLayer.Struct.STRUCT_MarklineStyleMarklineTypeJoins), MideRo.DataLayer.Gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid MarklineStyleMarklineTypeJoinGUID{
 		get {Guid val = (Guid)GetColumnValue(mcolMarklineStyleMarklineTypeJoinGUID);
 			return val; }

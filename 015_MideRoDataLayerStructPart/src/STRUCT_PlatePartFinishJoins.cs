@@ -216,7 +216,7 @@ namespace MideRo.DataLayer.StructPart
 				mcolFinishName = mDataSet.Tables[0].Columns.IndexOf("FinishName");
 				// FinishName is an extended, read-only column and is required only from the Normal
 				// data level up; at lower levels the result set may leave it out.
-				if( DataLevel >= DataLayer.Gen.DataLevelEnum.Normal && mcolFinishName == -1 )
+				if( DataLevel >= DataLayer.Gen.DataLevelEnum.Extended && mcolFinishName == -1 )
 				{
 					throw new Exception("Column FinishName not being returned to dataset " + this.GetType().Name);
 				}
@@ -292,15 +292,15 @@ namespace MideRo.DataLayer.StructPart
 				new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpd"
 				, DataRowState.Modified | DataRowState.Added |	DataRowState.Deleted
 				,"PlatePartGUID"
-				, GEN_RevisionSubType.UPDATE_TRIG_FOR_CHILD_REVCALC )
+				, GEN_RevisionSubType.Finish )
 				
 				};
 				// Normal is the highest data level this set can be filled at; FinishName is the
 				// only column that depends on it.
-				this.mMaximumDataLevel = DataLevelEnum.Normal;
+				this.mMaximumDataLevel = DataLevelEnum.Extended;
 				// Updates are sent after inserts, so an update in the same save can refer to rows
 				// inserted in that save.
-				this.mUpdatePass = UpdatePassEnum.UpdatesAfterInserts;
+				this.mUpdatePass = UpdatePassEnum.DualPass;
 			}
 
 			#endregion

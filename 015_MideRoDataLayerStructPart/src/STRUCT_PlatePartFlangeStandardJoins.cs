@@ -646,14 +646,14 @@ namespace MideRo.DataLayer.StructPart
         {
                 new DataLayerTrigger(@"dbo.STRUCT_spPlatePartTrgUpd",
                 DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, @"PlatePartGUID",
-                GEN_RevisionSubType.Physical)
+                GEN_RevisionSubType.Flange)
         }
         ;
-        // ExtendedData is the highest level allowed, so the joined name, size and direction
+        // Extended is the highest level allowed, so the joined name, size and direction
         // columns can be loaded.
-        this.mMaximumDataLevel = DataLevelEnum.ExtendedData;
+        this.mMaximumDataLevel = DataLevelEnum.Extended;
         // Updates are allowed to run from within triggers.
-        this.mUpdatePass = UpdatePassEnum.UpdatesAllowedInTriggers;
+        this.mUpdatePass = UpdatePassEnum.DualPass;
     }
 
     public override string UserFriendlyClassName

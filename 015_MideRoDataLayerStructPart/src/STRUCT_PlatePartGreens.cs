@@ -375,12 +375,12 @@ namespace MideRo.DataLayer.StructPart
             // One trigger: any add, change or delete of a green runs the plate-part update
             // procedure for the parent PlatePartGUID, tagged as a PlatePartGreen revision.
             mDatalayerTriggers = new Gen.DataLayerTrigger[1];
-            Gen.DataLayerTrigger tmptrigger = new Gen.DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpd", System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified | System.Data.DataRowState.Added, "PlatePartGUID", Gen.GEN_RevisionSubType.PlatePartGreen);
+            Gen.DataLayerTrigger tmptrigger = new Gen.DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpd", System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified | System.Data.DataRowState.Added, "PlatePartGUID", Gen.GEN_RevisionSubType.Green);
             mDatalayerTriggers[0] = tmptrigger;
 
             // Greens are saved in the child pass, so the plate parts they point to are written
             // first.
-            mUpdatePass = UpdatePassEnum.Child;
+            mUpdatePass = UpdatePassEnum.DualPass;
         }
 
         public override string UserFriendlyClassName

@@ -488,7 +488,7 @@ namespace MideRo.DataLayer.StructPart
 			// the row's PlatePartLocationGroupJoinGUID. Changes here therefore revise the parent
 			// group's location part data.
 			mDatalayerTriggers = new DataLayerTrigger[1]{
-				new DataLayerTrigger("dbo.STRUCT_spPlatePartLocationGroupJoinTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "PlatePartLocationGroupJoinGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.LocationPartTable)
+				new DataLayerTrigger("dbo.STRUCT_spPlatePartLocationGroupJoinTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "PlatePartLocationGroupJoinGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.PartLocation)
 			};
 			
 			// The select timeout is 360 seconds. The insert, update and delete commands keep their
@@ -584,7 +584,7 @@ namespace MideRo.DataLayer.StructPart
 		/// This value links to HULL_Locations in another assembly. On import, only data added
 		/// before the fill is copied.
 		/// </summary>
-		[MideRo.DataLayer.Gen.ForeignKey("MideRo.DataLayer.Hull.dll", "MideRo.DataLayer.Hull.HULL_Locations", MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.CopyOnlyDataAddedBeforeFill)]
+		[MideRo.DataLayer.Gen.ForeignKey("MideRo.DataLayer.Hull.dll", "MideRo.DataLayer.Hull.HULL_Locations", MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
 		///<summary>
 		///Gets or sets this row instance's LocationGUID value.
 		///</summary>

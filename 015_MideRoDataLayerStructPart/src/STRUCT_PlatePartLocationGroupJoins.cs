@@ -222,7 +222,7 @@ namespace MideRo.DataLayer.StructPart
             // Any add, change or delete here runs the plate part update trigger, keyed by
             // PlatePartGUID, as a general data revision of the owning plate part.
             this.mDatalayerTriggers = new DataLayerTrigger[]{
-            new DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpd",DataRowState.Modified|DataRowState.Added|DataRowState.Deleted,"PlatePartGUID",GEN_RevisionSubType.GENERAL_DATA)
+            new DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpd",DataRowState.Modified|DataRowState.Added|DataRowState.Deleted,"PlatePartGUID",GEN_RevisionSubType.PartLocationGroup)
             };
 
 

@@ -42,7 +42,7 @@ namespace MideRo.DataLayer.StructPart
         /// <summary>
         /// The default constructor.
         /// </summary>
-        public STRUCT_PlatePartMarkings() { mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpd", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified, "PlatePartGUID", GEN_RevisionSubType.STRUCT_PlateParts),}; }
+        public STRUCT_PlatePartMarkings() { mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpd", System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified, "PlatePartGUID", GEN_RevisionSubType.Marking),}; }
 
         /// <summary>
         /// Sets up the internal configuration of the data adapter.
@@ -367,7 +367,7 @@ namespace MideRo.DataLayer.StructPart
         /// <summary>
         /// Gets/Sets the value in the column UserConstructionLineGUID.
         /// </summary>
-        [ForeignKeyAttribute(typeof(STRUCT_UserConstructionLines), ForeignKeyAttribute.ForeignKeyType.Optional)]
+        [ForeignKeyAttribute(typeof(STRUCT_UserConstructionLines), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid UserConstructionLineGUID
         {
             // UserConstructionLineGUID is marked as an optional foreign key, yet the getter still
@@ -398,7 +398,7 @@ namespace MideRo.DataLayer.StructPart
         /// <summary>
         /// Gets/Sets the value in the column PlanarGroupPlaneConstructionLineGUID.
         /// </summary>
-        [ForeignKeyAttribute(typeof(STRUCT_PlanarGroupPlaneConstructionLines), ForeignKeyAttribute.ForeignKeyType.Optional)]
+        [ForeignKeyAttribute(typeof(STRUCT_PlanarGroupPlaneConstructionLines), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid PlanarGroupPlaneConstructionLineGUID
         {
             // Like UserConstructionLineGUID, this is an optional foreign key read with a direct

@@ -188,7 +188,7 @@ namespace MideRo.DataLayer.StructPart
 				return mcolPlatePartMirrorGUID;
 			}
 		}
-		[ForeignKeyAttribute(typeof(STRUCT_PlateParts), ForeignKeyAttribute.ImportBehavior.DO_NOT_IMPORT)]
+		[ForeignKeyAttribute(typeof(STRUCT_PlateParts), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid LikePlatePartGUID
 		{
 			get
@@ -231,7 +231,7 @@ namespace MideRo.DataLayer.StructPart
 				return colLikePlatePartGUID;
 			}
 		}
-		[ForeignKeyAttribute(typeof(STRUCT_PlateParts), ForeignKeyAttribute.ImportBehavior.DO_NOT_IMPORT)]
+		[ForeignKeyAttribute(typeof(STRUCT_PlateParts), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid MirrorPlatePartGUID
 		{
 			get

@@ -354,7 +354,7 @@ namespace MideRo.DataLayer.StructPart
 					"dbo.STRUCT_spPlatePartTrgUpd",
 					DataRowState.Added | DataRowState.Modified,
 					"PlatePartGUID",
-					GEN_RevisionSubType.STRUCT_PlatePartStiffenerJoins)
+					GEN_RevisionSubType.Stiffener)
 			};
 		}
 		#endregion
@@ -427,7 +427,7 @@ namespace MideRo.DataLayer.StructPart
 		/// The stiffener link is an optional, dependent foreign key, unlike the plate part link
 		/// above.
 		/// </summary>
-		[ForeignKeyAttribute(typeof(STRUCT_ExtrusionParts), ForeignKeyAttribute.ImportBehavior.Optional, ForeignKeyAttribute.ForeignKeyType.Dependent)]
+		[ForeignKeyAttribute(typeof(STRUCT_ExtrusionParts), ForeignKeyAttribute.ImportBehavior.NullIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual Guid ExtrusionPartGUID
 		{
 			get

@@ -368,7 +368,7 @@ System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.
     /// <summary>
     /// Missing plate part rows are imported when this key is followed.
     /// </summary>
-    [ForeignKeyAttribute(typeof(STRUCT_PlateParts), ForeignKeyAttribute.ImportBehavior.ImportMissingRows)]
+    [ForeignKeyAttribute(typeof(STRUCT_PlateParts), ForeignKeyAttribute.ImportBehavior.ImportIfMissing)]
     public virtual System.Guid PlatePartGUID {
       get {
         
@@ -390,7 +390,7 @@ System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.
     /// Many-to-one: several join rows may point at the same twisted stiffener part. Missing parent
     /// rows are imported.
     /// </summary>
-    [ForeignKeyAttribute(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ImportBehavior.ImportMissingRows, ForeignKeyAttribute.ForeignKeyType.ManyToOne)]
+    [ForeignKeyAttribute(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ImportBehavior.ImportIfMissing, ForeignKeyAttribute.ForeignKeyType.Internal)]
     public virtual System.Guid TwistedExtrusionPartGUID {
       get {
         

@@ -24,7 +24,7 @@ namespace MideRo.DataLayer.StructPart {
 				new DataLayerTrigger
 				( 
 					"dbo.STRUCT_spPlatePartWeldShrinkageTrgInsDelUpd"
-					,DataRowState.Modified				,"PlatePartWeldShrinkageGUID"				,GEN_RevisionSubType.Geometry				) }
+					,DataRowState.Modified				,"PlatePartWeldShrinkageGUID"				,GEN_RevisionSubType.WeldShrinkage				) }
 			;
 			// Deleting a row here may be refused by a foreign key in the database, so callers
 			// should expect a delete to fail while other records still point at it.

@@ -211,7 +211,7 @@ namespace MideRo.DataLayer.StructPart
 				return this.mcolIsDeleted;
 			}
 		}
-		[ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.ImportSetEmptyGUID)]
+		[ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual Guid ePrimaryAssemblyGUID
 		{
 			get
@@ -562,6 +562,18 @@ namespace MideRo.DataLayer.StructPart
 				GC.KeepAlive(this);
 				return ret;
 			}
+			set
+			{
+				if (double.IsNaN(value) || double.IsInfinity(value))
+				{
+					throw new Exception("Value passed into column is NaN!");
+				}
+				if (System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3) == 0.0)
+				{
+					throw new Exception("_mm3 Conversion factor not set.");
+				}
+				this.SetColumnValue(this.mcolVolumeWithGreen_mm3, value / System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3));
+			}
 		}
 		public virtual int colVolumeWithGreen
 		{
@@ -581,6 +593,18 @@ namespace MideRo.DataLayer.StructPart
 				double ret = ((double)GetColumnValue(this.mcolAreaWithGreen_mm2)) * Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2);
 				GC.KeepAlive(this);
 				return ret;
+			}
+			set
+			{
+				if (double.IsNaN(value) || double.IsInfinity(value))
+				{
+					throw new Exception("Value passed into column is NaN!");
+				}
+				if (System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2) == 0.0)
+				{
+					throw new Exception("_mm2 Conversion factor not set.");
+				}
+				this.SetColumnValue(this.mcolAreaWithGreen_mm2, value / System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2));
 			}
 		}
 		public virtual int colAreaWithGreen
@@ -639,7 +663,7 @@ namespace MideRo.DataLayer.StructPart
 				return this.mcolStandardAssemblyInstanceGUID;
 			}
 		}
-		[ForeignKey(typeof(STRUCT_PlateParts), ForeignKeyAttribute.ImportBehavior.ImportKeepGUID, ForeignKeyAttribute.ForeignKeyType.CType)]
+		[ForeignKey(typeof(STRUCT_PlateParts), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual Guid StandardAssemblyStandardPartGUID
 		{
 			get
@@ -1444,7 +1468,7 @@ namespace MideRo.DataLayer.StructPart
 				return ret;
 			}
 		}
-		[ForeignKey(typeof(STRUCT_PlateNests), ForeignKeyAttribute.ImportBehavior.ImportRollBack)]
+		[ForeignKey(typeof(STRUCT_PlateNests), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual Guid PlateNestGUID
 		{
 			get
@@ -1467,7 +1491,7 @@ namespace MideRo.DataLayer.StructPart
 				return this.mcolPlateNestGUID;
 			}
 		}
-		[ForeignKey(typeof(DWG_PlateNestDrawings), ForeignKeyAttribute.ImportBehavior.ImportRollBack)]
+		[ForeignKey(typeof(DWG_PlateNestDrawings), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual Guid PlateNestDrawingGUID
 		{
 			get
@@ -1493,6 +1517,7 @@ namespace MideRo.DataLayer.StructPart
 		[DoNotCopy]
 		public virtual SCTransform PlateNestDrawingLocationTransform
 		{
+			get { return new SCTransform((byte[])this.GetColumnValue(this.mcolPlateNestDrawingLocationTransform), mLengthConversionUnit, mAngleConversionUnit); }
 			set
 			{
 				SetColumnValue(this.mcolPlateNestDrawingLocationTransform, value);
@@ -1620,6 +1645,18 @@ namespace MideRo.DataLayer.StructPart
 				GC.KeepAlive(this);
 				return ret;
 			}
+			set
+			{
+				if (double.IsNaN(value) || double.IsInfinity(value))
+				{
+					throw new Exception("Value passed into column is NaN!");
+				}
+				if (System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2) == 0.0)
+				{
+					throw new Exception("_mm2 Conversion factor not set.");
+				}
+				this.SetColumnValue(this.mcolPlatePartArea_mm2, value / System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2));
+			}
 		}
 		public virtual int colPlatePartArea
 		{
@@ -1638,6 +1675,18 @@ namespace MideRo.DataLayer.StructPart
 				if (GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0) { throw new Exception("_mm Conversion factor not set."); };
 				double ret = ((double)GetColumnValue(this.mcolPlatePartOuterToolpathLength_mm)) * GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit];
 				return ret;
+			}
+			set
+			{
+				if (double.IsNaN(value) || double.IsInfinity(value))
+				{
+					throw new Exception("Value passed into column is NaN!");
+				}
+				if (GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0.0)
+				{
+					throw new Exception("_mm Conversion factor not set.");
+				}
+				this.SetColumnValue(this.mcolPlatePartOuterToolpathLength_mm, value / GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit]);
 			}
 		}
 		public virtual int colPlatePartOuterToolpathLength
@@ -1659,6 +1708,18 @@ namespace MideRo.DataLayer.StructPart
 				GC.KeepAlive(this);
 				return ret;
 			}
+			set
+			{
+				if (double.IsNaN(value) || double.IsInfinity(value))
+				{
+					throw new Exception("Value passed into column is NaN!");
+				}
+				if (System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3) == 0.0)
+				{
+					throw new Exception("_mm3 Conversion factor not set.");
+				}
+				this.SetColumnValue(this.mcolPlatePartVolume_mm3, value / System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3));
+			}
 		}
 		public virtual int colPlatePartVolume
 		{
@@ -1679,6 +1740,18 @@ namespace MideRo.DataLayer.StructPart
 				GC.KeepAlive(this);
 				return ret;
 			}
+			set
+			{
+				if (double.IsNaN(value) || double.IsInfinity(value))
+				{
+					throw new Exception("Value passed into column is NaN!");
+				}
+				if (System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2) == 0.0)
+				{
+					throw new Exception("_mm2 Conversion factor not set.");
+				}
+				this.SetColumnValue(this.mcolPlatePartSurfaceArea_mm2, value / System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2));
+			}
 		}
 		public virtual int colPlatePartSurfaceArea
 		{
@@ -1692,6 +1765,7 @@ namespace MideRo.DataLayer.StructPart
 		}
 		public virtual STRUCT_PartSide PlatePartSideID
 		{
+			get { return (STRUCT_PartSide)(byte)this.GetColumnValue(this.mcolPlatePartSideID); }
 			set
 			{
 				// Side and direction values are stored as one byte each, so enum values must fit
@@ -1711,6 +1785,7 @@ namespace MideRo.DataLayer.StructPart
 		}
 		public virtual GEN_Direction PlatePartMarkSideID
 		{
+			get { return (GEN_Direction)(byte)this.GetColumnValue(this.mcolPlatePartMarkSideID); }
 			set
 			{
 				SetColumnValue(this.mcolPlatePartMarkSideID, (byte)value);
@@ -1728,6 +1803,7 @@ namespace MideRo.DataLayer.StructPart
 		}
 		public virtual GEN_Direction PlatePartThrowDirectionID
 		{
+			get { return (GEN_Direction)(byte)this.GetColumnValue(this.mcolPlatePartThrowDirectionID); }
 			set
 			{
 				SetColumnValue(this.mcolPlatePartThrowDirectionID, (byte)value);
@@ -1930,6 +2006,7 @@ namespace MideRo.DataLayer.StructPart
 		}
 		public virtual SCTransform CustomPlateSolidTransform
 		{
+			get { return new SCTransform((byte[])this.GetColumnValue(this.mcolCustomPlateSolidTransform), mLengthConversionUnit, mAngleConversionUnit); }
 			set
 			{
 				SetColumnValue(this.mcolCustomPlateSolidTransform, value);
@@ -2167,7 +2244,7 @@ namespace MideRo.DataLayer.StructPart
 		}
 
 		// setup name cache
-		public override void SetNameManager()
+		protected override void SetNameManager()
 		{
 			// The name manager is created once per instance and then reused.
 			if (mNameManager == null)
@@ -2893,7 +2970,7 @@ namespace MideRo.DataLayer.StructPart
 			DataLayerTrigger[] trgs = new DataLayerTrigger[1];
 			// One trigger runs for rows in the Modified state only, keyed by PlatePartGUID. Added
 			// and Deleted rows do not fire it.
-			DataLayerTrigger trg = new DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpdNoDirect", DataRowState.Modified, "PlatePartGUID", GEN_RevisionSubType.PentetrationPositionToBeAdded);
+			DataLayerTrigger trg = new DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpdNoDirect", DataRowState.Modified, "PlatePartGUID", GEN_RevisionSubType.PlatePart);
 			trgs[0] = trg;
 			mDatalayerTriggers = trgs;
 			// Full is the highest data level this set can be filled at.

@@ -182,34 +182,34 @@ namespace MideRo.DataLayer.StructPart
 			if(!mReadOnlyColumnOrdinals.Contains( mcolStandardPartName ))
 				mReadOnlyColumnOrdinals.Add( mcolStandardPartName );
 			mcolExtrusionStockName = mDataSet.Tables[ 0 ].Columns.IndexOf( "ExtrusionStockName" );
-			// Extended columns come from joined tables and are required only at Detail level or
+			// Extended columns come from joined tables and are required only at Extended level or
 			// above. At lower levels their absence is allowed.
-			if(DataLevel >= DataLevelEnum.Detail && mcolExtrusionStockName == -1 )
+			if(DataLevel >= DataLevelEnum.Extended && mcolExtrusionStockName == -1 )
 				throw new Exception( "Column ExtrusionStockName not being returned to dataset " + this.GetType().Name );
 			if(!mExtendedColumnOrdinals.Contains( mcolExtrusionStockName ))
 				mExtendedColumnOrdinals.Add( mcolExtrusionStockName );
 			mcolExtrusionStockColor = mDataSet.Tables[ 0 ].Columns.IndexOf( "ExtrusionStockColor" );
-			if(DataLevel >= DataLevelEnum.Detail && mcolExtrusionStockColor == -1 )
+			if(DataLevel >= DataLevelEnum.Extended && mcolExtrusionStockColor == -1 )
 				throw new Exception( "Column ExtrusionStockColor not being returned to dataset " + this.GetType().Name );
 			if(!mExtendedColumnOrdinals.Contains( mcolExtrusionStockColor ))
 				mExtendedColumnOrdinals.Add( mcolExtrusionStockColor );
 			mcolExtrusionProfileStandardName = mDataSet.Tables[ 0 ].Columns.IndexOf( "ExtrusionProfileStandardName" );
-			if(DataLevel >= DataLevelEnum.Detail && mcolExtrusionProfileStandardName == -1 )
+			if(DataLevel >= DataLevelEnum.Extended && mcolExtrusionProfileStandardName == -1 )
 				throw new Exception( "Column ExtrusionProfileStandardName not being returned to dataset " + this.GetType().Name );
 			if(!mExtendedColumnOrdinals.Contains( mcolExtrusionProfileStandardName ))
 				mExtendedColumnOrdinals.Add( mcolExtrusionProfileStandardName );
 			mcolExtrusionProfileStandardTypeName = mDataSet.Tables[ 0 ].Columns.IndexOf( "ExtrusionProfileStandardTypeName" );
-			if(DataLevel >= DataLevelEnum.Detail && mcolExtrusionProfileStandardTypeName == -1 )
+			if(DataLevel >= DataLevelEnum.Extended && mcolExtrusionProfileStandardTypeName == -1 )
 				throw new Exception( "Column ExtrusionProfileStandardTypeName not being returned to dataset " + this.GetType().Name );
 			if(!mExtendedColumnOrdinals.Contains( mcolExtrusionProfileStandardTypeName ))
 				mExtendedColumnOrdinals.Add( mcolExtrusionProfileStandardTypeName );
 			mcolEndcutStartName = mDataSet.Tables[ 0 ].Columns.IndexOf( "EndcutStartName" );
-			if(DataLevel >= DataLevelEnum.Detail && mcolEndcutStartName == -1 )
+			if(DataLevel >= DataLevelEnum.Extended && mcolEndcutStartName == -1 )
 				throw new Exception( "Column EndcutStartName not being returned to dataset " + this.GetType().Name );
 			if(!mExtendedColumnOrdinals.Contains( mcolEndcutStartName ))
 				mExtendedColumnOrdinals.Add( mcolEndcutStartName );
 			mcolEndcutEndName = mDataSet.Tables[ 0 ].Columns.IndexOf( "EndcutEndName" );
-			if(DataLevel >= DataLevelEnum.Detail && mcolEndcutEndName == -1 )
+			if(DataLevel >= DataLevelEnum.Extended && mcolEndcutEndName == -1 )
 				throw new Exception( "Column EndcutEndName not being returned to dataset " + this.GetType().Name );
 			if(!mExtendedColumnOrdinals.Contains( mcolEndcutEndName ))
 				mExtendedColumnOrdinals.Add( mcolEndcutEndName );
@@ -270,7 +270,7 @@ namespace MideRo.DataLayer.StructPart
 		{
 			// Detail is the highest data level this dataset supports. The extended name and colour
 			// columns are only required at that level.
-			mMaximumDataLevel = DataLevelEnum.Detail;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 			// Each trigger procedure is tied to row states and keyed on StandardExtrusionPartGUID.
 			// Added and deleted rows create revisions; modified rows run the update trigger. A new
 			// row state needing revision handling has to be listed here.
@@ -278,11 +278,11 @@ namespace MideRo.DataLayer.StructPart
 				new DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", 
 					System.Data.DataRowState.Added | System.Data.DataRowState.Deleted,
 					"StandardExtrusionPartGUID",
-					GEN_RevisionSubType.STRUCT_StandardExtrusionPart),
+					GEN_RevisionSubType.StandardProfilePart),
 				new DataLayerTrigger("dbo.STRUCT_spStandardExtrusionPartTrgUpd", 
 					System.Data.DataRowState.Modified,
 					"StandardExtrusionPartGUID",
-					GEN_RevisionSubType.STRUCT_StandardExtrusionPart) };
+					GEN_RevisionSubType.StandardProfilePart) };
 
 			// This dataset carries an object version alongside the row version.
 			this.mHasObjectVersion = true;
@@ -425,7 +425,7 @@ namespace MideRo.DataLayer.StructPart
 		/// The endcut references are auxiliary references only, unlike the plain foreign keys
 		/// above.
 		/// </summary>
-		[ForeignKey( typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.AuxiliaryReferenceOnly)]
+		[ForeignKey( typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual Guid StandardExtrusionPartEndcutStartGUID
 		{
 			get
@@ -450,7 +450,7 @@ namespace MideRo.DataLayer.StructPart
 			}
 		}
 
-		[ForeignKey( typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.AuxiliaryReferenceOnly)]
+		[ForeignKey( typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual Guid StandardExtrusionPartEndcutEndGUID
 		{
 			get

@@ -210,7 +210,7 @@ namespace MideRo.DataLayer.StructPart
 			mcolStockName = (mDataSet.Tables[0].Columns).IndexOf("StockName");
 			// StockName is only required when the data level includes extended columns; at lower
 			// levels a missing column is not an error.
-			if (this.DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.WithExtended && mcolStockName == -1)
+			if (this.DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.Extended && mcolStockName == -1)
 			{
 				throw new Exception("Column StockName not being returned to dataset " + this.GetType().Name);
 			}
@@ -292,16 +292,16 @@ namespace MideRo.DataLayer.StructPart
 			// Names the procedure the base class uses to look up where a part is used.
 			mUsageInfoStoredProcedureName = "STRUCT_spStandardPartGetUsage";
 			// Lets this dataset load the extended StockName column.
-			mMaximumDataLevel = DataLevelEnum.WithExtended;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 
 			DataLayerTrigger[] triggers = new DataLayerTrigger[1];
 			// After a modified row is saved, this trigger procedure runs keyed by StandardPartGUID
 			// with the logical part symbol subtype; added and deleted rows do not fire it.
-			triggers[0] = new DataLayerTrigger("dbo.STRUCT_spStandardPartTrgUpd", System.Data.DataRowState.Modified, "StandardPartGUID", GEN_RevisionSubType.LogicalPartSymbol);
+			triggers[0] = new DataLayerTrigger("dbo.STRUCT_spStandardPartTrgUpd", System.Data.DataRowState.Modified, "StandardPartGUID", GEN_RevisionSubType.StandardPart);
 			mDatalayerTriggers = triggers;
 
 			// Parts are saved in two passes, unlike part types which use one.
-			this.mUpdatePass = UpdatePassEnum.isTwoPass;
+			this.mUpdatePass = UpdatePassEnum.DualPass;
 
 			//ISGen membership
 			mMayThrowFKErrorOnDelete = true;
@@ -503,6 +503,22 @@ namespace MideRo.DataLayer.StructPart
 			// Replaces the select command; the row count from Fill is returned.
 			_SetSelectCommand("STRUCT_spStandardPartGetAllFromNotProjectSplit");
 			int retVal = Fill();
+			return retVal;
+		}
+
+		/// <summary>
+		/// Two standard parts are the Same when their toolpaths (STRUCT_StandardPartToolpaths,
+		/// joined by StandardPlatePartGUID, which is the standard part's own key) match one for one,
+		/// else Interchangeable. Any other type is NotInterchangeable.
+		/// </summary>
+		public virtual GEN_CompareGeometryEnum CompareGeometry(IGeometryComparable other, DataLayerDataSetsBase local, DataLayerDataSetsBase remote)
+		{
+			if (other.GetType() != typeof(STRUCT_StandardParts))
+				return GEN_CompareGeometryEnum.NotInterchangeable;
+			GEN_CompareGeometryEnum retVal = GEN_CompareGeometryEnum.Interchangeable;
+			if (CompareComparableJoinedItems(local, remote, typeof(STRUCT_StandardPartToolpaths), "StandardPlatePartGUID", (STRUCT_StandardParts)other))
+				retVal = GEN_CompareGeometryEnum.Same;
+			GC.KeepAlive(this);
 			return retVal;
 		}
 #endregion

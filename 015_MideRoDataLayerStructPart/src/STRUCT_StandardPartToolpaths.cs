@@ -339,5 +339,21 @@ namespace MideRo.DataLayer.StructPart
 			int retval = this.Fill();
 			return retval;
 		}
+
+		/// <summary>
+		/// Two toolpaths are the Same when they follow the same construction line polyline row, else
+		/// Interchangeable. Any other type is NotInterchangeable.
+		/// </summary>
+		public virtual MideRo.DataLayer.Gen.GEN_CompareGeometryEnum CompareGeometry(MideRo.DataLayer.Gen.IGeometryComparable other, MideRo.DataLayer.Gen.DataLayerDataSetsBase local, MideRo.DataLayer.Gen.DataLayerDataSetsBase remote)
+		{
+			if (other.GetType() != typeof(STRUCT_StandardPartToolpaths))
+				return MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.NotInterchangeable;
+			STRUCT_StandardPartToolpaths o = (STRUCT_StandardPartToolpaths)other;
+			MideRo.DataLayer.Gen.GEN_CompareGeometryEnum retVal = MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Interchangeable;
+			if (StructPartGeometryCompare.SameValue(this, mcolConstructionLinePolylineGUID, o, o.mcolConstructionLinePolylineGUID))
+				retVal = MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Same;
+			System.GC.KeepAlive(this);
+			return retVal;
+		}
 	}
 }

@@ -278,7 +278,7 @@ namespace MideRo.DataLayer.StructPart
 		public STRUCT_StandardPartTypes() : base()
 		{
 			// Part types are saved in one pass.
-			this.mUpdatePass = UpdatePassEnum.isSinglePass;
+			this.mUpdatePass = UpdatePassEnum.SinglePass;
 
 			//ISGen membership
 			mMayThrowFKErrorOnDelete = true;

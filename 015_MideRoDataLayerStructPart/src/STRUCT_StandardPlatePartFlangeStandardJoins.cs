@@ -587,7 +587,7 @@ namespace MideRo.DataLayer.StructPart
             ((DataRowState)((DataRowState.Added  | DataRowState.Deleted)  | DataRowState.Modified)), 
          "StandardPlatePartGUID", GEN_RevisionSubType.StandardPlatePart
          ),
-      }; mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.NoDepedentColumns;
+      }; mUpdatePass = MideRo.DataLayer.Gen.BelviNor.UpdatePassEnum.DualPass;
 
       } // STRUCT_StandardPlatePartFlangeStandardJoins)
 

@@ -148,7 +148,7 @@ namespace MideRo.DataLayer.StructPart
 			// Extended columns are required only when DataLevel is at least Reference. At lower
 			// levels the ordinal may stay -1, and accessing the property then would address a
 			// missing column.
-			if (DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.Reference && mcolPlateStockName == -1)
+			if (DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.Extended && mcolPlateStockName == -1)
 			{
 				throw new Exception("Column PlateStockName not being returned to dataset " + this.GetType().Name);
 			}
@@ -156,19 +156,19 @@ namespace MideRo.DataLayer.StructPart
 			// again after a later Fill.
 			if (!mExtendedColumnOrdinals.Contains(mcolPlateStockName)) { mExtendedColumnOrdinals.Add(mcolPlateStockName); }
 			mcolPlateStockThickness_mm = mDataSet.Tables[0].Columns.IndexOf("PlateStockThickness_mm");
-			if (DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.Reference && mcolPlateStockThickness_mm == -1)
+			if (DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.Extended && mcolPlateStockThickness_mm == -1)
 			{
 				throw new Exception("Column PlateStockThickness_mm not being returned to dataset " + this.GetType().Name);
 			}
 			if (!mExtendedColumnOrdinals.Contains(mcolPlateStockThickness_mm)) { mExtendedColumnOrdinals.Add(mcolPlateStockThickness_mm); }
 			mcolPlateStockColor = mDataSet.Tables[0].Columns.IndexOf("PlateStockColor");
-			if (DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.Reference && mcolPlateStockColor == -1)
+			if (DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.Extended && mcolPlateStockColor == -1)
 			{
 				throw new Exception("Column PlateStockColor not being returned to dataset " + this.GetType().Name);
 			}
 			if (!mExtendedColumnOrdinals.Contains(mcolPlateStockColor)) { mExtendedColumnOrdinals.Add(mcolPlateStockColor); }
 			mcolThrowDirectionName = mDataSet.Tables[0].Columns.IndexOf("ThrowDirectionName");
-			if (DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.Reference && mcolThrowDirectionName == -1)
+			if (DataLevel >= MideRo.DataLayer.Gen.DataLevelEnum.Extended && mcolThrowDirectionName == -1)
 			{
 				throw new Exception("Column ThrowDirectionName not being returned to dataset " + this.GetType().Name);
 			}
@@ -234,10 +234,10 @@ namespace MideRo.DataLayer.StructPart
 			// Rows that are added or deleted run the revision-creation trigger. Modified rows run
 			// the update trigger instead. Both are tied to the PieceMarks revision subtype by the
 			// part GUID.
-			mDatalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[] { new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted, "StandardPlatePartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.PieceMarks), new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.STRUCT_spStandardPlatePartTrgUpd", DataRowState.Modified, "StandardPlatePartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.PieceMarks) };
+			mDatalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[] { new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spRevisionableObjectCreateRevisionsTrg", DataRowState.Added | DataRowState.Deleted, "StandardPlatePartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.StandardPlatePart), new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.STRUCT_spStandardPlatePartTrgUpd", DataRowState.Modified, "StandardPlatePartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.StandardPlatePart) };
 				// Reference is the highest data level this set will load. Extended columns are
 				// therefore available at most at that level.
-				mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.Reference;
+				mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.Extended;
 		// This set tracks object versions, which pairs with the RowVersion parameters on every
 		// write command.
 		mHasObjectVersion = true;

@@ -206,7 +206,7 @@ namespace MideRo.DataLayer.StructPart
 			mDatalayerTriggers = new DataLayerTrigger[1];
 			DataLayerTrigger trigger=new DataLayerTrigger("dbo.STRUCT_spToolpathTrgUpd", ( DataRowState.Added | 
 				 DataRowState.Deleted | 
-				 DataRowState.Modified), "ToolpathGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.StructureDesign);
+				 DataRowState.Modified), "ToolpathGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.ToolpathConstructionLine);
 			mDatalayerTriggers[0] = trigger;
 
 		}
@@ -290,7 +290,7 @@ namespace MideRo.DataLayer.StructPart
 		/// This is a key pointing to the primary key of STRUCT_PlanarGroupHullTraceConstructionLines; Use GetSTRUCT_PlanarGroupHullTraceConstructionLines() to retrieve the corresponding row of STRUCT_PlanarGroupHullTraceConstructionLines. Is a secondary key. Can be used as a user key. Null will trigger error.
 		/// </summary>
 		[UserKeyAttribute()]
-		[ForeignKeyAttribute(typeof(STRUCT_PlanarGroupHullTraceConstructionLines), ForeignKeyAttribute.ForeignKeyType.UserForeignKey )]
+		[ForeignKeyAttribute(typeof(STRUCT_PlanarGroupHullTraceConstructionLines), ForeignKeyAttribute.ForeignKeyType.Internal )]
 		public virtual System.Guid PlanarGroupHullTraceConstructionLineGUID 
 		{
 			get 

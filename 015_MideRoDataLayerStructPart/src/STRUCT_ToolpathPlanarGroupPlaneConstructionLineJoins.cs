@@ -117,7 +117,7 @@ namespace MideRo.DataLayer.StructPart
 			("dbo.STRUCT_spToolpathTrgUpd",
 			  DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, 
 			  "ToolpathGUID",
-			  GEN_RevisionSubType.STRUCT_ModelAnalysisMemberLocalAxes) };
+			  GEN_RevisionSubType.ToolpathConstructionLine) };
 		}
 		#region Properties
 
@@ -154,7 +154,7 @@ namespace MideRo.DataLayer.StructPart
 		}
 		[UserKey]
 		[ForeignKey(typeof(MideRo.DataLayer.StructPart.STRUCT_PlanarGroupPlaneConstructionLines),
-			ForeignKeyAttribute.ForeignKeyType.OwnerPartnerFkAndUserCombine)]
+			ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual System.Guid PlanarGroupPlaneConstructionLineGUID
 		{
 			get { return (System.Guid) GetColumnValue(mcolPlanarGroupPlaneConstructionLineGUID);}

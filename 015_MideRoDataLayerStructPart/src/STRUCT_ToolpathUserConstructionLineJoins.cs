@@ -162,7 +162,7 @@ namespace MideRo.DataLayer.StructPart
             MideRo.DataLayer.Gen.DataLayerTrigger t2 = new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.STRUCT_spToolpathTrgUpd"
             , (System.Data.DataRowState.Added | System.Data.DataRowState.Deleted | System.Data.DataRowState.Modified)
             , "ToolpathGUID"
-            , MideRo.DataLayer.Gen.GEN_RevisionSubType.STRUCT_Toolpath);
+            , MideRo.DataLayer.Gen.GEN_RevisionSubType.ToolpathConstructionLine);
             this.mDatalayerTriggers[0] = t2;
         }
 
@@ -237,8 +237,8 @@ namespace MideRo.DataLayer.StructPart
         /// </summary>
         [MideRo.DataLayer.Gen.UserKeyAttribute()]
         [MideRo.DataLayer.Gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.StructPart.STRUCT_UserConstructionLines)
-		, MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.OptionalParent
-		, MideRo.DataLayer.Gen.ForeignKeyAttribute.ForeignKeyType.Normal
+		, MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.NullIfMissing
+		, MideRo.DataLayer.Gen.ForeignKeyAttribute.ForeignKeyType.Internal
 		)]
         public virtual Guid UserConstructionLineGUID
         {

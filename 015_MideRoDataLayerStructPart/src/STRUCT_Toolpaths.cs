@@ -148,10 +148,10 @@ namespace MideRo.DataLayer.StructPart
 
 			mcolNCProcessName   = mDataSet.Tables[0].Columns.IndexOf("NCProcessName");
 			
-			// NCProcessName is required only from Level1 upward; at lower data levels the
+			// NCProcessName is required only from Extended upward; at lower data levels the
 			// procedure may omit it and the ordinal stays -1. It is an extended column rather than
 			// an updatable one, and none of the insert or update commands carry it.
-			if ( (int) DataLevel >= (int) DataLevelEnum.Level1 && mcolNCProcessName == -1)
+			if ( (int) DataLevel >= (int) DataLevelEnum.Extended && mcolNCProcessName == -1)
 			{
 				throw new System.Exception("Column NCProcessName not being returned to dataset " + this.GetType().Name );
 			}
@@ -210,12 +210,12 @@ namespace MideRo.DataLayer.StructPart
 			// that row's PlatePartGUID. That trigger records the NCProcessExternalTrigger revision
 			// subtype.
 			mDatalayerTriggers = new DataLayerTrigger[] {
-				new DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpd", DataRowState.Deleted | DataRowState.Modified | DataRowState.Added , "PlatePartGUID" , GEN_RevisionSubType.NCProcessExternalTrigger)
+				new DataLayerTrigger("dbo.STRUCT_spPlatePartTrgUpd", DataRowState.Deleted | DataRowState.Modified | DataRowState.Added , "PlatePartGUID" , GEN_RevisionSubType.Toolpath)
 			};	
 			
-			// Level1 is the highest data level this dataset loads, and Level1 is also the level at
+			// Extended is the highest data level this dataset loads, and Extended is also the level at
 			// which NCProcessName becomes mandatory.
-			mMaximumDataLevel = DataLevelEnum.Level1;
+			mMaximumDataLevel = DataLevelEnum.Extended;
 		}
 		#endregion Constructors
 		#region Properties
@@ -340,7 +340,7 @@ namespace MideRo.DataLayer.StructPart
 		{
 			get
 			{
-				// Reads the ordinal found at fill time; below Level1 that ordinal may be -1.
+				// Reads the ordinal found at fill time; below Extended that ordinal may be -1.
 				return (string)  GetColumnValue( mcolNCProcessName);
 			}
 			set

@@ -169,7 +169,7 @@ namespace MideRo.DataLayer.StructPart {
             // part-assembly data with the large timeout. Both fire once per affected part, not
             // once per join row.
             t = new DataLayerTrigger[2];
-            t[0] = new DataLayerTrigger("dbo.STRUCT_spTwistedExtrusionPartTrgUpdObjectVersions", DataRowState.Added | DataRowState.Modified, "TwistedExtrusionPartGUID", GEN_RevisionSubType.TwistedExtrusionPart);
+            t[0] = new DataLayerTrigger("dbo.STRUCT_spTwistedExtrusionPartTrgUpdObjectVersions", DataRowState.Added | DataRowState.Modified, "TwistedExtrusionPartGUID", GEN_RevisionSubType.PartAssembly);
             t[1] = new DataLayerTrigger("dbo.STRUCT_spPartAssemblyJoinTrgUpd", DataRowState.Added | DataRowState.Modified, "TwistedExtrusionPartGUID", GEN_RevisionSubType.PartAssembly, DataLayerTrigger.LargeTimeout);
 
             mDatalayerTriggers = t;
@@ -239,14 +239,14 @@ namespace MideRo.DataLayer.StructPart {
                 // reached this data level. Otherwise the procedure still runs with no keys, so the
                 // extended columns can be discovered. QueueNextFill is cleared so no queued fill
                 // follows the skipped one.
-                if (mMaxPrevFill >= this.DataLevel && PKst.Rows.Count == 0) {
+                if (mMaxPrevFill >= (int)this.DataLevel && PKst.Rows.Count == 0) {
                     this.QueueNextFill = false;
                     return 0;
                 }
                 Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "PKs", PKst);
             } else {
                 PKs = Utilities.arr_to_csv(pks);
-                if (mMaxPrevFill >= this.DataLevel && PKs.Length == 0) {
+                if (mMaxPrevFill >= (int)this.DataLevel && PKs.Length == 0) {
                     this.QueueNextFill = false;
                     return 0;
                 }
@@ -304,7 +304,7 @@ namespace MideRo.DataLayer.StructPart {
         /// strategy links use normal import. Part and assembly together form the user key of a
         /// join.
         /// </summary>
-        [ForeignKey(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ImportBehavior.AlwaysImport)]
+        [ForeignKey(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ImportBehavior.Required)]
         [UserKey]
         public virtual Guid TwistedExtrusionPartGUID {
             get { return (Guid)GetColumnValue(mcolTwistedExtrusionPartGUID); } 
@@ -319,7 +319,7 @@ namespace MideRo.DataLayer.StructPart {
         }
 
         [UserKey]
-        [ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.Normal)]
+        [ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.Required)]
         public virtual Guid AssemblyGUID {
             get { return (Guid)GetColumnValue(mcolAssemblyGUID); } 
             set { SetColumnValue(mcolAssemblyGUID, value); }
@@ -332,7 +332,7 @@ namespace MideRo.DataLayer.StructPart {
                 return mcolAssemblyGUID; }
         }
 
-        [ForeignKey(typeof(GEN_BuildStrategies), ForeignKeyAttribute.ImportBehavior.Normal)]
+        [ForeignKey(typeof(GEN_BuildStrategies), ForeignKeyAttribute.ImportBehavior.Required)]
         public virtual Guid eBuildStrategyGUID {
             get { return (Guid)GetColumnValue(mcolBuildStrategyGUID); } 
             set { SetColumnValue(mcolBuildStrategyGUID, value); }
@@ -376,14 +376,14 @@ namespace MideRo.DataLayer.StructPart {
 
             if (this.mRetrieveDataUsingTVP) {
                 PKst = Utilities.arr_to_distinct_tvp(pks);
-                if (mMaxPrevFill >= this.DataLevel && PKst.Rows.Count == 0) {
+                if (mMaxPrevFill >= (int)this.DataLevel && PKst.Rows.Count == 0) {
                     this.QueueNextFill = false;
                     return 0;
                 }
                 Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "PKs", PKst);
             } else {
                 PKs = Utilities.arr_to_csv(pks);
-                if (mMaxPrevFill >= this.DataLevel && PKs.Length == 0) {
+                if (mMaxPrevFill >= (int)this.DataLevel && PKs.Length == 0) {
                     this.QueueNextFill = false;
                     return 0;
                 }
@@ -411,14 +411,14 @@ namespace MideRo.DataLayer.StructPart {
 
             if (this.mRetrieveDataUsingTVP) {
                 PKst = Utilities.arr_to_distinct_tvp(pks);
-                if (mMaxPrevFill >= this.DataLevel && PKst.Rows.Count == 0) {
+                if (mMaxPrevFill >= (int)this.DataLevel && PKst.Rows.Count == 0) {
                     this.QueueNextFill = false;
                     return 0;
                 }
                 Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "PKs", PKst);
             } else {
                 PKs = Utilities.arr_to_csv(pks);
-                if (mMaxPrevFill >= this.DataLevel && PKs.Length == 0) {
+                if (mMaxPrevFill >= (int)this.DataLevel && PKs.Length == 0) {
                     this.QueueNextFill = false;
                     return 0;
                 }
@@ -446,14 +446,14 @@ namespace MideRo.DataLayer.StructPart {
 
             if (this.mRetrieveDataUsingTVP) {
                 PKst = Utilities.arr_to_distinct_tvp(pks);
-                if (mMaxPrevFill >= this.DataLevel && PKst.Rows.Count == 0) {
+                if (mMaxPrevFill >= (int)this.DataLevel && PKst.Rows.Count == 0) {
                     this.QueueNextFill = false;
                     return 0;
                 }
                 Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "PKs", PKst);
             } else {
                 PKs = Utilities.arr_to_csv(pks);
-                if (mMaxPrevFill >= this.DataLevel && PKs.Length == 0) {
+                if (mMaxPrevFill >= (int)this.DataLevel && PKs.Length == 0) {
                     this.QueueNextFill = false;
                     return 0;
                 }

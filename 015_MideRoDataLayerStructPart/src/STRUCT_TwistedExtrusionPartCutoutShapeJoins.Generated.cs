@@ -64,14 +64,14 @@ namespace MideRo.DataLayer.StructPart
          DataLayerTrigger VSTRUCT_spTwistedExtrusionPartTrgUpdTrigger = new DataLayerTrigger("dbo.STRUCT_spTwistedExtrusionPartTrgUpd",
                                                                DataRowState.Added | DataRowState.Modified | DataRowState.Deleted,
                                                                "TwistedExtrusionPartGUID",
-                                                               GEN_RevisionSubType.TwistedExtrusionPartRevisionSubType);
+                                                               GEN_RevisionSubType.PartCutout);
          mDatalayerTriggers[0] = VSTRUCT_spTwistedExtrusionPartTrgUpdTrigger;
          #endregion STRUCT_spTwistedExtrusionPartTrgUpd trigger
 
 
          // The dataset may be filled up to the full data level, which includes the extended name
          // columns.
-         mMaximumDataLevel = DataLevelEnum.FullData;
+         mMaximumDataLevel = DataLevelEnum.Full;
       }
 
       #endregion //constructors

@@ -165,7 +165,7 @@ namespace MideRo.DataLayer.StructPart
         /// <summary>
         /// The part is the dominant parent of this link.
         /// </summary>
-        [ForeignKeyAttribute(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ForeignKeyType.Dominant)]
+        [ForeignKeyAttribute(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual System.Guid TwistedExtrusionPartGUID
         {
             get

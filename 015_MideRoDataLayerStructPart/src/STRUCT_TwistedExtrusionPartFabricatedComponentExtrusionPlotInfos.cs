@@ -175,7 +175,7 @@ namespace MideRo.DataLayer.StructPart
         #region FK Retrieval
         #region TwistedExtrusionPartFabricatedComponentGUID
 
-        [ForeignKey(typeof(STRUCT_TwistedExtrusionPartFabricatedComponents), ForeignKeyAttribute.ForeignKeyType.Full)]
+        [ForeignKey(typeof(STRUCT_TwistedExtrusionPartFabricatedComponents), ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid TwistedExtrusionPartFabricatedComponentGUID
         {
             get { return (Guid)GetColumnValue(mcolTwistedExtrusionPartFabricatedComponentGUID); }

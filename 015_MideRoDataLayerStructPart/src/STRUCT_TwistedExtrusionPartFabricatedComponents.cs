@@ -166,40 +166,40 @@ namespace MideRo.DataLayer.StructPart
             if (!mUpdatableColumnOrdinals.Contains(mcolPlateNestMethodID)) mUpdatableColumnOrdinals.Add(mcolPlateNestMethodID);
 
             // Extended columns are joined data that is not saved. They are required only when
-            // DataLevel is above MetadataOnly, so a metadata-only fill can leave them absent with
+            // DataLevel is above Basic, so a Basic fill can leave them absent with
             // an ordinal of -1.
             mcolPlateNestName = mDataSet.Tables[0].Columns.IndexOf("PlateNestName");
-            if (DataLevel > DataLevelEnum.MetadataOnly && mcolPlateNestName == -1)
+            if (DataLevel > DataLevelEnum.Basic && mcolPlateNestName == -1)
                 throw new Exception("Column PlateNestName not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPlateNestName)) mExtendedColumnOrdinals.Add(mcolPlateNestName);
 
             mcolPlateNestDrawingFileNameAndPath = mDataSet.Tables[0].Columns.IndexOf("PlateNestDrawingFileNameAndPath");
-            if (DataLevel > DataLevelEnum.MetadataOnly && mcolPlateNestDrawingFileNameAndPath == -1)
+            if (DataLevel > DataLevelEnum.Basic && mcolPlateNestDrawingFileNameAndPath == -1)
                 throw new Exception("Column PlateNestDrawingFileNameAndPath not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPlateNestDrawingFileNameAndPath)) mExtendedColumnOrdinals.Add(mcolPlateNestDrawingFileNameAndPath);
 
             mcolWeight_g = mDataSet.Tables[0].Columns.IndexOf("Weight_g");
-            if (DataLevel > DataLevelEnum.MetadataOnly && mcolWeight_g == -1)
+            if (DataLevel > DataLevelEnum.Basic && mcolWeight_g == -1)
                 throw new Exception("Column Weight_g not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolWeight_g)) mExtendedColumnOrdinals.Add(mcolWeight_g);
 
             mcolWeightWithGreen_g = mDataSet.Tables[0].Columns.IndexOf("WeightWithGreen_g");
-            if (DataLevel > DataLevelEnum.MetadataOnly && mcolWeightWithGreen_g == -1)
+            if (DataLevel > DataLevelEnum.Basic && mcolWeightWithGreen_g == -1)
                 throw new Exception("Column WeightWithGreen_g not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolWeightWithGreen_g)) mExtendedColumnOrdinals.Add(mcolWeightWithGreen_g);
 
             mcolPlateStockGUID = mDataSet.Tables[0].Columns.IndexOf("PlateStockGUID");
-            if (DataLevel > DataLevelEnum.MetadataOnly && mcolPlateStockGUID == -1)
+            if (DataLevel > DataLevelEnum.Basic && mcolPlateStockGUID == -1)
                 throw new Exception("Column PlateStockGUID not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPlateStockGUID)) mExtendedColumnOrdinals.Add(mcolPlateStockGUID);
 
             mcolPlateStockName = mDataSet.Tables[0].Columns.IndexOf("PlateStockName");
-            if (DataLevel > DataLevelEnum.MetadataOnly && mcolPlateStockName == -1)
+            if (DataLevel > DataLevelEnum.Basic && mcolPlateStockName == -1)
                 throw new Exception("Column PlateStockName not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolPlateStockName)) mExtendedColumnOrdinals.Add(mcolPlateStockName);
 
             mcolTwistedExtrusionPartFabricatedComponentName = mDataSet.Tables[0].Columns.IndexOf("TwistedExtrusionPartFabricatedComponentName");
-            if (DataLevel > DataLevelEnum.MetadataOnly && mcolTwistedExtrusionPartFabricatedComponentName == -1)
+            if (DataLevel > DataLevelEnum.Basic && mcolTwistedExtrusionPartFabricatedComponentName == -1)
                 throw new Exception("Column TwistedExtrusionPartFabricatedComponentName not being returned to dataset " + this.GetType().Name);
             if (!mExtendedColumnOrdinals.Contains(mcolTwistedExtrusionPartFabricatedComponentName)) mExtendedColumnOrdinals.Add(mcolTwistedExtrusionPartFabricatedComponentName);
             // Set last, so a throw above leaves the ordinals marked as not loaded.
@@ -256,12 +256,12 @@ namespace MideRo.DataLayer.StructPart
 		/// </summary>
 		public STRUCT_TwistedExtrusionPartFabricatedComponents()
 		{
-			// Starts at the minimum data level; extended columns only become required when a
-			// higher level is filled.
-			mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.Minimum;
+			// The highest data level is Extended, at which the extended columns become
+			// required.
+			mMaximumDataLevel = MideRo.DataLayer.Gen.DataLevelEnum.Extended;
 			mDatalayerTriggers = new MideRo.DataLayer.Gen.DataLayerTrigger[]
 			{
-				new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", System.Data.DataRowState.Modified, "TwistedExtrusionPartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.StructPart)
+				new MideRo.DataLayer.Gen.DataLayerTrigger("dbo.GEN_spObjectVersionAddOrUpdateTrg", System.Data.DataRowState.Modified, "TwistedExtrusionPartGUID", MideRo.DataLayer.Gen.GEN_RevisionSubType.FabricatedComponent)
 			};
 			mHasObjectVersion = true;
 		}
@@ -556,7 +556,7 @@ namespace MideRo.DataLayer.StructPart
 		#region PlateNestGUID
 		private int mcolPlateNestGUID;
 
-		[MideRo.DataLayer.Gen.ForeignKey(typeof(STRUCT_PlateNests), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Both)]
+		[MideRo.DataLayer.Gen.ForeignKey(typeof(STRUCT_PlateNests), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid PlateNestGUID
 		{
 			get
@@ -584,7 +584,7 @@ namespace MideRo.DataLayer.StructPart
 		#region PlateNestDrawingGUID
 		private int mcolPlateNestDrawingGUID;
 
-		[MideRo.DataLayer.Gen.ForeignKey(typeof(MideRo.DataLayer.Dwg.DWG_PlateNestDrawings), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Both)]
+		[MideRo.DataLayer.Gen.ForeignKey(typeof(MideRo.DataLayer.Dwg.DWG_PlateNestDrawings), MideRo.DataLayer.Gen.ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid PlateNestDrawingGUID
 		{
 			get
@@ -619,6 +619,7 @@ namespace MideRo.DataLayer.StructPart
 		[MideRo.DataLayer.Gen.DoNotCopy]
 		public virtual MideRo.DataLayer.Gen.SCTransform PlateNestDrawingLocationTransform
 		{
+	   		get { return new MideRo.DataLayer.Gen.SCTransform((byte[])GetColumnValue(mcolPlateNestDrawingLocationTransform), mLengthConversionUnit, mAngleConversionUnit); }
 	   		set		
 	   		{
 				SetColumnValue(mcolPlateNestDrawingLocationTransform, value);

@@ -170,11 +170,11 @@ namespace MideRo.DataLayer.StructPart
         // eg 771
         {
             // es 772 (contructor)
-            mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.STRUCT_spTwistedExtrusionPartTrgUpdNoGeom", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "TwistedExtrusionPartGUID", GEN_RevisionSubType.TwistedPart) };
+            mDatalayerTriggers = new DataLayerTrigger[] { new DataLayerTrigger("dbo.STRUCT_spTwistedExtrusionPartTrgUpdNoGeom", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "TwistedExtrusionPartGUID", GEN_RevisionSubType.Finish) };
             mMaximumDataLevel = DataLevelEnum.Full;
             // This runs in the second update pass, which lets the parent part rows be written in
             // an earlier pass than these joins.
-            mUpdatePass = UpdatePassEnum.Second;
+            mUpdatePass = UpdatePassEnum.DualPass;
             // eg 772
         }
         // es 773 (overrides)

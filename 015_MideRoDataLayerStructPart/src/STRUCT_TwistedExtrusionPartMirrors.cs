@@ -298,7 +298,7 @@ public class STRUCT_TwistedExtrusionPartMirrors : BelviNor, ISTRUCT_TwistedExtru
 		/// <summary>
 		/// Twisted Stiffener Part which new STIFFENER_PART_MIRROR was created from
 		/// </summary>
-		[ForeignKeyAttribute(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ImportBehavior.SessionLookupByPK)]
+		[ForeignKeyAttribute(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid LikeTwistedExtrusionPartGUID 
 		{
 			get
@@ -358,7 +358,7 @@ public class STRUCT_TwistedExtrusionPartMirrors : BelviNor, ISTRUCT_TwistedExtru
 		#endregion
 
 		#region MirrorTwistedExtrusionPartGUID
-		[ForeignKeyAttribute(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ImportBehavior.SessionLookupByPK)]
+		[ForeignKeyAttribute(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual System.Guid MirrorTwistedExtrusionPartGUID 
 		{
 			get

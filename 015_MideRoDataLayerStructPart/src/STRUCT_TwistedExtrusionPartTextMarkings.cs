@@ -44,7 +44,7 @@ namespace MideRo.DataLayer.StructPart
             // part under the parent workflow revision subtype.
             this.mDatalayerTriggers = new DataLayerTrigger[1]
             {
-                new DataLayerTrigger("dbo.STRUCT_spTwistedExtrusionPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "TwistedExtrusionPartGUID", GEN_RevisionSubType.ParentWorkflow)
+                new DataLayerTrigger("dbo.STRUCT_spTwistedExtrusionPartTrgUpd", DataRowState.Added | DataRowState.Deleted | DataRowState.Modified, "TwistedExtrusionPartGUID", GEN_RevisionSubType.TextMarking)
             };
         }
 

@@ -453,9 +453,9 @@ mPKColumnName = "TwistedExtrusionPartTrimGUID";
 			dcol = mDataSet.Tables[0].Columns;
 			colName = "ExtrusionPartComponentName";
 			mcolExtrusionPartComponentName = dcol.IndexOf(colName);
-			// The extended name columns are required only at DATA_LEVEL_EXTENDED or above; at
+			// The extended name columns are required only at Extended or above; at
 			// lower levels a missing column leaves the ordinal at -1 without an error.
-			if( DataLevel >= Gen.DataLevelEnum.DATA_LEVEL_EXTENDED && mcolExtrusionPartComponentName == -1 )
+			if( DataLevel >= Gen.DataLevelEnum.Extended && mcolExtrusionPartComponentName == -1 )
 			{
 				System.String thisTypeName = this.GetType().Name;
 				throw new System.Exception("Column ExtrusionPartComponentName not being returned to dataset " + thisTypeName );
@@ -472,7 +472,7 @@ mPKColumnName = "TwistedExtrusionPartTrimGUID";
 			dcol = mDataSet.Tables[0].Columns;
 			colName = "ExtrusionPartTrimEndName";
 			mcolExtrusionPartTrimEndName = dcol.IndexOf(colName);
-			if( DataLevel >= Gen.DataLevelEnum.DATA_LEVEL_EXTENDED && mcolExtrusionPartTrimEndName == -1 )
+			if( DataLevel >= Gen.DataLevelEnum.Extended && mcolExtrusionPartTrimEndName == -1 )
 			{
 				System.String thisTypeName = this.GetType().Name;
 				throw new System.Exception("Column ExtrusionPartTrimEndName not being returned to dataset " + thisTypeName );
@@ -530,11 +530,11 @@ mPKColumnName = "TwistedExtrusionPartTrimGUID";
 			// manufacturing revision subtype.
 			mDatalayerTriggers = new Gen.DataLayerTrigger[1];
 			Gen.DataLayerTrigger trig = new Gen.DataLayerTrigger("dbo.STRUCT_spTwistedExtrusionPartTrgUpd",
-					DataRowState.Modified | DataRowState.Added | DataRowState.Deleted, "TwistedExtrusionPartGUID", Gen.GEN_RevisionSubType.TWISTEDEXTRUSION_PART_MANUFACTURING );
+					DataRowState.Modified | DataRowState.Added | DataRowState.Deleted, "TwistedExtrusionPartGUID", Gen.GEN_RevisionSubType.Trim );
 			mDatalayerTriggers[0] = trig;
-			// DATA_LEVEL_EXTENDED is the highest level allowed, which brings in the component and
+			// Extended is the highest level allowed, which brings in the component and
 			// trim end name columns.
-			mMaximumDataLevel = Gen.DataLevelEnum.DATA_LEVEL_EXTENDED;
+			mMaximumDataLevel = Gen.DataLevelEnum.Extended;
 		}
 		
 		public override String UserFriendlyClassName

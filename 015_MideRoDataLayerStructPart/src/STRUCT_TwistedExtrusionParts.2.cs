@@ -71,7 +71,7 @@ namespace MideRo.DataLayer.StructPart {
             // Modified rows are passed to the object-version procedure keyed by
             // TwistedExtrusionPartGUID. Added and deleted rows are not covered by this trigger.
             mDatalayerTriggers = new DataLayerTrigger[] {
-                    new DataLayerTrigger("dbo.STRUCT_spTwistedExtrusionPartTrgUpdObjectVersionsNoDirect", DataRowState.Modified, "TwistedExtrusionPartGUID", GEN_RevisionSubType.CurrentSystem)};
+                    new DataLayerTrigger("dbo.STRUCT_spTwistedExtrusionPartTrgUpdObjectVersionsNoDirect", DataRowState.Modified, "TwistedExtrusionPartGUID", GEN_RevisionSubType.TwistedProfilePart)};
             // Full is the highest data level this dataset will load.
             mMaximumDataLevel = DataLevelEnum.Full;
             mBulkUpdateStoredProcedureName = "STRUCT_spTwistedExtrusionPartBulkUpdateTVF";
@@ -84,7 +84,7 @@ namespace MideRo.DataLayer.StructPart {
         /// <summary>
         /// Re-configures trigger columns.
         /// </summary>
-        public override void ConfigureTriggerColumns() {
+        protected override void ConfigureTriggerColumns() {
                 // A modified row whose only changes are in these plot and nest columns does not
                 // count as a change for the object-version trigger.
                 mDatalayerTriggers[0].TriggerColumnsExclusions = new []{colExtrusionPlotGUID, colExtrusionNestGUID, colPlateNestGUID,colPlateNestDrawingGUID,colPlateNestDrawingLocationTransform};
@@ -240,7 +240,7 @@ namespace MideRo.DataLayer.StructPart {
         /// Import behaviour is set, so the referenced assembly is brought along when related data
         /// is imported.
         /// </summary>
-        [ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.Import)]
+        [ForeignKey(typeof(GEN_Assemblies), ForeignKeyAttribute.ImportBehavior.Required)]
         public virtual Guid ePrimaryAssemblyGUID {
             get {
                 Guid ePrimaryAssemblyGUID = ((Guid)(GetColumnValue(mcolPrimaryAssemblyGUID)));
@@ -669,6 +669,18 @@ namespace MideRo.DataLayer.StructPart {
                 GC.KeepAlive(this);
                 return VolumeWithGreen;
             }
+            set
+            {
+                if (double.IsNaN(value) || double.IsInfinity(value))
+                {
+                    throw new Exception("Value passed into column is NaN!");
+                }
+                if (System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3) == 0.0)
+                {
+                    throw new Exception("_mm3 Conversion factor not set.");
+                }
+                SetColumnValue(mcolVolumeWithGreen_mm3, value / System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3));
+            }
         }
         
         /// <summary>
@@ -757,7 +769,7 @@ namespace MideRo.DataLayer.StructPart {
         /// Standard Part that created this part: used for
         /// process Color Coding
         /// </summary>
-        [ForeignKey(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ImportBehavior.None, ForeignKeyAttribute.ForeignKeyType.Business)]
+        [ForeignKey(typeof(STRUCT_TwistedExtrusionParts), ForeignKeyAttribute.ImportBehavior.Required, ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual Guid StandardAssemblyStandardPartGUID {
             get {
                 Guid StandardAssemblyStandardPartGUID = ((Guid)(GetColumnValue(mcolStandardAssemblyStandardPartGUID)));

@@ -994,7 +994,7 @@ namespace MideRo.DataLayer.StructPart
 		/// The SetNull import behaviour means an import clears this key when the referenced nest is
 		/// not carried across, rather than failing.
 		/// </summary>
-		[DataLayer.Gen.ForeignKeyAttribute(typeof(STRUCT_PlateNests),ForeignKeyAttribute.ImportBehavior.SetNull)]
+		[DataLayer.Gen.ForeignKeyAttribute(typeof(STRUCT_PlateNests),ForeignKeyAttribute.ImportBehavior.NullIfMissing)]
 		public virtual
 		Guid PlateNestGUID
 		{
@@ -1027,7 +1027,7 @@ namespace MideRo.DataLayer.StructPart
 			} // No need to call checkWritable because PlateNestGUID has a set.
 		}
 		
-		[DataLayer.Gen.ForeignKeyAttribute(typeof(Dwg.DWG_PlateNestDrawings),ForeignKeyAttribute.ImportBehavior.SetNull)]
+		[DataLayer.Gen.ForeignKeyAttribute(typeof(Dwg.DWG_PlateNestDrawings),ForeignKeyAttribute.ImportBehavior.NullIfMissing)]
 		public virtual
 		Guid PlateNestDrawingGUID
 		{
@@ -1068,6 +1068,7 @@ namespace MideRo.DataLayer.StructPart
 		public virtual
 		MideRo.DataLayer.Gen.SCTransform PlateNestDrawingLocationTransform
 		{
+			get { return new MideRo.DataLayer.Gen.SCTransform((byte[])GetColumnValue(mcolPlateNestDrawingLocationTransform), mLengthConversionUnit, mAngleConversionUnit); }
 			
 			set
 			{

@@ -8,8 +8,6 @@ using MideRo.DataLayer.Dwg;
 using MideRo.DataLayer.Struct;
 using MideRo.DataLayer.Geom;
 using MideRo.DataLayer.Nam;
-using static MideRo.DataLayer.Gen.GEN_Misc;
-using static MideRo.DataLayer.Gen.IFlagForDelete_Methods;
 
 namespace MideRo.DataLayer.StructPart
 {
@@ -55,6 +53,18 @@ namespace MideRo.DataLayer.StructPart
 				var __retValue = (double)GetColumnValue(mcolTwistedExtrusionPartLength_mm) * GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit];
 				return( __retValue);
 			}
+			set
+			{
+				if (double.IsNaN(value) || double.IsInfinity(value))
+				{
+					throw new Exception("Value passed into column is NaN!");
+				}
+				if (GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit] == 0.0)
+				{
+					throw new Exception("_mm Conversion factor not set.");
+				}
+				SetColumnValue(mcolTwistedExtrusionPartLength_mm, value / GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit]);
+			}
 		}
 /// <summary>
 /// @copydoc eSCTwistedExtrusionPartLength
@@ -90,6 +100,18 @@ namespace MideRo.DataLayer.StructPart
 				var __retValue = (double)GetColumnValue(mcolTwistedExtrusionPartVolume_mm3) * Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit],3);
 				System.GC.KeepAlive(this);
 				return __retValue;
+			}
+			set
+			{
+				if (double.IsNaN(value) || double.IsInfinity(value))
+				{
+					throw new Exception("Value passed into column is NaN!");
+				}
+				if (System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3) == 0.0)
+				{
+					throw new Exception("_mm3 Conversion factor not set.");
+				}
+				SetColumnValue(mcolTwistedExtrusionPartVolume_mm3, value / System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 3));
 			}
 		}
 /// <summary>
@@ -127,6 +149,18 @@ namespace MideRo.DataLayer.StructPart
 				System.GC.KeepAlive(this);
 				return __retValue;
 			}
+			set
+			{
+				if (double.IsNaN(value) || double.IsInfinity(value))
+				{
+					throw new Exception("Value passed into column is NaN!");
+				}
+				if (System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2) == 0.0)
+				{
+					throw new Exception("_mm2 Conversion factor not set.");
+				}
+				SetColumnValue(mcolTwistedExtrusionPartSurfaceArea_mm2, value / System.Math.Pow(GEN_LengthUnits.ConversionFactors[(int)mLengthConversionUnit], 2));
+			}
 		}
 /// <summary>
 /// @copydoc eSCTwistedExtrusionPartSurfaceArea
@@ -151,7 +185,8 @@ namespace MideRo.DataLayer.StructPart
 /// </summary>
 		public virtual STRUCT_PartSide TwistedExtrusionPartSideID
 		{
-			// This property is write-only. The enum is stored as a byte, so its value must fit in
+			get { return (STRUCT_PartSide)(byte)GetColumnValue(mcolTwistedExtrusionPartSideID); }
+			// The enum is stored as a byte, so its value must fit in
 			// 0..255 to be kept unchanged by the cast.
 			set
 			{
@@ -557,7 +592,7 @@ namespace MideRo.DataLayer.StructPart
 /// <summary>
 /// @copydoc eSCExtrusionNestGUID
 /// </summary>
-	[ForeignKey(typeof(STRUCT_ExtrusionNests), ForeignKeyAttribute.ImportBehavior.eClearOnImport)]
+	[ForeignKey(typeof(STRUCT_ExtrusionNests), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual Guid ExtrusionNestGUID
 		{
 			// This link is marked eClearOnImport on its foreign key.
@@ -592,7 +627,7 @@ namespace MideRo.DataLayer.StructPart
 /// <summary>
 /// @copydoc eSCTwistedExtrusionPartEndcutStartGUID
 /// </summary>
-		[ForeignKey(typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.eStandardTable)]
+		[ForeignKey(typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual Guid TwistedExtrusionPartEndcutStartGUID
 		{
 			// This end-cut link refers to a standard table, per its foreign-key type.
@@ -627,7 +662,7 @@ namespace MideRo.DataLayer.StructPart
 /// <summary>
 /// @copydoc eSCTwistedExtrusionPartEndcutEndGUID
 /// </summary>
-		[ForeignKey(typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.eStandardTable)]
+		[ForeignKey(typeof(STRUCT_ExtrusionStockEndcutStandardJoins), ForeignKeyAttribute.ForeignKeyType.Internal)]
 		public virtual Guid TwistedExtrusionPartEndcutEndGUID
 		{
 			get
@@ -692,7 +727,7 @@ namespace MideRo.DataLayer.StructPart
 	/// <summary>
 	/// Like the nest link, this plot link is marked eClearOnImport.
 	/// </summary>
-	[ForeignKey(typeof(STRUCT_ExtrusionPlots), ForeignKeyAttribute.ImportBehavior.eClearOnImport)]
+	[ForeignKey(typeof(STRUCT_ExtrusionPlots), ForeignKeyAttribute.ImportBehavior.Required)]
 		public virtual Guid ExtrusionPlotGUID
 		{
 			get
@@ -822,7 +857,8 @@ namespace MideRo.DataLayer.StructPart
 /// </summary>
 		public virtual GEN_Direction FlangeDirectionID
 		{
-			// This property is write-only. The direction enum is stored as a byte, so its value
+			get { return (GEN_Direction)(byte)GetColumnValue(mcolFlangeDirectionID); }
+			// The direction enum is stored as a byte, so its value
 			// must fit in 0..255.
 			set
 			{
@@ -852,7 +888,8 @@ namespace MideRo.DataLayer.StructPart
 /// </summary>
 		public virtual GEN_Direction WebDirectionID
 		{
-			// The same byte storage and write-only access apply here as for the flange direction.
+			get { return (GEN_Direction)(byte)GetColumnValue(mcolWebDirectionID); }
+			// The same byte storage applies here as for the flange direction.
 			set
 			{
 				SetColumnValue(mcolWebDirectionID,(byte)value); 

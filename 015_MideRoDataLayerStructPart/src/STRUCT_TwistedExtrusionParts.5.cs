@@ -60,6 +60,7 @@ namespace MideRo.DataLayer.StructPart
 		}
 		public virtual STRUCT_ExtrusionProfileStandardType eExtrusionProfileStandardTypeID
 		{
+			get { return (STRUCT_ExtrusionProfileStandardType)(byte)GetColumnValue(mcolExtrusionProfileStandardTypeID); }
 			set			{
 				// The enum is stored as a Byte, so its values must fit in 0 to 255.
 				SetColumnValue(mcolExtrusionProfileStandardTypeID, (Byte)value);			}
@@ -343,7 +344,7 @@ namespace MideRo.DataLayer.StructPart
 		/// <summary>
 		/// Creates the name manager only once, then maps the identical-part column.
 		/// </summary>
-		public override void SetNameManager()
+		protected override void SetNameManager()
 		{
 			if (mNameManager == null)
 			{

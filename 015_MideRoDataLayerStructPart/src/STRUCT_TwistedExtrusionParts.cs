@@ -182,7 +182,7 @@ public override void GetOrdinals()
             if (!(mUpdatableColumnOrdinals.Contains(mcolVolumeWithGreen_mm3))) mUpdatableColumnOrdinals.Add(mcolVolumeWithGreen_mm3);
 
             // The three StandardAssembly GUID columns here are required at every level.
-            // StandardAssemblyStandardGUID, further down, is only required from BasicReadWrite up.
+            // StandardAssemblyStandardGUID, further down, is only required from Extended up.
             mcolStandardAssemblyStandardHierarchyGUID = mDataSet.Tables[0].Columns.IndexOf("StandardAssemblyStandardHierarchyGUID");
             if (mcolStandardAssemblyStandardHierarchyGUID == -1) throw new Exception("Column StandardAssemblyStandardHierarchyGUID not being returned to dataset " + this.GetType().Name);
             if (!(mUpdatableColumnOrdinals.Contains(mcolStandardAssemblyStandardHierarchyGUID))) mUpdatableColumnOrdinals.Add(mcolStandardAssemblyStandardHierarchyGUID);
@@ -259,11 +259,11 @@ public override void GetOrdinals()
 //extended
             mcolPrimaryAssemblyGUID = mDataSet.Tables[0].Columns.IndexOf("PrimaryAssemblyGUID");
             // From here on, a missing column is fatal only when DataLevel is at least
-            // BasicReadWrite. This relies on the numeric order of SCDataLevel: each level must
+            // Extended. This relies on the numeric order of DataLevelEnum: each level must
             // have a higher value than the levels it includes. Reordering or renumbering the enum
             // changes which columns are required. Below that level IndexOf may return -1, and the
             // field keeps that value.
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolPrimaryAssemblyGUID == -1) throw new Exception("Column PrimaryAssemblyGUID not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolPrimaryAssemblyGUID == -1) throw new Exception("Column PrimaryAssemblyGUID not being returned to dataset " + this.GetType().Name);
             // Extended ordinals go into their own list, not the updatable one. These columns are
             // read with the row but are not part of the set of columns treated as writable.
             if (!(mExtendedColumnOrdinals.Contains(mcolPrimaryAssemblyGUID))) mExtendedColumnOrdinals.Add(mcolPrimaryAssemblyGUID);
@@ -271,107 +271,107 @@ public override void GetOrdinals()
             // The name, color and description columns of the stock are extended. The
             // ExtrusionStockGUID they relate to is updatable and always required.
             mcolExtrusionStockName = mDataSet.Tables[0].Columns.IndexOf("ExtrusionStockName");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolExtrusionStockName == -1) throw new Exception("Column ExtrusionStockName not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolExtrusionStockName == -1) throw new Exception("Column ExtrusionStockName not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolExtrusionStockName))) mExtendedColumnOrdinals.Add(mcolExtrusionStockName);
 
             mcolExtrusionStockColor = mDataSet.Tables[0].Columns.IndexOf("ExtrusionStockColor");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolExtrusionStockColor == -1) throw new Exception("Column ExtrusionStockColor not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolExtrusionStockColor == -1) throw new Exception("Column ExtrusionStockColor not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolExtrusionStockColor))) mExtendedColumnOrdinals.Add(mcolExtrusionStockColor);
 
             mcolExtrusionStockDescription = mDataSet.Tables[0].Columns.IndexOf("ExtrusionStockDescription");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolExtrusionStockDescription == -1) throw new Exception("Column ExtrusionStockDescription not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolExtrusionStockDescription == -1) throw new Exception("Column ExtrusionStockDescription not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolExtrusionStockDescription))) mExtendedColumnOrdinals.Add(mcolExtrusionStockDescription);
 
             mcolExtrusionProfileStandardName = mDataSet.Tables[0].Columns.IndexOf("ExtrusionProfileStandardName");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolExtrusionProfileStandardName == -1) throw new Exception("Column ExtrusionProfileStandardName not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolExtrusionProfileStandardName == -1) throw new Exception("Column ExtrusionProfileStandardName not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolExtrusionProfileStandardName))) mExtendedColumnOrdinals.Add(mcolExtrusionProfileStandardName);
 
             // The type ID and type name are separate columns, and both are required from
-            // BasicReadWrite up.
+            // Extended up.
             mcolExtrusionProfileStandardTypeID = mDataSet.Tables[0].Columns.IndexOf("ExtrusionProfileStandardTypeID");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolExtrusionProfileStandardTypeID == -1) throw new Exception("Column ExtrusionProfileStandardTypeID not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolExtrusionProfileStandardTypeID == -1) throw new Exception("Column ExtrusionProfileStandardTypeID not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolExtrusionProfileStandardTypeID))) mExtendedColumnOrdinals.Add(mcolExtrusionProfileStandardTypeID);
 
             mcolExtrusionProfileStandardTypeName = mDataSet.Tables[0].Columns.IndexOf("ExtrusionProfileStandardTypeName");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolExtrusionProfileStandardTypeName == -1) throw new Exception("Column ExtrusionProfileStandardTypeName not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolExtrusionProfileStandardTypeName == -1) throw new Exception("Column ExtrusionProfileStandardTypeName not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolExtrusionProfileStandardTypeName))) mExtendedColumnOrdinals.Add(mcolExtrusionProfileStandardTypeName);
 
             // The drawing GUID is in the updatable group, while the file name is only in the
             // extended group.
             mcolPlanarGroupModelDrawingFileName = mDataSet.Tables[0].Columns.IndexOf("PlanarGroupModelDrawingFileName");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolPlanarGroupModelDrawingFileName == -1) throw new Exception("Column PlanarGroupModelDrawingFileName not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolPlanarGroupModelDrawingFileName == -1) throw new Exception("Column PlanarGroupModelDrawingFileName not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolPlanarGroupModelDrawingFileName))) mExtendedColumnOrdinals.Add(mcolPlanarGroupModelDrawingFileName);
 
             // PartSide is extended, while TwistedExtrusionPartSideID is updatable and always
             // required.
             mcolPartSide = mDataSet.Tables[0].Columns.IndexOf("PartSide");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolPartSide == -1) throw new Exception("Column PartSide not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolPartSide == -1) throw new Exception("Column PartSide not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolPartSide))) mExtendedColumnOrdinals.Add(mcolPartSide);
 
             mcolEndcutStartName = mDataSet.Tables[0].Columns.IndexOf("EndcutStartName");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolEndcutStartName == -1) throw new Exception("Column EndcutStartName not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolEndcutStartName == -1) throw new Exception("Column EndcutStartName not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolEndcutStartName))) mExtendedColumnOrdinals.Add(mcolEndcutStartName);
 
             mcolEndcutEndName = mDataSet.Tables[0].Columns.IndexOf("EndcutEndName");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolEndcutEndName == -1) throw new Exception("Column EndcutEndName not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolEndcutEndName == -1) throw new Exception("Column EndcutEndName not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolEndcutEndName))) mExtendedColumnOrdinals.Add(mcolEndcutEndName);
 
             mcolExtrusionNestName = mDataSet.Tables[0].Columns.IndexOf("ExtrusionNestName");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolExtrusionNestName == -1) throw new Exception("Column ExtrusionNestName not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolExtrusionNestName == -1) throw new Exception("Column ExtrusionNestName not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolExtrusionNestName))) mExtendedColumnOrdinals.Add(mcolExtrusionNestName);
 
             mcolPlateNestName = mDataSet.Tables[0].Columns.IndexOf("PlateNestName");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolPlateNestName == -1) throw new Exception("Column PlateNestName not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolPlateNestName == -1) throw new Exception("Column PlateNestName not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolPlateNestName))) mExtendedColumnOrdinals.Add(mcolPlateNestName);
 
             mcolPlateNestDrawingFileNameAndPath = mDataSet.Tables[0].Columns.IndexOf("PlateNestDrawingFileNameAndPath");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolPlateNestDrawingFileNameAndPath == -1) throw new Exception("Column PlateNestDrawingFileNameAndPath not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolPlateNestDrawingFileNameAndPath == -1) throw new Exception("Column PlateNestDrawingFileNameAndPath not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolPlateNestDrawingFileNameAndPath))) mExtendedColumnOrdinals.Add(mcolPlateNestDrawingFileNameAndPath);
 
             mcolFullExtrusionPlotDrawingPath = mDataSet.Tables[0].Columns.IndexOf("FullExtrusionPlotDrawingPath");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolFullExtrusionPlotDrawingPath == -1) throw new Exception("Column FullExtrusionPlotDrawingPath not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolFullExtrusionPlotDrawingPath == -1) throw new Exception("Column FullExtrusionPlotDrawingPath not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolFullExtrusionPlotDrawingPath))) mExtendedColumnOrdinals.Add(mcolFullExtrusionPlotDrawingPath);
 
             // The weight columns carry _g, while volumes carry _mm3. Weight is extended, volume is
             // updatable.
             mcolTwistedExtrusionPartWeight_g = mDataSet.Tables[0].Columns.IndexOf("TwistedExtrusionPartWeight_g");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolTwistedExtrusionPartWeight_g == -1) throw new Exception("Column TwistedExtrusionPartWeight_g not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolTwistedExtrusionPartWeight_g == -1) throw new Exception("Column TwistedExtrusionPartWeight_g not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolTwistedExtrusionPartWeight_g))) mExtendedColumnOrdinals.Add(mcolTwistedExtrusionPartWeight_g);
 
             mcolManufacturerName = mDataSet.Tables[0].Columns.IndexOf("ManufacturerName");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolManufacturerName == -1) throw new Exception("Column ManufacturerName not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolManufacturerName == -1) throw new Exception("Column ManufacturerName not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolManufacturerName))) mExtendedColumnOrdinals.Add(mcolManufacturerName);
 
             mcolHasMirror = mDataSet.Tables[0].Columns.IndexOf("HasMirror");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolHasMirror == -1) throw new Exception("Column HasMirror not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolHasMirror == -1) throw new Exception("Column HasMirror not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolHasMirror))) mExtendedColumnOrdinals.Add(mcolHasMirror);
 
             mcolMaterialGradeGUID = mDataSet.Tables[0].Columns.IndexOf("MaterialGradeGUID");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolMaterialGradeGUID == -1) throw new Exception("Column MaterialGradeGUID not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolMaterialGradeGUID == -1) throw new Exception("Column MaterialGradeGUID not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolMaterialGradeGUID))) mExtendedColumnOrdinals.Add(mcolMaterialGradeGUID);
 
             mcolMaterialName = mDataSet.Tables[0].Columns.IndexOf("MaterialName");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolMaterialName == -1) throw new Exception("Column MaterialName not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolMaterialName == -1) throw new Exception("Column MaterialName not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolMaterialName))) mExtendedColumnOrdinals.Add(mcolMaterialName);
 
             mcolFinishes = mDataSet.Tables[0].Columns.IndexOf("Finishes");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolFinishes == -1) throw new Exception("Column Finishes not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolFinishes == -1) throw new Exception("Column Finishes not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolFinishes))) mExtendedColumnOrdinals.Add(mcolFinishes);
 
             // WeightWithGreen_g is extended, while VolumeWithGreen_mm3 is updatable and always
             // required.
             mcolWeightWithGreen_g = mDataSet.Tables[0].Columns.IndexOf("WeightWithGreen_g");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolWeightWithGreen_g == -1) throw new Exception("Column WeightWithGreen_g not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolWeightWithGreen_g == -1) throw new Exception("Column WeightWithGreen_g not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolWeightWithGreen_g))) mExtendedColumnOrdinals.Add(mcolWeightWithGreen_g);
 
             mcolHasComponents = mDataSet.Tables[0].Columns.IndexOf("HasComponents");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolHasComponents == -1) throw new Exception("Column HasComponents not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolHasComponents == -1) throw new Exception("Column HasComponents not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolHasComponents))) mExtendedColumnOrdinals.Add(mcolHasComponents);
 
-            // This column is only required from BasicReadWrite up, unlike the other
+            // This column is only required from Extended up, unlike the other
             // StandardAssembly GUID columns in the common group.
             mcolStandardAssemblyStandardGUID = mDataSet.Tables[0].Columns.IndexOf("StandardAssemblyStandardGUID");
-            if ((int)this.DataLevel >= (int)SCDataLevel.BasicReadWrite && mcolStandardAssemblyStandardGUID == -1) throw new Exception("Column StandardAssemblyStandardGUID not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Extended && mcolStandardAssemblyStandardGUID == -1) throw new Exception("Column StandardAssemblyStandardGUID not being returned to dataset " + this.GetType().Name);
             if (!(mExtendedColumnOrdinals.Contains(mcolStandardAssemblyStandardGUID))) mExtendedColumnOrdinals.Add(mcolStandardAssemblyStandardGUID);
 
 //full common
@@ -379,7 +379,7 @@ public override void GetOrdinals()
             // Columns in this group are required only when DataLevel is Full or higher. The same
             // enum-ordering rule applies as for the extended group. At lower levels the query may
             // leave this column out without an error.
-            if ((int)this.DataLevel >= (int)SCDataLevel.Full && mcolIsSplitToOther == -1) throw new Exception("Column IsSplitToOther not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Full && mcolIsSplitToOther == -1) throw new Exception("Column IsSplitToOther not being returned to dataset " + this.GetType().Name);
             // Full ordinals are kept in a third list, apart from the updatable and extended ones.
             if (!(mFullColumnOrdinals.Contains(mcolIsSplitToOther))) mFullColumnOrdinals.Add(mcolIsSplitToOther);
 
@@ -387,7 +387,7 @@ public override void GetOrdinals()
             mcolFullAssemblyName = mDataSet.Tables[0].Columns.IndexOf("FullAssemblyName");
             // This "used" heading sits under the full level, unlike the earlier one. The column is
             // only required at Full and goes into the full list, not the updatable list.
-            if ((int)this.DataLevel >= (int)SCDataLevel.Full && mcolFullAssemblyName == -1) throw new Exception("Column FullAssemblyName not being returned to dataset " + this.GetType().Name);
+            if ((int)this.DataLevel >= (int)DataLevelEnum.Full && mcolFullAssemblyName == -1) throw new Exception("Column FullAssemblyName not being returned to dataset " + this.GetType().Name);
             if (!(mFullColumnOrdinals.Contains(mcolFullAssemblyName))) mFullColumnOrdinals.Add(mcolFullAssemblyName);
 
 			// Set only after every required column has been found. Any throw above leaves this

@@ -459,7 +459,7 @@ namespace MideRo.DataLayer.StructPart
             this.mUsageInfoStoredProcedureName = "dbo.STRUCT_spUserConstructionLineGetUsage";
             // The ceiling is _2D. Since IsPenetrationConstructionLine is required from DataLevel
             // 1, fills at the higher level must return that column.
-            this.mMaximumDataLevel = global::MideRo.DataLayer.Gen.DataLevelEnum._2D;
+            this.mMaximumDataLevel = global::MideRo.DataLayer.Gen.DataLevelEnum.Extended;
 
             // There are two triggers. The first is for row updates, keyed on the line GUID, and
             // only fires for the columns set in ConfigureTriggerColumns. The second creates
@@ -471,13 +471,13 @@ namespace MideRo.DataLayer.StructPart
                     "dbo.STRUCT_spUserConstructionLineTrgUpd",
                     System.Data.DataRowState.Modified,
                     "UserConstructionLineGUID",
-                    gen.GEN_RevisionSubType.All
+                    gen.GEN_RevisionSubType.ConstructionLine
                 ),
                 new gen.DataLayerTrigger(
                     "dbo.GEN_spRevisionableObjectCreateRevisionsTrg",
                     DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
                     "PenetrationGUID",
-                    gen.GEN_RevisionSubType.Structure
+                    gen.GEN_RevisionSubType.ConstructionLine
                 ),
             };
 
@@ -753,7 +753,7 @@ namespace MideRo.DataLayer.StructPart
         /// ConstructionLinePolylineGUID. Should only be used
         /// for production code.
         /// </summary>
-        [gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Struct.STRUCT_ConstructionLinePolylines), gen.ForeignKeyAttribute.ImportBehavior.DeleteRows)]
+        [gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.Struct.STRUCT_ConstructionLinePolylines), gen.ForeignKeyAttribute.ImportBehavior.Required)]
         public virtual global::System.Guid ConstructionLinePolylineGUID
         {
 			get
@@ -914,7 +914,7 @@ namespace MideRo.DataLayer.StructPart
         /// StandardAssemblyStandardGUID. Should only be used
         /// for production code.
         /// </summary>
-        [gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.SA.SA_StandardAssemblyStandards), gen.ForeignKeyAttribute.ForeignKeyType.Never)]
+        [gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.SA.SA_StandardAssemblyStandards), gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual global::System.Guid StandardAssemblyStandardGUID
         {
 			get
@@ -984,7 +984,7 @@ namespace MideRo.DataLayer.StructPart
         /// StandardAssemblyStandardPartGUID. Should only be used
         /// for production code.
         /// </summary>
-        [gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.StructPart.STRUCT_UserConstructionLines), gen.ForeignKeyAttribute.ImportBehavior.SetNull, gen.ForeignKeyAttribute.ForeignKeyType.Never)]
+        [gen.ForeignKeyAttribute(typeof(MideRo.DataLayer.StructPart.STRUCT_UserConstructionLines), gen.ForeignKeyAttribute.ImportBehavior.NullIfMissing, gen.ForeignKeyAttribute.ForeignKeyType.Internal)]
         public virtual global::System.Guid StandardAssemblyStandardPartGUID
         {
 			get

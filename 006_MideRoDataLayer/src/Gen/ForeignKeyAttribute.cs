@@ -21,6 +21,7 @@ namespace MideRo.DataLayer.Gen
             External,
             ExternalRequirement,
             StockRelatedDoNotFill,
+            Optional, DBOverride, Nullable, Hidden, OneToOne, OneToMany, // named by 022's fill and copy code; no table carries them
         }
 
         //! Defines behavior when the defining table's entries are missing from the target table
@@ -45,6 +46,7 @@ namespace MideRo.DataLayer.Gen
             Required_NoRefreshUpdates,
             All,
             ImportIfMissing,
+            Never, // named by 022's fill code; no table carries it
         }
 
         /// <summary>

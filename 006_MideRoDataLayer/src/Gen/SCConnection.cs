@@ -315,6 +315,16 @@ namespace MideRo.DataLayer.Gen
             return ExecuteText(SQLText, DEFAULT_COMMAND_TIMEOUT, opt, appIntent);
         }
 
+        /// <summary>
+        /// Runs a command made by CreateCommand (a stored procedure call) and returns the number of
+        /// rows it affected; output parameters are read back from the command afterwards.
+        /// </summary>
+        [ComVisible(false)]
+        public virtual int ExecuteNonQuery(IDbCommand cmd)
+        {
+            return (int)Execute((SqlCommand)cmd, ExecuteOptions.NonQuery);
+        }
+
         public virtual int ExecuteTextScalarAsInt(string SQLText, int timeout)
         {
             return Convert.ToInt32(ExecuteText(SQLText, timeout, ExecuteOptions.Scalar, ApplicationIntent.ReadWrite));

@@ -2792,6 +2792,18 @@ Sort: {1}", this.FilterString, sortString), string.Empty, ex);
             return result;
         }
 
+        /// <summary>
+        /// Moves the primary key column (mPKColumnName) to the first position of the result table,
+        /// so ordinals looked up afterwards see it there. A table without that column is left as it
+        /// is.
+        /// </summary>
+        protected void PutPKAtFront()
+        {
+            DataColumn pk = mDataSet.Tables[0].Columns[mPKColumnName];
+            if (pk != null)
+                pk.SetOrdinal(0);
+        }
+
         protected virtual void OnAfterFill()
         {
             GetOrdinals();

@@ -1,0 +1,68 @@
+using System;
+
+namespace MideRo.DataLayer.StructPart
+{
+    /// <summary>
+    /// Interface of STRUCT_PlatePartMarkings, declared with the public members the class itself has.
+    /// </summary>
+    public interface ISTRUCT_PlatePartMarkings : MideRo.DataLayer.Gen.IBelviNor
+    {
+        System.Guid PlatePartMarkingGUID { get; set; }
+        int colPlatePartMarkingGUID { get; }
+        System.Guid PlatePartGUID { get; set; }
+        int colPlatePartGUID { get; }
+        System.Guid UserConstructionLineGUID { get; set; }
+        int colUserConstructionLineGUID { get; }
+        System.Guid PlanarGroupPlaneConstructionLineGUID { get; set; }
+        int colPlanarGroupPlaneConstructionLineGUID { get; }
+        System.Guid MarklineStyleMarklineTypeJoinGUID { get; set; }
+        int colMarklineStyleMarklineTypeJoinGUID { get; }
+        string TextContents { get; set; }
+        int colTextContents { get; }
+        MideRo.DataLayer.Gen.GEN_NCProcess NCProcessID { set; }
+        int colNCProcessID { get; }
+        MideRo.DataLayer.Gen.GEN_NCProcess TextNCProcessID { set; }
+        int colTextNCProcessID { get; }
+        MideRo.DataLayer.Gen.GEN_NCProcess MidMarkSymbolNCProcessID { set; }
+        int colMidMarkSymbolNCProcessID { get; }
+        MideRo.DataLayer.Gen.GEN_NCProcess StartMarkSymbolNCProcessID { set; }
+        int colStartMarkSymbolNCProcessID { get; }
+        MideRo.DataLayer.Gen.GEN_NCProcess EndMarkSymbolNCProcessID { set; }
+        int colEndMarkSymbolNCProcessID { get; }
+        bool FlipMarkSymbols { get; set; }
+        int colFlipMarkSymbols { get; }
+        bool MarkMoldSide { get; set; }
+        int colMarkMoldSide { get; }
+        bool SwapStartEndSymbols { get; set; }
+        int colSwapStartEndSymbols { get; }
+        double TextPosParam { get; set; }
+        int colTextPosParam { get; }
+        double TextGapToLine { get; set; }
+        int colTextGapToLine { get; }
+        bool IsMirrored { get; set; }
+        int colIsMirrored { get; }
+        bool FlipText { get; set; }
+        int colFlipText { get; }
+        MideRo.DataLayer.StructPart.ISTRUCT_PlatePartMarkings GetReadOnlyView();
+        void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds, bool NewPK);
+        void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds);
+        void CopyRowFromDS(MideRo.DataLayer.StructPart.STRUCT_PlatePartMarkings ds);
+        void CopyRowFromDSCOM(MideRo.DataLayer.StructPart.STRUCT_PlatePartMarkings ds, bool NewPK);
+        void MergeDataset(MideRo.DataLayer.StructPart.STRUCT_PlatePartMarkings ds, MideRo.DataLayer.Gen.RefreshMethod method);
+        int FillFromPlanarGroupModelDrawings(System.Guid[] pks, int size);
+        int FillFromPlanarGroupModelDrawings(System.Collections.Generic.IEnumerable<System.Guid> pks);
+        int FillFromPlanarGroupModelDrawing(System.Guid PlanarGroupModelDrawingGUID);
+        int FillFromPlateNestDrawing(System.Guid PlateNestDrawingGUID);
+        int FillFromPlateParts(System.Guid[] pks, int size);
+        int FillFromPlateParts(System.Collections.Generic.IEnumerable<System.Guid> pks);
+        int FillFromPlatePart(System.Guid PlatePartGUID);
+        int FillFromStructureParts(System.Guid[] pks, int size);
+        int FillFromStructureParts(System.Collections.Generic.IEnumerable<System.Guid> pks);
+        int FillFromStructurePart(System.Guid PartGUID);
+        int FillFromPenetrations(System.Guid[] pks, int size);
+        int FillFromPenetrations(System.Collections.Generic.IEnumerable<System.Guid> pks);
+        int FillFromPenetration(System.Guid PenetrationGUID);
+        int FillPenetrationFromModelDrawing(System.Guid ModelDrawingGUID);
+        int FillFromNotProjectSplit();
+    }
+}
