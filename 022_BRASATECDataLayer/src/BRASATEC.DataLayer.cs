@@ -155,7 +155,7 @@ namespace BRASATEC.DataLayer {
                 typeof(MideRo.DataLayer.Spc.SPC_SpaceAllocationNameConventionSeedElementInstanceGroupJoins),
                 typeof(MideRo.DataLayer.Weld.WELD_WeldNameConventionSeedElementInstanceGroupJoins),
                 typeof(MideRo.DataLayer.Gen.GEN_ClashNameConventionSeedElementInstanceGroupJoins),
-                typeof(MideRo.DataLayer.HVAC.HVAC_StockBranchNameConventionSeedElementInstanceGroupJoins),
+                // typeof(MideRo.DataLayer.HVAC.HVAC_StockBranchNameConventionSeedElementInstanceGroupJoins), -- no part defines this DataSet type (only its stored procedures are named)
                 typeof(MideRo.DataLayer.HVAC.HVAC_StockElbowNameConventionSeedElementInstanceGroupJoins),
                 typeof(MideRo.DataLayer.HVAC.HVAC_StockStraightNameConventionSeedElementInstanceGroupJoins),
                 typeof(MideRo.DataLayer.HVAC.HVAC_StockTerminalNameConventionSeedElementInstanceGroupJoins),
@@ -175,7 +175,7 @@ namespace BRASATEC.DataLayer {
                 typeof(MideRo.DataLayer.PipePart.PIPE_SupportNameConventionSeedElementInstanceGroupJoins),
                 typeof(MideRo.DataLayer.StructPart.STRUCT_NestNameSeedInstanceGroups),
                 typeof(MideRo.DataLayer.StructPart.STRUCT_PartNameSeedInstanceGroups),
-                typeof(MideRo.DataLayer.StructPart.STRUCT_PlateNestNameConventionSeedElementInstanceGroupJoins),
+                // typeof(MideRo.DataLayer.StructPart.STRUCT_PlateNestNameConventionSeedElementInstanceGroupJoins), -- no part defines this DataSet type (only its stored procedures are named)
                 typeof(MideRo.DataLayer.StructPart.STRUCT_CorrugationPartNameConventionSeedElementInstanceGroupJoins),
                 typeof(MideRo.DataLayer.StructPart.STRUCT_CurvedPlatePartNameConventionSeedElementInstanceGroupJoins),
                 typeof(MideRo.DataLayer.StructPart.STRUCT_ExtrusionNestNameConventionSeedElementInstanceGroupJoins),

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using MideRo.ProjectSettings;
 using MideRo.DataLayer.Gen;
 using MideRo.DataLayer.HVAC;
-using BRASATEC.Base.Extra;
 
 namespace BRASATEC.DataLayer
 {

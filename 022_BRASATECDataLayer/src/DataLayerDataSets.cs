@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using MideRo.DataLayer.Gen;
 using MideRo.ProjectSettings;
 using Ninject;
-using Ninject.Parameters;
 using System.IO;
 using MideRo.DataLayer.Equip;
 using MideRo.DataLayer.Hull;
@@ -220,13 +219,13 @@ namespace BRASATEC.DataLayer
 
         protected override SCDataSet CreateDataSet(System.Type dataSetType)
         {
-            return CreateDataSet(DataSetCreationOptions.Default, dataSetType, DataLev.DL_FULL);
+            return CreateDataSet(DataSetCreationOptions.Default, dataSetType, DataLev.Full);
         }
 
         [ComVisible(false)]
         public SCDataSet CreateDataSet(DataSetCreationOptions options, System.Type dataSetType)
         {
-            return CreateDataSet(options, dataSetType, DataLev.DL_FULL);
+            return CreateDataSet(options, dataSetType, DataLev.Full);
         }
 
         [ComVisible(false)]
@@ -364,7 +363,7 @@ namespace BRASATEC.DataLayer
 
         public void UpdateAllDataSets(IComparer<Type> sortOrdering)
         {
-            this.UpdateDataSetsUntil_DEPRECATED(null, null, sortOrdering, UpdateMethod.UseBoth);
+            this.UpdateDataSetsUntil_DEPRECATED(null, null, sortOrdering, UpdateMethod.AllowPartial);
         }
 
         public void UpdateAllDataSets(IComparer<Type> sortOrdering, UpdateMethod updateDSMethod)
@@ -373,20 +372,20 @@ namespace BRASATEC.DataLayer
         }
 
         /// <summary>
-        /// The first pass saves only inserts, parents first; the second saves all changes in
-        /// deletion order. New rows therefore exist before anything else refers to them or removes
-        /// them.
+        /// The first pass saves the changes in insertion order, parents first; the second saves
+        /// whatever is still pending in deletion order. UpdateMethod has no insert-only mode, so
+        /// both passes use the full update.
         /// </summary>
         public void UpdateAllDataSetsTwoPass()
         {
-            UpdateDataSetsUntil_DEPRECATED(null, null, DataSetOrdering.InsertionOrderComparer, UpdateMethod.UseInsert);
-            UpdateDataSetsUntil_DEPRECATED(null, null, DataSetOrdering.DeletionOrderComparer, UpdateMethod.UseBoth);
+            UpdateDataSetsUntil_DEPRECATED(null, null, DataSetOrdering.InsertionOrderComparer, UpdateMethod.AllowPartial);
+            UpdateDataSetsUntil_DEPRECATED(null, null, DataSetOrdering.DeletionOrderComparer, UpdateMethod.AllowPartial);
         }
 
         public void UpdateDataSetsUntil_DEPRECATED(System.Type abortOn, IProgressIndicator progress)
         {
             UpdateDataSetsUntil_DEPRECATED(
-                abortOn, progress, DataSetOrdering.InsertionOrderComparer, UpdateMethod.UseBoth);
+                abortOn, progress, DataSetOrdering.InsertionOrderComparer, UpdateMethod.AllowPartial);
         }
 
         /// <summary>
@@ -517,7 +516,7 @@ namespace BRASATEC.DataLayer
             {
                 if (ds is BelviNor)
                     ((BelviNor)ds).Serialize(Path.Combine(directory, ds.GetType().ToString() + ".xml"),
-                        SerializeMethod.SerializeDataSet | SerializeMethod.IncludeSchema);
+                        SerializeMethod.WholeTable | SerializeMethod.IncludeSchema);
             }
         }
 
@@ -526,7 +525,7 @@ namespace BRASATEC.DataLayer
         /// <summary>
         /// Updates database for the provided SCDataSet using UpdateMethod.  Secondary / related Datasets DO NOT get updated through this method.
         /// </summary>
-        public void UpdateDataSet(BelviNor ds, UpdateMethod method = UpdateMethod.UseBoth)
+        public void UpdateDataSet(BelviNor ds, UpdateMethod method = UpdateMethod.AllowPartial)
         {
             // Keys of added rows are recorded in AddedRows before saving, because after the update
             // the rows no longer show the Added state.
@@ -557,7 +556,7 @@ namespace BRASATEC.DataLayer
                         // type throws here.
                         mAdded.Add((Guid)drv[related.colPrimaryKey]);
                     }
-                    base.Update(relds, UpdateMethod.UseInsert);
+                    base.Update(relds, UpdateMethod.AllowPartial);
                 }
             }
 
@@ -624,7 +623,7 @@ namespace BRASATEC.DataLayer
             {
                 // Sets left empty are not merged, so types this collection never held are not
                 // added for nothing.
-                if (ds.GetRecordCount(RecordCountMethod.IncludeAllState) > 0)
+                if (ds.GetRecordCount(RecordCountMethod.AllWithDeleted) > 0)
                 {
                     if (!this.Contains(ds.GetType()))
                     {
@@ -634,7 +633,7 @@ namespace BRASATEC.DataLayer
                     {
                         // The schema is loaded first so the merge has keys to match rows on.
                         GetDataSet(ds.GetType()).LoadSchema();
-                        GetDataSet(ds.GetType()).MergeDataset(ds.DataSet, RefreshMethod.KeepCurrentValues);
+                        GetDataSet(ds.GetType()).MergeDataset(ds.DataSet, RefreshMethod.KeepModifiedRows);
                     }
                 }
             }
@@ -753,7 +752,7 @@ namespace BRASATEC.DataLayer
         /// <summary>
         /// Builds the next fill requests from the rows already loaded for each set type. It maps a
         /// FillArrayGUID method, or a LoadStrategyFill method, to the keys it must fetch. Foreign
-        /// keys marked Never or Security, Nullable or Hidden are skipped, as are keys whose target
+        /// keys marked Never or InternalDoNotFill, Nullable or Hidden are skipped, as are keys whose target
         /// set has the same work share type as type, unless the key is DBOverride; the loop
         /// therefore stops at the boundary of the work share type.
         /// </summary>
@@ -771,9 +770,9 @@ namespace BRASATEC.DataLayer
                 {
                     //Security Check
                     IEnumerable<ForeignKeyAttribute> fks = fkProps[prop].Where(i =>
-                        //SEC Check (we don't need to fill the security tables, they are in the initial fill)
+                        //SEC Check (keys marked InternalDoNotFill are not filled by searching: we don't need to fill the security tables, they are in the initial fill)
                         i.Behavior != ForeignKeyAttribute.ImportBehavior.Never &&
-                        i.KeyType != ForeignKeyAttribute.ForeignKeyType.Security);
+                        i.KeyType != ForeignKeyAttribute.ForeignKeyType.InternalDoNotFill);
 
                     if (fks.Any())
                     {

@@ -190,7 +190,7 @@ namespace BRASATEC.DataLayer
 			if (numResults > 0 && !ReferenceEquals(result, mergeTarget))
 			{
 				// We got values to update.
-				mergeTarget.MergeDataset(result.DataSet, RefreshMethod.PreserveChanges);
+				mergeTarget.MergeDataset(result.DataSet, RefreshMethod.KeepModifiedRows);
 			}
 
 			return numResults;
@@ -307,7 +307,7 @@ namespace BRASATEC.DataLayer
 			}
 			// Nothing reaches the database until this Update; an exception before it leaves the
 			// rows deleted only in memory.
-			ds.Update(UpdateMethod.AnyChanges);
+			ds.Update(UpdateMethod.AllowPartial);
 		}
 
 		/// <summary>
@@ -317,7 +317,7 @@ namespace BRASATEC.DataLayer
 		/// <param name="level">The data level to fill the dataset with.</param>
 		/// <param name="getUsage">If true, the method invokes GetUsageInfo on the returned dataset, if types match. Default false.</param>
 		/// <returns>A new dataset of type <typeparamref name="DataSetT"/> with the data level <paramref name="level"/></returns>
-		public static DataSetT FillAllDataSet<DataSetT>(this DataLayerDataSets datalayer, DataLevelEnum level = DataLevelEnum.Minimum, DataSetCreationOptions options = DataSetCreationOptions.Default, bool getUsage = false) where DataSetT : SCDataSet
+		public static DataSetT FillAllDataSet<DataSetT>(this DataLayerDataSets datalayer, DataLevelEnum level = DataLevelEnum.Basic, DataSetCreationOptions options = DataSetCreationOptions.Default, bool getUsage = false) where DataSetT : SCDataSet
 		{
 			// Creation options are applied before the level is set, so this level replaces
 			// whatever level the factory chose.

@@ -60,7 +60,7 @@ namespace BRASATEC.DataLayer
 			// Angles are always set to radians, whichever options are given; the project settings
 			// supply no angle unit.
 			dataSet.Connection = (ISCConnection)projectSettings.Connection;
-			dataSet.AngleConversionUnit = GEN_AngleUnit.Radian;
+			dataSet.AngleConversionUnit = GEN_AngleUnit.RAD;
 			// Multiplies the dataset's own default timeout; with the base factor of 1 the default
 			// stays unchanged.
 			dataSet.SelectCommandTimeout *= SelectCommandTimeoutFactor;
@@ -75,12 +75,12 @@ namespace BRASATEC.DataLayer
 			}
 			else
 			{
-				// Without UseProjectUnits the units are fixed to mm, psi, kg and Watt, whatever
+				// Without UseProjectUnits the units are fixed to mm, psi, kg and kW, whatever
 				// the project uses.
-				dataSet.LengthConversionUnit = GEN_LengthUnit.mm;
+				dataSet.LengthConversionUnit = GEN_LengthUnit.MM;
 				dataSet.PressureConversionUnit = GEN_PressureUnit.psi;
-				dataSet.WeightConversionUnit = GEN_WeightUnit.kg;
-				dataSet.PowerConversionUnit = ELEC_PowerUnit.Watt;
+				dataSet.WeightConversionUnit = GEN_WeightUnit.KG;
+				dataSet.PowerConversionUnit = ELEC_PowerUnit.KW;
 			}
 
 			dataSet.DataLevel = dataLevel;
@@ -116,7 +116,7 @@ namespace BRASATEC.DataLayer
 		/// <returns>Returns the dataset of type TDataSet</returns>
 		public TDataSet CreateDataSet<TDataSet>(IProjectSettings projectSetting) where TDataSet : SCDataSet
 		{
-			return CreateDataSet<TDataSet>(DataSetCreationOptions.Default, DataLevelEnum.Minimum, projectSetting);
+			return CreateDataSet<TDataSet>(DataSetCreationOptions.Default, DataLevelEnum.Basic, projectSetting);
 		}
 
 
@@ -127,7 +127,7 @@ namespace BRASATEC.DataLayer
 		/// <returns>Returns the dataset of type TDataSet</returns>
 		public TDataSet CreateDataSet<TDataSet>(DataSetCreationOptions options, IProjectSettings projectSettings) where TDataSet : SCDataSet
 		{
-			return CreateDataSet<TDataSet>(options, DataLevelEnum.Minimum, projectSettings);
+			return CreateDataSet<TDataSet>(options, DataLevelEnum.Basic, projectSettings);
 		}
 	}
 }

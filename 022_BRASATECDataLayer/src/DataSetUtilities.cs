@@ -86,7 +86,7 @@ namespace BRASATEC.DataLayer
 			{
 				// Added rows are left as they are; only a non-added current row is moved under the
 				// key.
-				if (!dataset.GetCurrentRowHasChanges(MideRo.DataLayer.Gen.EditType.Add))
+				if (!dataset.GetCurrentRowHasChanges(MideRo.DataLayer.Gen.EditType.Added))
 				{
 					// The copy becomes the current row; its own key is kept so it can be found
 					// again after the old row is deleted.
@@ -181,7 +181,7 @@ namespace BRASATEC.DataLayer
 
 			if (e.Cancel)
 			{
-				LogEvent?.Invoke(this, new Base.LogEventArgs(Base.LogEventArgs.SeverityEnum.Information, "User Cancelled."));
+				LogEvent?.Invoke(this, new Base.LogEventArgs(Base.LogEventArgs.SeverityEnum.Info, "User Cancelled."));
 			}
 
 			return e.Cancel;

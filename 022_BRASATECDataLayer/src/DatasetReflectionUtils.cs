@@ -41,7 +41,7 @@ namespace BRASATEC.DataLayer
 
                     foreach (ForeignKeyAttribute fkAtt in attributes)
                     {
-                        if (!includeExternalRequired && fkAtt.KeyType == ForeignKeyAttribute.ForeignKeyType.ExternalRequired)
+                        if (!includeExternalRequired && fkAtt.KeyType == ForeignKeyAttribute.ForeignKeyType.ExternalRequirement)
                             continue;
 
                         // A match needs the target's exact runtime type, a non-optional key, the

@@ -6,19 +6,14 @@ using System.Runtime.InteropServices;
 using MideRo;
 using MideRo.DataLayer;
 using MideRo.DataLayer.Gen;
-using MideRo.DataLayer.Gen.UDL;
 using MideRo.DataLayer.Equip;
 using MideRo.DataLayer.HVAC;
 using MideRo.DataLayer.Hull;
 using MideRo.DataLayer.Pen;
 using MideRo.DataLayer.Pipe;
-using MideRo.DataLayer.Presentation;
 using MideRo.DataLayer.PipePart;
-using MideRo.DataLayer.Sketches;
 using MideRo.DataLayer.Struct;
 using MideRo.DataLayer.StructPart;
-using MideRo.DataLayer.MapTable;
-using MideRo.DataLayer.Ext;
 using BRASATEC.DataLayer;
 
 namespace BRASATEC.DataLayer
@@ -335,9 +330,9 @@ namespace BRASATEC.DataLayer
             while (localStockDS.MoveNext())
             {
 
-                // Every local row is compared; only rows reported as Equal are returned, so an
+                // Every local row is compared; only rows reported as Same are returned, so an
                 // empty array means no geometric match.
-                if (((IGeometryComparable)pendingStock).CompareGeometry(localStockDS as IGeometryComparable, pendingStockDatasets, localStockDatasets) == GEN_CompareGeometryEnum.Equal)
+                if (((IGeometryComparable)pendingStock).CompareGeometry(localStockDS as IGeometryComparable, pendingStockDatasets, localStockDatasets) == GEN_CompareGeometryEnum.Same)
                 {
                     //Same geometry
 

@@ -216,7 +216,7 @@ namespace BRASATEC.DataLayer.Uda
             {
                 // The description is computed on first use and cached. It is not readonly because
                 // it is filled in lazily.
-                get { return _description ?? (_description = _revisionObjectTypeId.GetDescription()); }
+                get { return _description ?? (_description = Utilities.GetEnumDescription(_revisionObjectTypeId)); }
             }
 
             internal RevisionObjectType(GEN_RevisionObjectTypes revObjTypesDS,
@@ -319,7 +319,7 @@ namespace BRASATEC.DataLayer.Uda
 
             public override string ToString()
             {
-                return string.Format("{0} {1}", _revisionObjectTypeId, _revisionObjectTypeId.GetDescription());
+                return string.Format("{0} {1}", _revisionObjectTypeId, Utilities.GetEnumDescription(_revisionObjectTypeId));
             }
 
             #endregion
