@@ -17,7 +17,7 @@ namespace MideRo.DataLayer.HVAC
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("90292DDC-306A-47D8-B673-BE9CB2E24242")]
 	[CatalogCompare]
-	[WorkShareType(WorkShareTypeAttribute.WorkShareType.Object, 
+	[WorkShareType(WorkShareTypeAttribute.WorkShareType.Stock, 
 		WorkShareTypeAttribute.ImportOptions.CreateNewRow
 		)]
 	public class HVAC_StockBranch : SCNameableDataSet, IHVAC_StockBranch, IHVACStock

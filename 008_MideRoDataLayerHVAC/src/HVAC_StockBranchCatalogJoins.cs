@@ -16,7 +16,7 @@ namespace MideRo.DataLayer.HVAC
 	/// <summary>
 	/// Enhanced Objects for HVAC_StockBranchCatalogJoins
 	/// </summary>
-    [System.Runtime.InteropServices.ComVisible(true)] [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)] [System.Runtime.InteropServices.Guid("F4CAAA5F-2E27-48A1-AF79-F50D1DC24242")][MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.PROJECTSPLIT, MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.DISALLOW_IMPORT_NON_ENGLISH_CULTURES)] [Gen.CatalogCompare()] public class HVAC_StockBranchCatalogJoins : MideRo.DataLayer.Gen.BelviNor, IHVAC_StockBranchCatalogJoins, MideRo.DataLayer.Gen.IHVACStockCatalogJoin
+    [System.Runtime.InteropServices.ComVisible(true)] [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)] [System.Runtime.InteropServices.Guid("F4CAAA5F-2E27-48A1-AF79-F50D1DC24242")][MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.StockAttribute, MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.DISALLOW_IMPORT_NON_ENGLISH_CULTURES)] [Gen.CatalogCompare()] public class HVAC_StockBranchCatalogJoins : MideRo.DataLayer.Gen.BelviNor, IHVAC_StockBranchCatalogJoins, MideRo.DataLayer.Gen.IHVACStockCatalogJoin
 	{
 		#region Column Members
 

@@ -37,7 +37,7 @@ namespace MideRo.DataLayer.HVAC
 	[System.Runtime.InteropServices.ComVisible( true )]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.Guid("AC8F72A0-4273-4EE1-B762-392217F24242")]
-	[WorkShareType( WorkShareTypeAttribute.WorkShareType.SharedObject )]
+	[WorkShareType( WorkShareTypeAttribute.WorkShareType.StockAttribute )]
 	public class HVAC_StockBranchFinishJoins : BelviNor, IHVAC_StockBranchFinishJoins
 	{
 		/// <summary>

@@ -18,7 +18,7 @@ namespace MideRo.DataLayer.HVAC
 	[ClassInterface(ClassInterfaceType.None),
 	ComVisible(true),
 	Guid("07FE32F7-ABDA-454A-B054-D91721124242"),
-	WorkShareType(WorkShareTypeAttribute.WorkShareType.Workset,
+	WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute,
 	              WorkShareTypeAttribute.ImportOptions.UpdateAll)]
 	public class HVAC_StockBranchGeometricEnds:BelviNor,IHVAC_StockBranchGeometricEnds
 	{

@@ -13,7 +13,7 @@ namespace MideRo.DataLayer.HVAC
     [System.Runtime.InteropServices.Guid("ECC62589-7754-4CA2-BD09-24C6D49831C3")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComVisible(true)]
-    [MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.Owned)]
+    [MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.StockAttribute)]
     public partial class HVAC_StockBranchInsulationJoins : MideRo.DataLayer.Gen.BelviNor, IHVAC_StockBranchInsulationJoins, MideRo.DataLayer.Gen.IObjectInsulationJoins
     {
         private System.Int32 mcolInsulationGUID;

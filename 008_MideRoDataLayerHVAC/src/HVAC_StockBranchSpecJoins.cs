@@ -19,7 +19,7 @@ namespace MideRo.DataLayer.HVAC
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComVisible(true)]
 	[Guid("AFA85FE3-185C-4D32-922A-12CAC5018D95")]
-	[WorkShareType(WorkShareTypeAttribute.WorkShareType.Common,
+	[WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute,
 		WorkShareTypeAttribute.ImportOptions.NotProject | WorkShareTypeAttribute.ImportOptions.Model |
 		WorkShareTypeAttribute.ImportOptions.Shape)]
 	[CatalogCompare()]

@@ -16,7 +16,7 @@ namespace MideRo.DataLayer.HVAC
 	/// <summary>
 	/// Represents a collection of stock branch string attribute values.
 	/// </summary>
-	[ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("716A5C99-2E0A-4656-9A35-27B82FA24242"), WorkShareType(WorkShareTypeAttribute.WorkShareType.Collection)]
+	[ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("716A5C99-2E0A-4656-9A35-27B82FA24242"), WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute)]
 	public class HVAC_StockBranchStringAttributeValues : BelviNor, IHVAC_StockBranchStringAttributeValues
 	{
 

@@ -24,7 +24,7 @@ namespace MideRo.DataLayer.HVAC
 [System.Runtime.InteropServices.ComVisible(true) ]
 		[System.Runtime.InteropServices.Guid("6B05F10F-8DD5-4CF6-8969-EBFA9D424242")]
 		[CatalogCompare()]
-		[WorkShareType(WorkShareTypeAttribute.WorkShareType.SingleClassStockOverride, WorkShareTypeAttribute.ImportOptions.ConnectedWithoutAgendaItem)]
+		[WorkShareType(WorkShareTypeAttribute.WorkShareType.Stock, WorkShareTypeAttribute.ImportOptions.ConnectedWithoutAgendaItem)]
 		public class HVAC_StockElbow : SCNameableDataSet, IHVAC_StockElbow,IHVACStock {
 #endregion
 #region "Column Ordinals"

@@ -14,7 +14,7 @@ using MideRo.DataLayer.Dwg;
 namespace MideRo.DataLayer.HVAC
 {
     [CatalogCompare()]
-    [WorkShareType(WorkShareTypeAttribute.WorkShareType.CatalogJoin, WorkShareTypeAttribute.ImportOptions.NoNewCatalogs | WorkShareTypeAttribute.ImportOptions.NoNewManufacturerCatalogues | WorkShareTypeAttribute.ImportOptions.NoNewManufacturers)]
+    [WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute, WorkShareTypeAttribute.ImportOptions.NoNewCatalogs | WorkShareTypeAttribute.ImportOptions.NoNewManufacturerCatalogues | WorkShareTypeAttribute.ImportOptions.NoNewManufacturers)]
     [ComVisible(true), Guid("82FF1E91-762D-47BA-99EB-2C9175424242")]
     [ClassInterface(ClassInterfaceType.None)]
     public class HVAC_StockElbowCatalogJoins : BelviNor, IHVAC_StockElbowCatalogJoins, IHVACStockCatalogJoin

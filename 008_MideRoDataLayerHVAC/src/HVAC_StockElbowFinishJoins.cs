@@ -25,7 +25,7 @@ namespace        MideRo.DataLayer.HVAC
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComVisible( true )]
     [Guid("191A8B65-0A46-4A8A-B238-574A78F24242")]
-    [WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.EditReferenceLibrary)]
+    [WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.StockAttribute)]
     public class HVAC_StockElbowFinishJoins : BelviNor, IHVAC_StockElbowFinishJoins, IObjectFinishJoins
 	{
 		#region Private/Protected Variables for columns, etc.

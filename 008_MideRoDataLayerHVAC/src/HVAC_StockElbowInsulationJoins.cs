@@ -11,7 +11,7 @@ namespace MideRo.DataLayer.HVAC
     [System.Runtime.InteropServices.Guid("7DBE3DA3-D3D6-40F4-8092-1E9D9CF24242")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComVisible(true)]
-    [MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.Owned)]
+    [MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.StockAttribute)]
     public partial class HVAC_StockElbowInsulationJoins : MideRo.DataLayer.Gen.BelviNor, IHVAC_StockElbowInsulationJoins, MideRo.DataLayer.Gen.IObjectInsulationJoins
     {
         private System.Int32 mcolInsulationGUID;

@@ -17,7 +17,7 @@ namespace MideRo.DataLayer.HVAC
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComVisible(true)]
 	[Guid("A9F6024D-510E-4AF6-85CF-EEE716024242")]
-	[WorkShareType(WorkShareTypeAttribute.WorkShareType.Common,
+	[WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute,
 		WorkShareTypeAttribute.ImportOptions.NotProject | WorkShareTypeAttribute.ImportOptions.Model |
 		WorkShareTypeAttribute.ImportOptions.Shape)]
 	[CatalogCompare()]

@@ -15,7 +15,7 @@ namespace MideRo.DataLayer.HVAC
 /// by StockElbowGUID.
 /// </summary>
 [ClassInterface(ClassInterfaceType.None),ComVisible(true), Guid("5b0abdbe-7233-4cda-a4bb-c3532f424242")]
-[WorkShareType(WorkShareTypeAttribute.WorkShareType.Project)]
+[WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute)]
 public class HVAC_StockElbowStringAttributeValues : BelviNor, IHVAC_StockElbowStringAttributeValues
     {
         private int mcolStockElbowStringAttributeValueGUID = (int)0;

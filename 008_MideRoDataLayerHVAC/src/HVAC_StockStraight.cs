@@ -14,7 +14,7 @@ namespace MideRo.DataLayer.HVAC
     /// <summary>
     /// Data set to access HVAC.StockStraights
     /// </summary>
-	[WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.HVACStockSection, WorkShareTypeAttribute.ImportOptions.FullCatalog)]
+	[WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.Stock, WorkShareTypeAttribute.ImportOptions.FullCatalog)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
     [Guid("278E501C-35B6-4357-9A0C-968A80B24242")]

@@ -14,7 +14,7 @@ namespace MideRo.DataLayer.HVAC
 {
 	[ComVisible(true), Serializable,
      Guid("E1497AF8-F49C-4B4D-AF4B-24F558224242"), ClassInterface(ClassInterfaceType.None),
-     WorkShareType(WorkShareTypeAttribute.WorkShareType.Catalog,
+     WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute,
      WorkShareTypeAttribute.ImportOptions.db_ID | WorkShareTypeAttribute.ImportOptions.ImportByPrimaryKey),
      CatalogCompare()
     ]

@@ -17,7 +17,7 @@ namespace MideRo.DataLayer.HVAC
 	/// giving each finish's position. It is exposed to COM and implements the generic finish-join
 	/// interface through ObjectGUID and colObjectGUID.
 	/// </summary>
-	[ComVisible(true), WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.WS_SEARCHABLE), Guid("92634B84-53C1-4A86-B4E7-DBD0FF624242"), ClassInterface(ClassInterfaceType.None)]
+	[ComVisible(true), WorkShareTypeAttribute(WorkShareTypeAttribute.WorkShareType.StockAttribute), Guid("92634B84-53C1-4A86-B4E7-DBD0FF624242"), ClassInterface(ClassInterfaceType.None)]
     public class HVAC_StockStraightFinishJoins : BelviNor, IHVAC_StockStraightFinishJoins, IObjectFinishJoins
     {
 

@@ -15,7 +15,7 @@ using MideRo.DataLayer.Dwg;
 namespace MideRo.DataLayer.HVAC {
 [ClassInterface(ClassInterfaceType.None), ComVisible(true)]
 [Guid("E7C9FA18-E037-4E6A-8519-C5238C224242")]
-[WorkShareType(WorkShareTypeAttribute.WorkShareType.System)]
+[WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute)]
 public class HVAC_StockStraightInsulationJoins: BelviNor, IHVAC_StockStraightInsulationJoins, ISCDataSet, IBelviNor, IObjectInsulationJoins {
 
 	private int mcolInsulationGUID;

@@ -17,7 +17,7 @@ namespace MideRo.DataLayer.HVAC
 	[ ClassInterface( ClassInterfaceType.None ) ]
 	[ ComVisible( true ) ]
 	[ Guid( "AC23358F-D97B-474B-91AB-A7BC0F024242" ) ]
-	[MideRo.DataLayer.Gen.WorkShareType( WorkShareTypeAttribute.WorkShareType.RelationalSubType , WorkShareTypeAttribute.ImportOptions.DwgProcessBeforeDependents | WorkShareTypeAttribute.ImportOptions.DwgProcessAfterOwner )]
+	[MideRo.DataLayer.Gen.WorkShareType( WorkShareTypeAttribute.WorkShareType.StockAttribute , WorkShareTypeAttribute.ImportOptions.DwgProcessBeforeDependents | WorkShareTypeAttribute.ImportOptions.DwgProcessAfterOwner )]
 	public class HVAC_StockStraightSpecJoins : BelviNor , IHVAC_StockStraightSpecJoins , IHVACStockSpecJoin
 	{
 	

@@ -10,7 +10,7 @@ namespace MideRo.DataLayer.HVAC
 	[System.Runtime.InteropServices.GuidAttribute("AC227139-04D1-4E7D-ABB9-275DB1024242")]
 	[System.Runtime.InteropServices.ComVisible(true)]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-	[WorkShareType(WorkShareTypeAttribute.WorkShareType.IgnoreWithAncestors)]	
+	[WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute)]	
 	public class HVAC_StockStraightStringAttributeValues : BelviNor, IHVAC_StockStraightStringAttributeValues 
 	{
 		private int mcolStockStraightStringAttributeValueGUID;

@@ -22,7 +22,7 @@ namespace MideRo.DataLayer.HVAC
     [Guid("7F0714C3-67B5-4B5C-B568-76C381724242")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
-    [MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.Part,
+    [MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.Stock,
         MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.GlobalCatalogImport)]
     [MideRo.DataLayer.Gen.CatalogCompare]
     public class HVAC_StockTerminal : MideRo.DataLayer.Gen.SCNameableDataSet, IHVAC_StockTerminal

@@ -11,7 +11,7 @@ using MideRo.DataLayer.Dwg;
 namespace MideRo.DataLayer.HVAC
 {
 	[ClassInterface(ClassInterfaceType.None), ComVisible(true), Guid("5A7D248D-DF2F-415B-B85D-121740D24242")]
-	[WorkShareType(WorkShareTypeAttribute.WorkShareType.CATALOG_GLOBAL, WorkShareTypeAttribute.ImportOptions.COPY_ONCE_WITHOUT_MATCHING|WorkShareTypeAttribute.ImportOptions.COPY_AND_REASSIGN_NEW_VALUE), CatalogCompare]
+	[WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute, WorkShareTypeAttribute.ImportOptions.COPY_ONCE_WITHOUT_MATCHING|WorkShareTypeAttribute.ImportOptions.COPY_AND_REASSIGN_NEW_VALUE), CatalogCompare]
 	public class HVAC_StockTerminalCatalogJoins : BelviNor, IHVAC_StockTerminalCatalogJoins, IHVACStockCatalogJoin
 	{
 		private int mcolCatalogGUID;

@@ -9,7 +9,7 @@ namespace MideRo.DataLayer.HVAC
     
     
     [Guid("AE9AEBF9-5138-4327-9A57-CB359BE24242")]
-    [WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.Primary)]
+    [WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.StockAttribute)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
     public class HVAC_StockTerminalFinishJoins : BelviNor, IHVAC_StockTerminalFinishJoins, ISCDataSet, IBelviNor, IObjectFinishJoins

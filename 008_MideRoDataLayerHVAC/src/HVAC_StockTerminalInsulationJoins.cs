@@ -8,7 +8,7 @@ using System.Collections.Generic;
 
 namespace MideRo.DataLayer.HVAC
 {
-	[MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.All)]
+	[MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.StockAttribute)]
 	[Guid("A1BEC5A7-1296-4BEC-8B13-4612B9024242")]
 	[ComVisible(true)]
 	[ClassInterface(ClassInterfaceType.None)]

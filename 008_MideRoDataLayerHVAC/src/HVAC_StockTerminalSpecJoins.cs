@@ -15,7 +15,7 @@ namespace MideRo.DataLayer.HVAC
   [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
   [System.Runtime.InteropServices.ComVisible(true)]
   [MideRo.DataLayer.Gen.CatalogCompare()]
-  [MideRo.DataLayer.Gen.WorkShareTypeAttribute(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.BasicTypeCopyAndMap, MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.BothBasicTypes)]
+  [MideRo.DataLayer.Gen.WorkShareTypeAttribute(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.StockAttribute, MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.BothBasicTypes)]
   public class HVAC_StockTerminalSpecJoins : MideRo.DataLayer.Gen.BelviNor, MideRo.DataLayer.HVAC.IHVAC_StockTerminalSpecJoins, MideRo.DataLayer.Gen.ISCDataSet, MideRo.DataLayer.Gen.IBelviNor, MideRo.DataLayer.Gen.IHVACStockSpecJoin{  
     private int mcolSpecGUID;
     private int mcolStockName;

@@ -20,7 +20,7 @@ namespace MideRo.DataLayer.HVAC
     /// </summary>
     [System.Runtime.InteropServices.Guid("16457A29-9B3E-4D4D-8EDE-8F5933B24242")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [WorkShareType(WorkShareTypeAttribute.WorkShareType.BaselineAndSynchronizeWithCentral)]
+    [WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute)]
     [System.Runtime.InteropServices.ComVisible(true)]
     public class HVAC_StockTerminalStringAttributeValues
         : BelviNor, IHVAC_StockTerminalStringAttributeValues, IStringAttributeValues

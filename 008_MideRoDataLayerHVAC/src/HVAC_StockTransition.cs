@@ -13,7 +13,7 @@ namespace MideRo.DataLayer.HVAC
     [global::System.Runtime.InteropServices.ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
     [global::MideRo.DataLayer.Gen.CatalogCompare()]
-    [global::MideRo.DataLayer.Gen.WorkShareType(WorkShareTypeAttribute.WorkShareType.TransitionStock)]
+    [global::MideRo.DataLayer.Gen.WorkShareType(WorkShareTypeAttribute.WorkShareType.Stock)]
     public class HVAC_StockTransition : SCNameableDataSet, IHVAC_StockTransition
     {
 

@@ -26,7 +26,7 @@ namespace MideRo.DataLayer.HVAC
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.Guid("1993C73D-6716-4B54-A164-56E67D024242")]
 	[CatalogCompare()]
-	[WorkShareType(WorkShareTypeAttribute.WorkShareType.ProjectHidden, 
+	[WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute, 
 		WorkShareTypeAttribute.ImportOptions.TokenIfExists |
 		WorkShareTypeAttribute.ImportOptions.CopyIfCatalogNewOrNewer)]
 	public class HVAC_StockTransitionCatalogJoins : BelviNor, MideRo.DataLayer.HVAC.IHVAC_StockTransitionCatalogJoins, IHVACStockCatalogJoin

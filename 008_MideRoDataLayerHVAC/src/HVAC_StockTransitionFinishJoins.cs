@@ -20,7 +20,7 @@ namespace MideRo.DataLayer.HVAC
     /// HVAC Transition Stock Finishes data
     /// </summary>
     [Guid("048ADAB3-01A8-4F0E-94E3-C686B6A24242")]
-    [MideRo.DataLayer.Gen.WorkShareTypeAttribute(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.DataTable)]
+    [MideRo.DataLayer.Gen.WorkShareTypeAttribute(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.StockAttribute)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComVisible(true)]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Major Code Smell", "S1821:Nesting levels should not be too deep", Justification = "<Pending>", Scope = "member", Target = "~M:MideRo.DataLayer.HVAC.HVAC_StockTransitionFinishJoins.GetDataAdapter")]

@@ -11,7 +11,7 @@ using MideRo.DataLayer.Nam;
 
 namespace MideRo.DataLayer.HVAC
 {
-    [WorkShareType(WorkShareTypeAttribute.WorkShareType.Shared)]
+    [WorkShareType(WorkShareTypeAttribute.WorkShareType.StockAttribute)]
 	[Guid("2744E067-17E9-4D50-ACAE-99594A524242")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]

@@ -15,7 +15,7 @@ namespace MideRo.DataLayer.HVAC
     [Guid("BFAE4C94-AB17-42D1-8F79-0B01F4F24242"),
         ComVisible(true),
 	    ClassInterface(ClassInterfaceType.None),
-        Gen.WorkShareType(Gen.WorkShareTypeAttribute.WorkShareType.Modeler)
+        Gen.WorkShareType(Gen.WorkShareTypeAttribute.WorkShareType.StockAttribute)
     ]
     public class HVAC_StockTransitionStringAttributeValues: Gen.BelviNor, IHVAC_StockTransitionStringAttributeValues, Gen.IStringAttributeValues
     {

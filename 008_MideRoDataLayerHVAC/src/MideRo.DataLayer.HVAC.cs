@@ -272,7 +272,7 @@ namespace MideRo.DataLayer.HVAC {
     [System.Runtime.InteropServices.Guid("110CA049-1A0C-4564-AE28-466F62224242")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [MideRo.DataLayer.Gen.CatalogCompareAttribute]
-    [MideRo.DataLayer.Gen.WorkShareTypeAttribute(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.Everything, MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.COC)]
+    [MideRo.DataLayer.Gen.WorkShareTypeAttribute(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.StockAttribute, MideRo.DataLayer.Gen.WorkShareTypeAttribute.ImportOptions.COC)]
     public class HVAC_StockTransitionSpecJoins : MideRo.DataLayer.Gen.BelviNor, IHVAC_StockTransitionSpecJoins, MideRo.DataLayer.Gen.ISCDataSet, MideRo.DataLayer.Gen.IBelviNor, MideRo.DataLayer.Gen.IHVACStockSpecJoin {
         
         private int mcolSpecGUID;

@@ -352,10 +352,10 @@ namespace BRASATEC.DataLayer
         /// <param name="rows"></param>
 		private static void TraverseStockData(ISCDataSet ds, DataLayerDataSetsBase col, Dictionary<Type, HashSet<Guid>> rows)
 		{
-			// Only comparator-related work share types and UDA values are gathered; other datasets
-			// end the traversal branch here.
-			if (DatasetReflectionUtils.DatasetWorkShareType(ds).Type != WorkShareTypeAttribute.WorkShareType.UseCaseAndComparator        //For UDA rows, we need to copy them all over too...             
-				   && DatasetReflectionUtils.DatasetWorkShareType(ds).Type != WorkShareTypeAttribute.WorkShareType.ComparatorOnly
+			// Only stock and stock attribute work share types and UDA values are gathered; other
+			// datasets end the traversal branch here.
+			if (DatasetReflectionUtils.DatasetWorkShareType(ds).Type != WorkShareTypeAttribute.WorkShareType.Stock        //For UDA rows, we need to copy them all over too...             
+				   && DatasetReflectionUtils.DatasetWorkShareType(ds).Type != WorkShareTypeAttribute.WorkShareType.StockAttribute
 					&& ds.GetType() != typeof(GEN_UserAttributeValues))
 			{
 				return;
@@ -396,7 +396,7 @@ namespace BRASATEC.DataLayer
 					if ((pkColumn = DatasetReflectionUtils.GetColumnOrdinal (ds, pi.Name)) >= 0 && !ds.IsNull(pkColumn))
 					{
 						Guid value = (Guid)pi.GetValue(ds, null);
-						if (fk.KeyType == ForeignKeyAttribute.ForeignKeyType.OneToMany || fk.KeyType == ForeignKeyAttribute.ForeignKeyType.OneToOne)
+						if (fk.KeyType == ForeignKeyAttribute.ForeignKeyType.Internal)
 						{
 
                             // Multikey refereneces are possible - use this one if it's defined....
@@ -415,7 +415,7 @@ namespace BRASATEC.DataLayer
 
                         }
 
-                        if (fk.KeyType == ForeignKeyAttribute.ForeignKeyType.OneToMany || fk.KeyType == ForeignKeyAttribute.ForeignKeyType.OneToOne)
+                        if (fk.KeyType == ForeignKeyAttribute.ForeignKeyType.Internal)
 						{
 							if (DatasetReflectionUtils.DatasetWorkShareType(nestedDS).Type == WorkShareTypeAttribute.WorkShareType.LODsSketchHVAC)
 							{

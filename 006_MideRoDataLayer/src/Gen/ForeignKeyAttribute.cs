@@ -21,7 +21,7 @@ namespace MideRo.DataLayer.Gen
             External,
             ExternalRequirement,
             StockRelatedDoNotFill,
-            Optional, DBOverride, Nullable, Hidden, OneToOne, OneToMany, // named by 022's fill and copy code; no table carries them
+            Optional, DBOverride, Nullable, Hidden, // named by 022's fill code; no table carries them
         }
 
         //! Defines behavior when the defining table's entries are missing from the target table
