@@ -1,39 +1,31 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
+using System.Linq;
 using System.Text;
 using BRASATEC.DataLayer;
 using BRASATEC.GenesisConnector.Base;
 using BRASATEC.GenesisConnector.Base.Components;
-using BRASATEC.GenesisConnector.Base.Components.ConstructionLines;
-using BRASATEC.GenesisConnector.Base.Components.Drawings;
-using BRASATEC.GenesisConnector.Base.Components.Hvac;
-using BRASATEC.GenesisConnector.Base.Components.Pipes;
-using BRASATEC.GenesisConnector.Base.Components.Stocks;
-using BRASATEC.GenesisConnector.Base.Components.Stocks.Structure;
 using BRASATEC.GenesisConnector.Base.Enums;
+using BRASATEC.GenesisConnector.Base.Logging;
 using MideRo.DataLayer.Gen;
+using MideRo.ProjectSettings;
 
 namespace BRASATEC.DataLayerServices
 {
     /// <summary>
-    /// Reaches a project database through the MideRo data layer: the connection is an
-    /// <see cref="SCConnection"/> and the data sets come from one <see cref="IDataLayerDataSets"/>
-    /// collection per connection.
+    /// Reaches a project database through the MideRo data layer: <see cref="Connect"/> registers
+    /// to the project (MideRo <see cref="ProjectSettings"/>) and keeps one data set collection
+    /// (<see cref="DataLayerDataSets"/>) on its connection. <see cref="Load"/> fills the tables
+    /// the load methods ask for and makes components of their rows; <see cref="Save"/> writes the
+    /// new, modified and deleted components back into those tables and updates the database.
     /// </summary>
-    /// <remarks>
-    /// Which project tables make up a plate, stiffener, pipe, drawing, stock... (and so what
-    /// Load, Save and most lookups read and write) is not in the first commit; those members
-    /// throw <see cref="NotImplementedException"/> rather than guess it.
-    /// </remarks>
-    public class DataService : IDataService, IDataServiceInternal
+    public partial class DataService : IDataService, IDataServiceInternal
     {
-        private const string TableMappingMissing =
-            "Which project tables hold these Genesis components is not known here (not in the first commit).";
+        private static readonly ILog Log = LogProvider.GetCurrentClassLogger();
 
         private readonly StringBuilder saveErrorLog = new StringBuilder();
 
-        private SCConnection connection;
+        private ProjectSettings projectSettings;
 
         private IDataLayerDataSets dataSets;
 
@@ -59,159 +51,188 @@ namespace BRASATEC.DataLayerServices
         string IDataServiceInternal.SaveErrorLog => saveErrorLog.ToString();
 
         /// <summary>
-        /// Opens a connection to the project database (through SqlClient) and starts an empty data
-        /// set collection on it. A failed open leaves an earlier connection in place. The task names
-        /// the work a save is committed under; saving is not written (see the remarks), so it is not
-        /// kept.
+        /// Registers to the project database with the credentials (the login goes through
+        /// SqlClient) and starts an empty data set collection on the project's connection. A task
+        /// (its id or its name) becomes the user's active task, the one saves are made under. A
+        /// failed registration leaves an earlier connection in place.
         /// </summary>
         public void Connect(ITask task = null)
         {
-            var newConnection = new SCConnection(Credentials.ConnectionString, Guid.Empty);
-            try
-            {
-                newConnection.Connection.Open();
-            }
-            catch
-            {
-                newConnection.Dispose();
-                throw;
-            }
+            var settings = new ProjectSettings();
+            if (!settings.RegisterToProjectWithLoginOnFail(new ServerAndDbInfo(Credentials.Server, Credentials.Database),
+                    Credentials.UserName ?? string.Empty, Credentials.Password, false, Credentials.UseIntegratedSecurity, true))
+                throw new InvalidOperationException($"Could not register to the project {Credentials.Database} on {Credentials.Server}.");
 
-            connection?.Dispose();
-            connection = newConnection;
-            dataSets = new DataLayerDataSets { Connection = connection };
+            var taskSet = task?.TaskParam switch
+            {
+                null => true,
+                Guid taskId => ConnectUtilities.SetUserActiveTask(settings, settings.UserLoginGUID, taskId),
+                string taskName => ConnectUtilities.SetUserActiveTask(settings, settings.UserLoginGUID, taskName),
+                _ => throw new ArgumentException("A task is given by its id or its name.", nameof(task))
+            };
+            if (!taskSet)
+                throw new ArgumentException($"The project has no task {task.TaskParam} for this user.", nameof(task));
+
+            Dispose();
+            projectSettings = settings;
+            dataSets = new DataLayerDataSets(settings, new DataSetFactory());
         }
 
         public bool IsConnected()
         {
-            return connection != null && connection.Connection.State == ConnectionState.Open;
+            return projectSettings != null && projectSettings.Connected;
         }
 
-        public bool Save(IRepository repository, bool commitTransaction = true)
-        {
-            throw new NotImplementedException(TableMappingMissing);
-        }
-
+        /// <summary>
+        /// Runs every load method on the data set collection, fills what they queued, then makes
+        /// the components of the filled rows and adds them to the repository: catalogue items
+        /// (stocks) first, then drawings, construction lines, parts, and what joins them.
+        /// </summary>
+        /// <returns>What <see cref="ILoadMethods.ValidateLoad"/> says of the loaded repository.</returns>
         public bool Load(IRepository repository, ILoadMethods loadMethod)
         {
-            throw new NotImplementedException(TableMappingMissing);
-        }
+            if (repository == null)
+                throw new ArgumentNullException(nameof(repository));
+            if (loadMethod == null)
+                throw new ArgumentNullException(nameof(loadMethod));
 
-        bool IDataServiceInternal.GetModelDrawings(ILoadMethodsInternal loadMethod, out IEnumerable<IModelDrawing> drawings)
-        {
-            throw new NotImplementedException(TableMappingMissing);
-        }
+            var sets = DataSets();
+            loadMethod.LoadPlateStockData(sets);
+            loadMethod.LoadProfileStockData(sets);
+            loadMethod.LoadPipeStockData(sets);
+            loadMethod.LoadPipeValveStockData(sets);
+            loadMethod.LoadEquipmentStockData(sets);
+            loadMethod.LoadPlanarGroupDrawingData(sets);
+            loadMethod.LoadSystemModelDrawingData(sets);
+            loadMethod.LoadUserAndOffsetConstructionLineData(sets);
+            loadMethod.LoadHullTraceConstructionLineData(sets);
+            loadMethod.LoadPlanarGroupPlaneConstructionLineData(sets);
+            loadMethod.LoadPlateData(sets);
+            loadMethod.LoadStiffenerData(sets);
+            loadMethod.LoadFaceplateData(sets);
+            loadMethod.LoadTwistedStiffenerData(sets);
+            loadMethod.LoadAttachedData(sets);
+            loadMethod.LoadPipeBentData(sets);
+            loadMethod.LoadPipeValveData(sets);
+            loadMethod.LoadEquipmentData(sets);
 
-        bool IDataServiceInternal.GetPlanarGroupPlaneConstructionLines(IRepository userRepository)
-        {
-            throw new NotImplementedException(TableMappingMissing);
-        }
+            var readUdas = !(loadMethod is ILoadMethodsInternal internalMethod && internalMethod.SkipLoadUdaData);
+            if (readUdas)
+                QueueUserDefinedAttributes();
 
-        void IDataServiceInternal.LoadModelDrawingData(Guid drawingId)
-        {
-            throw new NotImplementedException(TableMappingMissing);
-        }
+            sets.ExecuteFills(ExecuteFillsMethod.Default);
 
-        bool IDataServiceInternal.GetAllConstructionLines(out IEnumerable<IConstructionLineBase> conLines)
-        {
-            throw new NotImplementedException(TableMappingMissing);
-        }
+            ReadComponents(repository);
+            if (readUdas)
+                ReadUserDefinedAttributes(repository);
 
-        Dictionary<Guid, IProfileEndCut> IDataServiceInternal.GetAllProfileEndCuts()
-        {
-            throw new NotImplementedException(TableMappingMissing);
-        }
-
-        Dictionary<Guid, IBender> IDataServiceInternal.GetAllPipeBenders()
-        {
-            throw new NotImplementedException(TableMappingMissing);
-        }
-
-        Dictionary<Guid, IPipeSpec> IDataServiceInternal.GetAllPipeSpecs()
-        {
-            throw new NotImplementedException(TableMappingMissing);
-        }
-
-        Dictionary<SystemLevel, Dictionary<Guid, ISystemBase>> IDataServiceInternal.GetAllSystemsAndBranches()
-        {
-            throw new NotImplementedException(TableMappingMissing);
-        }
-
-        Dictionary<Guid, IPipeSystem> IDataServiceInternal.GetAllPipeSystems()
-        {
-            throw new NotImplementedException(TableMappingMissing);
-        }
-
-        Dictionary<Guid, IPipeBranch> IDataServiceInternal.GetAllPipeBranches()
-        {
-            throw new NotImplementedException(TableMappingMissing);
+            return loadMethod.ValidateLoad(repository);
         }
 
         /// <summary>
-        /// The project's units (GEN_Units), keyed by their id.
+        /// Writes the repository's new, modified and deleted components into the tables they were
+        /// read from and saves the tables: in a transaction of its own that is committed, or, when
+        /// <paramref name="commitTransaction"/> is false, in the connection's open transaction (one
+        /// is begun if none is open) that the caller commits.
         /// </summary>
-        Dictionary<Guid, IUnit> IDataServiceInternal.GetAllUnits()
+        /// <returns>False when some component could not be written (see the save error log); the
+        /// others are saved.</returns>
+        public bool Save(IRepository repository, bool commitTransaction = true)
         {
-            var units = CreateFilledDataSet<GEN_Units>();
-            var result = new Dictionary<Guid, IUnit>();
-            units.ResetPos();
-            while (units.MoveNext())
+            if (repository == null)
+                throw new ArgumentNullException(nameof(repository));
+
+            var sets = DataSets();
+            saveErrorLog.Clear();
+            var written = WriteComponents(repository);
+
+            if (commitTransaction)
             {
-                result[units.UnitGUID] = new Unit { Name = units.UnitName };
+                new DataSetUtilities().RetryOnDeadlock((DataLayerDataSets)sets, true);
             }
-            return result;
-        }
-
-        Dictionary<Guid, IAccessoryPackage> IDataServiceInternal.GetAllAccessoryPackagesOfType(AccessoryPackageType accessoryPackageType)
-        {
-            throw new NotImplementedException(TableMappingMissing);
-        }
-
-        Dictionary<Guid, IPipeEndTreatment> IDataServiceInternal.GetAllPipeEndTreatments()
-        {
-            throw new NotImplementedException(TableMappingMissing);
-        }
-
-        Dictionary<Guid, IHvacEndTreatment> IDataServiceInternal.GetAllHvacEndTreatments()
-        {
-            throw new NotImplementedException(TableMappingMissing);
-        }
-
-        /// <summary>
-        /// The project's manufacturers (GEN_Manufacturers), keyed by their id.
-        /// </summary>
-        Dictionary<Guid, IManufacturer> IDataServiceInternal.GetAllManufacturers()
-        {
-            var manufacturers = CreateFilledDataSet<GEN_Manufacturers>();
-            var result = new Dictionary<Guid, IManufacturer>();
-            manufacturers.ResetPos();
-            while (manufacturers.MoveNext())
+            else
             {
-                var manufacturer = new Manufacturer { Id = manufacturers.ManufacturerGUID, Name = manufacturers.ManufacturerName };
-                result[manufacturer.Id] = manufacturer;
+                if (sets.Connection.Transaction == null)
+                    sets.Connection.BeginTransaction();
+                ((DataLayerDataSets)sets).UpdateAllDataSets();
             }
-            return result;
-        }
 
-        /// <summary>
-        /// The data set of this type in the collection, filled with every row of its table.
-        /// </summary>
-        private T CreateFilledDataSet<T>() where T : SCDataSet
-        {
-            if (!IsConnected())
-                throw new InvalidOperationException("The data service is not connected; call Connect first.");
+            foreach (var component in written.OfType<ILifeCycleInternal>())
+            {
+                component.IsNew = false;
+                component.IsModified = false;
+            }
 
-            var dataSet = dataSets.CreateDataSet<T>(DataSetCreationOptions.Default);
-            dataSet.FillAll();
-            return dataSet;
+            return saveErrorLog.Length == 0;
         }
 
         public void Dispose()
         {
             dataSets?.ClearAll();
             dataSets = null;
-            connection?.Dispose();
-            connection = null;
+            projectSettings?.Connection?.Dispose();
+            projectSettings?.ReadOnlyConnection?.Dispose();
+            projectSettings = null;
+        }
+
+        private IDataLayerDataSets DataSets()
+        {
+            return dataSets ?? throw new InvalidOperationException("The data service is not connected; call Connect first.");
+        }
+
+        /// <summary>
+        /// The data set of this type that the collection holds (or one of a type derived from it),
+        /// null when it holds none.
+        /// </summary>
+        private T Held<T>() where T : SCDataSet
+        {
+            return DataSets() is IEnumerable<SCDataSet> all
+                ? all.FirstOrDefault(dataSet => dataSet.GetType() == typeof(T)) as T ?? all.OfType<T>().FirstOrDefault()
+                : DataSets().CreateDataSet<T>(DataSetCreationOptions.Default);
+        }
+
+        /// <summary>
+        /// The held data set of this type when it has been filled, in the service's length unit;
+        /// null when the load did not fill it.
+        /// </summary>
+        private T Filled<T>() where T : SCDataSet
+        {
+            var dataSet = Held<T>();
+            return dataSet != null && dataSet.HasBeenFilled ? InUnits(dataSet) : null;
+        }
+
+        /// <summary>
+        /// The data set of this type, with every row of its table (read once).
+        /// </summary>
+        private T FilledAll<T>() where T : SCDataSet
+        {
+            var dataSet = Held<T>() ?? DataSets().CreateDataSet<T>(DataSetCreationOptions.Default);
+            dataSet.FillAllOnce();
+            return InUnits(dataSet);
+        }
+
+        /// <summary>
+        /// The data set of this type to write rows into; one the load did not fill gets its table's
+        /// columns first.
+        /// </summary>
+        private T Writable<T>() where T : SCDataSet
+        {
+            var dataSet = Held<T>() ?? DataSets().CreateDataSet<T>(DataSetCreationOptions.Default);
+            if (!dataSet.HasBeenFilled)
+                dataSet.LoadSchema();
+            return InUnits(dataSet);
+        }
+
+        /// <summary>
+        /// Lengths are read and written in <see cref="Units"/>, or in the project's unit.
+        /// </summary>
+        private T InUnits<T>(T dataSet) where T : SCDataSet
+        {
+            if (Units != LengthUnits.Default)
+                dataSet.LengthConversionUnit = (GEN_LengthUnit)(int)Units;
+            else if (projectSettings != null && projectSettings.Connected)
+                dataSet.LengthConversionUnit = projectSettings.ProjectLengthUnits;
+            return dataSet;
         }
     }
 }

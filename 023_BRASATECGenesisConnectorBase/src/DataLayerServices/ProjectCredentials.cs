@@ -1,5 +1,3 @@
-using System.Data.SqlClient;
-
 namespace BRASATEC.DataLayerServices
 {
     /// <summary>
@@ -26,28 +24,6 @@ namespace BRASATEC.DataLayerServices
         public ProjectCredentials(string server, string database, bool useIntegratedSecurity)
             : this(server, database, null, null, useIntegratedSecurity)
         {
-        }
-
-        /// <summary>
-        /// The SqlClient connection string; with integrated security the login is left out.
-        /// </summary>
-        public string ConnectionString
-        {
-            get
-            {
-                var builder = new SqlConnectionStringBuilder
-                {
-                    DataSource = Server,
-                    InitialCatalog = Database,
-                    IntegratedSecurity = UseIntegratedSecurity
-                };
-                if (!UseIntegratedSecurity)
-                {
-                    builder.UserID = UserName ?? string.Empty;
-                    builder.Password = Password ?? string.Empty;
-                }
-                return builder.ConnectionString;
-            }
         }
     }
 }
