@@ -46,6 +46,8 @@ namespace MideRo.DataLayer.StructPart.Tests
 
         public NAM_Category Category { get { return CategoryOfCurrentRow; } }
 
+        public string MajorStockTypeName(NAM_StructMajorStockType id) { return GetMemStructMajorStockTypeNameFromStructMajorStockTypeID(id); }
+
         protected override int InitCheckDataSets()
         {
             mDuplicateChkDataset = PlatePartNameTests.Load(new PlateParts(), mDataset.Connection, PlatePartNameTests.PlatePartResult());
@@ -171,6 +173,25 @@ namespace MideRo.DataLayer.StructPart.Tests
             Assert.AreEqual(NAM_Category.StructurePartsPlate, parts.Names.Category);
             Assert.AreEqual("B12-PL-S", parts.GenerateNameFromNameConvention(convention));
             Assert.AreEqual("B12-PL-S", parts.PlatePartName);
+        }
+        /// <summary>
+        /// A major stock type is named by its alias where one is kept, else by its own name.
+        /// </summary>
+        [Test]
+        public void MajorStockTypeTakesItsAlias()
+        {
+            SCConnection connection = new SCConnection(NoServer, Guid.NewGuid());
+            PlateParts parts = Load(new PlateParts(), connection, PlatePartResult());
+            DataTable types = Table("StructMajorStockTypeID", "StructMajorStockTypeName");
+            types.Rows.Add((byte)1, "Plate");
+            types.Rows.Add((byte)2, "Extrusion");
+            Load(parts.RelatedDataSets.GetDataSet<NAM_StructMajorStockTypes>(), connection, types);
+            DataTable aliases = Table("StructMajorStockTypeAliasGUID", "StructMajorStockTypeID", "StructMajorStockTypeAlias");
+            aliases.Rows.Add(new Guid(1, 0, 0, new byte[8]), (byte)2, "PR");
+            Load(parts.RelatedDataSets.GetDataSet<NAM_StructMajorStockTypeAliases>(), connection, aliases);
+
+            Assert.AreEqual("PR", parts.Names.MajorStockTypeName((NAM_StructMajorStockType)2));
+            Assert.AreEqual("Plate", parts.Names.MajorStockTypeName((NAM_StructMajorStockType)1));
         }
     }
 }
