@@ -302,7 +302,7 @@ namespace MideRo.DataLayer.Pipe
         {
             if (other.GetType() != typeof(PIPE_StockHangers))
                 return GEN_CompareGeometryEnum.NotInterchangeable;
-            bool same = PipeGeometryCompare.SameColumns(this, (PIPE_StockHangers)other, "StockHangerTypeID",
+            bool same = GeometryCompare.SameColumns(this, (PIPE_StockHangers)other, "StockHangerTypeID",
                 "RodThickness_mm", "EdgeToPipeCenter_mm", "OverallWidth_mm", "OverallHeight_mm", "OverallDepth_mm",
                 "CenterOfPipeToCenterOfBolts_mm", "EdgeToBoltCenter_mm", "BoltCenterToBoltCenter_mm", "DistanceBetweenClamps_mm",
                 "CenterOfPipeToEndOfRod_mm", "HoleDiameter_mm", "StockThickness_mm", "StockWidth_mm", "MaxRodLength_mm");

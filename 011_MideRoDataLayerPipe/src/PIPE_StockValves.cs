@@ -1524,11 +1524,11 @@ namespace MideRo.DataLayer.Pipe
 				return GEN_CompareGeometryEnum.NotInterchangeable;
 			PIPE_StockValves otherValves = (PIPE_StockValves)other;
 			GEN_CompareGeometryEnum retVal = GEN_CompareGeometryEnum.Interchangeable;
-			if (PipeGeometryCompare.SameColumns(this, otherValves, "SizeDefinitionGUID", "AdditionalThickness_mm",
+			if (GeometryCompare.SameColumns(this, otherValves, "SizeDefinitionGUID", "AdditionalThickness_mm",
 				"End1Length_mm", "End2Length_mm", "End2Theta", "End3Position_mm", "End3Length_mm", "End3Theta", "End3Phi",
 				"HandlePosition_mm", "HandleTheta", "HandlePhi", "HandleRotation", "ValveHandleGUID"))
 			{
-				retVal = PipeGeometryCompare.CompareReferenced<GEN_MaterialGrades>(this.MaterialGradeGUID, otherValves.MaterialGradeGUID, local, remote);
+				retVal = GeometryCompare.CompareReferenced<GEN_MaterialGrades>(this.MaterialGradeGUID, otherValves.MaterialGradeGUID, local, remote);
 			}
 			GC.KeepAlive(this);
 			return retVal;

@@ -163,5 +163,5 @@ ids=new List<Guid>();ids.Add(SupportTemplateGUID);GC.KeepAlive(this);int retVal
 /// </summary>
 public virtual GEN_CompareGeometryEnum CompareGeometry(IGeometryComparable other,DataLayerDataSetsBase local,DataLayerDataSetsBase remote){
 if(other.GetType()!=typeof(PIPE_SupportTemplateTiers))return GEN_CompareGeometryEnum.NotInterchangeable;
-bool same=PipeGeometryCompare.SameColumns(this,(PIPE_SupportTemplateTiers)other,"IsVertical","InsertOrder","DistanceFromPrevious_mm","Length_mm");
+bool same=GeometryCompare.SameColumns(this,(PIPE_SupportTemplateTiers)other,"IsVertical","InsertOrder","DistanceFromPrevious_mm","Length_mm");
 GC.KeepAlive(this);return same?GEN_CompareGeometryEnum.Same:GEN_CompareGeometryEnum.Interchangeable;}}}

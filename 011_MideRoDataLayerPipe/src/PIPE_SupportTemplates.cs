@@ -2821,7 +2821,7 @@ namespace MideRo.DataLayer.Pipe
 		{
 			if (other.GetType() != typeof(PIPE_SupportTemplates))
 				return GEN_CompareGeometryEnum.NotInterchangeable;
-			bool same = PipeGeometryCompare.SameColumns(this, (PIPE_SupportTemplates)other, "SupportTypeID",
+			bool same = GeometryCompare.SameColumns(this, (PIPE_SupportTemplates)other, "SupportTypeID",
 				"MinOverallHeight_mm", "MaxOverallHeight_mm", "MinOverallWidth_mm", "MaxOverallWidth_mm",
 				"MinDistanceToFirstHanger_mm", "MinDistanceBetweenHangers_mm", "MaxDistanceBetweenHangers_mm",
 				"MinDistanceFromLastHangerToEdge_mm", "MaxHangers",

@@ -326,9 +326,9 @@ namespace MideRo.DataLayer.Struct {
             }
             global::MideRo.DataLayer.Struct.STRUCT_PlankStocks otherPlankStocks = (global::MideRo.DataLayer.Struct.STRUCT_PlankStocks)other;
             global::MideRo.DataLayer.Gen.GEN_CompareGeometryEnum retVal = global::MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Interchangeable;
-            if (StructGeometryCompare.SameDouble(this, this.colWidth, otherPlankStocks, otherPlankStocks.colWidth)
-                && StructGeometryCompare.SameGeometryRow(this, this.colProfileRegionGUID, otherPlankStocks, otherPlankStocks.colProfileRegionGUID)) {
-                retVal = StructGeometryCompare.CompareReferenced<global::MideRo.DataLayer.Gen.GEN_MaterialGrades>(this.MaterialGradeGUID, otherPlankStocks.MaterialGradeGUID, local, remote);
+            if (MideRo.DataLayer.Gen.GeometryCompare.SameDouble(this, this.colWidth, otherPlankStocks, otherPlankStocks.colWidth)
+                && MideRo.DataLayer.Gen.GeometryCompare.SameValue(this, this.colProfileRegionGUID, otherPlankStocks, otherPlankStocks.colProfileRegionGUID)) {
+                retVal = MideRo.DataLayer.Gen.GeometryCompare.CompareReferenced<global::MideRo.DataLayer.Gen.GEN_MaterialGrades>(this.MaterialGradeGUID, otherPlankStocks.MaterialGradeGUID, local, remote);
             }
             GC.KeepAlive(this);
             return retVal;

@@ -301,10 +301,10 @@ namespace MideRo.DataLayer.Struct
 				return MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.NotInterchangeable;
 			STRUCT_CorrugationStocks otherCorrugationStocks = (STRUCT_CorrugationStocks)other;
 			MideRo.DataLayer.Gen.GEN_CompareGeometryEnum retVal = MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Interchangeable;
-			if (StructGeometryCompare.SameDouble(this, this.colCorrugationStockThickness, otherCorrugationStocks, otherCorrugationStocks.colCorrugationStockThickness)
-				&& StructGeometryCompare.SameGeometryRow(this, this.colProfilePolylineGUID, otherCorrugationStocks, otherCorrugationStocks.colProfilePolylineGUID))
+			if (GeometryCompare.SameDouble(this, this.colCorrugationStockThickness, otherCorrugationStocks, otherCorrugationStocks.colCorrugationStockThickness)
+				&& GeometryCompare.SameValue(this, this.colProfilePolylineGUID, otherCorrugationStocks, otherCorrugationStocks.colProfilePolylineGUID))
 			{
-				retVal = StructGeometryCompare.CompareReferenced<MideRo.DataLayer.Gen.GEN_MaterialGrades>(this.MaterialGradeGUID, otherCorrugationStocks.MaterialGradeGUID, local, remote);
+				retVal = GeometryCompare.CompareReferenced<MideRo.DataLayer.Gen.GEN_MaterialGrades>(this.MaterialGradeGUID, otherCorrugationStocks.MaterialGradeGUID, local, remote);
 			}
 			GC.KeepAlive(this);
 			return retVal;

@@ -105,10 +105,10 @@ public partial class STRUCT_ExtrusionProfileStandards : BelviNor, ISTRUCT_Extrus
             o.colWebVerticalOffset, o.colWebHorizontalOffset, o.colBottomFlangeWidth, o.colBottomFlangeVerticalOffset, o.colBottomFlangeHorizontalOffset };
         for (int i = 0; i < thisColumns.Length; i++)
         {
-            if (!StructGeometryCompare.SameDouble(this, thisColumns[i], o, otherColumns[i]))
+            if (!GeometryCompare.SameDouble(this, thisColumns[i], o, otherColumns[i]))
                 return GEN_CompareGeometryEnum.Interchangeable;
         }
-        if (!StructGeometryCompare.SameGeometryRow(this, colExtrusionProfileStandardRegionGUID, o, o.colExtrusionProfileStandardRegionGUID))
+        if (!GeometryCompare.SameValue(this, colExtrusionProfileStandardRegionGUID, o, o.colExtrusionProfileStandardRegionGUID))
             return GEN_CompareGeometryEnum.Interchangeable;
 
         int[] thisStocks = { colTopFlangePlateStockGUID, colWebPlateStockGUID, colBottomFlangePlateStockGUID };
@@ -121,7 +121,7 @@ public partial class STRUCT_ExtrusionProfileStandards : BelviNor, ISTRUCT_Extrus
                     return GEN_CompareGeometryEnum.Interchangeable;
                 continue;
             }
-            GEN_CompareGeometryEnum stockResult = StructGeometryCompare.CompareReferenced<STRUCT_PlateStocks>(
+            GEN_CompareGeometryEnum stockResult = GeometryCompare.CompareReferenced<STRUCT_PlateStocks>(
                 (Guid)GetColumnValue(thisStocks[i]), (Guid)o.GetColumnValue(otherStocks[i]), local, remote);
             if (stockResult != GEN_CompareGeometryEnum.Same)
                 return stockResult;

@@ -359,10 +359,10 @@ namespace MideRo.DataLayer.Struct
                 return MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.NotInterchangeable;
             }
             STRUCT_ExtrusionStocks otherExtrusionStocks = (STRUCT_ExtrusionStocks)other;
-            MideRo.DataLayer.Gen.GEN_CompareGeometryEnum retVal = StructGeometryCompare.CompareReferenced<STRUCT_ExtrusionProfileStandards>(this.ExtrusionProfileStandardGUID, otherExtrusionStocks.ExtrusionProfileStandardGUID, local, remote);
+            MideRo.DataLayer.Gen.GEN_CompareGeometryEnum retVal = MideRo.DataLayer.Gen.GeometryCompare.CompareReferenced<STRUCT_ExtrusionProfileStandards>(this.ExtrusionProfileStandardGUID, otherExtrusionStocks.ExtrusionProfileStandardGUID, local, remote);
             if (retVal == MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Same)
             {
-                retVal = StructGeometryCompare.CompareReferenced<MideRo.DataLayer.Gen.GEN_MaterialGrades>(this.MaterialGradeGUID, otherExtrusionStocks.MaterialGradeGUID, local, remote);
+                retVal = MideRo.DataLayer.Gen.GeometryCompare.CompareReferenced<MideRo.DataLayer.Gen.GEN_MaterialGrades>(this.MaterialGradeGUID, otherExtrusionStocks.MaterialGradeGUID, local, remote);
             }
             System.GC.KeepAlive(this);
             return retVal;

@@ -180,7 +180,7 @@ namespace MideRo.DataLayer.Struct
 				GC.KeepAlive(this);
 				return GEN_CompareGeometryEnum.Interchangeable;
 			}
-			GEN_CompareGeometryEnum retVal = StructGeometryCompare.CompareReferenced<STRUCT_MarklineStyleMarklineTypeJoins>(this.MarklineStyleMarklineTypeJoinGUID, otherStandards.MarklineStyleMarklineTypeJoinGUID, local, remote);
+			GEN_CompareGeometryEnum retVal = GeometryCompare.CompareReferenced<STRUCT_MarklineStyleMarklineTypeJoins>(this.MarklineStyleMarklineTypeJoinGUID, otherStandards.MarklineStyleMarklineTypeJoinGUID, local, remote);
 			GC.KeepAlive(this);
 			return retVal;
 		}

@@ -257,7 +257,7 @@ using MideRo.DataLayer.Gen;
 				GC.KeepAlive(this);
 				return GEN_CompareGeometryEnum.Interchangeable;
 			}
-			GEN_CompareGeometryEnum retVal = StructGeometryCompare.CompareReferenced<GEN_MaterialGrades>(this.MaterialGradeGUID, otherPlateStocks.MaterialGradeGUID, local, remote);
+			GEN_CompareGeometryEnum retVal = GeometryCompare.CompareReferenced<GEN_MaterialGrades>(this.MaterialGradeGUID, otherPlateStocks.MaterialGradeGUID, local, remote);
 			GC.KeepAlive(this);
 			return retVal;
 		}

@@ -706,11 +706,11 @@ public class STRUCT_Piecemarks : MideRo.DataLayer.Gen.BelviNor, INTERFACE, MideR
             return MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.NotInterchangeable;
         STRUCT_Piecemarks o = (STRUCT_Piecemarks)other;
         MideRo.DataLayer.Gen.GEN_CompareGeometryEnum retVal = MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Interchangeable;
-        if (StructPartGeometryCompare.SameValue(this, mcolPiecemarkStylePiecemarkTypeJoinGUID, o, o.mcolPiecemarkStylePiecemarkTypeJoinGUID)
-            && StructPartGeometryCompare.SameValue(this, mcolPiecemarkBubbleStyleID, o, o.mcolPiecemarkBubbleStyleID)
-            && StructPartGeometryCompare.SameValue(this, mcolPiecemarkNCProcessID, o, o.mcolPiecemarkNCProcessID)
-            && StructPartGeometryCompare.SameDouble(this, mcolPiecemarkTextSize_mm, o, o.mcolPiecemarkTextSize_mm)
-            && StructPartGeometryCompare.SameDouble(this, mcolPiecemarkArrowSize_mm, o, o.mcolPiecemarkArrowSize_mm))
+        if (MideRo.DataLayer.Gen.GeometryCompare.SameValue(this, mcolPiecemarkStylePiecemarkTypeJoinGUID, o, o.mcolPiecemarkStylePiecemarkTypeJoinGUID)
+            && MideRo.DataLayer.Gen.GeometryCompare.SameValue(this, mcolPiecemarkBubbleStyleID, o, o.mcolPiecemarkBubbleStyleID)
+            && MideRo.DataLayer.Gen.GeometryCompare.SameValue(this, mcolPiecemarkNCProcessID, o, o.mcolPiecemarkNCProcessID)
+            && MideRo.DataLayer.Gen.GeometryCompare.SameDouble(this, mcolPiecemarkTextSize_mm, o, o.mcolPiecemarkTextSize_mm)
+            && MideRo.DataLayer.Gen.GeometryCompare.SameDouble(this, mcolPiecemarkArrowSize_mm, o, o.mcolPiecemarkArrowSize_mm))
             retVal = MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Same;
         System.GC.KeepAlive(this);
         return retVal;

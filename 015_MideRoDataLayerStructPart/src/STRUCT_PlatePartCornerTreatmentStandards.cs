@@ -286,8 +286,8 @@ namespace MideRo.DataLayer.StructPart
                 return GEN_CompareGeometryEnum.NotInterchangeable;
             STRUCT_PlatePartCornerTreatmentStandards o = (STRUCT_PlatePartCornerTreatmentStandards)other;
             GEN_CompareGeometryEnum retVal = GEN_CompareGeometryEnum.Interchangeable;
-            if (StructPartGeometryCompare.SameValue(this, mcolPlatePartCornerTreatmentTypeID, o, o.mcolPlatePartCornerTreatmentTypeID)
-                && StructPartGeometryCompare.SameDouble(this, mcolPlatePartCornerTreatmentStandardRadius_mm, o, o.mcolPlatePartCornerTreatmentStandardRadius_mm))
+            if (GeometryCompare.SameValue(this, mcolPlatePartCornerTreatmentTypeID, o, o.mcolPlatePartCornerTreatmentTypeID)
+                && GeometryCompare.SameDouble(this, mcolPlatePartCornerTreatmentStandardRadius_mm, o, o.mcolPlatePartCornerTreatmentStandardRadius_mm))
                 retVal = GEN_CompareGeometryEnum.Same;
             GC.KeepAlive(this);
             return retVal;

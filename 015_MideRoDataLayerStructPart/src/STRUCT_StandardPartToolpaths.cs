@@ -350,7 +350,7 @@ namespace MideRo.DataLayer.StructPart
 				return MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.NotInterchangeable;
 			STRUCT_StandardPartToolpaths o = (STRUCT_StandardPartToolpaths)other;
 			MideRo.DataLayer.Gen.GEN_CompareGeometryEnum retVal = MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Interchangeable;
-			if (StructPartGeometryCompare.SameValue(this, mcolConstructionLinePolylineGUID, o, o.mcolConstructionLinePolylineGUID))
+			if (MideRo.DataLayer.Gen.GeometryCompare.SameValue(this, mcolConstructionLinePolylineGUID, o, o.mcolConstructionLinePolylineGUID))
 				retVal = MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Same;
 			System.GC.KeepAlive(this);
 			return retVal;

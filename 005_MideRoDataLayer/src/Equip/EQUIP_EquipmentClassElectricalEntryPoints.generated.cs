@@ -185,7 +185,7 @@ namespace MideRo.DataLayer.Equip {
 		public virtual MideRo.DataLayer.Gen.GEN_CompareGeometryEnum CompareGeometry(MideRo.DataLayer.Gen.IGeometryComparable other, MideRo.DataLayer.Gen.DataLayerDataSetsBase local, MideRo.DataLayer.Gen.DataLayerDataSetsBase remote) {
 			if (other.GetType() != typeof(EQUIP_EquipmentClassElectricalEntryPoints))
 				return MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.NotInterchangeable;
-			bool same = EquipGeometryCompare.SameColumns(this, (EQUIP_EquipmentClassElectricalEntryPoints)other, "Point", "CableCutLength_mm");
+			bool same = MideRo.DataLayer.Gen.GeometryCompare.SameColumns(this, (EQUIP_EquipmentClassElectricalEntryPoints)other, "Point", "CableCutLength_mm");
 			System.GC.KeepAlive(this);
 			return same ? MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Same : MideRo.DataLayer.Gen.GEN_CompareGeometryEnum.Interchangeable;
 		}

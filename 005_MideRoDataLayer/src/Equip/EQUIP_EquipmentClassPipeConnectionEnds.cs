@@ -255,7 +255,7 @@ namespace MideRo.DataLayer.Equip
 		{
 			if (other.GetType() != typeof(EQUIP_EquipmentClassPipeConnectionEnds))
 				return GEN_CompareGeometryEnum.NotInterchangeable;
-			bool same = EquipGeometryCompare.SameColumns(this, (EQUIP_EquipmentClassPipeConnectionEnds)other, "Transform", "EndTreatmentGUID");
+			bool same = GeometryCompare.SameColumns(this, (EQUIP_EquipmentClassPipeConnectionEnds)other, "Transform", "EndTreatmentGUID");
 			GC.KeepAlive(this);
 			return same ? GEN_CompareGeometryEnum.Same : GEN_CompareGeometryEnum.Interchangeable;
 		}
