@@ -2,6 +2,10 @@ using BRASATEC.GenesisConnector.Base.Components;
 using BRASATEC.GenesisConnector.Base.Components.Drawings;
 using BRASATEC.GenesisConnector.Base.Enums;
 using NUnit.Framework;
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 
 namespace BRASATEC.GenesisConnector.Tests
 {
@@ -33,6 +37,29 @@ namespace BRASATEC.GenesisConnector.Tests
             Assert.IsNull(Utilities.Common.FindDrawingByName<ISystemModelDrawing>("pipe-100", dataService, repository, ignoreCase: false));
             Assert.IsNull(Utilities.Common.FindDrawingByName<ISystemModelDrawing>("PIPE-100", dataService, repository, new Unit { Name = "U2" }));
             Assert.IsNull(Utilities.Common.FindDrawingByName<ISystemModelDrawing>("PIPE-999", dataService, repository));
+        }
+
+        [Test]
+        public void ConnectTriesTheServerWithASqlLoginAndWithIntegratedSecurity()
+        {
+            // No SQL Server: a loopback port that takes each connection and closes it at once.
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            new Thread(() => { try { while (true) listener.AcceptTcpClient().Close(); } catch (SocketException) { } }) { IsBackground = true }.Start();
+            try
+            {
+                string server = "127.0.0.1," + ((IPEndPoint)listener.LocalEndpoint).Port;
+                var sqlLogin = ConnectionFactory.Create(server, "HullDb", "designer", "secret", LengthUnits.Millimeters).dataService;
+                var integrated = ConnectionFactory.Create(server, "HullDb").dataService;
+
+                StringAssert.Contains("User ID=designer", Assert.Throws<ApplicationException>(() => sqlLogin.Connect()).Message);
+                StringAssert.Contains("Integrated Security=True", Assert.Throws<ApplicationException>(() => integrated.Connect()).Message);
+                Assert.IsFalse(integrated.IsConnected());
+            }
+            finally
+            {
+                listener.Stop();
+            }
         }
     }
 }

@@ -52,7 +52,8 @@ namespace BRASATEC.DataLayerServices
 
         /// <summary>
         /// Registers to the project database with the credentials (the login goes through
-        /// SqlClient) and starts an empty data set collection on the project's connection. A task
+        /// SqlClient; with integrated security under the Windows account name, as the login control
+        /// does) and starts an empty data set collection on the project's connection. A task
         /// (its id or its name) becomes the user's active task, the one saves are made under. A
         /// failed registration leaves an earlier connection in place.
         /// </summary>
@@ -60,7 +61,8 @@ namespace BRASATEC.DataLayerServices
         {
             var settings = new ProjectSettings();
             if (!settings.RegisterToProjectWithLoginOnFail(new ServerAndDbInfo(Credentials.Server, Credentials.Database),
-                    Credentials.UserName ?? string.Empty, Credentials.Password, false, Credentials.UseIntegratedSecurity, true))
+                    Credentials.UseIntegratedSecurity ? Environment.UserName : Credentials.UserName ?? string.Empty,
+                    Credentials.Password, false, Credentials.UseIntegratedSecurity, true))
                 throw new InvalidOperationException($"Could not register to the project {Credentials.Database} on {Credentials.Server}.");
 
             var taskSet = task?.TaskParam switch
