@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.Common;
+using System.Data.SqlClient;
 using System.Reflection;
 using MideRo.DataLayer.Gen;
 using MideRo.DataLayer.HVAC;
@@ -28,6 +29,7 @@ namespace BRASATEC.DataLayer.Tests
         private const string BranchColumns = "StockBranchGUID StockName IsMetric IsOnTheFly SheetStockGUID Description StockWeight_g StockBranchTypeGUID NumVanes VaneNotes StockSurfaceArea_mm2 WeightIsCalculated";
         private const string SpecJoinColumns = "StockBranchSpecJoinGUID StockBranchGUID SpecGUID";
         private const string CatalogJoinColumns = "StockBranchCatalogJoinGUID StockBranchGUID CatalogGUID";
+        private const string StringValueColumns = "StockBranchStringAttributeValueGUID StockBranchTypeStringAttributeStockJoinGUID StockBranchGUID AttributeValue";
         private const string UdaColumns = "UserAttributeValueGUID PartGUID UserAttributeGUID UserAttributeSourceID CableSupportTypeGUID EquipmentClassGUID BuildStrategyGUID UserAttributeEnumGUID StringValue NumericValue ValueStateID InheritSourceID UserAttributeAssignmentGUID";
 
         private static Guid Key(int i)
@@ -48,7 +50,7 @@ namespace BRASATEC.DataLayer.Tests
                     : c.StartsWith("Is") || c == "WeightIsCalculated" ? typeof(bool)
                     : c == "UserAttributeSourceID" ? typeof(int)
                     : c.EndsWith("ID") || c == "NumVanes" ? typeof(byte)
-                    : c.EndsWith("Name") || c.EndsWith("Notes") || c == "Description" || c == "StringValue" ? typeof(string)
+                    : c.EndsWith("Name") || c.EndsWith("Notes") || c == "Description" || c == "StringValue" || c == "AttributeValue" ? typeof(string)
                     : typeof(double));
             }
             foreach (object[] r in rows)
@@ -73,10 +75,10 @@ namespace BRASATEC.DataLayer.Tests
         }
 
         [Test]
-        public void CopiesBranchStockWithItsSpecAndCatalogJoinsAndUdaValuesIntoNewSet()
+        public void CopiesBranchStockWithItsJoinsAndAttributeValuesIntoNewSetThatSaves()
         {
             SCConnection connection = new SCConnection(NoServer, Key(99));
-            Guid stock = Key(1), otherStock = Key(2), spec = Key(10), catalog = Key(11), uda = Key(12);
+            Guid stock = Key(1), otherStock = Key(2), spec = Key(10), catalog = Key(11), uda = Key(12), attributeJoin = Key(13);
 
             DataLayerDataSets source = new DataLayerDataSets();
             HVAC_StockBranchSpecJoins specJoins = Loaded<HVAC_StockBranchSpecJoins>(source, connection, SpecJoinColumns,
@@ -88,6 +90,8 @@ namespace BRASATEC.DataLayer.Tests
             Loaded<GEN_UserAttributeValues>(source, connection, UdaColumns,
                 new object[] { Key(40), stock, uda, 0, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, "FR-1" },
                 new object[] { Key(41), otherStock, uda, 0, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, "FR-2" });
+            Loaded<HVAC_StockBranchStringAttributeValues>(source, connection, StringValueColumns,
+                new object[] { Key(50), attributeJoin, stock, "Galvanised" }, new object[] { Key(51), attributeJoin, otherStock, "Stainless" });
 
             // The new set gets the schemas the server would send for the copied types.
             DataLayerDataSets output = new DataLayerDataSets();
@@ -95,6 +99,7 @@ namespace BRASATEC.DataLayer.Tests
             HVAC_StockBranch newStocks = Loaded<HVAC_StockBranch>(output, connection, BranchColumns);
             HVAC_StockBranchCatalogJoins newCatalogJoins = Loaded<HVAC_StockBranchCatalogJoins>(output, connection, CatalogJoinColumns);
             GEN_UserAttributeValues newValues = Loaded<GEN_UserAttributeValues>(output, connection, UdaColumns);
+            HVAC_StockBranchStringAttributeValues newStringValues = Loaded<HVAC_StockBranchStringAttributeValues>(output, connection, StringValueColumns);
 
             Guid newSpecJoin = new StockFactory().CopyStockToOTF(source, Key(20), specJoins, output);
 
@@ -119,6 +124,17 @@ namespace BRASATEC.DataLayer.Tests
             newValues.MoveNext();
             Assert.AreEqual(newStock, newValues.PartGUID);
             Assert.AreEqual("FR-1", newValues.StringValue);
+
+            Assert.AreEqual(1, newStringValues.Select());
+            newStringValues.MoveNext();
+            Assert.AreEqual(newStock, newStringValues.StockBranchGUID);
+            Assert.AreEqual(attributeJoin, newStringValues.StockBranchTypeStringAttributeStockJoinGUID);
+            Assert.AreEqual("Galvanised", newStringValues.AttributeValue);
+
+            // The save sorts the copied tables by the insertion order, then reaches SqlClient.
+            output.Connection = connection;
+            SQLException save = Assert.Throws<SQLException>(() => output.UpdateAllDataSets());
+            Assert.IsInstanceOf<SqlException>(save.InnerException);
         }
     }
 }
