@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DordaTia.Structural_Objects;
 
 
 namespace DordaTia
@@ -214,6 +213,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds the shared registry of export field settings. Because the class has an explicit static
     /// constructor, the list is first created when a member of the class is first accessed, not
@@ -237,6 +237,7 @@ namespace DordaTia
             variableCount = new List<DordaTia.Export.ExportSettings.FieldSettings>();
         }
     }
+#endif
     internal sealed class EmulatorEditorAssemblyToken
     {
         internal static readonly EmulatorEditorAssemblyToken variableCount = new EmulatorEditorAssemblyToken();
@@ -786,6 +787,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds the single shared TiersGroup. The explicit static constructor delays its creation
     /// until a member of this class is first used.
@@ -805,6 +807,7 @@ namespace DordaTia
             variableCount = new TiersGroup();
         }
     }
+#endif
     internal sealed class EmulatorQueueAssemblyToken
     {
         internal static readonly EmulatorQueueAssemblyToken variableCount = new EmulatorQueueAssemblyToken();

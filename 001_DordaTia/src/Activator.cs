@@ -778,6 +778,7 @@ namespace DordaTia
         internal static readonly ActivityInfoActionCollection activeUrl = null;
         #endregion
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Keeps the current set of tangible volume regions as process-wide working state, rather than
     /// passing them between calls.
@@ -793,6 +794,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.TangibleVolumeRegion[] filter;
     }
+#endif
     sealed class ActivityInfoDeviceStack
     {
         #region Members
@@ -918,6 +920,7 @@ namespace DordaTia
         internal static readonly ActivityManagerActionCollection activeUrl = null;
         #endregion
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds the hydrostatic region as process-wide working state.
     /// </summary>
@@ -929,6 +932,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.HydrostaticRegion filter;
     }
+#endif
     sealed class ActivityManagerDeviceStack
     {
         #region Members
@@ -1612,6 +1616,7 @@ namespace DordaTia
         #endregion
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds the current shell object as process-wide working state.
     /// </summary>
@@ -1625,6 +1630,7 @@ namespace DordaTia
         internal static DordaTia.Structural_Objects.ShellSB filter = null;
         #endregion
     }
+#endif
 
     sealed class AddinActionCollection
     {

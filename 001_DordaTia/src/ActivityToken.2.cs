@@ -8,6 +8,7 @@ internal sealed class ActivityTokenComponentFactory : object
 {
     protected internal static readonly ActivityTokenComponentFactory addressAvailable = null;
 }
+#if UNDEFINED_TYPES
 internal sealed class ActivityTokenDeviceHelper : object
 {
     /// <summary>
@@ -16,6 +17,7 @@ internal sealed class ActivityTokenDeviceHelper : object
     /// </summary>
     internal static DordaTia.Reports.PageSizes.LedgerReportPageSize addressAvailable = null;
 }
+#endif
 internal sealed class ActivityTokenServerLayout : object
 {
     protected internal static readonly ActivityTokenServerLayout addressAvailable = null;

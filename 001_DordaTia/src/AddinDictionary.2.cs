@@ -8,6 +8,7 @@ internal sealed class AddinDictionaryComponentFactory : object
 {
     protected internal static readonly AddinDictionaryComponentFactory addressAvailable = null;
 }
+#if UNDEFINED_TYPES
 internal sealed class AddinDictionaryDeviceHelper : object
 {
     /// <summary>
@@ -16,6 +17,7 @@ internal sealed class AddinDictionaryDeviceHelper : object
     /// </summary>
     internal static DordaTia.Structural_Objects.SurfaceLimit addressAvailable = null;
 }
+#endif
 internal sealed class AddinDictionaryServerLayout : object
 {
     protected internal static readonly AddinDictionaryServerLayout addressAvailable = null;

@@ -8,6 +8,7 @@ internal sealed class AddinFactoryComponentFactory : object
 {
     protected internal static readonly AddinFactoryComponentFactory addressAvailable = null;
 }
+#if UNDEFINED_TYPES
 internal sealed class AddinFactoryDeviceHelper : object
 {
     /// <summary>
@@ -16,6 +17,7 @@ internal sealed class AddinFactoryDeviceHelper : object
     /// </summary>
     internal static DordaTia.Reports.PageSizes.A4ReportPageSize addressAvailable = null;
 }
+#endif
 internal sealed class AddinFactoryServerLayout : object
 {
     internal static readonly AddinFactoryServerLayout addressAvailable = null;

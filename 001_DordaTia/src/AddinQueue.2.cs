@@ -4,6 +4,7 @@ internal sealed class AddinQueueBitmapConverter : object
 {
     internal static readonly AddinQueueBitmapConverter addressAvailable = null;
 }
+#if UNDEFINED_TYPES
 internal sealed class AddinQueueComponentFactory : object
 {
     /// <summary>
@@ -12,6 +13,7 @@ internal sealed class AddinQueueComponentFactory : object
     /// </summary>
     internal static DordaTia.Structural_Objects.VolumeRegionLSGroup addressAvailable = null;
 }
+#endif
 internal sealed class AddinQueueServerLayout : object
 {
     protected internal static readonly AddinQueueServerLayout addressAvailable = null;

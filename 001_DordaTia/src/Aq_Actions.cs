@@ -1,7 +1,5 @@
 using Rhino;
-using Rhino.Commands;
 using Rhino.Geometry;
-using Rhino.Input;
 
 #pragma warning disable 1591
 
@@ -277,6 +275,7 @@ namespace DordaTia
         protected internal static readonly PackageInvokerVectorSettings filter = null;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// This holder's slot stores a face plate input form shared across the add-in, not an instance
     /// of this class.
@@ -290,6 +289,7 @@ namespace DordaTia
         /// </summary>
         internal static Forms_and_user_controls.NewFaceplateInput filter = null;
     }
+#endif
 
     sealed class PackageFactoryVectorTree
     {
@@ -491,6 +491,7 @@ namespace DordaTia
         protected internal static readonly PackageConverterDeviceStack filter = null;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// The class name does not match the slot's type. This slot stores a volume tonnage group, not
     /// a settings instance.
@@ -504,6 +505,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.VolumeRegionTonnageGroup filter = null;
     }
+#endif
 
     sealed class PackageDesignerActionCollection
     {

@@ -541,6 +541,7 @@ namespace DordaTia
         protected internal static readonly PageTokenComponentFactory addressAvailable = new PageTokenComponentFactory();
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds one shared TiersGroup reference for the whole process rather than an instance of
     /// itself; the type has no instance members, so only the static field matters.
@@ -555,6 +556,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.TiersGroup addressAvailable = null;
     }
+#endif
 
     sealed class PageTokenServerLayout
     {

@@ -2,10 +2,7 @@
 
 
 using Rhino;
-using Rhino.Commands;
 using Rhino.Geometry;
-using Rhino.Input;
-using Rhino.Input.Custom;
 
 using System.Windows.Forms;
 using QuikGraph.Algorithms;
@@ -1285,11 +1282,13 @@ namespace DordaTia
 		
 		internal static readonly PaneEventArgsToolbarDesigner optionsID = new PaneEventArgsToolbarDesigner();
 	}
+#if UNDEFINED_TYPES
 	internal sealed class PaneEventArgsViewStack
 	{
 		
 		internal static Forms_and_user_controls.UserInputControlCode.UserInputControl optionsID = new Forms_and_user_controls.UserInputControlCode.UserInputControl();
 	}
+#endif
 	internal sealed class PaneFactoryEmulatorTree
 	{
 		

@@ -30,10 +30,12 @@ namespace DordaTia
         protected internal static readonly PageScopeFileInfo firstFont = new PageScopeFileInfo();
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PageScopePartitionFactory
     {
         internal static DordaTia.Utility_classes.SurfaceEditing.StructureLimit firstFont;
     }
+#endif
 
     internal sealed class PageSerializerAssemblyFactory
     {
@@ -1055,10 +1057,12 @@ namespace DordaTia
         internal static readonly PaneTokenFileInfo firstKeywords = new PaneTokenFileInfo();
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PaneTokenPartitionFactory
     {
         internal static System.Collections.Generic.List<DordaTia.Graphics.CutoutGenerator.EdgeOffsetResult> firstFont;
     }
+#endif
 
     internal sealed class PaneTreeAssemblyFactory
     {
@@ -1106,10 +1110,12 @@ namespace DordaTia
         protected internal static readonly PaneTypeFileInfo firstFont = new PaneTypeFileInfo();
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PaneTypePartitionFactory
     {
         internal static DordaTia.Structural_Objects.VolumeRegionTankplanGroup firstFont;
     }
+#endif
 
     internal sealed class PartitionAttributeAssemblyFactory
     {
@@ -1285,10 +1291,12 @@ namespace DordaTia
         internal static readonly PartitionEditorList firstFont = new PartitionEditorList();
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PartitionEditorPartitionFactory
     {
         internal static DordaTia.Structural_Objects.Trace firstFont;
     }
+#endif
 
     internal sealed class PartitionEventArgsAssemblyFactory
     {

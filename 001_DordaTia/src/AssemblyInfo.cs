@@ -472,10 +472,12 @@ namespace DordaTia
     {
         protected internal static readonly NetworkTableMenuItemDictionary querySet = new NetworkTableMenuItemDictionary();
     }
+#if UNDEFINED_TYPES
     sealed class NodeAttributeConfigDictionary
     {
         internal static DordaTia.Structural_Objects.VolumeRegionGroup querySet;
     }
+#endif
     sealed class NodeQueueMenuItemDictionary
     {
         protected internal static readonly NodeQueueMenuItemDictionary querySet = new NodeQueueMenuItemDictionary();

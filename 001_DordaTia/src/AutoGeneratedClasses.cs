@@ -2,6 +2,7 @@ using System;
 
 namespace DordaTia
 {
+#if UNDEFINED_TYPES
     /// <summary>
     /// Returns the runtime handle of the named type. The handle is fixed for the life of the
     /// process and can be turned back into a Type with Type.GetTypeFromHandle.
@@ -13,7 +14,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.WebInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class NetworkTypeAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -21,7 +24,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Structural_Objects.InnerhullPS).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class NodeConverterAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -29,6 +34,7 @@ namespace DordaTia
             return typeof(global::Rhino.UnitSystem).TypeHandle;
         }
     }
+#endif
 
     /// <summary>
     /// Hard cast: it throws InvalidCastException when the object is not a CheckBox, and null passes
@@ -51,6 +57,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class NodeListAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -58,6 +65,7 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.NewSeamInput).TypeHandle;
         }
     }
+#endif
 
     /// <summary>
     /// The handle of System.String, resolved the same way as the project-type handles.
@@ -70,6 +78,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Slots hold the default for StructureLimit: null if it is a class, zeroed fields if it is a
     /// struct.
@@ -81,6 +90,7 @@ namespace DordaTia
             return new global::DordaTia.Utility_classes.SurfaceEditing.StructureLimit[propStoreHandle];
         }
     }
+#endif
 
     /// <summary>
     /// Returns the array length as an unsigned native integer. A length is never negative, so the
@@ -94,6 +104,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class NodeSetAssistantSerializer
     {
         /// <summary>
@@ -105,6 +116,7 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Forms_and_user_controls.VolumeRegionInput;
         }
     }
+#endif
 
     /// <summary>
     /// Same length-to-nuint conversion for point arrays. An empty array gives 0 and a null array
@@ -118,6 +130,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class NodeStreamAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -125,7 +138,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.NewStiffenerInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Soft cast: the result is null for any other control type.
     /// </summary>
@@ -136,7 +151,9 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Forms_and_user_controls.PlateInput;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Soft cast: the result is null unless the object is a GenericSubgroup or derives from it.
     /// </summary>
@@ -147,6 +164,7 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.GenericSubgroup;
         }
     }
+#endif
 
     /// <summary>
     /// Same length-to-nuint conversion for ObjRef arrays. An empty selection gives 0.
@@ -159,6 +177,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class OptionsTokenAssistantSerializer
     {
         internal static global::DordaTia.Structural_Objects.GenericObjectX PrintPlugin(object propStoreHandle)
@@ -166,6 +185,7 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.GenericObjectX;
         }
     }
+#endif
 
     /// <summary>
     /// Soft cast: it returns null both for a null input and for any non-CheckBox object, so callers
@@ -179,6 +199,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class OutlineEventArgsAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -186,7 +207,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.ParentSurfaceEMPickedFolderInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class OutlineListAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -194,7 +217,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.ImportedSurfaceInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class OutlineScopeAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -202,6 +227,7 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.StructureGroupInput).TypeHandle;
         }
     }
+#endif
 
     /// <summary>
     /// The handle of System.Object, the base of every reference type.
@@ -214,6 +240,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class OutlineStackStubCollection
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -221,7 +248,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Structural_Objects.VolumeRegionGrossTonnageGroup).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Hard cast: a wrong type throws, and null is returned as null.
     /// </summary>
@@ -232,7 +261,9 @@ namespace DordaTia
             return (global::DordaTia.Forms_and_user_controls.StiffenerInputControl)propStoreHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class OutlineTableAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -240,7 +271,9 @@ namespace DordaTia
             return typeof(global::DordaTia.User_Feedback.Status).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class OutlineTypeAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -248,6 +281,7 @@ namespace DordaTia
             return typeof(global::DordaTia.Structural_Objects.GenericSubgroupZ).TypeHandle;
         }
     }
+#endif
 
     /// <summary>
     /// Soft cast: Curve subclasses such as LineCurve or NurbsCurve come through as Curve, and other
@@ -261,6 +295,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PackageInfoAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -268,7 +303,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Structural_Objects.GeneralSubgroup).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PackageInvokerAssistantSerializer
     {
         internal static global::DordaTia.Forms_and_user_controls.VolumeRegionSubgroupInput PrintPlugin(object propStoreHandle)
@@ -276,7 +313,9 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Forms_and_user_controls.VolumeRegionSubgroupInput;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PackageServiceStubCollection
     {
         internal static global::DordaTia.Utility_classes.WeightGroups.WeightGroup PrintPlugin(object propStoreHandle)
@@ -284,7 +323,9 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Utility_classes.WeightGroups.WeightGroup;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PackageSiteStubCollection
     {
         internal static global::DordaTia.Structural_Objects.VolumeRegionGroup PrintPlugin(object propStoreHandle)
@@ -292,6 +333,7 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.VolumeRegionGroup;
         }
     }
+#endif
 
     /// <summary>
     /// Same length-to-nuint conversion for curve arrays. Null slots still count toward the length.
@@ -304,6 +346,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PackageTypeAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -311,7 +354,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Reports.VolumeReport.VolumeReportFormNG).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PageFactoryAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -319,7 +364,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.InnerhullSBInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PageInfoAssistantSerializer
     {
         internal static global::DordaTia.Structural_Objects.DoubleSide PrintPlugin(object propStoreHandle)
@@ -327,6 +374,7 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.DoubleSide;
         }
     }
+#endif
 
     internal sealed class PageQueueAssistantSerializer
     {
@@ -360,6 +408,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Hard cast: the argument must be a BulkheadsGroup or null, or InvalidCastException is thrown.
     /// </summary>
@@ -370,7 +419,9 @@ namespace DordaTia
             return (global::DordaTia.Structural_Objects.BulkheadsGroup)propStoreHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PaneEditorAssistantSerializer
     {
         internal static global::DordaTia.Structural_Objects.BulkheadTrans PrintPlugin(object propStoreHandle)
@@ -378,7 +429,9 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.BulkheadTrans;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PaneHelperAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -386,7 +439,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.FloorsGroupInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PaneManagerAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -394,6 +449,7 @@ namespace DordaTia
             return typeof(global::DordaTia.Structural_Objects.Deck).TypeHandle;
         }
     }
+#endif
 
     /// <summary>
     /// Same length-to-nuint conversion for PropertyInfo arrays.
@@ -406,6 +462,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Soft cast: any StructuralObject subclass passes, which makes this usable as a type test
     /// followed by a null check.
@@ -417,6 +474,7 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.StructuralObject;
         }
     }
+#endif
 
     /// <summary>
     /// Hard cast: a geometry object that is not a Brep, such as an Extrusion or a Surface, throws
@@ -430,6 +488,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PartitionOptionsAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -437,7 +496,9 @@ namespace DordaTia
             return typeof(global::DordaTia.OptionSettings.StiffenerStockDefinitionInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PartitionSiteAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -445,6 +506,7 @@ namespace DordaTia
             return typeof(global::DordaTia.Structural_Objects.VolumeRegion).TypeHandle;
         }
     }
+#endif
 
     internal sealed class PartitionStackStubCollection
     {
@@ -459,6 +521,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PartitionTreeStubCollection
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -466,7 +529,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Utility_classes.Dependency_classes.UpdateForm).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PathConverterAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -474,6 +539,7 @@ namespace DordaTia
             return typeof(global::DordaTia.Structural_Objects.GenericObjectY).TypeHandle;
         }
     }
+#endif
 
     /// <summary>
     /// Hard cast to TreeView, so passing any other control throws.
@@ -497,6 +563,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PathHelperAssistantSerializer
     {
         internal static global::DordaTia.Forms_and_user_controls.StiffenerInput PrintPlugin(object propStoreHandle)
@@ -504,7 +571,9 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Forms_and_user_controls.StiffenerInput;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PathOptionsAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -512,7 +581,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.FloorInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PathServiceAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -520,7 +591,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Structural_Objects.FloorSubgroup).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PathSettingsStubCollection
     {
         internal static global::DordaTia.Structural_Objects.StiffenerStockSettings PrintPlugin(object propStoreHandle)
@@ -528,7 +601,9 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.StiffenerStockSettings;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PathStackAssistantSerializer
     {
         internal static global::DordaTia.Graphics.NodeFormatter PrintPlugin(object propStoreHandle)
@@ -536,6 +611,7 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Graphics.NodeFormatter;
         }
     }
+#endif
 
     internal sealed class PathTypeAssistantSerializer
     {
@@ -545,6 +621,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PcitureAttributeAssistantSerializer
     {
         internal static global::DordaTia.Forms_and_user_controls.DeckHeightsInput PrintPlugin(object propStoreHandle)
@@ -552,6 +629,7 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Forms_and_user_controls.DeckHeightsInput;
         }
     }
+#endif
 
     /// <summary>
     /// Slots start as null, so each one needs its own TreeNode before it can be added to a tree.
@@ -576,6 +654,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PcitureHelperAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -583,7 +662,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.StringersGroupInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PcitureResolverAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -591,6 +672,7 @@ namespace DordaTia
             return typeof(global::DordaTia.Structural_Objects.ShellPS).TypeHandle;
         }
     }
+#endif
 
     internal sealed class PcitureTableStubCollection
     {
@@ -600,6 +682,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PcitureTokenStubCollection
     {
         internal static global::DordaTia.Templates.VesselNode PrintPlugin(object propStoreHandle)
@@ -607,6 +690,7 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Templates.VesselNode;
         }
     }
+#endif
 
     /// <summary>
     /// Every slot starts as default(Color), which equals Color.Empty. It is not black, and IsEmpty
@@ -620,6 +704,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PluginAttributeStubCollection
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -627,7 +712,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Utility_classes.WeightGroups.AssignedWeightGroupsTree).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PluginContextAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -635,6 +722,7 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.DeckInput).TypeHandle;
         }
     }
+#endif
 
     /// <summary>
     /// Hard cast: subclasses such as DataGridViewImageColumn are accepted, and unrelated objects
@@ -648,6 +736,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Slots hold the default for SurfaceLimit: null if it is a class, zeroed fields if it is a
     /// struct.
@@ -659,7 +748,9 @@ namespace DordaTia
             return new global::DordaTia.Structural_Objects.SurfaceLimit[propStoreHandle];
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Hard cast to the global PersistentObject type. Null passes through, and any other type
     /// throws.
@@ -671,7 +762,9 @@ namespace DordaTia
             return (global::PersistentObject)propStoreHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PluginServiceStubCollection
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -679,7 +772,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Utility_classes.FormsExtensions.DropDownListEditingControl).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PluginSiteAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -687,6 +782,7 @@ namespace DordaTia
             return typeof(global::DordaTia.ErrorReporting.ErrorReportForm).TypeHandle;
         }
     }
+#endif
 
     /// <summary>
     /// Hard cast: an Image that is not a Bitmap, such as a Metafile, throws.
@@ -700,6 +796,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Hard cast: the throwing counterpart of PackageSiteStubCollection, which returns null for the
     /// same input.
@@ -711,7 +808,9 @@ namespace DordaTia
             return (global::DordaTia.Structural_Objects.VolumeRegionGroup)propStoreHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Counts the outer lists only, not the regions inside them. Null slots are counted too.
     /// </summary>
@@ -722,7 +821,9 @@ namespace DordaTia
             return (nuint)(propStoreHandle.Length);
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ProcessEventArgsAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -730,6 +831,7 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.FaceplateInputViewer).TypeHandle;
         }
     }
+#endif
 
     /// <summary>
     /// Slots start as null, so a caller that loops over the result must skip or fill empty slots.
@@ -742,6 +844,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ProcessLoaderStubCollection
     {
         internal static global::DordaTia.Structural_Objects.StructuralElement PrintPlugin(object propStoreHandle)
@@ -749,7 +852,9 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.StructuralElement;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ProcessQueueStubCollection
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -757,7 +862,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Structural_Objects.VolumeRegionSymmetryIndicator).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ProcessResolverAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -765,7 +872,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.RenameForm).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ProcessServiceAssistantSerializer
     {
         internal static global::DordaTia.Structural_Objects.LongitudinalGirder PrintPlugin(object propStoreHandle)
@@ -773,6 +882,7 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.LongitudinalGirder;
         }
     }
+#endif
 
     /// <summary>
     /// Every slot starts at 0.0. A count of zero gives an empty array, and a negative count throws
@@ -805,6 +915,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ProjectAttributeStubCollection
     {
         internal static global::DordaTia.Structural_Objects.Stiffener PrintPlugin(object propStoreHandle)
@@ -812,7 +923,9 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.Stiffener;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ProjectInvokerAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -820,7 +933,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.ProjectForm).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ProjectLayoutAssistantSerializer
     {
         internal static global::DordaTia.Structural_Objects.ShellPS PrintPlugin(object propStoreHandle)
@@ -828,7 +943,9 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.ShellPS;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ProjectListAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -836,7 +953,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.CatalogsInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ProjectResolverStubCollection
     {
         internal static global::DordaTia.Structural_Objects.Faceplate PrintPlugin(object propStoreHandle)
@@ -844,6 +963,7 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.Faceplate;
         }
     }
+#endif
 
     internal sealed class ProjectStreamStubCollection
     {
@@ -856,6 +976,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ProjectTypeAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -863,7 +984,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Structural_Objects.DockingPlatesSubgroup).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class QueueAttributeAssistantSerializer
     {
         internal static global::DordaTia.Structural_Objects.ShellElement PrintPlugin(object propStoreHandle)
@@ -871,7 +994,9 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.ShellElement;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class QueueConverterAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -879,7 +1004,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Service.SHIP_FATT).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ReferenceDictionaryAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -887,7 +1014,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Structural_Objects.Plate).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Hard cast: only a DeckInput or a subclass of it passes.
     /// </summary>
@@ -898,7 +1027,9 @@ namespace DordaTia
             return (global::DordaTia.Forms_and_user_controls.DeckInput)propStoreHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Hard cast: the key and value types must match exactly, and a dictionary with other type
     /// arguments throws.
@@ -910,7 +1041,9 @@ namespace DordaTia
             return (global::System.Collections.Generic.Dictionary<global::System.String, global::DordaTia.Project_Info_Classes.Material>)propStoreHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ReferenceScopeAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -918,7 +1051,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.HBeamPillarInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Hard cast: the throwing counterpart of ProcessLoaderStubCollection.
     /// </summary>
@@ -929,7 +1064,9 @@ namespace DordaTia
             return (global::DordaTia.Structural_Objects.StructuralElement)propStoreHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class RegistryAttributeAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -937,7 +1074,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.LongitudinalGirdersGroupInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class RegistryConverterAssistantSerializer
     {
         internal static global::DordaTia.Structural_Objects.DynamicObjectsGroup PrintPlugin(object propStoreHandle)
@@ -945,7 +1084,9 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.DynamicObjectsGroup;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class RegistryDesignerStubCollection
     {
         internal static global::DordaTia.Structural_Objects.WeightGroupFilter PrintPlugin(object propStoreHandle)
@@ -953,7 +1094,9 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.WeightGroupFilter;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Hard cast: only a NewSeamInput or a subclass of it passes.
     /// </summary>
@@ -964,7 +1107,9 @@ namespace DordaTia
             return (global::DordaTia.Forms_and_user_controls.NewSeamInput)propStoreHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Hard cast: only a ReferenceSurface or a subclass of it passes.
     /// </summary>
@@ -975,6 +1120,7 @@ namespace DordaTia
             return (global::DordaTia.Structural_Objects.ReferenceSurface)propStoreHandle;
         }
     }
+#endif
 
     /// <summary>
     /// The handle of the closed generic List&lt;string&gt;, which differs from the handle of the
@@ -988,6 +1134,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class RegistrySetAssistantSerializer
     {
         internal static global::DordaTia.Forms_and_user_controls.EMComboBox PrintPlugin(object propStoreHandle)
@@ -995,7 +1142,9 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Forms_and_user_controls.EMComboBox;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class RegistryStreamAssistantSerializer
     {
         internal static global::DordaTia.Forms_and_user_controls.XLimitInput PrintPlugin(object propStoreHandle)
@@ -1003,7 +1152,9 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Forms_and_user_controls.XLimitInput;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class RegistryTableAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -1011,7 +1162,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.ScreensGroupInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ResourceContextAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -1019,7 +1172,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.VolumeRegionGroupInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ResourceDesignerAssistantSerializer
     {
         /// <summary>
@@ -1031,7 +1186,9 @@ namespace DordaTia
             return new global::System.Collections.Generic.List<global::DordaTia.Structural_Objects.TangibleVolumeRegion>[propStoreHandle];
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ResourceHelperStubCollection
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -1039,6 +1196,7 @@ namespace DordaTia
             return typeof(global::DordaTia.Structural_Objects.VolumeRegionGroup).TypeHandle;
         }
     }
+#endif
 
     /// <summary>
     /// Every slot starts as the '\0' character. For example, new string(PrintPlugin(3)) gives three
@@ -1063,6 +1221,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ResourceSerializerAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -1070,6 +1229,7 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.PillarInput).TypeHandle;
         }
     }
+#endif
 
     /// <summary>
     /// Soft cast: only List&lt;Guid&gt; passes, and a Guid array gives null.
@@ -1082,6 +1242,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class SelectionConverterAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -1089,7 +1250,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.BilgePlatesSubgroupInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class SelectionSettingsAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -1097,6 +1260,7 @@ namespace DordaTia
             return typeof(global::DordaTia.Structural_Objects.BulkheadLong).TypeHandle;
         }
     }
+#endif
 
     /// <summary>
     /// Sets the caller's variable to a nullable with no value, so HasValue is false afterwards; it
@@ -1113,6 +1277,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ServerEventArgsAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -1120,6 +1285,7 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.WebsGroupInput).TypeHandle;
         }
     }
+#endif
 
     internal sealed class ServerOptionsStubCollection
     {
@@ -1133,6 +1299,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ServerProviderAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -1140,7 +1307,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Properties.Resources).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class SolutionAttributeAssistantSerializer
     {
         internal static global::DordaTia.Structural_Objects.Shell PrintPlugin(object propStoreHandle)
@@ -1148,6 +1317,7 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.Shell;
         }
     }
+#endif
 
     /// <summary>
     /// Hard cast: a RichTextBox or MaskedTextBox is not a TextBox, so it throws.
@@ -1171,6 +1341,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class SolutionHelperAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -1178,7 +1349,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.StiffenerInputControl).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class SolutionInvokerAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -1186,6 +1359,7 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.DockingPlatesSubgroupInput).TypeHandle;
         }
     }
+#endif
 
     internal sealed class SolutionLayoutAssistantSerializer
     {
@@ -1195,6 +1369,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class SolutionListAssistantSerializer
     {
         internal static global::DordaTia.Structural_Objects.Seam PrintPlugin(object propStoreHandle)
@@ -1202,7 +1377,9 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.Seam;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class SolutionSetAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -1210,6 +1387,7 @@ namespace DordaTia
             return typeof(global::DordaTia.Structural_Objects.PickedSurface).TypeHandle;
         }
     }
+#endif
 
     /// <summary>
     /// Hard cast: other cell types in the same grid throw.
@@ -1222,6 +1400,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class StoreConverterAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -1229,7 +1408,9 @@ namespace DordaTia
             return typeof(global::DordaTia.Forms_and_user_controls.EMRadiusRadioButtons).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Hard cast: the key and value types must match exactly.
     /// </summary>
@@ -1240,7 +1421,9 @@ namespace DordaTia
             return (global::System.Collections.Generic.Dictionary<global::System.String, global::DordaTia.Utility_classes.HelperSurface>)propStoreHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class StoreHelperStubCollection
     {
         internal static global::DordaTia.Structural_Objects.VirtualVolumeRegion PrintPlugin(object propStoreHandle)
@@ -1248,4 +1431,5 @@ namespace DordaTia
             return propStoreHandle as global::DordaTia.Structural_Objects.VirtualVolumeRegion;
         }
     }
+#endif
 }

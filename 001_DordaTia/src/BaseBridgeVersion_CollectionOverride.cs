@@ -372,6 +372,7 @@ namespace DordaTia
         internal static readonly MenuItemAttributeActionCollection filter;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds the currently shared pillar rather than an instance of this type.
     /// </summary>
@@ -387,6 +388,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.Pillar filter;
     }
+#endif
 
     internal sealed class MenuItemAttributeDeviceStack
     {
@@ -1060,6 +1062,7 @@ namespace DordaTia
         internal static readonly MenuListActionCollection filter;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds the shared list of limit directions rather than an instance of this type.
     /// </summary>
@@ -1074,6 +1077,7 @@ namespace DordaTia
         /// </summary>
         internal static List<DordaTia.Utility_classes.Util.LimitDirectionType> filter;
     }
+#endif
 
     internal sealed class MenuListDeviceStack
     {

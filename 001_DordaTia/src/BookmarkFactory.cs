@@ -2,8 +2,6 @@ using System.Reflection.Emit;
 using System.Web;
 
 using DordaTia;
-using DordaTia.Async_and_Multithreaded_Operations;
-using DordaTia.Structural_Objects;
 
 
 namespace DordaTia
@@ -27,6 +25,7 @@ namespace DordaTia
     {
         protected internal static readonly BookmarkFactoryFileInfo firstFont=new BookmarkFactoryFileInfo();
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// This holder carries a mutable reference rather than its own instance.
     /// </summary>
@@ -38,4 +37,5 @@ namespace DordaTia
         /// </summary>
         internal static ShellElementPS firstFont;
     }
+#endif
 }

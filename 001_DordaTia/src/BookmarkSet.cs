@@ -1,7 +1,6 @@
 using System.Reflection.Emit;
 
 using DordaTia;
-using DordaTia.Async_and_Multithreaded_Operations;
 
 namespace DordaTia
 {
@@ -35,6 +34,7 @@ namespace DordaTia
     {
         internal static readonly BookmarkSetPartitionFactory firstFont = new BookmarkSetPartitionFactory();
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds a reference to a shared form rather than its own instance.
     /// </summary>
@@ -46,4 +46,5 @@ namespace DordaTia
         /// </summary>
         internal static Forms_and_user_controls.StructureForm firstFont;
     }
+#endif
 }

@@ -29,6 +29,7 @@ namespace DordaTia
     {
         protected internal static readonly BookmarkStreamPartitionFactory firstFont=new BookmarkStreamPartitionFactory();
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds a shared list reference instead of its own instance.
     /// </summary>
@@ -41,4 +42,5 @@ namespace DordaTia
         /// </summary>
         internal static List<NodeFormatInputViewEntry> firstFont;
     }
+#endif
 }

@@ -148,6 +148,7 @@ namespace DordaTia
 
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ProcessContextTextFileHelper
     {
         /// <summary>
@@ -159,6 +160,7 @@ namespace DordaTia
         internal static DordaTia.Structural_Objects.GenericObjectX variableCount;
 
     }
+#endif
 
     internal sealed class ProcessDictionaryTextFileHelper
     {

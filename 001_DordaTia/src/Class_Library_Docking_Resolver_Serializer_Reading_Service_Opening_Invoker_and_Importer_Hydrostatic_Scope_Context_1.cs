@@ -86,6 +86,7 @@ internal sealed class DockingPaneSerializerRegistryInfo
 {
 	protected internal static readonly DockingPaneSerializerRegistryInfo querySet;
 }
+#if UNDEFINED_TYPES
 internal sealed class DockingPaneServiceBookmarkStream
 {
 	/// <summary>
@@ -95,6 +96,7 @@ internal sealed class DockingPaneServiceBookmarkStream
 	/// </summary>
 	internal static DordaTia.Structural_Objects.VolumeRegionTonnageGroup querySet;
 }
+#endif
 internal sealed class DockingPaneServiceContext
 {
 	internal static readonly DockingPaneServiceContext querySet;
@@ -115,6 +117,7 @@ internal sealed class DockingPaneSetBookmarkStream
 {
 	internal static readonly DockingPaneSetBookmarkStream querySet;
 }
+#if UNDEFINED_TYPES
 internal sealed class DockingPaneSetConfigDictionary
 {
 	/// <summary>
@@ -124,6 +127,7 @@ internal sealed class DockingPaneSetConfigDictionary
 	/// </summary>
 	internal static DordaTia.Structural_Objects.HydrostaticRegion querySet;
 }
+#endif
 internal sealed class DockingPaneSetContext
 {
 	protected internal static readonly DockingPaneSetContext querySet;
@@ -612,6 +616,7 @@ internal sealed class DomainLoaderBookmarkStream
 {
 	protected internal static readonly DomainLoaderBookmarkStream querySet;
 }
+#if UNDEFINED_TYPES
 internal sealed class DomainLoaderConfigDictionary
 {
 	/// <summary>
@@ -621,6 +626,7 @@ internal sealed class DomainLoaderConfigDictionary
 	/// </summary>
 	internal static DordaTia.StructuralObject_data.PlatePart querySet;
 }
+#endif
 internal sealed class DomainLoaderContext
 {
 	internal static readonly DomainLoaderContext querySet;

@@ -24,6 +24,7 @@ internal sealed class DomainQueueBookmarkStream
 {
 	internal static readonly DomainQueueBookmarkStream querySet;
 }
+#if UNDEFINED_TYPES
 internal sealed class DomainQueueConfigDictionary
 {
 	/// <summary>
@@ -32,6 +33,7 @@ internal sealed class DomainQueueConfigDictionary
 	/// </summary>
 	internal static System.Func<DordaTia.Forms_and_user_controls.NewOpeningInput, bool> querySet;
 }
+#endif
 internal sealed class DomainQueueContext
 {
 	/// <summary>

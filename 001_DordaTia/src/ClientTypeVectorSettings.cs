@@ -6,15 +6,11 @@ namespace DordaTia
     using Rhino;
     using Rhino.UI;
     using Rhino.Geometry;
-    using Rhino.Geometry.Intersect;
     using Rhino.DocObjects;
-    using Rhino.Commands;
     using Rhino.Collections;
 
     using DordaTia;
-    using DordaTia.Utility_classes.SurfaceEditing.GraphAlgos;
     using DordaTia.Forms_and_user_controls;
-    using DordaTia.Structural_Objects;
 
     #region types
     
@@ -1158,6 +1154,7 @@ internal sealed class ClientTypeVectorSettings
 }
 
 
+#if UNDEFINED_TYPES
     internal sealed class ComponentLayoutVectorSettings
 {
     /// <summary>
@@ -1170,6 +1167,7 @@ internal sealed class ClientTypeVectorSettings
     /// </summary>
     internal static List<LimitIntersectionCurve> filter;
 }
+#endif
 
 
     internal sealed class ComponentLayoutVectorTree
@@ -1579,6 +1577,7 @@ internal sealed class ClientTypeVectorSettings
 }
 
 
+#if UNDEFINED_TYPES
     internal sealed class ComponentTokenAssistantTable
 {
     /// <summary>
@@ -1590,6 +1589,7 @@ internal sealed class ClientTypeVectorSettings
     /// </summary>
     internal static NewPrototypeInput filter;
 }
+#endif
 
 
     internal sealed class ComponentTokenDeviceStack
@@ -1647,6 +1647,7 @@ internal sealed class ClientTypeVectorSettings
 }
 
 
+#if UNDEFINED_TYPES
     internal sealed class ComponentTypeAssistantTable
 {
     /// <summary>
@@ -1657,6 +1658,7 @@ internal sealed class ClientTypeVectorSettings
     /// </summary>
     internal static ThicknessLayer filter;
 }
+#endif
 
 
     internal sealed class ComponentTypeDeviceStack

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.Design;
 
 using Rhino;
-using Rhino.Commands;
 using Rhino.Display;
 using Rhino.Geometry;
 using Rhino.UI;
@@ -118,6 +117,7 @@ namespace DordaTia
         internal static readonly ResourceTypePcitureDesigner propStoreHandle;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Unlike its neighbours, this holder has a writable slot of a different type, so any code in
     /// the assembly can assign it at run time.
@@ -131,6 +131,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.VolumeRegion propStoreHandle;
     }
+#endif
 
     internal sealed class SelectionClientDictionary
     {
@@ -1295,6 +1296,7 @@ namespace DordaTia
         protected internal static readonly ServerLoaderStubCollection propStoreHandle;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// This holder keeps a report page size in a writable slot shared by the session.
     /// </summary>
@@ -1307,6 +1309,7 @@ namespace DordaTia
         /// </summary>
         internal static Reports.PageSizes.A4ReportPageSize propStoreHandle;
     }
+#endif
 
     /// <summary>
     /// This holder keeps a document dictionary in a writable slot, so reassigning it replaces the

@@ -626,10 +626,12 @@ namespace DordaTia
     {
         internal static readonly ProjectTypeContextQueue namesInstance = new ProjectTypeContextQueue();
     }
+#if UNDEFINED_TYPES
     sealed class ProjectTypeMenuItem
     {
         internal static System.Collections.Generic.List<DordaTia.Forms_and_user_controls.NodeFormatInputViewEntry> namesInstance;
     }
+#endif
     sealed class ProjectTypeStoreLayout
     {
         internal static readonly ProjectTypeStoreLayout namesInstance = new ProjectTypeStoreLayout();
@@ -910,10 +912,12 @@ namespace DordaTia
     {
         internal static readonly QueueListContextQueue namesInstance = new QueueListContextQueue();
     }
+#if UNDEFINED_TYPES
     sealed class QueueListMenuItem
     {
         internal static DordaTia.Graphics.ContextAware.FilletArc namesInstance;
     }
+#endif
     sealed class QueueListStoreLayout
     {
         internal static readonly QueueListStoreLayout namesInstance = new QueueListStoreLayout();
@@ -930,10 +934,12 @@ namespace DordaTia
     {
         protected internal static readonly QueueLoaderContextQueue namesInstance = new QueueLoaderContextQueue();
     }
+#if UNDEFINED_TYPES
     sealed class QueueLoaderMenuItem
     {
         internal static DordaTia.Structural_Objects.PickedFromStructuralGroupFolder namesInstance;
     }
+#endif
     sealed class QueueLoaderStoreLayout
     {
         protected internal static readonly QueueLoaderStoreLayout namesInstance = new QueueLoaderStoreLayout();
@@ -967,10 +973,12 @@ namespace DordaTia
     {
         internal static readonly QueueManagerTreeNodeTree namesInstance = new QueueManagerTreeNodeTree();
     }
+#if UNDEFINED_TYPES
     sealed class QueueMenuItem
     {
         internal static DordaTia.Structural_Objects.Stiffener namesInstance;
     }
+#endif
     sealed class QueueOptionsContextQueue
     {
         protected internal static readonly QueueOptionsContextQueue namesInstance = new QueueOptionsContextQueue();

@@ -1,12 +1,8 @@
 using Rhino;
-using Rhino.Commands;
 using Rhino.Geometry;
-using Rhino.Input;
-using Rhino.Input.Custom;
 using System.Windows.Forms;
 using WForms = System.Windows.Forms;
 using Rhino.UI;
-using DordaTia.Structural_Objects;
 
 
 namespace DordaTia
@@ -55,6 +51,7 @@ namespace DordaTia
         protected internal static readonly CommandStreamToolbarDesigner optionsID;
     }
 
+#if UNDEFINED_TYPES
     ///<summary>
     ///The CommandStreamViewStack class
     ///</summary>
@@ -66,4 +63,5 @@ namespace DordaTia
         /// </summary>
         internal static ThicknessLayer optionsID;
     }
+#endif
 }

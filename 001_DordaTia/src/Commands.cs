@@ -8,14 +8,7 @@ using Rhino.Geometry;
 using Rhino.Display;
 using Rhino.DocObjects;
 using Rhino.Collections;
-using Rhino.Input;
 
-using DordaTia.Structural_Objects;
-using DordaTia.Project_Info_Classes;
-using DordaTia.UI_Classes;
-using DordaTia.General_Purpose_Classes;
-using DordaTia.Design_Classes;
-using DordaTia.Raw;
 using DordaTia;
 using System.Xml.Serialization;
 
@@ -597,6 +590,7 @@ namespace DordaTia
         internal static Rhino.Geometry.Point3d[] namesInstance;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class CommandQueueMenuItem
     {
         /// <summary>
@@ -606,12 +600,14 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.Pillar namesInstance;
     }
+#endif
 
     internal sealed class ComponentDesignerMenuItem
     {
         protected internal static readonly DordaTia.ComponentDesignerMenuItem namesInstance;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ComponentMenuItem
     {
         /// <summary>
@@ -621,6 +617,7 @@ namespace DordaTia
         /// </summary>
         internal static Rhino.Geometry.PlaneSurface namesInstance;
     }
+#endif
 
     internal sealed class ComponentManagerMenuItem
     {
@@ -1115,6 +1112,7 @@ namespace DordaTia
         protected internal static readonly DordaTia.ComponentDesignerStubProvider namesInstance;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ComponentDictionaryMenuItem
     {
         /// <summary>
@@ -1123,6 +1121,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Project_Info_Classes.Material namesInstance;
     }
+#endif
 
     internal sealed class ComponentEditorContextQueue
     {

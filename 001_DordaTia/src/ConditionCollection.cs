@@ -755,6 +755,7 @@ namespace DordaTia
 				default(ConditionServiceBookmarkStream);
 	}
 
+#if UNDEFINED_TYPES
 	internal sealed class ConditionServiceConfigDictionary
 	{
 		/// <summary>
@@ -763,6 +764,7 @@ namespace DordaTia
 		/// </summary>
 		internal static DordaTia.Reports.PageSizes.A4ReportPageSize querySet;
 	}
+#endif
 
 	internal sealed class ConditionServiceContext
 	{
@@ -800,6 +802,7 @@ namespace DordaTia
 				default(ConditionSetBookmarkStream);
 	}
 
+#if UNDEFINED_TYPES
 	internal sealed class ConditionSetConfigDictionary
 	{
 		/// <summary>
@@ -807,6 +810,7 @@ namespace DordaTia
 		/// </summary>
 		internal static DordaTia.Project_Info_Classes.Profile querySet;
 	}
+#endif
 
 	internal sealed class ConditionSetContext
 	{
@@ -1186,6 +1190,7 @@ namespace DordaTia
 				default(ConfigCollectionRegistryInfo);
 	}
 
+#if UNDEFINED_TYPES
 	internal sealed class ConfigConfigDictionary
 	{
 		/// <summary>
@@ -1194,6 +1199,7 @@ namespace DordaTia
 		/// </summary>
 		internal static DordaTia.Structural_Objects.TangibleVolumeRegion[] querySet;
 	}
+#endif
 
 	internal sealed class ConfigContextBookmarkStream
 	{

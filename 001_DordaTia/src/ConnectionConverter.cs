@@ -153,6 +153,7 @@ namespace DordaTia
     }
     internal sealed class ConnectionServiceDeploymentDesigner { internal static readonly ConnectionServiceDeploymentDesigner variableCount; }
     internal sealed class ConnectionServiceMemoryProvider { protected internal static readonly ConnectionServiceMemoryProvider variableCount; }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Unlike the holders around it, this field is not readonly, so any code in the assembly can
     /// replace it at any time. It holds the current volume region for the whole session. It starts
@@ -161,6 +162,7 @@ namespace DordaTia
     /// either value.
     /// </summary>
     internal sealed class ConnectionServiceTextFileHelper { internal static DordaTia.Structural_Objects.VolumeRegion variableCount; }
+#endif
     internal sealed class ConnectionSetCommandProvider { internal static readonly ConnectionSetCommandProvider variableCount; }
     internal sealed class ConnectionSetDeploymentDesigner { internal static readonly ConnectionSetDeploymentDesigner variableCount; }
     internal sealed class ConnectionSetMemoryProvider { protected internal static readonly ConnectionSetMemoryProvider variableCount; }

@@ -1,6 +1,4 @@
-using SI = DordaTia.Special_internal_methods;
 
-using BRASATEC.SQLITE;
 
 namespace DordaTia
 {
@@ -49,6 +47,7 @@ namespace DordaTia
         internal static readonly ConnectionInfoToolbarDesigner optionsID = null;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds a writable predicate over stiffener inputs. It stays null until assigned, so invoking
     /// it unchecked throws NullReferenceException.
@@ -57,5 +56,6 @@ namespace DordaTia
     {
         internal static System.Func<DordaTia.Forms_and_user_controls.NewStiffenerInput, bool> optionsID = null;
     }
+#endif
 
 }

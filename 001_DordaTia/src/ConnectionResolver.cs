@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 
 
-using SI = DordaTia.Special_internal_methods;
-using Panel = DordaTia.Plate_PanelX;
 
-using BRASATEC.SQLITE;
 
 namespace DordaTia
 {
@@ -50,6 +47,7 @@ namespace DordaTia
         internal static readonly ConnectionResolverToolbarDesigner optionsID = null;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Writable slot for a structural object, shared across the add-in as static state. It is null
     /// until assigned, so readers must check first.
@@ -58,6 +56,7 @@ namespace DordaTia
     {
         internal static DordaTia.Structural_Objects.GenericObjectX optionsID = null;
     }
+#endif
 
 
 }

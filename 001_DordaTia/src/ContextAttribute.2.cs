@@ -70,10 +70,12 @@ namespace DordaTia
     {
         internal static readonly ContextConverterContextQueue namesInstance;
     }
+#if UNDEFINED_TYPES
     internal sealed class ContextConverterMenuItem
     {
         internal static Structural_Objects.DeckPlanes namesInstance;
     }
+#endif
     internal sealed class ContextConverterStoreLayout
     {
         protected internal static readonly ContextConverterStoreLayout namesInstance;
@@ -114,10 +116,12 @@ namespace DordaTia
 
         internal static readonly ContextDictionaryContextQueue previousColor;
     }
+#if UNDEFINED_TYPES
     internal sealed class ContextDictionaryMenuItem
     {
         internal static Structural_Objects.SurfaceLimit namesInstance;
     }
+#endif
     internal sealed class ContextDictionaryStoreLayout
     {
         protected internal static readonly ContextDictionaryStoreLayout namesInstance;
@@ -912,10 +916,12 @@ namespace DordaTia
     {
         protected internal static readonly ControlLayoutContextQueue namesInstance;
     }
+#if UNDEFINED_TYPES
     internal sealed class ControlLayoutMenuItem
     {
         internal static Export.ExcelExporter namesInstance;
     }
+#endif
     internal sealed class ControlLayoutStoreLayout
     {
         protected internal static readonly ControlLayoutStoreLayout namesInstance;

@@ -136,6 +136,7 @@ namespace DordaTia
     internal sealed class ContextResolverCommandProvider { internal static readonly ContextResolverCommandProvider variableCount; }
     internal sealed class ContextResolverDeploymentDesigner { internal static readonly ContextResolverDeploymentDesigner variableCount; }
     internal sealed class ContextResolverMemoryProvider { protected internal static readonly ContextResolverMemoryProvider variableCount; }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Session-wide list of saved selections. Each entry pairs a Guid with its
     /// PreservedSelectionData. The field is not readonly, so the whole list can be swapped out as
@@ -144,6 +145,7 @@ namespace DordaTia
     /// appearing twice, so lookups must decide which entry wins.
     /// </summary>
     internal sealed class ContextResolverTextFileHelper { internal static List<Tuple<Guid, DordaTia.StructuralObject_data.RhinoSelections.PreservedSelectionData>> variableCount; }
+#endif
     internal sealed class ContextScopeCommandProvider { protected internal static readonly ContextScopeCommandProvider variableCount; }
     /// <summary>
     /// Both fields stay null. This holder, like its neighbours, has no instance members, so
@@ -158,6 +160,7 @@ namespace DordaTia
     internal sealed class ContextSerializerCommandProvider { protected internal static readonly ContextSerializerCommandProvider variableCount; }
     internal sealed class ContextSerializerDeploymentDesigner { protected internal static readonly ContextSerializerDeploymentDesigner variableCount; }
     internal sealed class ContextSerializerMemoryProvider { internal static readonly ContextSerializerMemoryProvider variableCount; }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Session-wide list of limit directions. The field is mutable and null until some code assigns
     /// it. List order is kept as inserted, and duplicates are allowed, because List&lt;T&gt;
@@ -165,6 +168,7 @@ namespace DordaTia
     /// session enumerates it gets an InvalidOperationException from the enumerator.
     /// </summary>
     internal sealed class ContextSerializerTextFileHelper { internal static List<DordaTia.Utility_classes.Util.LimitDirectionType> variableCount; }
+#endif
     internal sealed class ContextServiceCommandProvider { internal static readonly ContextServiceCommandProvider variableCount; }
     /// <summary>
     /// Paired self-typed fields, both readonly and never assigned, so both are null for the life of

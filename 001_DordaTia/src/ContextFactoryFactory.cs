@@ -2,7 +2,6 @@ namespace DordaTia
 {
     using System.Windows.Forms;
     using Rhino.Geometry;
-    using DordaTia.Utility_classes.SurfaceEditing;
 
     /// <summary>
     /// Holder type with a single static self-typed reference and no instance members. No instance
@@ -139,6 +138,7 @@ namespace DordaTia
         internal static readonly ContextLayoutStubCollection propStoreHandle = null;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ContextListAssistantSerializer
     {
         /// <summary>
@@ -148,6 +148,7 @@ namespace DordaTia
         /// </summary>
         internal static StructuralObject_data.PlatePart propStoreHandle = null;
     }
+#endif
 
     internal sealed class ContextListClientDictionary
     {
@@ -402,6 +403,7 @@ namespace DordaTia
         internal static readonly ContextSettingsPcitureDesigner propStoreHandle = null;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ContextSettingsStubCollection
     {
         /// <summary>
@@ -411,6 +413,7 @@ namespace DordaTia
         /// </summary>
         internal static LimitTypes.LimitInfo propStoreHandle = null;
     }
+#endif
 
     internal sealed class ContextSiteClientDictionary
     {

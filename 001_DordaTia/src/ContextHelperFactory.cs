@@ -220,6 +220,7 @@ namespace DordaTia
         internal static readonly ControlHelperStubCollection propStoreHandle = null;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ControlInfoAssistantSerializer
     {
         /// <summary>
@@ -231,6 +232,7 @@ namespace DordaTia
         /// </summary>
         internal static Forms_and_user_controls.ProjectForm propStoreHandle = null;
     }
+#endif
 
     internal sealed class ControlInfoClientDictionary
     {
@@ -421,6 +423,7 @@ namespace DordaTia
         internal static readonly ControlQueuePcitureDesigner propStoreHandle = null;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ControlQueueStubCollection
     {
         /// <summary>
@@ -430,6 +433,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.Limit propStoreHandle = null;
     }
+#endif
 
     internal sealed class ControlResolverClientDictionary
     {
@@ -682,6 +686,7 @@ namespace DordaTia
         internal static readonly ControlTreeStubCollection propStoreHandle = null;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ControlTypeAssistantSerializer
     {
         /// <summary>
@@ -691,6 +696,7 @@ namespace DordaTia
         /// </summary>
         internal static Project_Info_Classes.Material propStoreHandle = null;
     }
+#endif
 
     internal sealed class ControlTypeClientDictionary
     {

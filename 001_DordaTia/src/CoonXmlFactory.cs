@@ -1,4 +1,3 @@
-using DordaTia.Structural_Objects;
 namespace DordaTia
 {
     /// <summary>
@@ -28,6 +27,7 @@ namespace DordaTia
     {
         protected internal static readonly XmlFileFactoryFileInfo firstFont;
     }
+#if UNDEFINED_TYPES
     sealed class XmlFileFactoryPartitionFactory
     {
         /// <summary>
@@ -36,4 +36,5 @@ namespace DordaTia
         /// </summary>
         internal static Pillar firstFont;
     }
+#endif
 }

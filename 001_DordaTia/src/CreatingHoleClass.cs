@@ -350,6 +350,7 @@ namespace DordaTia
         internal static readonly IconOptionsContextQueue namesInstance;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holder type for the saved-selection list. The class is sealed and its only member is static,
     /// so instances carry no state.
@@ -366,6 +367,7 @@ namespace DordaTia
         /// </summary>
         internal static System.Collections.Generic.List<System.Tuple<System.Guid, DordaTia.StructuralObject_data.RhinoSelections.PreservedSelectionData>> namesInstance;
     }
+#endif
 
     internal sealed class IconOptionsStoreLayout
     {
@@ -1223,6 +1225,7 @@ namespace DordaTia
         internal static readonly ImageQueueContextQueue namesInstance;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holder type for the surface-limit setting. It has only one static member, so it keeps a
     /// single setting for the whole assembly.
@@ -1238,6 +1241,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Utility_classes.SurfaceEditing.LimitTypes.LimitClass namesInstance;
     }
+#endif
 
     internal sealed class ImageQueueStoreLayout
     {

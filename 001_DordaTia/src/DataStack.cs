@@ -981,6 +981,7 @@ namespace DordaTia
     {
         internal static readonly NodeLoaderBitmapConverter addressAvailable;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Its slot holds a type from the structural objects namespace rather than the holder's own
     /// type. It is also one of only three writable slots in this file, so it is the one of its kind
@@ -996,6 +997,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.VolumeRegionTankplanGroup addressAvailable;
     }
+#endif
     internal sealed class NodeLoaderServerLayout
     {
         internal static readonly NodeLoaderServerLayout addressAvailable;

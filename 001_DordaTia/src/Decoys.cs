@@ -10,11 +10,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using DordaTia.Forms_and_user_controls;
-using DordaTia.Reports.TonnageReport;
-using DordaTia.Reports.VolumeReport;
-using DordaTia.Service;
-using DordaTia.Structural_Objects;
-using DordaTia.Utility_classes.Graphs;
 using DordaTia.Utility_classes.WeightGroups;
 using Rhino.Geometry;
 
@@ -24,6 +19,7 @@ namespace DordaTia;
 
 #region Operation
 
+#if UNDEFINED_TYPES
 internal sealed class TextFileSiteAssistantTable
 {
     /// <summary>
@@ -35,6 +31,7 @@ internal sealed class TextFileSiteAssistantTable
         return typeof(SettingsGroup).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
@@ -42,6 +39,7 @@ internal sealed class TextFileSiteAssistantTable
 
 #region Classes re. Tree
 
+#if UNDEFINED_TYPES
 internal sealed class TextFileTreeAssistantTable
 {
     /// <summary>
@@ -52,6 +50,7 @@ internal sealed class TextFileTreeAssistantTable
         return typeof(DoubleSideInput).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
@@ -59,6 +58,7 @@ internal sealed class TextFileTreeAssistantTable
 
 #region Classes re. Attribute
 
+#if UNDEFINED_TYPES
 internal sealed class ToolbarAttributeAssistantTable
 {
     /// <summary>
@@ -69,11 +69,13 @@ internal sealed class ToolbarAttributeAssistantTable
         return typeof(StiffenerMethodsForm).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Context
 
+#if UNDEFINED_TYPES
 internal sealed class ToolbarContextAssistantTable
 {
     /// <summary>
@@ -84,11 +86,13 @@ internal sealed class ToolbarContextAssistantTable
         return typeof(Shell).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Converter
 
+#if UNDEFINED_TYPES
 internal sealed class ToolbarConverterVectorSettings
 {
     /// <summary>
@@ -99,6 +103,7 @@ internal sealed class ToolbarConverterVectorSettings
         return typeof(SaveThis).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
@@ -119,6 +124,7 @@ internal sealed class ToolbarEventArgsVectorSettings
 
 #region Classes re. Helper
 
+#if UNDEFINED_TYPES
 internal sealed class ToolbarHelperAssistantTable
 {
     /// <summary>
@@ -130,11 +136,13 @@ internal sealed class ToolbarHelperAssistantTable
         return (Deck) filter;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Info
 
+#if UNDEFINED_TYPES
 internal sealed class ToolbarInfoVectorSettings
 {
     /// <summary>
@@ -146,11 +154,13 @@ internal sealed class ToolbarInfoVectorSettings
         return filter as StructuralGroup;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Loader
 
+#if UNDEFINED_TYPES
 internal sealed class ToolbarLoaderVectorSettings
 {
     /// <summary>
@@ -162,6 +172,7 @@ internal sealed class ToolbarLoaderVectorSettings
         return filter as VolumeRegion;
     }
 }
+#endif
 
 #endregion
 
@@ -198,6 +209,7 @@ internal sealed class ToolbarServiceAssistantTable
 
 #region Classes re. Stack
 
+#if UNDEFINED_TYPES
 internal sealed class ToolbarStackAssistantTable
 {
     /// <summary>
@@ -208,6 +220,7 @@ internal sealed class ToolbarStackAssistantTable
         return filter as BulkheadLong;
     }
 }
+#endif
 
 #endregion
 
@@ -232,6 +245,7 @@ internal sealed class ToolboxHelperAssistantTable
 
 #region Classes re. Info
 
+#if UNDEFINED_TYPES
 internal sealed class ToolboxInfoAssistantTable
 {
     /// <summary>
@@ -242,11 +256,13 @@ internal sealed class ToolboxInfoAssistantTable
         return typeof(ScreensGroupInput).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Invoker
 
+#if UNDEFINED_TYPES
 internal sealed class ToolboxInvokerAssistantTable
 {
     internal static XLimitInput DisableEditor(object filter)
@@ -255,11 +271,13 @@ internal sealed class ToolboxInvokerAssistantTable
         return filter as XLimitInput;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Tree
 
+#if UNDEFINED_TYPES
 internal sealed class ToolboxTreeAssistantTable
 {
     /// <summary>
@@ -270,6 +288,7 @@ internal sealed class ToolboxTreeAssistantTable
         return typeof(NewPrototypeInput).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
@@ -279,6 +298,7 @@ internal sealed class ToolboxTreeAssistantTable
 
 #region Classes re. Attribute
 
+#if UNDEFINED_TYPES
 internal sealed class TreeNodeAttributeAssistantTable
 {
     /// <summary>
@@ -289,11 +309,13 @@ internal sealed class TreeNodeAttributeAssistantTable
         return typeof(GenericSubgroupGeneralInput).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Help
 
+#if UNDEFINED_TYPES
 internal sealed class TreeNodeHelperVectorSettings
 {
     /// <summary>
@@ -305,6 +327,7 @@ internal sealed class TreeNodeHelperVectorSettings
         return filter as StructuralObject;
     }
 }
+#endif
 
 #endregion
 
@@ -342,6 +365,7 @@ internal sealed class TreeNodeServiceAssistantTable
 
 #region Classes re. Settings
 
+#if UNDEFINED_TYPES
 internal sealed class TreeNodeSettingsAssistantTable
 {
     /// <summary>
@@ -352,6 +376,7 @@ internal sealed class TreeNodeSettingsAssistantTable
         return filter as ImportedSurface;
     }
 }
+#endif
 
 #endregion
 
@@ -361,6 +386,7 @@ internal sealed class TreeNodeSettingsAssistantTable
 
 #region Classes re. Assistant
 
+#if UNDEFINED_TYPES
 internal sealed class VectorAssistantTable
 {
     /// <summary>
@@ -371,11 +397,13 @@ internal sealed class VectorAssistantTable
         return typeof(VolumeReportFormNG).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Collection
 
+#if UNDEFINED_TYPES
 internal sealed class VectorCollectionAssistantTable
 {
     /// <summary>
@@ -386,11 +414,13 @@ internal sealed class VectorCollectionAssistantTable
         return typeof(GenericObject).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Context
 
+#if UNDEFINED_TYPES
 internal sealed class VectorContextAssistantTable
 {
     /// <summary>
@@ -402,11 +432,13 @@ internal sealed class VectorContextAssistantTable
         return typeof(DordaTia.Graphics.NodeFormatter).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. EventArgs
 
+#if UNDEFINED_TYPES
 internal sealed class VectorEventArgsAssistantTable
 {
     internal static RuntimeTypeHandle DisableEditor()
@@ -415,6 +447,7 @@ internal sealed class VectorEventArgsAssistantTable
         return typeof(RhinoSurfacePicked).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
@@ -436,6 +469,7 @@ internal sealed class VectorFactoryAssistantTable
 
 #region Classes re. Info
 
+#if UNDEFINED_TYPES
 internal sealed class VectorInfoVectorSettings
 {
     /// <summary>
@@ -446,11 +480,13 @@ internal sealed class VectorInfoVectorSettings
         return typeof(Tier).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Invoker
 
+#if UNDEFINED_TYPES
 internal sealed class VectorInvokerAssistantTable
 {
     /// <summary>
@@ -461,6 +497,7 @@ internal sealed class VectorInvokerAssistantTable
         return typeof(UserInput).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
@@ -497,6 +534,7 @@ internal sealed class VectorManagerAssistantTable
 
 #region Classes re. Settings
 
+#if UNDEFINED_TYPES
 internal sealed class VectorSettingsAssistantTable
 {
     /// <summary>
@@ -507,11 +545,13 @@ internal sealed class VectorSettingsAssistantTable
         return typeof(VolumeRegionAddition).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Site
 
+#if UNDEFINED_TYPES
 internal sealed class VectorSiteAssistantTable
 {
     /// <summary>
@@ -522,6 +562,7 @@ internal sealed class VectorSiteAssistantTable
         return typeof(ShellInput).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
@@ -559,6 +600,7 @@ internal sealed class ViewDictionaryAssistantTable
 
 #region Classes re. Helper
 
+#if UNDEFINED_TYPES
 internal sealed class ViewHelperAssistantTable
 {
     /// <summary>
@@ -569,11 +611,13 @@ internal sealed class ViewHelperAssistantTable
         return typeof(TonnageReportForm).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Loader
 
+#if UNDEFINED_TYPES
 internal sealed class ViewLoaderVectorSettings
 {
     /// <summary>
@@ -586,11 +630,13 @@ internal sealed class ViewLoaderVectorSettings
         return (uint) filter.Length;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Settings
 
+#if UNDEFINED_TYPES
 internal sealed class ViewSettingsVectorSettings
 {
     /// <summary>
@@ -601,11 +647,13 @@ internal sealed class ViewSettingsVectorSettings
         return filter as GenericSubgroup;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Stack
 
+#if UNDEFINED_TYPES
 internal sealed class ViewStackAssistantTable
 {
     internal static YLimitInput DisableEditor(object filter)
@@ -615,11 +663,13 @@ internal sealed class ViewStackAssistantTable
         return (YLimitInput) filter;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Table
 
+#if UNDEFINED_TYPES
 internal sealed class ViewTableAssistantTable
 {
     /// <summary>
@@ -630,11 +680,13 @@ internal sealed class ViewTableAssistantTable
         return typeof(DockingPlatesGroupInput).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Tree
 
+#if UNDEFINED_TYPES
 internal sealed class ViewTreeVectorSettings
 {
     /// <summary>
@@ -645,6 +697,7 @@ internal sealed class ViewTreeVectorSettings
         return typeof(AssignedWeightGroupsTree).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
@@ -654,6 +707,7 @@ internal sealed class ViewTreeVectorSettings
 
 #region Classes re. Attribute
 
+#if UNDEFINED_TYPES
 internal sealed class WindowAttributeAssistantTable
 {
     /// <summary>
@@ -664,11 +718,13 @@ internal sealed class WindowAttributeAssistantTable
         return typeof(SHIP_POST).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Invoker
 
+#if UNDEFINED_TYPES
 internal sealed class WindowInvokerVectorSettings
 {
     internal static StructuralObject DisableEditor(object filter)
@@ -678,11 +734,13 @@ internal sealed class WindowInvokerVectorSettings
         return (StructuralObject) filter;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Options
 
+#if UNDEFINED_TYPES
 internal sealed class WindowOptionsVectorSettings
 {
     internal static WeightGroup DisableEditor(object filter)
@@ -692,6 +750,7 @@ internal sealed class WindowOptionsVectorSettings
         return (WeightGroup) filter;
     }
 }
+#endif
 
 #endregion
 
@@ -710,6 +769,7 @@ internal sealed class WindowSerializerVectorSettings
 
 #region Classes re. Stream
 
+#if UNDEFINED_TYPES
 internal sealed class WindowStreamAssistantTable
 {
     /// <summary>
@@ -720,11 +780,13 @@ internal sealed class WindowStreamAssistantTable
         return typeof(BulkheadsGroupInput).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Token
 
+#if UNDEFINED_TYPES
 internal sealed class WindowTokenAssistantTable
 {
     /// <summary>
@@ -735,6 +797,7 @@ internal sealed class WindowTokenAssistantTable
         return typeof(XLimitInput).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
@@ -761,6 +824,7 @@ internal sealed class WindowTreeVectorSettings
 
 #region Classes re. Dictionary
 
+#if UNDEFINED_TYPES
 internal sealed class XmlFileDictionaryAssistantTable
 {
     /// <summary>
@@ -771,6 +835,7 @@ internal sealed class XmlFileDictionaryAssistantTable
         return typeof(ImportInput).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
@@ -792,6 +857,7 @@ internal sealed class XmlFileEventArgsVectorSettings
 
 #region Classes re. List
 
+#if UNDEFINED_TYPES
 internal sealed class XmlFileListAssistantTable
 {
     /// <summary>
@@ -802,11 +868,13 @@ internal sealed class XmlFileListAssistantTable
         return typeof(GenericGroupInput).TypeHandle;
     }
 }
+#endif
 
 #endregion
 
 #region Classes re. Set
 
+#if UNDEFINED_TYPES
 internal sealed class XmlFileSetAssistantTable
 {
     /// <summary>
@@ -817,6 +885,7 @@ internal sealed class XmlFileSetAssistantTable
         return filter as LongitudinalGirder;
     }
 }
+#endif
 
 #endregion
 
@@ -1805,6 +1874,7 @@ internal sealed class ActivatorDictionaryDeviceStack
     internal static readonly ActivatorDictionaryDeviceStack filter;
 }
 
+#if UNDEFINED_TYPES
 internal sealed class ActivatorDictionaryVectorSettings
 {
     /// <summary>
@@ -1813,6 +1883,7 @@ internal sealed class ActivatorDictionaryVectorSettings
     /// </summary>
     internal static PersistentObject filter;
 }
+#endif
 
 internal sealed class ActivatorDictionaryVectorTree
 {

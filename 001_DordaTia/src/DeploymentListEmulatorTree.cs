@@ -390,6 +390,7 @@ namespace DordaTia
     {
         internal static readonly DeploymentStackToolbarDesigner optionsID;
     }
+#if UNDEFINED_TYPES
     sealed class DeploymentStackViewStack
     {
         /// <summary>
@@ -399,6 +400,7 @@ namespace DordaTia
         /// </summary>
         internal static new Forms_and_user_controls.NewFaceplateInput optionsID;
     }
+#endif
     sealed class DeploymentStreamEmulatorTree
     {
 
@@ -444,6 +446,7 @@ namespace DordaTia
     {
         internal static readonly DeploymentTableToolbarDesigner optionsID;
     }
+#if UNDEFINED_TYPES
     sealed class DeploymentTableViewStack
     {
         /// <summary>
@@ -452,6 +455,7 @@ namespace DordaTia
         /// </summary>
         internal static new Forms_and_user_controls.NewPrototypeInput optionsID;
     }
+#endif
     sealed class DeploymentTemplateOptions
     {
         internal static readonly DeploymentTemplateOptions optionsID;
@@ -903,6 +907,7 @@ namespace DordaTia
     {
         internal static readonly DeviceLoaderEmulatorTree optionsID;
     }
+#if UNDEFINED_TYPES
     sealed class DeviceLoaderPaneResolver
     {
         /// <summary>
@@ -912,6 +917,7 @@ namespace DordaTia
         /// </summary>
         internal static new DordaTia.Utility_classes.WeightGroups.AssignedWeightGroupsForm optionsID;
     }
+#endif
     sealed class DeviceLoaderResourceQueue
     {
         internal static readonly DeviceLoaderResourceQueue optionsID;
@@ -1114,6 +1120,7 @@ namespace DordaTia
         internal static readonly DeviceServiceEmulatorTree optionsID;
 
     }
+#if UNDEFINED_TYPES
     sealed class DeviceServicePaneResolver
     {
         /// <summary>
@@ -1123,6 +1130,7 @@ namespace DordaTia
         /// </summary>
         internal static new DordaTia.Structural_Objects.VolumeRegionTankplanGroup optionsID;
     }
+#endif
     sealed class DeviceServiceResourceQueue
     {
         internal static readonly DeviceServiceResourceQueue optionsID;

@@ -819,6 +819,7 @@ namespace DordaTia
         /// </summary>
         internal static System.Collections.Generic.Dictionary<Guid, IProfileEndCut> querySet;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Unlike most types here, this holder keeps a reference to an outside object, a
     /// Structural_Objects.PickedFromStructuralGroupFolder, and does not create an instance of
@@ -833,6 +834,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.PickedFromStructuralGroupFolder querySet;
     }
+#endif
     internal sealed class CommandTableContext
     {
         protected internal static readonly CommandTableContext querySet = new CommandTableContext();

@@ -1,7 +1,4 @@
 using DordaTia.Forms_and_user_controls;
-using DordaTia.Structural_Objects;
-using DordaTia.Utility_classes.IterationFrames;
-using DordaTia.Utility_classes.SurfaceEditing.GraphAlgos;
 
 using System;
 using System.Collections.Generic;
@@ -41,6 +38,7 @@ namespace DordaTia
         internal static ComboBox addressAvailable;
     }
 
+#if UNDEFINED_TYPES
     sealed class BitmapCollectionDeviceHelper
     {
         /// <summary>
@@ -49,7 +47,9 @@ namespace DordaTia
         /// </summary>
         internal static StructuralElement addressAvailable;
     }
+#endif
 
+#if UNDEFINED_TYPES
     sealed class BitmapConverterDeviceHelper
     {
         /// <summary>
@@ -58,6 +58,7 @@ namespace DordaTia
         /// </summary>
         internal static List<LimitIntersectionCurve> addressAvailable;
     }
+#endif
 
     sealed class BitmapFactoryDeviceHelper
     {
@@ -67,6 +68,7 @@ namespace DordaTia
         internal static RadioButton addressAvailable;
     }
 
+#if UNDEFINED_TYPES
     sealed class BitmapDesignerDeviceHelper
     {
         /// <summary>
@@ -74,6 +76,7 @@ namespace DordaTia
         /// </summary>
         internal static NewPrototypeInput addressAvailable;
     }
+#endif
 
     sealed class BitmapQueueDeviceHelper
     {
@@ -84,6 +87,7 @@ namespace DordaTia
         internal static List<Guid> addressAvailable;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// This holder in the device-helper file is named like a component factory. The name does not
     /// collide with any factory type in the component-factory file, so both files compile into the
@@ -97,4 +101,5 @@ namespace DordaTia
         /// </summary>
         internal static List<SurfaceLimit> addressAvailable;
     }
+#endif
 }

@@ -1,4 +1,3 @@
-using DordaTia.Structural_Objects;
 using System.Collections.Generic;
 
 namespace DordaTia
@@ -55,6 +54,7 @@ namespace DordaTia
     internal sealed class DirectoryHelperClientDictionary { internal static readonly DirectoryHelperClientDictionary propStoreHandle; }
     internal sealed class DirectoryHelperPackageEditor { protected internal static readonly DirectoryHelperPackageEditor propStoreHandle; }
     internal sealed class DirectoryHelperPcitureDesigner { protected internal static readonly DirectoryHelperPcitureDesigner propStoreHandle; }
+#if UNDEFINED_TYPES
     /// <summary>
     /// This is the only writable slot in the file: a shared list of surface limits. It is null
     /// until some code assigns it, so readers must check for null before adding to it or
@@ -62,6 +62,7 @@ namespace DordaTia
     /// synchronized for concurrent writers.
     /// </summary>
     internal sealed class DirectoryHelperStubCollection { internal static List<SurfaceLimit> propStoreHandle; }
+#endif
     internal sealed class DirectoryInfoClientDictionary { internal static readonly DirectoryInfoClientDictionary propStoreHandle; }
     internal sealed class DirectoryInfoPackageEditor { internal static readonly DirectoryInfoPackageEditor propStoreHandle; }
     internal sealed class DirectoryInfoPcitureDesigner { internal static readonly DirectoryInfoPcitureDesigner propStoreHandle; }

@@ -1,15 +1,19 @@
 namespace DordaTia
 {
+#if REPEATED_CLASS_COPY
     internal sealed class DiskDictionaryPcitureDesigner
     {
 
         internal static readonly DiskDictionaryPcitureDesigner propStoreHandle;
     }
+#endif
+#if REPEATED_CLASS_COPY
     internal sealed class DiskDictionaryStubCollection
     {
 
         internal static readonly DiskDictionaryStubCollection propStoreHandle;
     }
+#endif
     internal sealed class DiskEditorClientDictionary
     {
 
@@ -236,16 +240,20 @@ namespace DordaTia
 
         internal static readonly DiskOptionsStubCollection propStoreHandle;
     }
+#if REPEATED_CLASS_COPY
     internal sealed class DiskPackageEditor
     {
 
         internal static readonly DiskPackageEditor propStoreHandle;
     }
+#endif
+#if REPEATED_CLASS_COPY
     internal sealed class DiskPcitureDesigner
     {
 
         internal static readonly DiskPcitureDesigner propStoreHandle;
     }
+#endif
     internal sealed class DiskProviderClientDictionary
     {
 
@@ -388,11 +396,13 @@ namespace DordaTia
 
         internal static readonly DiskSetStubCollection propStoreHandle;
     }
+#if UNDEFINED_TYPES
     internal sealed class DiskSettingsAssistantSerializer
     {
 
         internal static System.Collections.Generic.Dictionary<DordaTia.Structural_Objects.GenericObject, DordaTia.Export.JaltaTiaExport.JaltaTiaItemExportData> propStoreHandle;
     }
+#endif
     internal sealed class DiskSettingsClientDictionary
     {
 
@@ -673,11 +683,13 @@ namespace DordaTia
 
         internal static readonly DockingPaneDesignerStubCollection propStoreHandle;
     }
+#if UNDEFINED_TYPES
     internal sealed class DockingPaneDictionaryAssistantSerializer
     {
 
         internal static System.Func<DordaTia.Forms_and_user_controls.NewStiffenerInput, bool> propStoreHandle;
     }
+#endif
     internal sealed class DockingPaneDictionaryClientDictionary
     {
 
@@ -780,11 +792,13 @@ namespace DordaTia
 
         internal static readonly DockingPaneHelperStubCollection propStoreHandle;
     }
+#if UNDEFINED_TYPES
     internal sealed class DockingPaneInfoAssistantSerializer
     {
 
         internal static DordaTia.Reports.PageSizes.LetterReportPageSize propStoreHandle;
     }
+#endif
     internal sealed class DockingPaneInfoClientDictionary
     {
 
@@ -932,11 +946,13 @@ namespace DordaTia
 
         internal static readonly DockingPanePcitureDesigner propStoreHandle;
     }
+#if UNDEFINED_TYPES
     internal sealed class DockingPaneProviderAssistantSerializer
     {
 
         internal static DordaTia.ErrorReporting.ErrorReportForm propStoreHandle;
     }
+#endif
     internal sealed class DockingPaneProviderClientDictionary
     {
 

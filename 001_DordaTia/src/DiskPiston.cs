@@ -177,6 +177,7 @@ namespace DordaTia
     internal sealed class DiskManagerMemoryProvider{
         internal static readonly DiskManagerMemoryProvider variableCount;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// This holder's field is writable, so it can carry a Pillar between callers.
     /// </summary>
@@ -189,6 +190,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.Pillar variableCount;
     }
+#endif
     /// <summary>
     /// Its field is readonly and never assigned, so it is always null.
     /// </summary>

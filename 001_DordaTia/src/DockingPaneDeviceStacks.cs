@@ -82,6 +82,7 @@ namespace DordaTia
         protected internal static readonly DockingPaneLayoutDeviceStack activeUrl;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// This holder carries real report state rather than a self-reference.
     /// </summary>
@@ -95,6 +96,7 @@ namespace DordaTia
         /// </summary>
         internal static Reports.PageSizes.LetterReportPageSize filter;
     }
+#endif
 
     internal sealed class DockingPaneListDeviceStack
     {

@@ -1,6 +1,5 @@
 using System;
 using DordaTia.Forms_and_user_controls;
-using DordaTia.Structural_Objects;
 using Rhino.DocObjects;
 
 namespace DordaTia
@@ -101,10 +100,12 @@ namespace DordaTia
         internal static readonly DomainProviderComponentFactory addressAvailable = new DomainProviderComponentFactory();
     }
 
+#if UNDEFINED_TYPES
     sealed class DomainProviderDeviceHelper
     {
         internal static Func<NewStiffenerInput, bool> addressAvailable;
     }
+#endif
 
     sealed class DomainProviderServerLayout
     {
@@ -280,10 +281,12 @@ namespace DordaTia
         internal static readonly DomainSiteComponentFactory addressAvailable = new DomainSiteComponentFactory();
     }
 
+#if UNDEFINED_TYPES
     sealed class DomainSiteDeviceHelper
     {
         internal static TraceSeam addressAvailable;
     }
+#endif
 
     sealed class DomainSiteServerLayout
     {

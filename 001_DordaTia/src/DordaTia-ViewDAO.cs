@@ -1,5 +1,6 @@
 namespace DordaTia
 {
+#if UNDEFINED_TYPES
     internal sealed class ViewAssistantSerializer
     {
         /// <summary>
@@ -10,6 +11,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Graphics.CurveLimitInfo propStoreHandle;
     }
+#endif
     internal sealed class ViewAttributeClientDictionary
     {
         /// <summary>
@@ -395,6 +397,7 @@ namespace DordaTia
     {
         protected internal static readonly ViewSerializerPcitureDesigner propStoreHandle;
     }
+#if UNDEFINED_TYPES
     internal sealed class ViewSerializerStubCollection
     {
         /// <summary>
@@ -404,6 +407,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.Stiffener propStoreHandle;
     }
+#endif
     internal sealed class ViewServiceClientDictionary
     {
         protected internal static readonly ViewServiceClientDictionary propStoreHandle;

@@ -782,6 +782,7 @@ namespace DordaTia
     {
         protected internal static readonly MethodFactoryStubCollection propStoreHandle;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// This field is not readonly, so it can be reassigned from anywhere in the assembly. Its value
     /// is whatever was assigned last.
@@ -795,6 +796,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.VolumeRegionLSGroup propStoreHandle;
     }
+#endif
     /// <summary>
     /// Protected internal in a sealed class gives the same access as internal, and the field stays
     /// null because it is readonly and never initialized.
@@ -1012,6 +1014,7 @@ namespace DordaTia
     {
         internal static readonly NetworkSiteStubCollection propStoreHandle;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Unlike the readonly fields above, this field can be reassigned from anywhere in the
     /// assembly. Its state therefore depends on the order in which other code runs.
@@ -1028,6 +1031,7 @@ namespace DordaTia
         /// </summary>
         internal static System.Collections.Generic.Dictionary<Rhino.DocObjects.RhinoObject, DordaTia.Utility_classes.RhinoGraphics.VisibilityStatus> propStoreHandle;
     }
+#endif
     /// <summary>
     /// This field is writable from anywhere in the assembly and is null until then. A reader that
     /// runs before the assignment sees null.

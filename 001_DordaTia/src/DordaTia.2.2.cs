@@ -10,14 +10,9 @@ using System.Windows.Forms;
 
 using Rhino;
 using Rhino.Collections;
-using Rhino.Commands;
 using Rhino.DocObjects;
-using Rhino.DocObjects.Tables;
 using Rhino.Geometry;
-using Rhino.Input;
-using Rhino.Input.Custom;
 using Rhino.PlugIns;
-using Rhino.Render;
 using Rhino.UI;
 
 #endregion
@@ -507,6 +502,7 @@ namespace DordaTia
 
 namespace DordaTia
 {
+#if UNDEFINED_TYPES
 	/// <summary>
 	/// This holder keeps a region container in a writable static field, not an instance of itself.
 	/// </summary>
@@ -521,6 +517,7 @@ namespace DordaTia
 		/// </summary>
 		internal static DordaTia.Utility_classes.Clipboards.RegionContainer namesInstance;
 	}
+#endif
 }
 
 #endregion
@@ -916,6 +913,7 @@ namespace DordaTia
 
 namespace DordaTia
 {
+#if UNDEFINED_TYPES
 	/// <summary>
 	/// This holder keeps an array of volume regions in a writable static field, not an instance of
 	/// itself.
@@ -933,6 +931,7 @@ namespace DordaTia
 		/// </summary>
 		internal static DordaTia.Structural_Objects.TangibleVolumeRegion[] namesInstance;
 	}
+#endif
 }
 
 #endregion
@@ -1621,6 +1620,7 @@ namespace DordaTia
 
 namespace DordaTia
 {
+#if UNDEFINED_TYPES
 	/// <summary>
 	/// This holder keeps a bounding box in a writable static field, not an instance of itself.
 	/// </summary>
@@ -1635,6 +1635,7 @@ namespace DordaTia
 		/// </summary>
 		internal static DordaTia.Graphics.EMBoundingBox namesInstance;
 	}
+#endif
 }
 
 #endregion

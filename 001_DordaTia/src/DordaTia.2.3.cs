@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using System.Drawing;
 using System.Windows.Forms;
 
-using EPPlus = OfficeOpenXml;
 using Rhino;
 using Rhino.Geometry;
 using RhinoColor = Rhino.Display.Color4f;
@@ -980,6 +979,7 @@ namespace DordaTia
 				=  null;
 		#endregion
 	}
+#if UNDEFINED_TYPES
 	/// <summary>
 	/// This is one of the few classes whose field is mutable shared state rather than a fixed null
 	/// slot.
@@ -995,6 +995,7 @@ namespace DordaTia
 		internal static DordaTia.Structural_Objects.Shell addressAvailable;
 		#endregion
 	}
+#endif
 	internal sealed class ServerSiteServerLayout
 	{
 		#region properties

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using DordaTia.Forms_and_user_controls;
-using DordaTia.Graphics.Surface_Limiters;
-using DordaTia.Structural_Objects;
-using DordaTia.Utility_classes.SurfaceEditing;
 using RhinoStd = Rhino.Geometry;
 
 namespace DordaTia {
@@ -215,6 +212,7 @@ internal sealed class StoreSerializerPcitureDesigner
     protected internal static readonly StoreSerializerPcitureDesigner propStoreHandle =
         new StoreSerializerPcitureDesigner();
 }
+#if UNDEFINED_TYPES
 /// <summary>
 /// Unlike the types around it, this one does not hold an instance of itself. It holds a mutable
 /// slot for a surface from the geometry library.
@@ -228,6 +226,7 @@ internal sealed class StoreSerializerStubCollection
     /// </summary>
     internal static RhinoStd.PlaneSurface propStoreHandle;
 }
+#endif
 internal sealed class StoreServiceClientDictionary
 {
     internal static readonly StoreServiceClientDictionary propStoreHandle =
@@ -793,6 +792,7 @@ internal sealed class StreamManagerPcitureDesigner
     internal static readonly StreamManagerPcitureDesigner propStoreHandle =
         new StreamManagerPcitureDesigner();
 }
+#if UNDEFINED_TYPES
 /// <summary>
 /// This type keeps a mutable reference to a surface limiter rather than an instance of itself.
 /// </summary>
@@ -805,6 +805,7 @@ internal sealed class StreamManagerStubCollection
     /// </summary>
     internal static SurfaceLimiter propStoreHandle;
 }
+#endif
 internal sealed class StreamOptionsClientDictionary
 {
     internal static readonly StreamOptionsClientDictionary propStoreHandle =
@@ -835,6 +836,7 @@ internal sealed class StreamPcitureDesigner
     internal static readonly StreamPcitureDesigner propStoreHandle =
         new StreamPcitureDesigner();
 }
+#if UNDEFINED_TYPES
 /// <summary>
 /// This type keeps a mutable reference to a form instead of a self instance. Form code normally
 /// runs on the UI thread, so assignments and reads are best kept there.
@@ -849,6 +851,7 @@ internal sealed class StreamProviderAssistantSerializer
     /// </summary>
     internal static NewPrototypeInput propStoreHandle;
 }
+#endif
 internal sealed class StreamProviderClientDictionary
 {
     internal static readonly StreamProviderClientDictionary propStoreHandle =
@@ -924,6 +927,7 @@ internal sealed class StreamScopePcitureDesigner
     internal static readonly StreamScopePcitureDesigner propStoreHandle =
         new StreamScopePcitureDesigner();
 }
+#if UNDEFINED_TYPES
 /// <summary>
 /// This type keeps a mutable structure limit reference rather than a fixed instance.
 /// </summary>
@@ -935,6 +939,7 @@ internal sealed class StreamScopeStubCollection
     /// </summary>
     internal static StructureLimit propStoreHandle;
 }
+#endif
 internal sealed class StreamSerializerClientDictionary
 {
     protected internal static readonly StreamSerializerClientDictionary propStoreHandle =
@@ -957,6 +962,7 @@ internal sealed class StreamSerializerStubCollection
     internal static readonly StreamSerializerStubCollection propStoreHandle =
         new StreamSerializerStubCollection();
 }
+#if UNDEFINED_TYPES
 /// <summary>
 /// This type keeps a mutable tier group reference rather than a fixed instance.
 /// </summary>
@@ -968,6 +974,7 @@ internal sealed class StreamServiceAssistantSerializer
     /// </summary>
     internal static TiersGroup propStoreHandle;
 }
+#endif
 internal sealed class StreamServiceClientDictionary
 {
     internal static readonly StreamServiceClientDictionary propStoreHandle =

@@ -11,6 +11,7 @@ namespace DordaTia {
         /// </summary>
         internal static readonly ViewSiteBookmarkStream querySet;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// This type holds a List of Graphics.IntersectionLoop rather than an instance of its own type.
     /// Changing the list element type changes every reader and writer of the shared list across the
@@ -25,6 +26,7 @@ namespace DordaTia {
         /// </summary>
         internal static System.Collections.Generic.List<Graphics.IntersectionLoop> querySet;
     }
+#endif
     internal sealed class ViewSiteContext {
         /// <summary>
         /// Every reference to querySet across the assembly sees the same single field. Assigning it

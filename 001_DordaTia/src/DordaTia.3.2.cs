@@ -71,6 +71,7 @@ namespace DordaTia
 		internal static readonly DirectoryEditorContextQueue namesInstance;
 	}
 
+#if UNDEFINED_TYPES
 	/// <summary>
 	/// This type carries no instance state; it only hosts the shared list of Stiffener3d models
 	/// below.
@@ -88,6 +89,7 @@ namespace DordaTia
 		/// </summary>
 		internal static System.Collections.Generic.List<Graphics.Stiffener3d> namesInstance;
 	}
+#endif
 
 	sealed internal class DirectoryEditorStoreLayout
 	{

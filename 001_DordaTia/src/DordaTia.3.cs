@@ -1,4 +1,3 @@
-using DordaTia.Project_Info_Classes;
 using System.IO;
 
 namespace DordaTia
@@ -1174,6 +1173,7 @@ namespace DordaTia
         internal static readonly TextFileOptionsToolbarDesigner optionsID;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// One slot per loaded add-in rather than per document: the field is static, so every command
     /// and form in this assembly reads and replaces the same Profile. If a second project is
@@ -1190,6 +1190,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Project_Info_Classes.Profile optionsID;
     }
+#endif
 
     internal sealed class TextFilePaneResolver
     {

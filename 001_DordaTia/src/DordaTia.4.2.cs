@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DordaTia.Graphics;
-using DordaTia.Graphics.Surface_Limiters;
-using DordaTia.Reports.PageSizes;
-using DordaTia.StructuralObject_data.Limits;
 using Rhino.Geometry;
 
 namespace DordaTia
@@ -566,6 +562,7 @@ internal sealed class FileDictionaryContextQueue
     internal static readonly FileDictionaryContextQueue namesInstance;
     protected internal static readonly FileDictionaryContextQueue previousColor;
 }
+#if UNDEFINED_TYPES
 internal sealed class FileDictionaryMenuItem
 {
     /// <summary>
@@ -576,6 +573,7 @@ internal sealed class FileDictionaryMenuItem
     /// </summary>
     internal static A4ReportPageSize namesInstance;
 }
+#endif
 internal sealed class FileDictionaryStoreLayout
 {
     internal static readonly FileDictionaryStoreLayout namesInstance;
@@ -653,6 +651,7 @@ internal sealed class FileHelperContextQueue
 {
     internal static readonly FileHelperContextQueue namesInstance;
 }
+#if UNDEFINED_TYPES
 internal sealed class FileHelperMenuItem
 {
     /// <summary>
@@ -662,6 +661,7 @@ internal sealed class FileHelperMenuItem
     /// </summary>
     internal static CurveLimitInfo namesInstance;
 }
+#endif
 internal sealed class FileHelperStoreLayout
 {
     protected internal static readonly FileHelperStoreLayout namesInstance;
@@ -678,6 +678,7 @@ internal sealed class FileInfoContextQueue
 {
     internal static readonly FileInfoContextQueue namesInstance;
 }
+#if UNDEFINED_TYPES
 internal sealed class FileInfoMenuItem
 {
     /// <summary>
@@ -689,6 +690,7 @@ internal sealed class FileInfoMenuItem
     /// </summary>
     internal static Tuple<CoordLimit, int, Brep> namesInstance;
 }
+#endif
 internal sealed class FileInfoStoreLayout
 {
     protected internal static readonly FileInfoStoreLayout namesInstance;
@@ -802,6 +804,7 @@ internal sealed class FileOptionsContextQueue
 {
     protected internal static readonly FileOptionsContextQueue namesInstance;
 }
+#if UNDEFINED_TYPES
 internal sealed class FileOptionsMenuItem
 {
     /// <summary>
@@ -811,6 +814,7 @@ internal sealed class FileOptionsMenuItem
     /// </summary>
     internal static SurfaceLimiter namesInstance;
 }
+#endif
 internal sealed class FileOptionsStoreLayout
 {
     internal static readonly FileOptionsStoreLayout namesInstance;

@@ -1,4 +1,3 @@
-using DordaTia.Structural_Objects;
 using DordaTia.Utility_classes;
 using System.Collections.Generic;
 
@@ -1250,6 +1249,7 @@ namespace DordaTia
     internal static readonly FunctionDictionaryFileInfo firstKeywords;
   }
 
+#if UNDEFINED_TYPES
   /// <summary>
   /// This holder carries a weight-group tree rather than an instance of itself, so its field's type
   /// ties it to the WeightGroups type from the structural-objects namespace.
@@ -1265,6 +1265,7 @@ namespace DordaTia
     /// </summary>
     internal static WeightGroups.CalculatedWeightGroupsTree firstFont;
   }
+#endif
 
   internal sealed class FunctionEditorAssemblyFactory
   {
@@ -1456,6 +1457,7 @@ namespace DordaTia
     internal static readonly FunctionInvokerFileInfo firstFont;
   }
 
+#if UNDEFINED_TYPES
   /// <summary>
   /// This holder carries a volume region rather than an instance of itself.
   /// </summary>
@@ -1468,6 +1470,7 @@ namespace DordaTia
     /// </summary>
     internal static VolumeRegion firstFont;
   }
+#endif
 
   internal sealed class FunctionLayoutAssemblyFactory
   {

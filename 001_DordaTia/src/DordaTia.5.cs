@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using Rhino;
 using Rhino.Geometry;
-using Rhino.Input;
-using Rhino.Input.Custom;
 using System.Dynamic;
 using System.Security.Cryptography;
 using PdfSharp;
@@ -929,6 +927,7 @@ namespace DordaTia
 		#pragma warning restore 649
     }
 
+#if UNDEFINED_TYPES
 	/// <summary>
 	/// This type is sealed. Its static field holds a weight-group tree rather than an instance of
 	/// its own type.
@@ -944,6 +943,7 @@ namespace DordaTia
 		internal static DordaTia.Utility_classes.WeightGroups.AssignedWeightGroupsTree namesInstance;
 		#pragma warning restore 649
     }
+#endif
 
 	sealed class
 	PartitionTreeNodeTree
@@ -1542,6 +1542,7 @@ namespace DordaTia
 		#pragma warning restore 649
     }
 
+#if UNDEFINED_TYPES
 	/// <summary>
 	/// This type is sealed. Its static field holds a section-modulus object rather than an instance
 	/// of its own type.
@@ -1557,6 +1558,7 @@ namespace DordaTia
 		internal static DordaTia.Structural_Objects.OperationsSectionModulus namesInstance;
 		#pragma warning restore 649
     }
+#endif
 
 	sealed class
 	PathInvokerStoreLayout
@@ -1967,6 +1969,7 @@ namespace DordaTia
 		#pragma warning restore 649
     }
 
+#if UNDEFINED_TYPES
 	/// <summary>
 	/// This type is sealed. Its static field holds a letter-size report page rather than an
 	/// instance of its own type.
@@ -1983,6 +1986,7 @@ namespace DordaTia
 		internal static DordaTia.Reports.PageSizes.LetterReportPageSize namesInstance;
 		#pragma warning restore 649
     }
+#endif
 
 	sealed class
 	PathScopeStoreLayout

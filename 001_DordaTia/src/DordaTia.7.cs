@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DordaTia.Structural_Objects;
 using BRASATEC.GenesisConnector.Base.Components.Stocks.Structure;
 
 namespace DordaTia;
@@ -850,6 +849,7 @@ internal sealed class ConditionTypeContextQueue
     internal static readonly ConditionTypeContextQueue namesInstance;
 }
 
+#if UNDEFINED_TYPES
 internal sealed class ConditionTypeMenuItem
 {
     /// <summary>
@@ -859,6 +859,7 @@ internal sealed class ConditionTypeMenuItem
     /// </summary>
     internal static Tier namesInstance;
 }
+#endif
 
 internal sealed class ConditionTypeStoreLayout
 {

@@ -1,13 +1,5 @@
 using DordaTia.Forms_and_user_controls;
-using DordaTia.Project_Info_Classes;
-using DordaTia.Reports.VolumeReport2;
-using DordaTia.Service;
-using DordaTia.StructuralObject_data;
-using DordaTia.Structural_Objects;
-using DordaTia.User_Feedback;
 using DordaTia.Utility_classes;
-using DordaTia.Utility_classes.Dependency_classes;
-using DordaTia.Utility_classes.Graphs;
 using DordaTia.Utility_classes.WeightGroups;
 using Rhino.Collections;
 using Rhino.DocObjects;
@@ -23,6 +15,7 @@ namespace DordaTia
 {
 
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Each helper class in this file holds one static SearchSolution method that does a single
     /// step: return a type handle, cast an object, create an array, count array items or reset a
@@ -39,6 +32,8 @@ namespace DordaTia
     return typeof (UserInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ActionCollectionTextFileHelper {
 
         /// <summary>
@@ -50,6 +45,8 @@ namespace DordaTia
     return variableCount1 as Profile_T;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ActionDictionaryTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -57,6 +54,8 @@ namespace DordaTia
     return typeof (DeckPlanes).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ActionLayoutTextFileHelper {
 
         /// <summary>
@@ -69,6 +68,8 @@ namespace DordaTia
     return (Dictionary<string, HelperSurface>) variableCountx;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ActionLoaderTextFileHelper {
 
         internal static NewSeamInput SearchSolution(object variableCounty)
@@ -76,6 +77,7 @@ namespace DordaTia
     return variableCounty as NewSeamInput;
 }
 }
+#endif
     internal sealed class ActionOptionsTextFileHelper {
 
         /// <summary>
@@ -87,6 +89,7 @@ namespace DordaTia
     return new DataGridViewColumn[variableCountz];
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class ActionSettingsTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -94,6 +97,8 @@ namespace DordaTia
     return typeof (ITEM).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ActionStackTextFileHelper {
 
         internal static VolumeRegionReduction SearchSolution(object variableCounta)
@@ -101,6 +106,8 @@ namespace DordaTia
     return variableCounta as VolumeRegionReduction;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ActionStreamTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -108,6 +115,8 @@ namespace DordaTia
     return typeof (UpdateForm).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ActionTokenTextFileHelper {
 
         internal static FramingSystem SearchSolution(object variableCountb)
@@ -115,6 +124,7 @@ namespace DordaTia
     return variableCountb as FramingSystem;
 }
 }
+#endif
     internal sealed class ActivatorCollectionTextFileHelper {
 
         /// <summary>
@@ -126,6 +136,7 @@ namespace DordaTia
     return (uint) variableCountc.Length;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class ActivatorResolverTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -133,6 +144,7 @@ namespace DordaTia
     return typeof (ParentSurfaceImportFolderInput).TypeHandle;
 }
 }
+#endif
     internal sealed class ActivatorServiceTextFileHelper {
 
         /// <summary>
@@ -162,6 +174,7 @@ namespace DordaTia
     return variableCountf as List<string>;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class ActivityContextTextFileHelper {
 
         internal static OperationsSectionModulus SearchSolution(object variableCountg)
@@ -169,6 +182,8 @@ namespace DordaTia
     return variableCountg as OperationsSectionModulus;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ActivityFactoryTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -176,6 +191,8 @@ namespace DordaTia
     return typeof (DordaTia.Utility_classes.Options).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ActivityOptionsTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -183,6 +200,8 @@ namespace DordaTia
     return typeof (ImportedSurfaceInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ActivityProviderTextFileHelper {
 
         internal static Faceplate SearchSolution(object variableCounth)
@@ -190,6 +209,7 @@ namespace DordaTia
     return variableCounth as Faceplate;
 }
 }
+#endif
     internal sealed class ActivityResolverTextFileHelper {
 
         internal static DataGridViewComboBoxColumn SearchSolution(object variableCounti)
@@ -226,6 +246,7 @@ namespace DordaTia
     return variableCountl as ListControl;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class ActivityTokenTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -233,6 +254,8 @@ namespace DordaTia
     return typeof (StiffenerSettingsInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ActivityTreeTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -240,6 +263,8 @@ namespace DordaTia
     return typeof (GenericSubgroupZInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ActivityTypeTextFileHelper {
 
         internal static ShellPS SearchSolution(object variableCountm)
@@ -247,6 +272,8 @@ namespace DordaTia
     return variableCountm as ShellPS;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AddinContextTextFileHelper {
 
         internal static VolumeRegionNetTonnageGroup SearchSolution(object variableCountn)
@@ -254,6 +281,8 @@ namespace DordaTia
     return variableCountn as VolumeRegionNetTonnageGroup;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AddinDesignerTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -261,6 +290,8 @@ namespace DordaTia
     return typeof (GenericSubgroupZ).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AddinEventArgsTextFileHelper {
 
         internal static ShellSB SearchSolution(object variableCounto)
@@ -268,6 +299,8 @@ namespace DordaTia
     return variableCounto as ShellSB;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AddinHelperTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -275,6 +308,7 @@ namespace DordaTia
     return typeof (CatalogsInput).TypeHandle;
 }
 }
+#endif
     internal sealed class AddinInfoTextFileHelper {
 
         /// <summary>
@@ -293,6 +327,7 @@ namespace DordaTia
     return typeof (NonSerializedAttribute).TypeHandle;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class AddinSerializerTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -300,6 +335,8 @@ namespace DordaTia
     return typeof (GeneralSubgroup).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AddinTokenTextFileHelper {
 
         internal static SettingsItem SearchSolution(object variableCountq)
@@ -307,6 +344,8 @@ namespace DordaTia
     return variableCountq as SettingsItem;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AddinTreeTextFileHelper {
 
         /// <summary>
@@ -318,6 +357,8 @@ namespace DordaTia
     return (DordaTia.Properties.Settings) variableCountr;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AspectConverterTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -325,6 +366,8 @@ namespace DordaTia
     return typeof (PlateInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AspectFactoryTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -332,6 +375,8 @@ namespace DordaTia
     return typeof (DummyInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AspectLoaderTextFileHelper {
 
         internal static CoordSeam SearchSolution(object variableCounts)
@@ -339,6 +384,8 @@ namespace DordaTia
     return variableCounts as CoordSeam;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AspectManagerTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -346,6 +393,7 @@ namespace DordaTia
     return typeof (ReflectedVolumeRegion).TypeHandle;
 }
 }
+#endif
     internal sealed class AspectSerializerTextFileHelper {
 
         /// <summary>
@@ -364,6 +412,7 @@ namespace DordaTia
     return typeof (float).TypeHandle;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class AspectSiteTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -371,6 +420,8 @@ namespace DordaTia
     return typeof (DordaTia.Forms_and_user_controls.ImportInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AspectStreamTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -378,6 +429,7 @@ namespace DordaTia
     return typeof (GeneralSettingsInput).TypeHandle;
 }
 }
+#endif
     internal sealed class AspectTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -385,6 +437,7 @@ namespace DordaTia
     return typeof (System.Windows.Forms.CheckBox).TypeHandle;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class AspectTreeTextFileHelper {
 
         internal static StructuralElement SearchSolution(object variableCountu)
@@ -392,6 +445,8 @@ namespace DordaTia
     return variableCountu as StructuralElement;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AspectTypeTextFileHelper {
 
         internal static IEnumerable<SurfaceLimit> SearchSolution(object variableCountv)
@@ -399,6 +454,8 @@ namespace DordaTia
     return variableCountv as IEnumerable<SurfaceLimit>;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AssemblyDictionaryTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -406,6 +463,8 @@ namespace DordaTia
     return typeof (BulkheadsLongitudinalSubgroupInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AssemblyInvokerTextFileHelper {
 
         internal static StructuralObject SearchSolution(object variableCountw)
@@ -415,6 +474,8 @@ namespace DordaTia
     return (StructuralObject) variableCountw;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AssemblyManagerTextFileHelper {
 
         internal static NewSeamInput SearchSolution(object variableCountx)
@@ -423,6 +484,8 @@ namespace DordaTia
     return (NewSeamInput) variableCountx;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AssemblySetTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -430,6 +493,8 @@ namespace DordaTia
     return typeof (BulkheadLong).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AssemblyStackTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -437,6 +502,7 @@ namespace DordaTia
     return typeof (RhinoSurfacePickedFolder).TypeHandle;
 }
 }
+#endif
     internal sealed class AssemblyTreeTextFileHelper {
 
         internal static SplitContainer SearchSolution(object variableCounty)
@@ -451,6 +517,7 @@ namespace DordaTia
     return (uint) variableCountz.Length;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class AssistantContextTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -458,6 +525,7 @@ namespace DordaTia
     return typeof (GenericSubgroupY).TypeHandle;
 }
 }
+#endif
     internal sealed class AssistantDictionaryTextFileHelper {
 
         /// <summary>
@@ -469,6 +537,7 @@ namespace DordaTia
     variableCounta = null;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class AssistantEditorTextFileHelper {
 
         internal static BulkheadsGroup SearchSolution(object variableCountb)
@@ -476,6 +545,7 @@ namespace DordaTia
     return (BulkheadsGroup) variableCountb;
 }
 }
+#endif
     internal sealed class AssistantHelperTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -483,6 +553,7 @@ namespace DordaTia
     return typeof (CalculatedWeightGroupsTree).TypeHandle;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class AssistantSetTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -490,6 +561,8 @@ namespace DordaTia
     return typeof (DordaTia.Forms_and_user_controls.Plugin.CloseForm).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class AssistantSiteTextFileHelper {
 
         internal static VolumeRegion SearchSolution(object variableCountc)
@@ -497,6 +570,7 @@ namespace DordaTia
     return variableCountc as VolumeRegion;
 }
 }
+#endif
     internal sealed class AssistantTableTextFileHelper {
 
         internal static byte[] SearchSolution(object variableCountd)
@@ -527,6 +601,7 @@ namespace DordaTia
     return variableCountg as ToolStripMenuItem;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class BitmapOptionsTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -534,6 +609,8 @@ namespace DordaTia
     return typeof (VolumeReport2Form).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class BitmapSetTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -541,6 +618,7 @@ namespace DordaTia
     return typeof (StiffenerFolderInput).TypeHandle;
 }
 }
+#endif
     internal sealed class BitmapStackTextFileHelper {
 
         /// <summary>
@@ -552,6 +630,7 @@ namespace DordaTia
     return new byte[variableCounth];
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class BitmapTextFileHelper {
 
         internal static YLimitInput SearchSolution(object variableCounti)
@@ -559,6 +638,8 @@ namespace DordaTia
     return variableCounti as YLimitInput;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class BitmapTypeTextFileHelper {
 
         internal static GenericObjectZ SearchSolution(object variableCountj)
@@ -566,6 +647,7 @@ namespace DordaTia
     return variableCountj as GenericObjectZ;
 }
 }
+#endif
     internal sealed class BookmarkConverterTextFileHelper {
 
         /// <summary>
@@ -576,6 +658,7 @@ namespace DordaTia
     variableCountk = new Rectangle(0, 0, 0, 0);
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class BookmarkInfoTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -583,6 +666,8 @@ namespace DordaTia
     return typeof (NewOpeningInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class BookmarkListTextFileHelper {
 
         internal static Floor SearchSolution(object variableCountl)
@@ -590,6 +675,8 @@ namespace DordaTia
     return variableCountl as Floor;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class BookmarkQueueTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -597,6 +684,8 @@ namespace DordaTia
     return typeof (ReplaceAddCancelForm).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class BookmarkStackTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -604,6 +693,8 @@ namespace DordaTia
     return typeof (FloorSubgroupInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class BookmarkStreamTextFileHelper {
 
         internal static NodeItemTag SearchSolution(object variableCountm)
@@ -611,6 +702,8 @@ namespace DordaTia
     return variableCountm as NodeItemTag;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class BuilderAttributeTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -618,6 +711,7 @@ namespace DordaTia
     return typeof (DordaTia.ParentSurfaces.RhinoSurfacePickedFolderInput).TypeHandle;
 }
 }
+#endif
     internal sealed class BuilderEventArgsTextFileHelper {
 
         /// <summary>
@@ -654,6 +748,7 @@ namespace DordaTia
     variableCountq = null;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class BuilderSiteTextFileHelper {
 
         internal static DeckHeightsInput SearchSolution(object variableCountr)
@@ -661,6 +756,7 @@ namespace DordaTia
     return variableCountr as DeckHeightsInput;
 }
 }
+#endif
     internal sealed class ClientAttributeTextFileHelper {
 
         /// <summary>
@@ -678,6 +774,7 @@ namespace DordaTia
     return (uint) variableCounts.Length;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class ClientContextTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -685,6 +782,8 @@ namespace DordaTia
     return typeof (StiffenerInputControl).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ClientHelperTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -692,6 +791,8 @@ namespace DordaTia
     return typeof (InnerhullSBInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ClientInvokerTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -699,6 +800,7 @@ namespace DordaTia
     return typeof (GenericObjectXInput).TypeHandle;
 }
 }
+#endif
     internal sealed class ClientQueueTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -706,6 +808,7 @@ namespace DordaTia
     return typeof (double).TypeHandle;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class ClientSerializerTextFileHelper {
 
         internal static ShellElement SearchSolution(object variableCountt)
@@ -713,6 +816,8 @@ namespace DordaTia
     return variableCountt as ShellElement;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ClientSettingsTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -720,6 +825,8 @@ namespace DordaTia
     return typeof (ZLimitInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class CommandEventArgsTextFileHelper {
 
         internal static StructuralObject SearchSolution(object variableCountu)
@@ -727,6 +834,8 @@ namespace DordaTia
     return variableCountu as StructuralObject;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class CommandListTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -734,6 +843,8 @@ namespace DordaTia
     return typeof (ProjectForm).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class CommandOptionsTextFileHelper {
 
         internal static EMComboBox SearchSolution(object variableCountv)
@@ -741,6 +852,8 @@ namespace DordaTia
     return (EMComboBox) variableCountv;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class CommandSiteTextFileHelper {
 
         internal static DeckInput SearchSolution(object variableCountw)
@@ -748,6 +861,7 @@ namespace DordaTia
     return (DeckInput) variableCountw;
 }
 }
+#endif
     internal sealed class CommandTableTextFileHelper {
 
         internal static EventHandler SearchSolution(object variableCountx)
@@ -778,6 +892,7 @@ namespace DordaTia
     return (Brep) variableCountz;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class ComponentEventArgsTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -785,6 +900,8 @@ namespace DordaTia
     return typeof (AssignedWeightGroupsForm).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ComponentManagerTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -792,6 +909,8 @@ namespace DordaTia
     return typeof (DoubleSideInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ComponentProviderTextFileHelper {
 
         internal static Seam SearchSolution(object variableCounta)
@@ -799,6 +918,8 @@ namespace DordaTia
     return variableCounta as Seam;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ComponentQueueTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -806,6 +927,7 @@ namespace DordaTia
     return typeof (NewPrototypeInput).TypeHandle;
 }
 }
+#endif
     internal sealed class ComponentSerializerTextFileHelper {
 
         /// <summary>
@@ -816,6 +938,7 @@ namespace DordaTia
     return new Tuple<byte, byte, byte>[variableCountb];
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class ConditionAttributeTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -823,6 +946,8 @@ namespace DordaTia
     return typeof (EMComboBox).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ConditionCollectionTextFileHelper {
 
         /// <summary>
@@ -833,6 +958,8 @@ namespace DordaTia
     return (DordaTia.Structural_Objects.Settings) variableCountc;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ConditionFactoryTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -840,6 +967,8 @@ namespace DordaTia
     return typeof (ShellSB).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ConditionInvokerTextFileHelper {
 
         internal static VolumeRegionInput SearchSolution(object variableCountd)
@@ -847,6 +976,8 @@ namespace DordaTia
     return variableCountd as VolumeRegionInput;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ConditionListTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -854,6 +985,8 @@ namespace DordaTia
     return typeof (PillarFolderInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ConditionQueueTextFileHelper {
 
         internal static NewFaceplateInput SearchSolution(object variableCounte)
@@ -861,6 +994,7 @@ namespace DordaTia
     return (NewFaceplateInput) variableCounte;
 }
 }
+#endif
     internal sealed class ConditionServiceTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -870,6 +1004,7 @@ namespace DordaTia
     return typeof (object).TypeHandle;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class ConditionSiteTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -877,6 +1012,7 @@ namespace DordaTia
     return typeof (GenericSubgroupGeneralInput).TypeHandle;
 }
 }
+#endif
     internal sealed class ConditionTreeTextFileHelper {
 
         internal static DataGridViewImageColumn SearchSolution(object variableCountf)
@@ -901,6 +1037,7 @@ namespace DordaTia
     return (System.Windows.Forms.Label) variableCounth;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class ConfigTableTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -908,6 +1045,8 @@ namespace DordaTia
     return typeof (BulkheadTransverseInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ConfigTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -915,6 +1054,8 @@ namespace DordaTia
     return typeof (SettingsShipWeightInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ConfigTypeTextFileHelper {
 
         internal static ReferenceSurface SearchSolution(object variableCounti)
@@ -922,6 +1063,8 @@ namespace DordaTia
     return (ReferenceSurface) variableCounti;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ConnectionEditorTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -929,6 +1072,8 @@ namespace DordaTia
     return typeof (BilgeGroupInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ConnectionInfoTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -936,6 +1081,8 @@ namespace DordaTia
     return typeof (NewStiffenerInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ConnectionListTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -943,6 +1090,7 @@ namespace DordaTia
     return typeof (VolumeRegion).TypeHandle;
 }
 }
+#endif
     internal sealed class ConnectionOptionsTextFileHelper {
 
         internal static System.Data.DataColumn SearchSolution(object variableCountj)
@@ -968,6 +1116,7 @@ namespace DordaTia
     return typeof (int).TypeHandle;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class ConnectionTokenTextFileHelper {
 
         internal static Limit SearchSolution(object variableCountl)
@@ -975,6 +1124,8 @@ namespace DordaTia
     return (Limit) variableCountl;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ContextCollectionTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -982,6 +1133,8 @@ namespace DordaTia
     return typeof (FloorInput).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ContextContextTextFileHelper {
 
         /// <summary>
@@ -992,6 +1145,8 @@ namespace DordaTia
     return (uint) variableCountm.Length;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ContextInfoTextFileHelper {
 
         internal static DordaTia.Project_Info_Classes.Material SearchSolution(object variableCountn)
@@ -999,6 +1154,7 @@ namespace DordaTia
     return variableCountn as DordaTia.Project_Info_Classes.Material;
 }
 }
+#endif
     internal sealed class ContextScopeTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -1006,6 +1162,7 @@ namespace DordaTia
     return typeof (System.Windows.Forms.Label).TypeHandle;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class ContextSiteTextFileHelper {
 
         internal static ParentSurfaceRootFolder SearchSolution(object variableCountoo)
@@ -1013,6 +1170,7 @@ namespace DordaTia
     return variableCountoo as ParentSurfaceRootFolder;
 }
 }
+#endif
     internal sealed class ContextStreamTextFileHelper {
 
         internal static RadioButton SearchSolution(object variableCountp)
@@ -1020,6 +1178,7 @@ namespace DordaTia
     return (RadioButton) variableCountp;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class ContextTreeTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -1027,6 +1186,8 @@ namespace DordaTia
     return typeof (FaceplateInputViewer).TypeHandle;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ControlDesignerTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -1034,6 +1195,7 @@ namespace DordaTia
     return typeof (DeckHeightsInput).TypeHandle;
 }
 }
+#endif
     internal sealed class ControlDictionaryTextFileHelper {
 
         internal static TextBox SearchSolution(object variableCountq)
@@ -1049,6 +1211,7 @@ namespace DordaTia
     return variableCountr as Brep;
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class ControlResolverTextFileHelper {
 
         internal static Deck SearchSolution(object variableCounts)
@@ -1056,6 +1219,8 @@ namespace DordaTia
     return (Deck) variableCounts;
 }
 }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ControlStackTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -1063,6 +1228,7 @@ namespace DordaTia
     return typeof (WGTGRP_QTYVALUE).TypeHandle;
 }
 }
+#endif
     internal sealed class ControlTableTextFileHelper {
 
         /// <summary>
@@ -1073,6 +1239,7 @@ namespace DordaTia
     return new Brep[variableCountu];
 }
 }
+#if UNDEFINED_TYPES
     internal sealed class DatabaseAttributeTextFileHelper {
 
         internal static RuntimeTypeHandle SearchSolution()
@@ -1080,6 +1247,7 @@ namespace DordaTia
     return typeof (EMRadiusRadioButtons).TypeHandle;
 }
 }
+#endif
     internal sealed class DatabaseConverterTextFileHelper {
 
         internal static System.Windows.Forms.CheckBox SearchSolution(object variableCountv)

@@ -55,6 +55,7 @@ namespace DordaTia {
     internal sealed class ConfigTypeBitmapConverter {
         protected internal static readonly ConfigTypeBitmapConverter addressAvailable;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Unlike most neighbouring classes, this holder's field is typed to a structural surface
     /// folder, not to this class, and it can be reassigned.
@@ -67,6 +68,7 @@ namespace DordaTia {
         /// </summary>
         internal static Structural_Objects.ParentSurfaceRootFolder addressAvailable;
     }
+#endif
     internal sealed class ConfigTypeServerLayout {
         /// <summary>
         /// protected internal and internal behave the same here because the class is sealed.
@@ -543,6 +545,7 @@ namespace DordaTia {
     internal sealed class ContextCollectionComponentFactory {
         internal static readonly ContextCollectionComponentFactory addressAvailable;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Unlike its neighbours, this holder exposes a mutable collection instead of a readonly
     /// self-typed field. Whatever one caller stores here stays in place until it is overwritten or
@@ -558,6 +561,7 @@ namespace DordaTia {
         /// </summary>
         internal static List<Graphics.IntersectionLoop> addressAvailable;
     }
+#endif
     internal sealed class ContextCollectionServerLayout {
         internal static readonly ContextCollectionServerLayout addressAvailable;
     }
@@ -769,6 +773,7 @@ namespace DordaTia {
     internal sealed class ContextQueueBitmapConverter {
         protected internal static readonly ContextQueueBitmapConverter addressAvailable;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// This is the only class in this group whose static stores a LimitInfo instead of its own
     /// type. Code that treats every holder's addressAvailable as an instance of the containing
@@ -783,6 +788,7 @@ namespace DordaTia {
         /// </summary>
         internal static Utility_classes.SurfaceEditing.LimitTypes.LimitInfo addressAvailable;
     }
+#endif
     internal sealed class ContextQueueServerLayout {
         internal static readonly ContextQueueServerLayout addressAvailable;
     }

@@ -1,4 +1,3 @@
-using DordaTia.Structural_Objects;
 
 namespace DordaTia;
 
@@ -7,6 +6,7 @@ internal sealed class PathSettingsBookmarkStream
     internal static readonly PathSettingsBookmarkStream querySet;
 }
 
+#if UNDEFINED_TYPES
 /// <summary>
 /// Unlike its siblings, this type keeps real shared data: a settable GenericSubgroup instead of a
 /// slot of its own type.
@@ -20,6 +20,7 @@ internal sealed class PathSettingsConfigDictionary
     /// </summary>
     internal static GenericSubgroup querySet;
 }
+#endif
 
 internal sealed class PathSettingsContext
 {

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DordaTia.Graphics.ContextAware;
-using DordaTia.Structural_Objects;
-using DordaTia.Utility_classes.SurfaceEditing;
 namespace DordaTia
 {
 	/// <summary>
@@ -358,6 +355,7 @@ namespace DordaTia
 		internal static readonly AssistantTableBookmarkStream querySet;
 	}
 
+#if UNDEFINED_TYPES
 	internal sealed class AssistantTableConfigDictionary
 	{
 		/// <summary>
@@ -367,6 +365,7 @@ namespace DordaTia
 		/// </summary>
 		internal static StructureLimit querySet;
 	}
+#endif
 
 	internal sealed class AssistantTableContext
 	{
@@ -713,6 +712,7 @@ namespace DordaTia
 		internal static readonly BitmapHelperBookmarkStream querySet;
 	}
 
+#if UNDEFINED_TYPES
 	internal sealed class BitmapHelperConfigDictionary
 	{
 		/// <summary>
@@ -723,6 +723,7 @@ namespace DordaTia
 		/// </summary>
 		internal static TangibleVolumeRegion querySet;
 	}
+#endif
 
 	internal sealed class BitmapHelperContext
 	{
@@ -1080,6 +1081,7 @@ namespace DordaTia
 		internal static readonly BitmapServiceBookmarkStream querySet;
 	}
 
+#if UNDEFINED_TYPES
 	/// <summary>
 	/// Like the other ConfigDictionary types, this class exposes a single mutable static field. The
 	/// types without that suffix hold only readonly references to themselves.
@@ -1093,6 +1095,7 @@ namespace DordaTia
 		/// </summary>
 		internal static FilletArc querySet;
 	}
+#endif
 
 	internal sealed class BitmapServiceContext
 	{

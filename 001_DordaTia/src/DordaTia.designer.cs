@@ -2,13 +2,7 @@ using System.Drawing.Drawing2D;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using QuikGraph;
-using RI = Rhino.Input;
-using RT = Rhino.DocObjects.Tables;
-using Rhino.DocObjects.Tables;
 using Rhino.Geometry;
-using Rhino.Geometry.Collections;
-using Rhino.Input;
-using Rhino.UI.Controls;
 using BRASATEC.GenesisConnector;
 using BRASATEC.GenesisConnector.Base;
 
@@ -976,11 +970,13 @@ namespace DordaTia
         // Field
         internal static readonly BookmarkTypeStubCollection propStoreHandle;
     }
+#if UNDEFINED_TYPES
     internal sealed class BuilderAssistantSerializer
     {
         // Field
         internal static DordaTia.Service.SHIP propStoreHandle;
     }
+#endif
     internal sealed class BuilderAttributeClientDictionary
     {
         // Field

@@ -39,6 +39,7 @@ namespace DordaTia
     #endregion
 
     #region PackageStreamAssistantTable
+#if UNDEFINED_TYPES
     /// <summary>
     /// Unlike most holder types here, this one's field is not readonly and holds design data
     /// instead of an instance of the class.
@@ -53,6 +54,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.VolumeRegionGroup filter;
     }
+#endif
     #endregion
 
     #region PackageStreamDeviceStack
@@ -736,6 +738,7 @@ namespace DordaTia
     #endregion
 
     #region PageOptionsVectorSettings
+#if UNDEFINED_TYPES
     /// <summary>
     /// This holder's field is writable and typed as GenericObject, not as its own class. It can
     /// change at run time.
@@ -749,6 +752,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.GenericObject filter;
     }
+#endif
     #endregion
 
     #region PageOptionsVectorTree
@@ -1344,6 +1348,7 @@ namespace DordaTia
     #endregion
 
     #region PaneConverterVectorSettings
+#if UNDEFINED_TYPES
     /// <summary>
     /// PaneConverterVectorSettings
     /// </summary>
@@ -1356,6 +1361,7 @@ namespace DordaTia
         /// </summary>
         internal static Rhino.Geometry.PlaneSurface filter;
     }
+#endif
     #endregion
 
     #region PaneConverterVectorTree

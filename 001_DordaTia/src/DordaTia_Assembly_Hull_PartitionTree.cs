@@ -139,6 +139,7 @@ namespace DordaTia
         internal static readonly PathContextMemoryProvider variableCount;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// This is one of four types in this file whose slot holds model data rather than an instance
     /// of its own type, and it is not readonly.
@@ -153,6 +154,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.ShellElementPS variableCount;
     }
+#endif
 
     sealed class PathConverterAssemblyToken
     {
@@ -249,6 +251,7 @@ namespace DordaTia
         internal static readonly PathEditorMemoryProvider variableCount;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds model data instead of a self-typed slot. Access is internal, so only code inside this
     /// assembly can read or replace the seam.
@@ -261,6 +264,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.TraceSeam variableCount;
     }
+#endif
 
     sealed class PathEventArgsAssemblyToken
     {
@@ -580,6 +584,7 @@ namespace DordaTia
         internal static readonly PathResolverMemoryProvider variableCount;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// The only type here that holds a collection. Everything else in this file stores a single
     /// reference.
@@ -596,6 +601,7 @@ namespace DordaTia
         /// </summary>
         internal static System.Collections.Generic.Dictionary<System.Guid, DordaTia.Utility_classes.Graphs.CurveIntersections> variableCount;
     }
+#endif
 
     sealed class PathScopeAssemblyToken
     {
@@ -907,10 +913,12 @@ namespace DordaTia
         internal static readonly PcitureAttributeMemoryProvider variableCount;
     }
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureCollectionAssemblyToken
     {
         internal static readonly PcitureCollectionAssemblyToken variableCount;
     }
+#endif
 
     sealed class PcitureCollectionCommandProvider
     {
@@ -951,35 +959,45 @@ namespace DordaTia
         internal static readonly PcitureContextCommandProvider variableCount;
     }
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureContextDeploymentDesigner
     {
         internal static readonly PcitureContextDeploymentDesigner variableCount;
     }
+#endif
 
     sealed class PcitureContextMemoryProvider
     {
         internal static readonly PcitureContextMemoryProvider variableCount;
     }
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureConverterAssemblyToken
     {
         protected internal static readonly PcitureConverterAssemblyToken variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureConverterCommandProvider
     {
         internal static readonly PcitureConverterCommandProvider variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureConverterDeploymentDesigner
     {
         internal static readonly PcitureConverterDeploymentDesigner variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureConverterMemoryProvider
     {
         internal static readonly PcitureConverterMemoryProvider variableCount;
     }
+#endif
 
     sealed class PcitureConverterTextFileHelper
     {
@@ -995,25 +1013,33 @@ namespace DordaTia
         protected internal static readonly PcitureDeploymentDesigner reason;
     }
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureDesignerAssemblyToken
     {
         internal static readonly PcitureDesignerAssemblyToken variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureDesignerCommandProvider
     {
         internal static readonly PcitureDesignerCommandProvider variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureDesignerDeploymentDesigner
     {
         internal static readonly PcitureDesignerDeploymentDesigner variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureDesignerMemoryProvider
     {
         protected internal static readonly PcitureDesignerMemoryProvider variableCount;
     }
+#endif
 
     sealed class PcitureDesignerTextFileHelper
     {
@@ -1030,10 +1056,12 @@ namespace DordaTia
         protected internal static readonly PcitureDictionaryCommandProvider variableCount;
     }
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureDictionaryDeploymentDesigner
     {
         internal static readonly PcitureDictionaryDeploymentDesigner variableCount;
     }
+#endif
 
     sealed class PcitureDictionaryMemoryProvider
     {
@@ -1094,25 +1122,33 @@ namespace DordaTia
         protected internal static readonly PcitureEventArgsTextFileHelper variableCount;
     }
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureFactoryAssemblyToken
     {
         internal static readonly PcitureFactoryAssemblyToken variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureFactoryCommandProvider
     {
         internal static readonly PcitureFactoryCommandProvider variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureFactoryDeploymentDesigner
     {
         protected internal static readonly PcitureFactoryDeploymentDesigner variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureFactoryMemoryProvider
     {
         internal static readonly PcitureFactoryMemoryProvider variableCount;
     }
+#endif
 
     sealed class PcitureFactoryTextFileHelper
     {
@@ -1164,11 +1200,14 @@ namespace DordaTia
         protected internal static readonly PcitureInfoTextFileHelper variableCount;
     }
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureInvokerAssemblyToken
     {
         protected internal static readonly PcitureInvokerAssemblyToken variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureInvokerCommandProvider
     {
         internal static readonly PcitureInvokerCommandProvider variableCount;
@@ -1177,66 +1216,87 @@ namespace DordaTia
         /// </summary>
         protected internal static readonly PcitureInvokerCommandProvider reason;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureInvokerDeploymentDesigner
     {
         protected internal static readonly PcitureInvokerDeploymentDesigner variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureInvokerMemoryProvider
     {
         internal static readonly PcitureInvokerMemoryProvider variableCount;
     }
+#endif
 
     sealed class PcitureInvokerTextFileHelper
     {
         protected internal static readonly PcitureInvokerTextFileHelper variableCount;
     }
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureLayoutAssemblyToken
     {
         protected internal static readonly PcitureLayoutAssemblyToken variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureLayoutCommandProvider
     {
         protected internal static readonly PcitureLayoutCommandProvider variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureLayoutDeploymentDesigner
     {
         internal static readonly PcitureLayoutDeploymentDesigner variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureLayoutMemoryProvider
     {
         protected internal static readonly PcitureLayoutMemoryProvider variableCount;
     }
+#endif
 
     sealed class PcitureLayoutTextFileHelper
     {
         internal static readonly PcitureLayoutTextFileHelper variableCount;
     }
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureListAssemblyToken
     {
         protected internal static readonly PcitureListAssemblyToken variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureListCommandProvider
     {
         internal static readonly PcitureListCommandProvider variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureListDeploymentDesigner
     {
         internal static readonly PcitureListDeploymentDesigner variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureListMemoryProvider
     {
         internal static readonly PcitureListMemoryProvider variableCount;
     }
+#endif
 
     sealed class PcitureLoaderAssemblyToken
     {
@@ -1248,10 +1308,12 @@ namespace DordaTia
         protected internal static readonly PcitureLoaderCommandProvider variableCount;
     }
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureLoaderDeploymentDesigner
     {
         protected internal static readonly PcitureLoaderDeploymentDesigner variableCount;
     }
+#endif
 
     sealed class PcitureLoaderMemoryProvider
     {
@@ -1263,10 +1325,12 @@ namespace DordaTia
         protected internal static readonly PcitureManagerAssemblyToken variableCount;
     }
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureManagerCommandProvider
     {
         protected internal static readonly PcitureManagerCommandProvider variableCount;
     }
+#endif
 
     sealed class PcitureManagerDeploymentDesigner
     {
@@ -1317,26 +1381,35 @@ namespace DordaTia
         internal static readonly PcitureOptionsTextFileHelper variableCount;
     }
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureProviderAssemblyToken
     {
         protected internal static readonly PcitureProviderAssemblyToken variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureProviderCommandProvider
     {
         protected internal static readonly PcitureProviderCommandProvider variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureProviderDeploymentDesigner
     {
         internal static readonly PcitureProviderDeploymentDesigner variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureProviderMemoryProvider
     {
         internal static readonly PcitureProviderMemoryProvider variableCount;
     }
+#endif
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds model data instead of a self-typed slot. Compare with the readonly pattern in the
     /// surrounding types before relying on it staying fixed.
@@ -1350,9 +1423,12 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.VolumeRegionTonnageGroup variableCount;
     }
+#endif
 
+#if REPEATED_CLASS_COPY
     sealed class PcitureQueueAssemblyToken
     {
         internal static readonly PcitureQueueAssemblyToken variableCount;
     }
+#endif
 }

@@ -7,24 +7,12 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
 using DordaTia;
-using DordaTia.Export.NAPAExport;
 using DordaTia.Forms_and_user_controls;
-using DordaTia.Forms_and_user_controls.Plugin;
-using DordaTia.Forms_and_user_controls.UserInputControlCode;
-using DordaTia.Helper_classes;
-using DordaTia.Properties;
-using DordaTia.Service;
-using DordaTia.Structural_Objects;
-using DordaTia.User_Feedback;
 using DordaTia.Utility_classes;
-using DordaTia.Utility_classes.Graphs;
-using DordaTia.Utility_classes.SurfaceEditing;
-using DordaTia.Utility_classes.UserFeedback;
 using DordaTia.Utility_classes.WeightGroups;
 using Rhino.Display;
 using Rhino.DocObjects;
 using Rhino.Geometry;
-using DordaTia.ParentSurfaces;
 using BRASATEC.GenesisConnector.Base.Components.Parts;
 
 namespace DordaTia
@@ -40,6 +28,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class DeviceSiteAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -49,6 +38,7 @@ namespace DordaTia
             return typeof(StiffenerInputViewer).TypeHandle;
         }
     }
+#endif
 
     internal sealed class DialogContextAssistantSerializer
     {
@@ -70,6 +60,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class DialogLayoutStubCollection
     {
         internal static VolumeRegionAddition PrintPlugin(object propStoreHandle)
@@ -77,6 +68,7 @@ namespace DordaTia
             return propStoreHandle as VolumeRegionAddition;
         }
     }
+#endif
 
     internal sealed class DialogManagerAssistantSerializer
     {
@@ -94,6 +86,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class DirectoryContextAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -101,7 +94,9 @@ namespace DordaTia
             return typeof(StiffenerFolderInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DirectoryDictionaryAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -109,7 +104,9 @@ namespace DordaTia
             return typeof(ITEM_TEMP).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DirectoryEventArgsStubCollection
     {
         internal static VolumeRegionNetTonnageGroup PrintPlugin(object propStoreHandle)
@@ -117,7 +114,9 @@ namespace DordaTia
             return propStoreHandle as VolumeRegionNetTonnageGroup;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DirectoryListAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -125,7 +124,9 @@ namespace DordaTia
             return typeof(Options).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DirectoryScopeAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -133,7 +134,9 @@ namespace DordaTia
             return typeof(VolumeRegionReflectedInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DirectoryServiceStubCollection
     {
         internal static VolumeRegionLSGroup PrintPlugin(object propStoreHandle)
@@ -141,7 +144,9 @@ namespace DordaTia
             return propStoreHandle as VolumeRegionLSGroup;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DirectoryTreeAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -149,6 +154,7 @@ namespace DordaTia
             return typeof(ReplaceAddCancelForm).TypeHandle;
         }
     }
+#endif
 
     internal sealed class DiskCollectionAssistantSerializer
     {
@@ -170,6 +176,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class DiskInvokerAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -177,6 +184,7 @@ namespace DordaTia
             return typeof(ThrustersRootInput).TypeHandle;
         }
     }
+#endif
 
     internal sealed class DiskSetAssistantSerializer
     {
@@ -188,6 +196,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class DiskSiteAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -195,7 +204,9 @@ namespace DordaTia
             return typeof(StructureForm).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DiskStackStubCollection
     {
         internal static VolumeRegionSymmetryIndicator PrintPlugin(object propStoreHandle)
@@ -203,7 +214,9 @@ namespace DordaTia
             return propStoreHandle as VolumeRegionSymmetryIndicator;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DiskTreeAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -213,7 +226,9 @@ namespace DordaTia
             return typeof(Forms_and_user_controls.AdvancedOptions.AdvancedOptions).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DiskTypeAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -221,7 +236,9 @@ namespace DordaTia
             return typeof(ImportInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DockingPaneInvokerStubCollection
     {
         internal static StructuralObject PrintPlugin(object propStoreHandle)
@@ -231,7 +248,9 @@ namespace DordaTia
             return (StructuralObject)propStoreHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DockingPaneLayoutAssistantSerializer
     {
         internal static BulkheadsLongitudinalSubgroup PrintPlugin(object propStoreHandle)
@@ -239,7 +258,9 @@ namespace DordaTia
             return (BulkheadsLongitudinalSubgroup)propStoreHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DockingPaneOptionsAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -247,7 +268,9 @@ namespace DordaTia
             return typeof(CircularPillarInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DockingPaneScopeAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -255,7 +278,9 @@ namespace DordaTia
             return typeof(StiffenerSettingsInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DockingPaneSetAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -263,7 +288,9 @@ namespace DordaTia
             return typeof(GenericObjectYInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DockingPaneStreamStubCollection
     {
         internal static StructureGroup PrintPlugin(object propStoreHandle)
@@ -271,6 +298,7 @@ namespace DordaTia
             return propStoreHandle as StructureGroup;
         }
     }
+#endif
 
     internal sealed class DomainCollectionAssistantSerializer
     {
@@ -292,6 +320,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class DomainQueueAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -299,7 +328,9 @@ namespace DordaTia
             return typeof(EMCell).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DomainSerializerAssistantSerializer
     {
         internal static GenericObjectY PrintPlugin(object propStoreHandle)
@@ -307,6 +338,7 @@ namespace DordaTia
             return propStoreHandle as GenericObjectY;
         }
     }
+#endif
 
     internal sealed class DomainTableAssistantSerializer
     {
@@ -318,6 +350,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class DriveAttributeAssistantSerializer
     {
         internal static ImportInput PrintPlugin(object propStoreHandle)
@@ -325,6 +358,7 @@ namespace DordaTia
             return propStoreHandle as ImportInput;
         }
     }
+#endif
 
     internal sealed class DriveCollectionAssistantSerializer
     {
@@ -334,6 +368,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class DriveContextAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -341,7 +376,9 @@ namespace DordaTia
             return typeof(GenericObjectX).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DriveEventArgsAssistantSerializer
     {
         internal static NewSeamInput PrintPlugin(object propStoreHandle)
@@ -349,6 +386,7 @@ namespace DordaTia
             return propStoreHandle as NewSeamInput;
         }
     }
+#endif
 
     internal sealed class DriveInfoAssistantSerializer
     {
@@ -360,6 +398,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class DriveInvokerStubCollection
     {
         internal static UIntPtr PrintPlugin(SurfaceGraphNode[] propStoreHandle)
@@ -371,7 +410,9 @@ namespace DordaTia
             return (UIntPtr)propStoreHandle.Length;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class DriveLoaderAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -379,6 +420,7 @@ namespace DordaTia
             return typeof(SHIP_POST).TypeHandle;
         }
     }
+#endif
 
     internal sealed class DriveResolverStubCollection
     {
@@ -400,6 +442,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class EditorAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -407,6 +450,7 @@ namespace DordaTia
             return typeof(Floor).TypeHandle;
         }
     }
+#endif
 
     internal sealed class EditorAttributeAssistantSerializer
     {
@@ -418,6 +462,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class EditorContextAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -425,7 +470,9 @@ namespace DordaTia
             return typeof(ShellSBGroupInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class EditorConverterAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -433,7 +480,9 @@ namespace DordaTia
             return typeof(RhinoSurfacePickedFolderInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class EditorInfoAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -441,7 +490,9 @@ namespace DordaTia
             return typeof(EMBorderTable).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class EditorManagerAssistantSerializer
     {
         internal static SettingsInput PrintPlugin(object propStoreHandle)
@@ -451,7 +502,9 @@ namespace DordaTia
             return (SettingsInput)propStoreHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class EditorResolverAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -459,7 +512,9 @@ namespace DordaTia
             return typeof(GenericObjectZ).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class EditorScopeStubCollection
     {
         internal static UserInputControl PrintPlugin(object propStoreHandle)
@@ -469,7 +524,9 @@ namespace DordaTia
             return (UserInputControl)propStoreHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class EditorSerializerAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -477,7 +534,9 @@ namespace DordaTia
             return typeof(PersistentObject).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class EditorTokenAssistantSerializer
     {
         internal static TiersGroup PrintPlugin(object propStoreHandle)
@@ -485,7 +544,9 @@ namespace DordaTia
             return propStoreHandle as TiersGroup;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class EmulatorAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -493,7 +554,9 @@ namespace DordaTia
             return typeof(DockingPlateInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class EmulatorDictionaryAssistantSerializer
     {
         internal static HBeamPillarInput PrintPlugin(object propStoreHandle)
@@ -501,7 +564,9 @@ namespace DordaTia
             return propStoreHandle as HBeamPillarInput;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class EmulatorLayoutAssistantSerializer
     {
         internal static NewOpeningInput PrintPlugin(object propStoreHandle)
@@ -509,7 +574,9 @@ namespace DordaTia
             return propStoreHandle as NewOpeningInput;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class EmulatorOptionsAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -517,7 +584,9 @@ namespace DordaTia
             return typeof(GenericSubgroupX).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class EmulatorProviderAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -525,6 +594,7 @@ namespace DordaTia
             return typeof(Defaults).TypeHandle;
         }
     }
+#endif
 
     internal sealed class EmulatorSerializerAssistantSerializer
     {
@@ -537,6 +607,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class FileHelperAssistantSerializer
     {
         internal static XLimitInput PrintPlugin(object propStoreHandle)
@@ -544,6 +615,7 @@ namespace DordaTia
             return (XLimitInput)propStoreHandle;
         }
     }
+#endif
 
     internal sealed class FileLayoutStubCollection
     {
@@ -568,6 +640,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class FileQueueAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -575,7 +648,9 @@ namespace DordaTia
             return typeof(SettingsGroupInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class FileTableAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -583,6 +658,7 @@ namespace DordaTia
             return typeof(TiersGroupInput).TypeHandle;
         }
     }
+#endif
 
     internal sealed class FileTreeAssistantSerializer
     {
@@ -602,6 +678,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class FormEditorAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -609,7 +686,9 @@ namespace DordaTia
             return typeof(PillarFolderInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class FormInvokerStubCollection
     {
         internal static StiffenerFolder PrintPlugin(object propStoreHandle)
@@ -617,7 +696,9 @@ namespace DordaTia
             return propStoreHandle as StiffenerFolder;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class FormTableAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -625,7 +706,9 @@ namespace DordaTia
             return typeof(DeckPlanesInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class FormTokenAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -633,7 +716,9 @@ namespace DordaTia
             return typeof(ParentSurfaceImportFolderInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class FunctionHelperAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -641,7 +726,9 @@ namespace DordaTia
             return typeof(NewOpeningInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class FunctionOptionsAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -649,6 +736,7 @@ namespace DordaTia
             return typeof(Info).TypeHandle;
         }
     }
+#endif
 
     internal sealed class FunctionResolverAssistantSerializer
     {
@@ -659,6 +747,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class FunctionStackAssistantSerializer
     {
         internal static VolumeRegionReduction PrintPlugin(object propStoreHandle)
@@ -666,7 +755,9 @@ namespace DordaTia
             return propStoreHandle as VolumeRegionReduction;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class FunctionTableAssistantSerializer
     {
         internal static GenericGroupInput PrintPlugin(object propStoreHandle)
@@ -674,7 +765,9 @@ namespace DordaTia
             return propStoreHandle as GenericGroupInput;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class GroupCollectionAssistantSerializer
     {
         internal static BulkheadLong PrintPlugin(object propStoreHandle)
@@ -682,7 +775,9 @@ namespace DordaTia
             return propStoreHandle as BulkheadLong;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class GroupInfoAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -690,6 +785,7 @@ namespace DordaTia
             return typeof(SettingsInput).TypeHandle;
         }
     }
+#endif
 
     internal sealed class GroupInvokerAssistantSerializer
     {
@@ -721,6 +817,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class IconFactoryAssistantSerializer
     {
         internal static CoordSeam PrintPlugin(object propStoreHandle)
@@ -728,7 +825,9 @@ namespace DordaTia
             return propStoreHandle as CoordSeam;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class IconQueueAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -736,7 +835,9 @@ namespace DordaTia
             return typeof(ParentSurfaceRootFolderInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class IconSettingsStubCollection
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -744,6 +845,7 @@ namespace DordaTia
             return typeof(AssignedWeightGroupsForm).TypeHandle;
         }
     }
+#endif
 
     internal sealed class IconStubCollection
     {
@@ -755,6 +857,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class IconTypeAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -762,7 +865,9 @@ namespace DordaTia
             return typeof(BulkheadsTransverseSubgroupInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ImageContextAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -770,7 +875,9 @@ namespace DordaTia
             return typeof(ShellSBInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ImageDesignerAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -778,6 +885,7 @@ namespace DordaTia
             return typeof(ShellPSGroupInput).TypeHandle;
         }
     }
+#endif
 
     internal sealed class ImageManagerAssistantSerializer
     {
@@ -787,6 +895,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ImageProviderStubCollection
     {
         /// <summary>
@@ -798,6 +907,7 @@ namespace DordaTia
             return propStoreHandle as Project_Info_Classes.Material;
         }
     }
+#endif
 
     internal sealed class ImageSerializerAssistantSerializer
     {
@@ -807,6 +917,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ImageSetAssistantSerializer
     {
         internal static SettingsInput PrintPlugin(object propStoreHandle)
@@ -816,7 +927,9 @@ namespace DordaTia
             return propStoreHandle as SettingsInput;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class LineHelperStubCollection
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -824,7 +937,9 @@ namespace DordaTia
             return typeof(ReflectedVolumeRegion).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class LineSiteAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -832,6 +947,7 @@ namespace DordaTia
             return typeof(DefaultsInputForShellPSAndShellSBElement).TypeHandle;
         }
     }
+#endif
 
     internal sealed class LineStackAssistantSerializer
     {
@@ -843,6 +959,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class LineStreamAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -850,7 +967,9 @@ namespace DordaTia
             return typeof(BulkheadsGroupInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class LineTokenStubCollection
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -858,7 +977,9 @@ namespace DordaTia
             return typeof(GeometryDeletionForm).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MemoryDictionaryAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -866,7 +987,9 @@ namespace DordaTia
             return typeof(NAPARoomDefinitionsCommandForm).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MemoryEditorAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -874,7 +997,9 @@ namespace DordaTia
             return typeof(EditProfileName).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MemoryEventArgsAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -882,7 +1007,9 @@ namespace DordaTia
             return typeof(DeckPlanes).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MemorySettingsAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -890,7 +1017,9 @@ namespace DordaTia
             return typeof(StiffenerMethodsForm).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MemoryTableAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -898,7 +1027,9 @@ namespace DordaTia
             return typeof(GenericSubgroupYInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MemoryTreeAssistantSerializer
     {
         internal static Properties.Settings PrintPlugin(object propStoreHandle)
@@ -908,6 +1039,7 @@ namespace DordaTia
             return (Properties.Settings)propStoreHandle;
         }
     }
+#endif
 
     internal sealed class MemoryTypeAssistantSerializer
     {
@@ -928,6 +1060,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class MenuConverterAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -935,7 +1068,9 @@ namespace DordaTia
             return typeof(GenericSubgroupGeneralInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MenuDesignerAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -943,7 +1078,9 @@ namespace DordaTia
             return typeof(RhinoSurfacePickedInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MenuFactoryAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -951,7 +1088,9 @@ namespace DordaTia
             return typeof(GenericSubgroupZInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MenuItemCollectionAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -959,7 +1098,9 @@ namespace DordaTia
             return typeof(ShellPSAndShellSBElementInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MenuItemConverterAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -967,6 +1108,7 @@ namespace DordaTia
             return typeof(CloseForm).TypeHandle;
         }
     }
+#endif
 
     internal sealed class MenuItemManagerStubCollection
     {
@@ -988,6 +1130,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class MenuItemServiceAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -995,7 +1138,9 @@ namespace DordaTia
             return typeof(SettingsGroup).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MenuItemStackAssistantSerializer
     {
         internal static EMEditingControl PrintPlugin(object propStoreHandle)
@@ -1003,7 +1148,9 @@ namespace DordaTia
             return propStoreHandle as EMEditingControl;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MenuItemTableAssistantSerializer
     {
         internal static CircularPillarInput PrintPlugin(object propStoreHandle)
@@ -1011,7 +1158,9 @@ namespace DordaTia
             return propStoreHandle as CircularPillarInput;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MenuItemTypeStubCollection
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -1019,7 +1168,9 @@ namespace DordaTia
             return typeof(ParentSurfaceRootFolder).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MenuManagerStubCollection
     {
         internal static UIntPtr PrintPlugin(GraphNode[] propStoreHandle)
@@ -1029,7 +1180,9 @@ namespace DordaTia
             return (UIntPtr)propStoreHandle.Length;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MenuProviderStubCollection
     {
         internal static SettingsGroup PrintPlugin(object propStoreHandle)
@@ -1037,6 +1190,7 @@ namespace DordaTia
             return propStoreHandle as SettingsGroup;
         }
     }
+#endif
 
     internal sealed class MenuQueueAssistantSerializer
     {
@@ -1048,6 +1202,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class MenuScopeAssistantSerializer
     {
         internal static DefaultsInputForShellPSAndShellSBElement PrintPlugin(object propStoreHandle)
@@ -1055,6 +1210,7 @@ namespace DordaTia
             return propStoreHandle as DefaultsInputForShellPSAndShellSBElement;
         }
     }
+#endif
 
     internal sealed class MenuStackAssistantSerializer
     {
@@ -1066,6 +1222,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class MenuTypeAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -1073,7 +1230,9 @@ namespace DordaTia
             return typeof(YLimitInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MethodDictionaryStubCollection
     {
         internal static VolumeRegionTonnageGroup PrintPlugin(object propStoreHandle)
@@ -1081,7 +1240,9 @@ namespace DordaTia
             return propStoreHandle as VolumeRegionTonnageGroup;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MethodLayoutAssistantSerializer
     {
         internal static GenericObjectZ PrintPlugin(object propStoreHandle)
@@ -1089,7 +1250,9 @@ namespace DordaTia
             return propStoreHandle as GenericObjectZ;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MethodListAssistantSerializer
     {
         internal static ZLimitInput PrintPlugin(object propStoreHandle)
@@ -1097,7 +1260,9 @@ namespace DordaTia
             return propStoreHandle as ZLimitInput;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MethodServiceAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -1105,6 +1270,7 @@ namespace DordaTia
             return typeof(NewPrototypeInput).TypeHandle;
         }
     }
+#endif
 
     internal sealed class MethodSetAssistantSerializer
     {
@@ -1126,6 +1292,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class NetworkCollectionAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -1133,7 +1300,9 @@ namespace DordaTia
             return typeof(GenericObjectZInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class NetworkContextStubCollection
     {
         internal static Pillar PrintPlugin(object propStoreHandle)
@@ -1141,6 +1310,7 @@ namespace DordaTia
             return propStoreHandle as Pillar;
         }
     }
+#endif
 
     internal sealed class NetworkListAssistantSerializer
     {
@@ -1152,6 +1322,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class NetworkQueueAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin()
@@ -1159,7 +1330,9 @@ namespace DordaTia
             return typeof(GenericSubgroupY).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class NetworkSerializerStubCollection
     {
         internal static GenericObject PrintPlugin(object propStoreHandle)
@@ -1169,4 +1342,5 @@ namespace DordaTia
             return (GenericObject)propStoreHandle;
         }
     }
+#endif
 }

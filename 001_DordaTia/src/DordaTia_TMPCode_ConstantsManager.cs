@@ -253,6 +253,7 @@ namespace DordaTia
     {
         internal static readonly ConfigSerializerPartitionFactory firstFont;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// This is the slot for the current shell plate. Unlike the holders around it, the field is not
     /// readonly, so any code in the assembly can replace it at any time.
@@ -265,6 +266,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.ShellPS firstFont;
     }
+#endif
 
 
     internal sealed class ConfigServiceAssemblyFactory
@@ -702,6 +704,7 @@ namespace DordaTia
     {
         internal static readonly ConnectionFactoryFileInfo firstFont;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// This is the slot for the current faceplate. The holder's name does not describe what it
     /// stores, so find uses by the field, not by the class name.
@@ -714,6 +717,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.Faceplate firstFont;
     }
+#endif
 
 
     internal sealed class ConnectionFileInfo
@@ -1017,6 +1021,7 @@ namespace DordaTia
     {
         internal static readonly ConnectionSerializerPartitionFactory firstFont;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// This holds the field settings used by export. Like the shell plate and faceplate slots, it
     /// is the only member in this group that is assigned at run time.
@@ -1030,6 +1035,7 @@ namespace DordaTia
         internal static System.Collections.Generic.List<
               Export.ExportSettings.FieldSettings> firstFont;
     }
+#endif
 
 
     internal sealed class ConnectionServiceAssemblyFactory

@@ -893,6 +893,7 @@ namespace DordaTia
         internal static readonly PartitionTokenActionCollection activeUrl;
     }
 
+#if UNDEFINED_TYPES
     // PartitionTokenAssistantTable.cs
     internal sealed class PartitionTokenAssistantTable
     {
@@ -905,6 +906,7 @@ namespace DordaTia
         /// </summary>
         internal static System.Collections.Generic.Dictionary<Rhino.DocObjects.RhinoObject, Utility_classes.RhinoGraphics.VisibilityStatus> filter;
     }
+#endif
 
     // PartitionTokenDeviceStack.cs
     internal sealed class PartitionTokenDeviceStack
@@ -1155,6 +1157,7 @@ namespace DordaTia
         protected internal static readonly PathEditorActionCollection activeUrl;
     }
 
+#if UNDEFINED_TYPES
     // PathEditorAssistantTable.cs
     internal sealed class PathEditorAssistantTable
     {
@@ -1164,6 +1167,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Export.CSVExporter filter;
     }
+#endif
 
     // PathEditorDeviceStack.cs
     internal sealed class PathEditorDeviceStack

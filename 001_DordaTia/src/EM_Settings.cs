@@ -1,16 +1,11 @@
 using Rhino;
-using Rhino.Commands;
 using Rhino.Display;
 using Rhino.DocObjects;
 using Rhino.Geometry;
-using Rhino.Input;
-using Rhino.Input.Custom;
 using DordaTia;
 using System.Windows.Forms;
-using DordaTia.Database_Communication;
 using Rhino.UI;
 using Newtonsoft.Json;
-using DordaTia.Data_Management;
 
 namespace DordaTia
 {
@@ -112,6 +107,7 @@ namespace DordaTia
         internal static readonly XmlFileScopeContextQueue namesInstance;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Like XmlFileSetMenuItem, this type does not hold itself. It carries the shared plate
     /// reference instead.
@@ -125,6 +121,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.Plate namesInstance;
     }
+#endif
 
     internal sealed class XmlFileScopeStubProvider
     {
@@ -533,6 +530,7 @@ namespace DordaTia
         internal static readonly XmlFileSerializerContextQueue previousColor;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// This holder carries the shared stiffener-input form reference rather than an instance of its
     /// own type.
@@ -546,6 +544,7 @@ namespace DordaTia
         /// </summary>
         internal static Forms_and_user_controls.NewStiffenerInput namesInstance;
     }
+#endif
 
     internal sealed class XmlFileSerializerStubProvider
     {

@@ -1,4 +1,3 @@
-using Rhino.Commands;
 using Rhino.DocObjects;
 using Rhino.Geometry;
 using BRASATEC.DataLayerServices;
@@ -85,6 +84,7 @@ namespace DordaTia
     {
         internal static readonly MethodDictionaryPackageDesigner querySet;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holder whose only member is the connector-part-to-element map below. Nothing in this class
     /// creates the map or keeps it in step with the elements it points to.
@@ -103,6 +103,7 @@ namespace DordaTia
         /// </summary>
         internal static Dictionary<BRASATEC.GenesisConnector.Base.Components.Parts.IPart, DordaTia.Structural_Objects.StructuralElement> querySet;
     }
+#endif
     internal sealed class MethodDesignerBookmarkStream
     {
         protected internal static readonly MethodDesignerBookmarkStream querySet;
@@ -505,6 +506,7 @@ namespace DordaTia
     {
         internal static readonly MenuLayoutBookmarkStream querySet;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holder for the id-to-trace map below. Nothing in this class creates the map, clears it, or
     /// ties its entries to a particular Rhino document.
@@ -520,6 +522,7 @@ namespace DordaTia
         /// </summary>
         internal static Dictionary<Guid, DordaTia.Structural_Objects.Trace> querySet;
     }
+#endif
     internal sealed class MenuLayoutContext
     {
         protected internal static readonly MenuLayoutContext querySet;
@@ -607,6 +610,7 @@ namespace DordaTia
     {
         internal static readonly MenuOptionsBookmarkStream querySet;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holder for the single shared error-report form below. Nothing in this class creates, shows,
     /// or disposes the form.
@@ -624,6 +628,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.ErrorReporting.ErrorReportForm querySet;
     }
+#endif
     internal sealed class MenuOptionsContext
     {
         protected internal static readonly MenuOptionsContext querySet;
@@ -755,6 +760,7 @@ namespace DordaTia
     {
         internal static readonly MenuServiceBookmarkStream querySet;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holder for the current structural object. The field can be replaced at any time by any code
     /// in the assembly.
@@ -769,6 +775,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.StructuralObject querySet;
     }
+#endif
     internal sealed class MenuServiceContext
     {
         internal static readonly MenuServiceContext querySet;

@@ -1,4 +1,3 @@
-using DordaTia.Utilities;
 using System.Windows.Forms;
 
 namespace DordaTia
@@ -294,10 +293,12 @@ namespace DordaTia
     {
       internal static readonly FormConverterToolbarDesigner optionsID = new FormConverterToolbarDesigner();
     }
+#if UNDEFINED_TYPES
     internal sealed class FormConverterViewStack
     {
       internal static System.Collections.Generic.List<DordaTia.Export.OCXExport.OCX.Inclination> optionsID;
     }
+#endif
     internal sealed class FormDesignerEmulatorTree
     {
       internal static readonly FormDesignerEmulatorTree optionsID = new FormDesignerEmulatorTree();

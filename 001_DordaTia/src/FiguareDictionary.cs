@@ -53,6 +53,7 @@ namespace DordaTia
 
     internal sealed class FunctionSetMenuItemDictionary { internal static readonly FunctionSetMenuItemDictionary querySet = null; }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Unlike its neighbours, this slot is neither readonly nor typed as its own class. It holds a
     /// NewStiffenerInput form and starts as null until code in the assembly assigns it. Because it
@@ -62,6 +63,7 @@ namespace DordaTia
     /// stay on the UI thread.
     /// </summary>
     internal sealed class FunctionSettingsConfigDictionary { internal static DordaTia.Forms_and_user_controls.NewStiffenerInput querySet; }
+#endif
 
     internal sealed class FunctionSettingsMenuItemDictionary { internal static readonly FunctionSettingsMenuItemDictionary querySet = null; }
 

@@ -451,6 +451,7 @@ namespace DordaTia
 
     #region BookmarkTokenTextFileHelper
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds a single shared IntersectionEdge reference for the process.
     /// </summary>
@@ -462,6 +463,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Graphics.IntersectionEdge variableCount;
     }
+#endif
 
     #endregion
 
@@ -1281,6 +1283,7 @@ namespace DordaTia
 
     #region BuilderProviderTextFileHelper
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds the shared list of NodeFormatInputViewEntry items that format-related code fills and
     /// reads.
@@ -1296,6 +1299,7 @@ namespace DordaTia
         /// </summary>
         internal static System.Collections.Generic.List<DordaTia.Forms_and_user_controls.NodeFormatInputViewEntry> variableCount;
     }
+#endif
 
     #endregion
 
@@ -1755,6 +1759,7 @@ namespace DordaTia
 
     #region BuilderTableTextFileHelper
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds a single shared StructuralObject reference for the whole process.
     /// </summary>
@@ -1766,6 +1771,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.StructuralObject variableCount;
     }
+#endif
 
     #endregion
 

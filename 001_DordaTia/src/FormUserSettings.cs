@@ -475,6 +475,7 @@ namespace DordaTia
         /// </summary>
         internal static System.Reflection.FieldInfo optionsID;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds a mutable geometry value instead of a self instance; assignments are visible to every
     /// caller at once.
@@ -488,6 +489,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Graphics.EMBoundingBox optionsID;
     }
+#endif
     /// <summary>
     /// Same pattern as the holders above: one readonly self instance, fixed for the life of the
     /// process.
@@ -632,6 +634,7 @@ namespace DordaTia
     {
         protected internal static readonly PluginEventArgsEmulatorTree optionsID = new PluginEventArgsEmulatorTree();
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds a shared list of surface limits instead of a self instance; unlike the readonly
     /// holders, this field can be replaced at any time.
@@ -645,6 +648,7 @@ namespace DordaTia
         /// </summary>
         internal static List<DordaTia.Structural_Objects.SurfaceLimit> optionsID;
     }
+#endif
     internal sealed class PluginEventArgsResourceQueue
     {
         internal static readonly PluginEventArgsResourceQueue optionsID = new PluginEventArgsResourceQueue();

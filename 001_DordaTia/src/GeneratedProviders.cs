@@ -1054,6 +1054,7 @@ namespace DordaTia
         internal static readonly StoreProviderMemoryProvider variableCount;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// This class breaks the pattern of its neighbours: its field is typed as a structural framing
     /// system, not as the holder class itself. It is also writable, unlike almost every other field
@@ -1069,6 +1070,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.FramingSystem variableCount;
     }
+#endif
 
     internal sealed class StoreQueueAssemblyToken
     {

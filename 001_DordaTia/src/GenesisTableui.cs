@@ -1,7 +1,6 @@
 using DordaTia;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DordaTia.Structural_Objects;
 
 namespace DordaTia
 {
@@ -221,6 +220,7 @@ namespace DordaTia
     {
         internal static readonly ActivityTypeContextQueue namesInstance;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// This holder keeps the current stiffener data, which is shared by all callers in the process.
     /// </summary>
@@ -234,6 +234,7 @@ namespace DordaTia
         /// </summary>
         internal static StiffenerDataV2 namesInstance;
     }
+#endif
     internal sealed class ActivityTableStubProvider
     {
         internal static readonly ActivityTableStubProvider namesInstance;

@@ -248,9 +248,11 @@ namespace DordaTia {
     internal sealed class SymbolEditorEmulatorTree {
         protected internal static readonly SymbolEditorEmulatorTree optionsID;
     }
+#if UNDEFINED_TYPES
     internal sealed class SymbolEditorPaneResolver {
         internal static DordaTia.Structural_Objects.ReferenceSurface optionsID;
     }
+#endif
     internal sealed class SymbolEditorResourceQueue {
         protected internal static readonly SymbolEditorResourceQueue optionsID;
         internal static readonly SymbolEditorResourceQueue messageCount;
@@ -325,9 +327,11 @@ namespace DordaTia {
     internal sealed class SymbolInfoToolbarDesigner {
         protected internal static readonly SymbolInfoToolbarDesigner optionsID;
     }
+#if UNDEFINED_TYPES
     internal sealed class SymbolInfoViewStack {
         internal static DordaTia.ErrorReporting.ErrorReportForm optionsID;
     }
+#endif
     internal sealed class SymbolInvokerEmulatorTree {
         internal static readonly SymbolInvokerEmulatorTree optionsID;
     }

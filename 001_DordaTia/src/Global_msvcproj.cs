@@ -410,6 +410,7 @@ namespace DordaTia
         internal static readonly ControlEditorBitmapConverter addressAvailable = null;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds the shared plane surface. The field is writable, unlike the readonly fields of the
     /// neighbouring holders.
@@ -424,6 +425,7 @@ namespace DordaTia
         /// </summary>
         internal static PlaneSurface addressAvailable = null;
     }
+#endif
 
     internal sealed class ControlEditorServerLayout
     {
@@ -713,6 +715,7 @@ namespace DordaTia
         protected internal static readonly ControlResolverBitmapConverter addressAvailable = null;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds the shared frame calculator. The class adds nothing around the field.
     /// </summary>
@@ -725,6 +728,7 @@ namespace DordaTia
         /// </summary>
         internal static Utility_classes.FrameCalculator addressAvailable = null;
     }
+#endif
 
     internal sealed class ControlResolverServerLayout
     {
@@ -1107,6 +1111,7 @@ namespace DordaTia
         protected internal static readonly DatabaseConverterBitmapConverter addressAvailable = null;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds the shared status value. The field is writable, unlike the readonly fields of the
     /// neighbouring holders.
@@ -1120,6 +1125,7 @@ namespace DordaTia
         /// </summary>
         internal static Status addressAvailable = null;
     }
+#endif
 
     internal sealed class DatabaseConverterServerLayout
     {

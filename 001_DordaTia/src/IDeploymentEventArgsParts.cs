@@ -16,6 +16,7 @@ namespace DordaTia
 
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds a mutable curve-limit reference instead of its own instance.
     /// </summary>
@@ -28,6 +29,7 @@ namespace DordaTia
         internal static DordaTia.Graphics.CurveLimitInfo firstFont;
 
     }
+#endif
 
     #endregion
 

@@ -16,6 +16,7 @@ namespace DordaTia
 
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds a mutable profile reference instead of its own instance.
     /// </summary>
@@ -28,6 +29,7 @@ namespace DordaTia
         internal static Project_Info_Classes.Profile firstFont;
 
     }
+#endif
 
     #endregion
 

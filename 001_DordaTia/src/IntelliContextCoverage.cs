@@ -609,6 +609,7 @@ namespace DordaTia
         internal static readonly DriveProviderBookmarkStream querySet;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Static holder for the intersection curves computed during surface editing, kept as a single
     /// list that is shared across the process.
@@ -623,6 +624,7 @@ namespace DordaTia
         /// </summary>
         internal static global::System.Collections.Generic.List<global::DordaTia.Utility_classes.SurfaceEditing.GraphAlgos.LimitIntersectionCurve> querySet;
     }
+#endif
 
     /// <summary>
     /// Unlike DriveProviderConfigDictionary just above, both fields here are readonly and typed as

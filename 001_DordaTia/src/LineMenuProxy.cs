@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using DordaTia.Structural_Objects;
 using DordaTia.Utility_classes;
 
 namespace DordaTia
@@ -30,6 +29,7 @@ namespace DordaTia
         protected internal static readonly LineManagerMenuItem namesInstance = new LineManagerMenuItem();
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds a shared frame calculator rather than an instance of its own type.
     /// </summary>
@@ -41,7 +41,9 @@ namespace DordaTia
         /// </summary>
         internal static FrameCalculator namesInstance = new FrameCalculator();
     }
+#endif
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds one shared structural object for use across the plug-in.
     /// </summary>
@@ -53,6 +55,7 @@ namespace DordaTia
         /// </summary>
         internal static StructuralObject namesInstance = new StructuralObject();
     }
+#endif
 
     sealed class LineScopeMenuItem
     {
@@ -79,6 +82,7 @@ namespace DordaTia
         protected internal static readonly LineSiteMenuItem namesInstance = new LineSiteMenuItem();
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds one shared reference surface rather than an instance of its own type.
     /// </summary>
@@ -91,6 +95,7 @@ namespace DordaTia
         internal static ReferenceSurface namesInstance = new ReferenceSurface();
 
     }
+#endif
 
     sealed class LineSetMenuItem
     {

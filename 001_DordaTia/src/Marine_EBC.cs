@@ -52,6 +52,7 @@ namespace DordaTia
         internal static readonly PageTokenRegistryInfo lastReason = querySet;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// This class is a holder for one shared VolumeSurfaceImportFolder rather than an instance of
     /// itself.
@@ -66,6 +67,7 @@ namespace DordaTia
         internal static Structural_Objects.VolumeSurfaceImportFolder querySet =
             new Structural_Objects.VolumeSurfaceImportFolder();
     }
+#endif
 
 
     /// <summary>
@@ -107,6 +109,7 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// This class is a holder for one shared Faceplate used across the marine tabs.
     /// </summary>
@@ -119,6 +122,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.Faceplate querySet = new Structural_Objects.Faceplate();
     }
+#endif
 
     internal sealed class PageTypeContext
     {

@@ -1,7 +1,5 @@
 using DordaTia.Forms_and_user_controls;
 using DordaTia.Forms_and_user_controls.EMControls;
-using DordaTia.Project_Info_Classes;
-using DordaTia.Structural_Objects;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -11,6 +9,7 @@ using Rhino.Geometry;
 
 namespace DordaTia
 {
+#if UNDEFINED_TYPES
     internal sealed class MenuItemStreamMenuItem
     {
         /// <summary>
@@ -21,7 +20,9 @@ namespace DordaTia
             return typeof(BilgePlateInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MenuItemTokenMenuItem
     {
         /// <summary>
@@ -33,7 +34,9 @@ namespace DordaTia
             return namesInstance as EditableComboBoxCell;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MenuItemTreeMenuItem
     {
         internal static Seam IncreaseMemory(object namesInstance)
@@ -41,7 +44,9 @@ namespace DordaTia
             return namesInstance as Seam;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MenuSerializerMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -49,6 +54,7 @@ namespace DordaTia
             return typeof(SettingsGroupInput).TypeHandle;
         }
     }
+#endif
 
     internal sealed class MenuServiceMenuItem
     {
@@ -61,6 +67,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class MenuSetMenuItem
     {
         internal static Profile_L IncreaseMemory(object namesInstance)
@@ -68,6 +75,7 @@ namespace DordaTia
             return namesInstance as Profile_L;
         }
     }
+#endif
 
     internal sealed class MenuStreamMenuItem
     {
@@ -82,6 +90,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class MenuTreeMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -89,7 +98,9 @@ namespace DordaTia
             return typeof(RectangularPillarInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MethodEditorMenuItem
     {
         internal static ImportInput IncreaseMemory(object namesInstance)
@@ -97,7 +108,9 @@ namespace DordaTia
             return namesInstance as ImportInput;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MethodEventArgsMenuItem
     {
         internal static OperationsItem IncreaseMemory(object namesInstance)
@@ -105,7 +118,9 @@ namespace DordaTia
             return namesInstance as OperationsItem;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MethodFactoryMenuItem
     {
         internal static VolumeRegionGrossTonnageGroup IncreaseMemory(object namesInstance)
@@ -113,7 +128,9 @@ namespace DordaTia
             return namesInstance as VolumeRegionGrossTonnageGroup;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MethodListMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -123,7 +140,9 @@ namespace DordaTia
             return typeof(User_Feedback.Status).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MethodProviderMenuItem
     {
         internal static HBeamPillarInput IncreaseMemory(object namesInstance)
@@ -131,7 +150,9 @@ namespace DordaTia
             return namesInstance as HBeamPillarInput;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MethodResolverMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -139,7 +160,9 @@ namespace DordaTia
             return typeof(ErrorReporting.ErrorReportForm).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MethodScopeMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -147,7 +170,9 @@ namespace DordaTia
             return typeof(StiffenerInputControl).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class MethodSettingsMenuItem
     {
         internal static StructureGroup IncreaseMemory(object namesInstance)
@@ -155,6 +180,7 @@ namespace DordaTia
             return namesInstance as StructureGroup;
         }
     }
+#endif
 
     internal sealed class NetworkEditorMenuItem
     {
@@ -164,6 +190,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class NetworkEventArgsMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -171,7 +198,9 @@ namespace DordaTia
             return typeof(StiffenerInputViewer).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class NetworkFactoryMenuItem
     {
         /// <summary>
@@ -184,6 +213,7 @@ namespace DordaTia
             return (PersistentObject)namesInstance;
         }
     }
+#endif
 
     internal sealed class NetworkInfoMenuItem
     {
@@ -198,6 +228,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class NetworkLoaderMenuItem
     {
         internal static BulkheadsGroup IncreaseMemory(object namesInstance)
@@ -207,7 +238,9 @@ namespace DordaTia
             return (BulkheadsGroup)namesInstance;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class NetworkManagerMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -215,7 +248,9 @@ namespace DordaTia
             return typeof(BilgePlatesSubgroupInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class NetworkSiteMenuItem
     {
         internal static GenericObjectZ IncreaseMemory(object namesInstance)
@@ -223,7 +258,9 @@ namespace DordaTia
             return namesInstance as GenericObjectZ;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class NetworkTypeMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -231,7 +268,9 @@ namespace DordaTia
             return typeof(Utility_classes.UserFeedback.AskUserForInfo).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class NodeEditorMenuItem
     {
         internal static DeckPlanes IncreaseMemory(object namesInstance)
@@ -239,7 +278,9 @@ namespace DordaTia
             return namesInstance as DeckPlanes;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class NodeLayoutMenuItem
     {
         internal static VolumeRegionSubgroup IncreaseMemory(object namesInstance)
@@ -247,6 +288,7 @@ namespace DordaTia
             return namesInstance as VolumeRegionSubgroup;
         }
     }
+#endif
 
     internal sealed class NodeListMenuItem
     {
@@ -258,6 +300,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class NodeOptionsMenuItem
     {
         internal static YLimitInput IncreaseMemory(object namesInstance)
@@ -266,6 +309,7 @@ namespace DordaTia
             return (YLimitInput)namesInstance;
         }
     }
+#endif
 
     internal sealed class NodeResolverMenuItem
     {
@@ -276,6 +320,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class NodeSetMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -283,7 +328,9 @@ namespace DordaTia
             return typeof(OptionSettings.PlateStockDefinitionInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class NodeStackMenuItem
     {
         internal static CustomDataGridViewCell IncreaseMemory(object namesInstance)
@@ -292,7 +339,9 @@ namespace DordaTia
             return (CustomDataGridViewCell)namesInstance;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class NodeTreeMenuItem
     {
         internal static StiffenerInput IncreaseMemory(object namesInstance)
@@ -300,7 +349,9 @@ namespace DordaTia
             return namesInstance as StiffenerInput;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class OptionsCollectionMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -308,7 +359,9 @@ namespace DordaTia
             return typeof(CustomEditingControl).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class OptionsConverterMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -316,6 +369,7 @@ namespace DordaTia
             return typeof(GenericSubgroupZInput).TypeHandle;
         }
     }
+#endif
 
     internal sealed class OptionsFactoryMenuItem
     {
@@ -342,6 +396,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class OptionsMenuItem
     {
         internal static StiffenerInputControl IncreaseMemory(object namesInstance)
@@ -351,7 +406,9 @@ namespace DordaTia
             return (StiffenerInputControl)namesInstance;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class OptionsSetMenuItem
     {
         internal static Templates.VesselNode IncreaseMemory(object namesInstance)
@@ -359,6 +416,7 @@ namespace DordaTia
             return namesInstance as Templates.VesselNode;
         }
     }
+#endif
 
     internal sealed class OptionsStackMenuItem
     {
@@ -370,6 +428,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class OptionsTokenMenuItem
     {
         internal static DeckHeights IncreaseMemory(object namesInstance)
@@ -377,7 +436,9 @@ namespace DordaTia
             return namesInstance as DeckHeights;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class OutlineConverterMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -385,6 +446,7 @@ namespace DordaTia
             return typeof(NewPrototypeInput).TypeHandle;
         }
     }
+#endif
 
     internal sealed class OutlineManagerMenuItem
     {
@@ -394,6 +456,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class OutlineMenuItem
     {
         internal static VolumeRegionTankplanGroup IncreaseMemory(object namesInstance)
@@ -401,7 +464,9 @@ namespace DordaTia
             return namesInstance as VolumeRegionTankplanGroup;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class OutlineOptionsMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -409,7 +474,9 @@ namespace DordaTia
             return typeof(GeneralSettingsInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class OutlineServiceMenuItem
     {
         internal static BulkheadsLongitudinalSubgroup IncreaseMemory(object namesInstance)
@@ -418,7 +485,9 @@ namespace DordaTia
             return (BulkheadsLongitudinalSubgroup)namesInstance;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class OutlineTreeMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -426,6 +495,7 @@ namespace DordaTia
             return typeof(ParentSurfaceEMPickedFolderInput).TypeHandle;
         }
     }
+#endif
 
     internal sealed class PackageConverterMenuItem
     {
@@ -435,6 +505,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PackageHelperMenuItem
     {
         internal static GenericObject IncreaseMemory(object namesInstance)
@@ -442,6 +513,7 @@ namespace DordaTia
             return namesInstance as GenericObject;
         }
     }
+#endif
 
     internal sealed class PackageListMenuItem
     {
@@ -469,6 +541,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PackageStackMenuItem
     {
         internal static VolumeRegionAddition IncreaseMemory(object namesInstance)
@@ -476,6 +549,7 @@ namespace DordaTia
             return namesInstance as VolumeRegionAddition;
         }
     }
+#endif
 
     internal sealed class PageCollectionMenuItem
     {
@@ -487,6 +561,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PageDictionaryMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -494,6 +569,7 @@ namespace DordaTia
             return typeof(Deck).TypeHandle;
         }
     }
+#endif
 
     internal sealed class PageListMenuItem
     {
@@ -504,6 +580,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PageLoaderMenuItem
     {
         internal static DeckHeightsInput IncreaseMemory(object namesInstance)
@@ -511,6 +588,7 @@ namespace DordaTia
             return namesInstance as DeckHeightsInput;
         }
     }
+#endif
 
     internal sealed class PageManagerMenuItem
     {
@@ -532,6 +610,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PaneDictionaryMenuItem
     {
         internal static EMRadiusRadioButtons IncreaseMemory(object namesInstance)
@@ -540,7 +619,9 @@ namespace DordaTia
             return (EMRadiusRadioButtons)namesInstance;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PaneFactoryMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -548,7 +629,9 @@ namespace DordaTia
             return typeof(ShellPSAndShellSBElementInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PaneInvokerMenuItem
     {
         internal static EMComboBox IncreaseMemory(object namesInstance)
@@ -557,7 +640,9 @@ namespace DordaTia
             return (EMComboBox)namesInstance;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PaneOptionsMenuItem
     {
         internal static ImportedSurface IncreaseMemory(object namesInstance)
@@ -565,7 +650,9 @@ namespace DordaTia
             return namesInstance as ImportedSurface;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PaneResolverMenuItem
     {
         internal static Tier IncreaseMemory(object namesInstance)
@@ -573,7 +660,9 @@ namespace DordaTia
             return namesInstance as Tier;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PaneServiceMenuItem
     {
         /// <summary>
@@ -585,7 +674,9 @@ namespace DordaTia
             return new List<TangibleVolumeRegion>[namesInstance];
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PaneTokenMenuItem
     {
         internal static PillarFolderInput IncreaseMemory(object namesInstance)
@@ -593,7 +684,9 @@ namespace DordaTia
             return namesInstance as PillarFolderInput;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PaneTypeMenuItem
     {
         internal static ShellPSGroup IncreaseMemory(object namesInstance)
@@ -601,7 +694,9 @@ namespace DordaTia
             return namesInstance as ShellPSGroup;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PartitionLayoutMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -609,6 +704,7 @@ namespace DordaTia
             return typeof(GenericSubgroupY).TypeHandle;
         }
     }
+#endif
 
     internal sealed class PartitionListMenuItem
     {
@@ -619,6 +715,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PartitionQueueMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -626,6 +723,7 @@ namespace DordaTia
             return typeof(PillarFolderInput).TypeHandle;
         }
     }
+#endif
 
     internal sealed class PartitionScopeMenuItem
     {
@@ -638,6 +736,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PartitionSerializerMenuItem
     {
         internal static NewFaceplateInput IncreaseMemory(object namesInstance)
@@ -647,7 +746,9 @@ namespace DordaTia
             return (NewFaceplateInput)namesInstance;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PartitionTableMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -655,7 +756,9 @@ namespace DordaTia
             return typeof(VolumeRegionSubgroup).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PathCollectionMenuItem
     {
         internal static DeckInput IncreaseMemory(object namesInstance)
@@ -664,7 +767,9 @@ namespace DordaTia
             return (DeckInput)namesInstance;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PathConverterMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -672,7 +777,9 @@ namespace DordaTia
             return typeof(Structure_Operations.VolumeGroupColorSetupForm).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PathTableMenuItem
     {
         internal static FramingSystem IncreaseMemory(object namesInstance)
@@ -680,7 +787,9 @@ namespace DordaTia
             return namesInstance as FramingSystem;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PathTokenMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -688,7 +797,9 @@ namespace DordaTia
             return typeof(MassPropertiesControl).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PcitureLayoutMenuItem
     {
         internal static XLimitInput IncreaseMemory(object namesInstance)
@@ -697,7 +808,9 @@ namespace DordaTia
             return (XLimitInput)namesInstance;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PcitureMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -705,6 +818,7 @@ namespace DordaTia
             return typeof(Service.WGTGRP_VALUE).TypeHandle;
         }
     }
+#endif
 
     internal sealed class PcitureOptionsMenuItem
     {
@@ -715,6 +829,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PluginCollectionMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -722,7 +837,9 @@ namespace DordaTia
             return typeof(GenericSubgroupGeneralInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PluginContextMenuItem
     {
         internal static Deck IncreaseMemory(object namesInstance)
@@ -730,7 +847,9 @@ namespace DordaTia
             return namesInstance as Deck;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PluginConverterMenuItem
     {
         internal static TangibleVolumeRegion[] IncreaseMemory(int namesInstance)
@@ -740,7 +859,9 @@ namespace DordaTia
             return new TangibleVolumeRegion[namesInstance];
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PluginDesignerMenuItem
     {
         internal static Forms_and_user_controls.ModificationInputs.StiffenerInputs.Traces.StiffenerCurveControl IncreaseMemory(object namesInstance)
@@ -748,7 +869,9 @@ namespace DordaTia
             return namesInstance as Forms_and_user_controls.ModificationInputs.StiffenerInputs.Traces.StiffenerCurveControl;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PluginFactoryMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -756,7 +879,9 @@ namespace DordaTia
             return typeof(HBeamPillarInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PluginInfoMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -764,7 +889,9 @@ namespace DordaTia
             return typeof(NewOpeningInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PluginManagerMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -772,7 +899,9 @@ namespace DordaTia
             return typeof(ParentSurfaceEMPickedFolder).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PluginOptionsMenuItem
     {
         internal static ZLimitInput IncreaseMemory(object namesInstance)
@@ -781,7 +910,9 @@ namespace DordaTia
             return (ZLimitInput)namesInstance;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class PluginTableMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -789,6 +920,7 @@ namespace DordaTia
             return typeof(Service.ITEM).TypeHandle;
         }
     }
+#endif
 
     internal sealed class ProcessEditorMenuItem
     {
@@ -799,6 +931,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ProcessInfoMenuItem
     {
         internal static NewFaceplateInput IncreaseMemory(object namesInstance)
@@ -808,6 +941,7 @@ namespace DordaTia
             return namesInstance as NewFaceplateInput;
         }
     }
+#endif
 
     internal sealed class ProcessMenuItem
     {
@@ -819,6 +953,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ProcessProviderMenuItem
     {
         internal static PlateStockSettings IncreaseMemory(object namesInstance)
@@ -826,7 +961,9 @@ namespace DordaTia
             return namesInstance as PlateStockSettings;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ProcessResolverMenuItem
     {
         internal static StiffenerFolder IncreaseMemory(object namesInstance)
@@ -834,7 +971,9 @@ namespace DordaTia
             return namesInstance as StiffenerFolder;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ProcessStackMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -842,7 +981,9 @@ namespace DordaTia
             return typeof(StiffenerFolderInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ProcessTableMenuItem
     {
         internal static List<StiffenerData> IncreaseMemory(object namesInstance)
@@ -852,7 +993,9 @@ namespace DordaTia
             return namesInstance as List<StiffenerData>;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ProcessTokenMenuItem
     {
         internal static DefaultsInputForShellPSAndShellSBElement IncreaseMemory(object namesInstance)
@@ -860,7 +1003,9 @@ namespace DordaTia
             return namesInstance as DefaultsInputForShellPSAndShellSBElement;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ProjectCollectionMenuItem
     {
         internal static PersistentObject IncreaseMemory(object namesInstance)
@@ -870,7 +1015,9 @@ namespace DordaTia
             return namesInstance as PersistentObject;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ProjectDesignerMenuItem
     {
         internal static IEnumerable<SurfaceLimit> IncreaseMemory(object namesInstance)
@@ -880,7 +1027,9 @@ namespace DordaTia
             return namesInstance as IEnumerable<SurfaceLimit>;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ProjectListMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -890,6 +1039,7 @@ namespace DordaTia
             return typeof(Status).TypeHandle;
         }
     }
+#endif
 
     internal sealed class ProjectManagerMenuItem
     {
@@ -909,6 +1059,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ProjectProviderMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -916,7 +1067,9 @@ namespace DordaTia
             return typeof(SettingsShipWeightInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class QueueInvokerMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -924,7 +1077,9 @@ namespace DordaTia
             return typeof(Forms_and_user_controls.FaceplateMethodsForm).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class QueueServiceMenuItem
     {
         /// <summary>
@@ -936,6 +1091,7 @@ namespace DordaTia
             return (Settings)namesInstance;
         }
     }
+#endif
 
     internal sealed class QueueStreamMenuItem
     {
@@ -948,6 +1104,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class QueueTableMenuItem
     {
         internal static Profile_HP IncreaseMemory(object namesInstance)
@@ -955,6 +1112,7 @@ namespace DordaTia
             return namesInstance as Profile_HP;
         }
     }
+#endif
 
     internal sealed class ReferenceConverterMenuItem
     {
@@ -966,6 +1124,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ReferenceDesignerMenuItem
     {
         internal static VolumeRegionGroup IncreaseMemory(object namesInstance)
@@ -974,7 +1133,9 @@ namespace DordaTia
             return (VolumeRegionGroup)namesInstance;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ReferenceFactoryMenuItem
     {
         internal static EMBorderTable IncreaseMemory(object namesInstance)
@@ -983,6 +1144,7 @@ namespace DordaTia
             return (EMBorderTable)namesInstance;
         }
     }
+#endif
 
     internal sealed class ReferenceInvokerMenuItem
     {
@@ -993,6 +1155,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ReferenceLayoutMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -1000,6 +1163,7 @@ namespace DordaTia
             return typeof(GenericSubgroupZ).TypeHandle;
         }
     }
+#endif
 
     internal sealed class ReferenceOptionsMenuItem
     {
@@ -1019,6 +1183,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ReferenceSiteMenuItem
     {
         internal static SettingsInput IncreaseMemory(object namesInstance)
@@ -1026,7 +1191,9 @@ namespace DordaTia
             return namesInstance as SettingsInput;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ReferenceTableMenuItem
     {
         internal static SettingsGroup IncreaseMemory(object namesInstance)
@@ -1034,6 +1201,7 @@ namespace DordaTia
             return namesInstance as SettingsGroup;
         }
     }
+#endif
 
     internal sealed class ReferenceTokenMenuItem
     {
@@ -1054,6 +1222,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class RegistryCollectionMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -1061,7 +1230,9 @@ namespace DordaTia
             return typeof(Structural_Objects.Web).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class RegistryContextMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -1069,6 +1240,7 @@ namespace DordaTia
             return typeof(UserInput).TypeHandle;
         }
     }
+#endif
 
     internal sealed class RegistryFactoryMenuItem
     {
@@ -1079,6 +1251,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class RegistryInvokerMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -1086,7 +1259,9 @@ namespace DordaTia
             return typeof(InnerhullSBInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class RegistryManagerMenuItem
     {
         internal static BulkheadsTransverseSubgroup IncreaseMemory(object namesInstance)
@@ -1095,7 +1270,9 @@ namespace DordaTia
             return (BulkheadsTransverseSubgroup)namesInstance;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class RegistrySettingsMenuItem
     {
         internal static Properties.Settings IncreaseMemory(object namesInstance)
@@ -1105,7 +1282,9 @@ namespace DordaTia
             return (Properties.Settings)namesInstance;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class RegistryStackMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -1113,7 +1292,9 @@ namespace DordaTia
             return typeof(SettingsCommonStiffeners).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ResourceContextMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -1121,7 +1302,9 @@ namespace DordaTia
             return typeof(StiffenerMethodsForm).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ResourceConverterMenuItem
     {
         internal static PlateInput IncreaseMemory(object namesInstance)
@@ -1129,7 +1312,9 @@ namespace DordaTia
             return namesInstance as PlateInput;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ResourceDictionaryMenuItem
     {
         internal static Floor IncreaseMemory(object namesInstance)
@@ -1137,6 +1322,7 @@ namespace DordaTia
             return namesInstance as Floor;
         }
     }
+#endif
 
     internal sealed class ResourceFactoryMenuItem
     {
@@ -1151,6 +1337,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ResourceLoaderMenuItem
     {
         /// <summary>
@@ -1162,6 +1349,7 @@ namespace DordaTia
             return namesInstance as BulkheadsGroup;
         }
     }
+#endif
 
     internal sealed class ResourceManagerMenuItem
     {
@@ -1171,6 +1359,7 @@ namespace DordaTia
         }
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ResourceMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -1178,7 +1367,9 @@ namespace DordaTia
             return typeof(XLimitInput).TypeHandle;
         }
     }
+#endif
 
+#if UNDEFINED_TYPES
     internal sealed class ResourceSetMenuItem
     {
         internal static RuntimeTypeHandle IncreaseMemory()
@@ -1186,4 +1377,5 @@ namespace DordaTia
             return typeof(NewFaceplateInput).TypeHandle;
         }
     }
+#endif
 }

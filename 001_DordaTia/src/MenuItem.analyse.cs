@@ -113,6 +113,7 @@ namespace DordaTia
         protected internal static readonly ProcessContextMenuItem namesInstance;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// The list is null until some code assigns it, so calling Add before that throws
     /// NullReferenceException.
@@ -126,6 +127,7 @@ namespace DordaTia
         /// </summary>
         internal static System.Collections.Generic.List<System.Tuple<Rhino.Geometry.Brep, DordaTia.Structural_Objects.FaceplateData>> namesInstance;
     }
+#endif
 
     internal sealed class ProcessDesignerMenuItem
     {
@@ -182,6 +184,7 @@ namespace DordaTia
         protected internal static readonly ProcessManagerMenuItem namesInstance;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// The ShellPS value is static, so there is one shared value across every open document until
     /// it is reassigned.
@@ -193,6 +196,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.ShellPS namesInstance;
     }
+#endif
 
     internal sealed class ProcessQueueMenuItem
     {
@@ -204,6 +208,7 @@ namespace DordaTia
         internal static readonly ProcessScopeMenuItem namesInstance;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// The field holds volume report graphics, not an instance of this type.
     /// </summary>
@@ -216,6 +221,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Reports.VolumeReport.VolumeReportGraphics namesInstance;
     }
+#endif
 
     internal sealed class ProcessServiceMenuItem
     {

@@ -416,6 +416,7 @@ namespace DordaTia
     }
     #endregion
     #region ConfigDictionary
+#if UNDEFINED_TYPES
     /// <summary>
     /// Unlike the readonly holders, this one exposes a writable static slot. It starts as null and
     /// keeps whatever StructuralElement was last assigned.
@@ -429,6 +430,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.StructuralElement querySet;
     }
+#endif
     #endregion
     #region Context
     sealed class MethodScopeContext
@@ -741,6 +743,7 @@ namespace DordaTia
     }
     #endregion
     #region ConfigDictionary
+#if UNDEFINED_TYPES
     /// <summary>
     /// Writable static holder for a surface-editing limit object. It is null until code assigns it.
     /// </summary>
@@ -752,6 +755,7 @@ namespace DordaTia
         /// </summary>
         internal static Utility_classes.SurfaceEditing.LimitTypes.LimitClass querySet;
     }
+#endif
     #endregion
     #region Context
     sealed class MethodTreeContext
@@ -1323,6 +1327,7 @@ namespace DordaTia
     }
     #endregion
     #region ConfigDictionary
+#if UNDEFINED_TYPES
     /// <summary>
     /// Writable static holder for a structural Limit. It starts null and holds the last value
     /// assigned.
@@ -1335,6 +1340,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.Limit querySet;
     }
+#endif
     #endregion
     #region Context
     sealed class NetworkOptionsContext

@@ -24,6 +24,7 @@ internal sealed class BuilderDictionaryToolbarDesigner
    internal static readonly BuilderDictionaryToolbarDesigner optionsID;
 }
 
+#if UNDEFINED_TYPES
 /// <summary>
 /// Holds one shared, reassignable profile reference for the whole process. It carries no instance
 /// state, so creating an instance of this type gives nothing beyond the static slot.
@@ -37,6 +38,7 @@ internal sealed class BuilderDictionaryViewStack
    /// </summary>
    internal static  Project_Info_Classes.Profile_T optionsID;
 }
+#endif
 
 internal sealed class BuilderEditorEmulatorTree 
 {
@@ -240,6 +242,7 @@ internal sealed class BuilderLayoutToolbarDesigner
    protected internal static readonly BuilderLayoutToolbarDesigner optionsID;
 }
 
+#if UNDEFINED_TYPES
 /// <summary>
 /// Holds one shared, reassignable structural group folder pick for the whole process. Callers
 /// should expect null before the first assignment.
@@ -252,6 +255,7 @@ internal sealed class BuilderLayoutViewStack
    /// </summary>
    internal static Structural_Objects.PickedFromStructuralGroupFolder optionsID;
 }
+#endif
 
 internal sealed class BuilderListEmulatorTree 
 {
@@ -912,6 +916,7 @@ internal sealed class ClientEditorEmulatorTree
    protected internal static readonly ClientEditorEmulatorTree optionsID;
 }
 
+#if UNDEFINED_TYPES
 /// <summary>
 /// Holds one shared, reassignable A3 report page size for the whole process.
 /// </summary>
@@ -923,6 +928,7 @@ internal sealed class ClientEditorPaneResolver
    /// </summary>
    internal static Reports.PageSizes.A3ReportPageSize optionsID;
 }
+#endif
 
 internal sealed class ClientEditorResourceQueue 
 {

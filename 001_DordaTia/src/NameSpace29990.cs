@@ -43,6 +43,7 @@ namespace DordaTia
         internal static readonly SymbolStreamContextQueue namesInstance;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class SymbolStreamMenuItem
     {
         /// <summary>
@@ -51,6 +52,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.ShellPSGroup namesInstance;
     }
+#endif
 
     internal sealed class SymbolStreamStoreLayout
     {

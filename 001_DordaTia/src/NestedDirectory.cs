@@ -257,6 +257,7 @@ namespace DordaTia
 		internal static readonly QueueEditorDeviceStack filter;
 	}
 
+#if UNDEFINED_TYPES
 	/// <summary>
 	/// Holds the current cut operation for the procedure group as a single process-wide slot.
 	/// </summary>
@@ -269,6 +270,7 @@ namespace DordaTia
 		/// </summary>
 		internal static DordaTia.Structural_Objects.CutOp filter;
 	}
+#endif
 
 	internal sealed class QueueDictionaryVectorTree
 	{
@@ -353,6 +355,7 @@ namespace DordaTia
 		internal static readonly QueueAttributeDeviceStack filter;
 	}
 
+#if UNDEFINED_TYPES
 	/// <summary>
 	/// Holds the deck planes that later structural steps read.
 	/// </summary>
@@ -364,6 +367,7 @@ namespace DordaTia
 		/// </summary>
 		internal static DordaTia.Structural_Objects.DeckPlanes filter;
 	}
+#endif
 
 	internal sealed class QueueAttributeActionCollection
 	{

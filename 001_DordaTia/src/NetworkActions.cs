@@ -543,6 +543,7 @@ namespace DordaTia
         protected internal static readonly NetworkSiteActionCollection activeUrl = null;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class NetworkSiteAssistantTable
     {
         /// <summary>
@@ -556,6 +557,7 @@ namespace DordaTia
         internal static Dictionary<Structural_Objects.GenericObject,
             Export.JaltaTiaExport.JaltaTiaItemExportData> filter = null;
     }
+#endif
 
     internal sealed class NetworkSiteDeviceStack
     {

@@ -1,4 +1,3 @@
-using DordaTia.Structural_Objects;
 
 namespace DordaTia
 {
@@ -379,6 +378,7 @@ namespace DordaTia
     internal readonly static NetworkManagerTreeNodeTree namesInstance;     /* Instance */
   }
 
+#if UNDEFINED_TYPES
   internal sealed class NetworkMenuItem
   {
     /// <summary>
@@ -387,6 +387,7 @@ namespace DordaTia
     /// </summary>
     internal static Shell namesInstance;
   }
+#endif
 
   internal sealed class NetworkOptionsContextQueue
   {

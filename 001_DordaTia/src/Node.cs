@@ -1,32 +1,12 @@
 using System.Collections.Generic;
 using DordaTia.Forms_and_user_controls;
-using DordaTia.Graphics.CutoutGenerator;
-using DordaTia.Graphics.BranchPreview;
-using DordaTia.Graphics.DrawingUtilities;
-using DordaTia.Graphics.GraphingUtilities;
-using DordaTia.Graphics.MeshHandling;
-using DordaTia.Graphics.NodePreview;
-using DordaTia.Graphics.NumberingModels;
-using DordaTia.Graphics.NumberingUtilities.BFS;
-using DordaTia.Graphics.NumberingUtilities.DFS;
-using DordaTia.Graphics.Queue;
-using DordaTia.Graphics.Spearator;
-using DordaTia.Actions;
 using DordaTia.Utility_classes;
-using DordaTia.Utility_classes.Managers;
-using DordaTia.Utility_classes.Util;
-using DordaTia.Graphics.SegementHandling;
 using System.Windows;
 using Rhino;
-using DordaTia.Graphics.BranchAttributes;
 using Rhino.Display;
 using Rhino.Geometry;
 using QuikGraph;
-using Rhino.Commands;
 using Rhino.DocObjects;
-using Rhino.Geometry.Collections;
-using Rhino.Input;
-using Rhino.Input.Custom;
 
 namespace DordaTia
 {
@@ -121,6 +101,7 @@ namespace DordaTia
         internal static readonly NodeSettingsComponentFactory addressAvailable;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds the open project window in one static slot that any code in the assembly can read or
     /// replace, and it stays null until something assigns it.
@@ -133,6 +114,7 @@ namespace DordaTia
         /// </summary>
         internal static ProjectForm addressAvailable;
     }
+#endif
 
     sealed class NodeSettingsServerLayout
     {
@@ -717,6 +699,7 @@ namespace DordaTia
         internal static readonly OptionsScopeComponentFactory addressAvailable;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds the limit directions as one static list, so every caller shares the same list
     /// instance.
@@ -729,6 +712,7 @@ namespace DordaTia
         /// </summary>
         internal static List<LimitDirectionType> addressAvailable;
     }
+#endif
 
     sealed class OptionsScopeServerLayout
     {
@@ -1091,6 +1075,7 @@ namespace DordaTia
         protected internal static readonly OutlineDesignerTextFileInfo addressAvailable;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds the edge offset results as one static list, so results written by one caller stay
     /// visible to every later caller until the list is cleared or replaced.
@@ -1103,6 +1088,7 @@ namespace DordaTia
         /// </summary>
         internal static List<EdgeOffsetResult> addressAvailable;
     }
+#endif
 
     sealed class OutlineDictionaryBitmapConverter
     {

@@ -217,6 +217,7 @@ namespace DordaTia
     {
         internal static readonly DriveTypeEmulatorTree optionsID = new DriveTypeEmulatorTree();
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Unlike most classes in this file, this one holds no instance of itself. Its only member is a
     /// writable shared reference to another type.
@@ -230,6 +231,7 @@ namespace DordaTia
         /// </summary>
         internal static Utility_classes.WeightGroups.AssignedWeightGroupsTree optionsID;
     }
+#endif
     internal sealed class DriveTypeResourceQueue
     {
         internal static readonly DriveTypeResourceQueue optionsID = new DriveTypeResourceQueue();
@@ -654,6 +656,7 @@ namespace DordaTia
     {
         protected internal static readonly EditorQueueEmulatorTree optionsID = new EditorQueueEmulatorTree();
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// This class holds a writable shared reference of another type rather than an instance of
     /// itself.
@@ -667,6 +670,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.ShellPSGroup optionsID;
     }
+#endif
     internal sealed class EditorQueueResourceQueue
     {
         protected internal static readonly EditorQueueResourceQueue optionsID = new EditorQueueResourceQueue();
@@ -1047,6 +1051,7 @@ namespace DordaTia
     {
         internal static readonly EmulatorContextEmulatorTree optionsID = new EmulatorContextEmulatorTree();
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// This class only carries a shared, writable structural object reference.
     /// </summary>
@@ -1059,6 +1064,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.StructuralObject optionsID;
     }
+#endif
     internal sealed class EmulatorContextResourceQueue
     {
         protected internal static readonly EmulatorContextResourceQueue optionsID = new EmulatorContextResourceQueue();

@@ -2,16 +2,17 @@
 using Rhino;
 using Rhino.Geometry;
 using Rhino.DocObjects;
-using Rhino.Input.Custom;
 
 namespace DordaTia
 {
+#if UNDEFINED_TYPES
     /// <summary>
     /// This field is writable and not readonly, unlike its neighbours. It holds one
     /// HydrostaticRegion that every caller in the assembly shares, and it is null until some code
     /// assigns it.
     /// </summary>
     internal sealed class PartitionAttributeTextFileHelper { internal static DordaTia.Structural_Objects.HydrostaticRegion variableCount; }
+#endif
     /// <summary>
     /// This field is readonly and has no initializer, so it stays null.
     /// </summary>

@@ -264,6 +264,7 @@ namespace DordaTia
     {
         internal static readonly PluginQueuePcitureDesigner propStoreHandle;
     }
+#if UNDEFINED_TYPES
     internal sealed class PluginResolverAssistantSerializer
     {
         /// <summary>
@@ -272,6 +273,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Utility_classes.ChangeManagement.ChangeManager propStoreHandle;
     }
+#endif
     internal sealed class PluginResolverPackageEditor
     {
         internal static readonly PluginResolverPackageEditor propStoreHandle;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DordaTia.Graphics;
 
 namespace DordaTia
 {
@@ -125,6 +124,7 @@ namespace DordaTia
         protected internal static readonly PluginTypePaneResolver optionsID = new PluginTypePaneResolver();
     }
 
+#if UNDEFINED_TYPES
     internal sealed class PluginTokenViewStack
     {
         /// <summary>
@@ -134,5 +134,6 @@ namespace DordaTia
         /// </summary>
         internal static List<CutoutGenerator.EdgeOffsetResult> optionsID;
     }
+#endif
     #endregion
 }

@@ -23,6 +23,7 @@ namespace DordaTia
         internal static readonly ProcessStreamMemoryProvider variableCount;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// The only mutable slot in this file. The other classes here carry only readonly fields.
     /// </summary>
@@ -35,4 +36,5 @@ namespace DordaTia
         /// </summary>
         internal static List<Structural_Objects.SurfaceLimit> variableCount;
     }
+#endif
 }

@@ -4,6 +4,7 @@ using System.ComponentModel;
 
 namespace DordaTia
 {
+#if UNDEFINED_TYPES
     internal sealed class StoreInfoAssistantSerializer
     {
         /// <summary>
@@ -12,6 +13,7 @@ namespace DordaTia
         /// </summary>
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Forms_and_user_controls.BulkheadTransverseInput).TypeHandle; }
     }
+#endif
     internal sealed class StoreListAssistantSerializer
     {
         /// <summary>
@@ -20,22 +22,30 @@ namespace DordaTia
         /// </summary>
         internal static System.Windows.Forms.TreeView PrintPlugin(object propStoreHandle) { return propStoreHandle as System.Windows.Forms.TreeView; }
     }
+#if UNDEFINED_TYPES
     internal sealed class StoreLoaderAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Structural_Objects.DockingPlate).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class StoreResolverStubCollection
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Status).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class StoreSiteAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Forms_and_user_controls.NewProjectInfoInput).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class StreamAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Service.ITEM).TypeHandle; }
     }
+#endif
     internal sealed class StreamContextStubCollection
     {
         /// <summary>
@@ -45,18 +55,24 @@ namespace DordaTia
         /// </summary>
         internal static UIntPtr PrintPlugin(Tuple<byte, byte, byte>[] propStoreHandle) { return (UIntPtr)(uint)propStoreHandle.Length; }
     }
+#if UNDEFINED_TYPES
     internal sealed class StreamConverterAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Forms_and_user_controls.XLimitInput).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class StreamFactoryAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Structural_Objects.LongitudinalGirder).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class StreamQueueAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Forms_and_user_controls.StiffenerInput).TypeHandle; }
     }
+#endif
     internal sealed class StreamTokenAssistantSerializer
     {
         /// <summary>
@@ -73,6 +89,7 @@ namespace DordaTia
         /// </summary>
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Guid).TypeHandle; }
     }
+#if UNDEFINED_TYPES
     internal sealed class StreamTypeAssistantSerializer
     {
         /// <summary>
@@ -81,10 +98,13 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.TangibleVolumeRegion[] PrintPlugin(int propStoreHandle) { return new Structural_Objects.TangibleVolumeRegion[propStoreHandle]; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class StubCollectionAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Structural_Objects.VolumeRegionAddition).TypeHandle; }
     }
+#endif
     internal sealed class StubConverterAssistantSerializer
     {
         /// <summary>
@@ -93,10 +113,12 @@ namespace DordaTia
         /// </summary>
         internal static System.Runtime.Serialization.SerializationInfo PrintPlugin(object propStoreHandle) { return (System.Runtime.Serialization.SerializationInfo)propStoreHandle; }
     }
+#if UNDEFINED_TYPES
     internal sealed class StubInfoAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Forms_and_user_controls.LongitudinalGirderInput).TypeHandle; }
     }
+#endif
     internal sealed class StubInvokerAssistantSerializer
     {
         /// <summary>
@@ -105,6 +127,7 @@ namespace DordaTia
         /// </summary>
         internal static System.Linq.Expressions.ParameterExpression[] PrintPlugin(int propStoreHandle) { return new System.Linq.Expressions.ParameterExpression[propStoreHandle]; }
     }
+#if UNDEFINED_TYPES
     internal sealed class StubLayoutAssistantSerializer
     {
         /// <summary>
@@ -114,14 +137,19 @@ namespace DordaTia
         /// </summary>
         internal static List<Structural_Objects.StiffenerData> PrintPlugin(object propStoreHandle) { return propStoreHandle as List<Structural_Objects.StiffenerData>; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class StubResolverAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Forms_and_user_controls.SettingsShipWeightInput).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class StubSetAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Forms_and_user_controls.EMComboBox).TypeHandle; }
     }
+#endif
     internal sealed class StubSiteAssistantSerializer
     {
         /// <summary>
@@ -130,10 +158,13 @@ namespace DordaTia
         /// </summary>
         internal static UIntPtr PrintPlugin(System.Windows.Forms.TreeNode[] propStoreHandle) { return (UIntPtr)(uint)propStoreHandle.Length; }
     }
+#if UNDEFINED_TYPES
     internal sealed class StubStubCollection
     {
         internal static Structural_Objects.VolumeRegionTankplanGroup PrintPlugin(object propStoreHandle) { return propStoreHandle as Structural_Objects.VolumeRegionTankplanGroup; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class StubTokenAssistantSerializer
     {
         /// <summary>
@@ -142,6 +173,7 @@ namespace DordaTia
         /// </summary>
         internal static Forms_and_user_controls.NewOpeningInput PrintPlugin(object propStoreHandle) { return (Forms_and_user_controls.NewOpeningInput)propStoreHandle; }
     }
+#endif
     internal sealed class SymbolServiceStubCollection
     {
         /// <summary>
@@ -154,10 +186,12 @@ namespace DordaTia
     {
         internal static System.Windows.Forms.TabControl PrintPlugin(object propStoreHandle) { return propStoreHandle as System.Windows.Forms.TabControl; }
     }
+#if UNDEFINED_TYPES
     internal sealed class TemplateDesignerAssistantSerializer
     {
         internal static Structural_Objects.FramingSystem PrintPlugin(object propStoreHandle) { return propStoreHandle as Structural_Objects.FramingSystem; }
     }
+#endif
     internal sealed class TemplateDictionaryStubCollection
     {
         /// <summary>
@@ -166,14 +200,19 @@ namespace DordaTia
         /// </summary>
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(double).TypeHandle; }
     }
+#if UNDEFINED_TYPES
     internal sealed class TemplateInvokerAssistantSerializer
     {
         internal static Structural_Objects.ImportedSurface PrintPlugin(object propStoreHandle) { return propStoreHandle as Structural_Objects.ImportedSurface; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class TemplateLayoutAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Forms_and_user_controls.InnerhullPSInputNew).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class TemplateListAssistantSerializer
     {
         /// <summary>
@@ -182,10 +221,13 @@ namespace DordaTia
         /// </summary>
         internal static Forms_and_user_controls.ZLimitInput PrintPlugin(object propStoreHandle) { return (Forms_and_user_controls.ZLimitInput)propStoreHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class TemplateSerializerStubCollection
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(SaveThis).TypeHandle; }
     }
+#endif
     internal sealed class TemplateServiceStubCollection
     {
         /// <summary>
@@ -201,10 +243,12 @@ namespace DordaTia
         /// </summary>
         internal static object[] PrintPlugin(int propStoreHandle) { return new object[propStoreHandle]; }
     }
+#if UNDEFINED_TYPES
     internal sealed class TemplateSiteAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Structural_Objects.GenericObject).TypeHandle; }
     }
+#endif
     internal sealed class TemplateStackStubCollection
     {
         /// <summary>
@@ -213,10 +257,12 @@ namespace DordaTia
         /// </summary>
         internal static System.Windows.Forms.DataGridViewRow PrintPlugin(object propStoreHandle) { return (System.Windows.Forms.DataGridViewRow)propStoreHandle; }
     }
+#if UNDEFINED_TYPES
     internal sealed class TextFileDictionaryAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Forms_and_user_controls.NewFaceplateInput).TypeHandle; }
     }
+#endif
     internal sealed class TextFileFactoryStubCollection
     {
         /// <summary>
@@ -240,18 +286,24 @@ namespace DordaTia
         /// </summary>
         internal static Type[] PrintPlugin(int propStoreHandle) { return new Type[propStoreHandle]; }
     }
+#if UNDEFINED_TYPES
     internal sealed class TextFileTableAssistantSerializer
     {
         internal static Structural_Objects.RhinoSurfacePicked PrintPlugin(object propStoreHandle) { return propStoreHandle as Structural_Objects.RhinoSurfacePicked; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ToolbarDesignerAssistantSerializer
     {
         internal static Structural_Objects.ParentSurfaceEMPickedFolder PrintPlugin(object propStoreHandle) { return propStoreHandle as Structural_Objects.ParentSurfaceEMPickedFolder; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ToolbarEditorAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Forms_and_user_controls.BulkheadLongitudinalInput).TypeHandle; }
     }
+#endif
     internal sealed class ToolbarInfoStubCollection
     {
         /// <summary>
@@ -259,18 +311,24 @@ namespace DordaTia
         /// </summary>
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(System.Drawing.Color).TypeHandle; }
     }
+#if UNDEFINED_TYPES
     internal sealed class ToolbarInvokerAssistantSerializer
     {
         internal static Forms_and_user_controls.ProjectForm PrintPlugin(object propStoreHandle) { return propStoreHandle as Forms_and_user_controls.ProjectForm; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ToolbarProviderAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Structural_Objects.VolumeRegionSubgroup).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ToolbarSerializerStubCollection
     {
         internal static Structural_Objects.GenericObject PrintPlugin(object propStoreHandle) { return propStoreHandle as Structural_Objects.GenericObject; }
     }
+#endif
     internal sealed class ToolbarSettingsStubCollection
     {
         /// <summary>
@@ -279,10 +337,12 @@ namespace DordaTia
         /// </summary>
         internal static void PrintPlugin(ref System.Drawing.Rectangle propStoreHandle) { propStoreHandle = default(System.Drawing.Rectangle); }
     }
+#if UNDEFINED_TYPES
     internal sealed class ToolbarTableAssistantSerializer
     {
         internal static Forms_and_user_controls.DefaultsInput PrintPlugin(object propStoreHandle) { return propStoreHandle as Forms_and_user_controls.DefaultsInput; }
     }
+#endif
     internal sealed class ToolbarTokenAssistantSerializer
     {
         /// <summary>
@@ -290,14 +350,18 @@ namespace DordaTia
         /// </summary>
         internal static Microsoft.CSharp.RuntimeBinder.CSharpArgumentInfo[] PrintPlugin(int propStoreHandle) { return new Microsoft.CSharp.RuntimeBinder.CSharpArgumentInfo[propStoreHandle]; }
     }
+#if UNDEFINED_TYPES
     internal sealed class ToolboxCollectionStubCollection
     {
         internal static Structural_Objects.PlateStockSettings PrintPlugin(object propStoreHandle) { return propStoreHandle as Structural_Objects.PlateStockSettings; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ToolboxEventArgsAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Forms_and_user_controls.DoubleSideInput).TypeHandle; }
     }
+#endif
     internal sealed class ToolboxStreamAssistantSerializer
     {
         /// <summary>
@@ -307,18 +371,25 @@ namespace DordaTia
         /// </summary>
         internal static Rhino.Geometry.Curve[] PrintPlugin(object propStoreHandle) { return propStoreHandle as Rhino.Geometry.Curve[]; }
     }
+#if UNDEFINED_TYPES
     internal sealed class ToolboxTypeAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Forms_and_user_controls.DeckHeightsInput).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class TreeNodeDesignerStubCollection
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Structural_Objects.PillarFolder).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class TreeNodeDictionaryAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Structural_Objects.ImportedSurface).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class TreeNodeListAssistantSerializer
     {
         /// <summary>
@@ -327,6 +398,7 @@ namespace DordaTia
         /// </summary>
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Export.NAPAExport.NAPAIgesImportCommandForm).TypeHandle; }
     }
+#endif
     internal sealed class TreeNodeProviderStubCollection
     {
         /// <summary>
@@ -335,14 +407,19 @@ namespace DordaTia
         /// </summary>
         internal static System.Windows.Forms.DataGridViewCell PrintPlugin(object propStoreHandle) { return (System.Windows.Forms.DataGridViewCell)propStoreHandle; }
     }
+#if UNDEFINED_TYPES
     internal sealed class TreeNodeResolverAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Forms_and_user_controls.ShellPSInput).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class TreeNodeSetAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Forms_and_user_controls.CutOpInputViewer).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class TreeNodeTypeAssistantSerializer
     {
         /// <summary>
@@ -351,18 +428,26 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.Limit PrintPlugin(object propStoreHandle) { return (Structural_Objects.Limit)propStoreHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class VectorAttributeAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Forms_and_user_controls.StringerInput).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class VectorOptionsStubCollection
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Structural_Objects.RhinoSurfacePickedFolder).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class VectorProviderAssistantSerializer
     {
         internal static Forms_and_user_controls.UserInputControlCode.UserInputControl PrintPlugin(object propStoreHandle) { return propStoreHandle as Forms_and_user_controls.UserInputControlCode.UserInputControl; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class VectorScopeAssistantSerializer
     {
         /// <summary>
@@ -370,14 +455,19 @@ namespace DordaTia
         /// </summary>
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Helper_classes.EMEditingControl).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class VectorStreamAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Structural_Objects.Web).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ViewContextAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Forms_and_user_controls.DockingPlatesGroupInput).TypeHandle; }
     }
+#endif
     internal sealed class ViewLoaderAssistantSerializer
     {
         /// <summary>
@@ -394,6 +484,7 @@ namespace DordaTia
         /// </summary>
         internal static System.Windows.Forms.DataGridViewComboBoxCell PrintPlugin(object propStoreHandle) { return propStoreHandle as System.Windows.Forms.DataGridViewComboBoxCell; }
     }
+#if UNDEFINED_TYPES
     internal sealed class ViewSetStubCollection
     {
         /// <summary>
@@ -402,18 +493,24 @@ namespace DordaTia
         /// </summary>
         internal static Utility_classes.WeightGroups.WeightGroup PrintPlugin(object propStoreHandle) { return (Utility_classes.WeightGroups.WeightGroup)propStoreHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class ViewTreeAssistantSerializer
     {
         internal static Forms_and_user_controls.YLimitInput PrintPlugin(object propStoreHandle) { return propStoreHandle as Forms_and_user_controls.YLimitInput; }
     }
+#endif
     internal sealed class WindowConverterAssistantSerializer
     {
         internal static System.Windows.Forms.SplitContainer PrintPlugin(object propStoreHandle) { return propStoreHandle as System.Windows.Forms.SplitContainer; }
     }
+#if UNDEFINED_TYPES
     internal sealed class WindowEventArgsAssistantSerializer
     {
         internal static Structural_Objects.BulkheadsTransverseSubgroup PrintPlugin(object propStoreHandle) { return propStoreHandle as Structural_Objects.BulkheadsTransverseSubgroup; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class WindowFactoryAssistantSerializer
     {
         /// <summary>
@@ -422,6 +519,7 @@ namespace DordaTia
         /// </summary>
         internal static UIntPtr PrintPlugin(Structural_Objects.TangibleVolumeRegion[] propStoreHandle) { return (UIntPtr)(uint)propStoreHandle.Length; }
     }
+#endif
     internal sealed class WindowQueueStubCollection
     {
         /// <summary>
@@ -429,10 +527,12 @@ namespace DordaTia
         /// </summary>
         internal static int[] PrintPlugin(int propStoreHandle) { return new int[propStoreHandle]; }
     }
+#if UNDEFINED_TYPES
     internal sealed class WindowServiceStubCollection
     {
         internal static Structural_Objects.Plate PrintPlugin(object propStoreHandle) { return propStoreHandle as Structural_Objects.Plate; }
     }
+#endif
     internal sealed class WindowTreeAssistantSerializer
     {
         /// <summary>
@@ -465,6 +565,7 @@ namespace DordaTia
         /// </summary>
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(System.MulticastDelegate).TypeHandle; }
     }
+#if UNDEFINED_TYPES
     internal sealed class XmlFileEditorAssistantSerializer
     {
         /// <summary>
@@ -472,10 +573,14 @@ namespace DordaTia
         /// </summary>
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Reports.TonnageReport.TonnageReportForm).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class XmlFileInvokerStubCollection
     {
         internal static Structural_Objects.ReflectedVolumeRegion PrintPlugin(object propStoreHandle) { return propStoreHandle as Structural_Objects.ReflectedVolumeRegion; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class XmlFileProviderAssistantSerializer
     {
         /// <summary>
@@ -483,6 +588,7 @@ namespace DordaTia
         /// </summary>
         internal static Forms_and_user_controls.EMBorderTable PrintPlugin(object propStoreHandle) { return (Forms_and_user_controls.EMBorderTable)propStoreHandle; }
     }
+#endif
     internal sealed class XmlFileQueueAssistantSerializer
     {
         /// <summary>
@@ -491,14 +597,18 @@ namespace DordaTia
         /// </summary>
         internal static Rhino.Geometry.Mesh PrintPlugin(object propStoreHandle) { return (Rhino.Geometry.Mesh)propStoreHandle; }
     }
+#if UNDEFINED_TYPES
     internal sealed class XmlFileSiteAssistantSerializer
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Structural_Objects.VolumeRegionTonnageGroup).TypeHandle; }
     }
+#endif
+#if UNDEFINED_TYPES
     internal sealed class XmlFileStackStubCollection
     {
         internal static RuntimeTypeHandle PrintPlugin() { return typeof(Structural_Objects.VolumeRegionNetTonnageGroup).TypeHandle; }
     }
+#endif
 
     /// <summary>
     /// A static readonly field can be set only in this class's static initializer, and this class
@@ -817,6 +927,7 @@ namespace DordaTia
         internal static readonly ActionListStubCollection propStoreHandle;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class ActionLoaderAssistantSerializer
     {
         /// <summary>
@@ -825,6 +936,7 @@ namespace DordaTia
         /// </summary>
         internal static List<Utility_classes.Util.LimitDirectionType> propStoreHandle;
     }
+#endif
 
     internal sealed class ActionLoaderClientDictionary
     {

@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DordaTia;
-using DordaTia.Structural_Objects;
 using Rhino;
 using Rhino.Collections;
 using Rhino.Display;
 using Rhino.PlugIns;
-using Profile = DordaTia.Project_Info_Classes.Profile;
 namespace DordaTia{
 	internal sealed class ConnectionStackEditorList{
 		protected internal static readonly ConnectionStackEditorList firstFont;
@@ -157,9 +155,11 @@ namespace DordaTia{
 	internal sealed class ContextConverterFileInfo{
 		internal static readonly ContextConverterFileInfo firstFont;
 	}
+#if UNDEFINED_TYPES
 	internal sealed class ContextConverterPartitionFactory{
 		internal static ReferenceBrep firstFont;
 	}
+#endif
 	internal sealed class ContextDesignerAssemblyFactory{
 		protected internal static readonly ContextDesignerAssemblyFactory firstFont;
 	}
@@ -188,9 +188,11 @@ namespace DordaTia{
 		protected internal static readonly ContextDictionaryFileInfo firstFont;
 		internal static readonly ContextDictionaryFileInfo firstKeywords;
 	}
+#if UNDEFINED_TYPES
 	internal sealed class ContextDictionaryPartitionFactory{
 		internal static List<Profile> firstFont;
 	}
+#endif
 	internal sealed class ContextEditorAssemblyFactory{
 		internal static readonly ContextEditorAssemblyFactory firstFont;
 	}
@@ -776,9 +778,11 @@ namespace DordaTia{
 	internal sealed class ControlLayoutFileInfo{
 		protected internal static readonly ControlLayoutFileInfo firstFont;
 	}
+#if UNDEFINED_TYPES
 	internal sealed class ControlLayoutPartitionFactory{
 		internal static SurfaceLimit firstFont;
 	}
+#endif
 	internal sealed class ControlListAssemblyFactory{
 		internal static readonly ControlListAssemblyFactory firstFont;
 	}

@@ -1,6 +1,4 @@
-using DordaTia.EditorDesigners;
 using Rhino.Geometry;
-using Rhino.UI.Controls;
 using BRASATEC.GenesisConnector.Base;
 using System.Drawing.Text;
 
@@ -2392,6 +2390,7 @@ namespace DordaTia
 
     // =================================================================
 
+#if UNDEFINED_TYPES
     internal sealed class ReferenceStreamPartitionFactory
     {
         #region Var
@@ -2407,6 +2406,7 @@ namespace DordaTia
 
         #endregion Var
     }
+#endif
 
     // =================================================================
 
@@ -2723,6 +2723,7 @@ namespace DordaTia
 
     // =================================================================
 
+#if UNDEFINED_TYPES
     internal sealed class RegistryCollectionPartitionFactory
     {
         #region Var
@@ -2736,6 +2737,7 @@ namespace DordaTia
 
         #endregion Var
     }
+#endif
 
     // =================================================================
 

@@ -241,6 +241,7 @@ namespace DordaTia
 		internal static readonly QueueServiceDeviceStack filter;
 	}
 
+#if UNDEFINED_TYPES
 	/// <summary>
 	/// Holds the current volume report table for this procedure group.
 	/// </summary>
@@ -252,6 +253,7 @@ namespace DordaTia
 		/// </summary>
 		internal static DordaTia.Reports.VolumeReport.VolumeReportTable filter;
 	}
+#endif
 
 	internal sealed class QueueScopeVectorTree
 	{

@@ -1,6 +1,5 @@
 using Rhino.Collections;
 using Rhino.Geometry;
-using DordaTia.Structural_Objects;
 namespace DordaTia
 {
     /// <summary>
@@ -396,6 +395,7 @@ namespace DordaTia
         /// </summary>
         internal static readonly DialogListActionCollection activeUrl;
     }
+#if UNDEFINED_TYPES
     internal sealed class DialogListAssistantTable
     {
         /// <summary>
@@ -406,6 +406,7 @@ namespace DordaTia
         /// </summary>
         internal static VolumeRegion filter;
     }
+#endif
     internal sealed class DialogListDeviceStack
     {
         internal static readonly DialogListDeviceStack filter;

@@ -405,10 +405,12 @@ namespace DordaTia
     {
         internal static readonly ResourceScopeMemoryProvider variableCount;
     }
+#if UNDEFINED_TYPES
     internal sealed class ResourceScopeTextFileHelper
     {
         internal static Structural_Objects.ShellPSGroup variableCount;
     }
+#endif
     internal sealed class ResourceSerializerAssemblyToken
     {
         internal static readonly ResourceSerializerAssemblyToken variableCount;

@@ -431,10 +431,12 @@ namespace DordaTia
         internal static readonly LineConverterComponentFactory addressAvailable;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class LineConverterDeviceHelper
     {
         internal static List<Forms_and_user_controls.NodeFormatInputViewEntry> addressAvailable;
     }
+#endif
 
     internal sealed class LineConverterServerLayout
     {
@@ -500,10 +502,12 @@ namespace DordaTia
         internal static readonly LineEditorBitmapConverter addressAvailable;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class LineEditorComponentFactory
     {
         internal static Utility_classes.WeightGroups.AssignedWeightGroupsTree addressAvailable;
     }
+#endif
 
     internal sealed class LineEditorServerLayout
     {

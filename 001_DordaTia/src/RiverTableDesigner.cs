@@ -1,5 +1,3 @@
-using DordaTia.Service;
-using DordaTia.Structural_Objects;
 
 namespace DordaTia
 {
@@ -513,6 +511,7 @@ namespace DordaTia
 	}
 
 
+#if UNDEFINED_TYPES
 	/// <summary>
 	/// Holds one shared ReferenceSurface for the whole process. Because the field is static, all
 	/// documents and commands in the same session share one value rather than one per document.
@@ -528,6 +527,7 @@ namespace DordaTia
 		/// </summary>
 		internal static ReferenceSurface querySet;
 	}
+#endif
 
 
 	internal sealed class BuilderProviderContext
@@ -725,6 +725,7 @@ namespace DordaTia
 	}
 
 
+#if UNDEFINED_TYPES
 	/// <summary>
 	/// Holds one shared SHIP object for the whole process. Because the field is static, it outlives
 	/// any single command and keeps whatever was last stored in it until it is reassigned or the
@@ -740,6 +741,7 @@ namespace DordaTia
 		/// </summary>
 		internal static SHIP querySet;
 	}
+#endif
 
 
 	internal sealed class BuilderSetContext

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Timers;
 using System.Windows.Forms;
 
-using DordaTia.ErrorReporting;
-using DordaTia.Structural_Objects;
 
 
 namespace DordaTia{
@@ -262,6 +260,7 @@ namespace DordaTia{
 	internal sealed class DeploymentResolverContextQueue{
 		internal static readonly DeploymentResolverContextQueue namesInstance;
 	}
+#if UNDEFINED_TYPES
 	internal sealed class DeploymentResolverMenuItem{
 		/// <summary>
 		/// The open error-report window, kept so the code can find and reuse it instead of opening
@@ -271,6 +270,7 @@ namespace DordaTia{
 		/// </summary>
 		internal static ErrorReportForm namesInstance;
 	}
+#endif
 	internal sealed class DeploymentResolverStoreLayout{
 		internal static readonly DeploymentResolverStoreLayout namesInstance;
 	}
@@ -516,6 +516,7 @@ namespace DordaTia{
 	internal sealed class DeviceContextContextQueue{
 		internal static readonly DeviceContextContextQueue namesInstance;
 	}
+#if UNDEFINED_TYPES
 	internal sealed class DeviceContextMenuItem{
 		/// <summary>
 		/// Current structural group, shared across the add-in. Code that reads it must allow for
@@ -524,6 +525,7 @@ namespace DordaTia{
 		/// </summary>
 		internal static ShellSBGroup namesInstance;
 	}
+#endif
 	internal sealed class DeviceContextQueue{
 		protected internal static readonly DeviceContextQueue namesInstance;
 	}

@@ -660,6 +660,7 @@ namespace DordaTia
     {
         protected internal static readonly FileDictionaryPartitionFactory firstFont;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// This name matches the Resolver naming used elsewhere, but its field holds a volume region
     /// group, not an instance of this class.
@@ -675,6 +676,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.VolumeRegionGroup firstFont;
     }
+#endif
     internal sealed class FileEditorAssemblyFactory
     {
         internal static readonly FileEditorAssemblyFactory firstFont;
@@ -1058,6 +1060,7 @@ namespace DordaTia
     {
         internal static readonly FileSetFileInfo firstFont;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// The field below holds a cut operation, not an instance of this class, and it can be
     /// reassigned.
@@ -1071,6 +1074,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.CutOp firstFont;
     }
+#endif
     internal sealed class FileSettingsAssemblyFactory
     {
         protected internal static readonly FileSettingsAssemblyFactory firstFont;

@@ -204,6 +204,7 @@ namespace DordaTia
         /// </summary>
         protected internal static readonly ServerTreeActionCollection activeUrl;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// The AssistantTable and two of the VectorSettings holders in this file differ from the other
     /// holder types: their field is typed to another class rather than to the holder itself, and it
@@ -218,6 +219,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Graphics.SolidCutter filter;
     }
+#endif
     internal sealed class ServerTreeDeviceStack
     {
         protected internal static readonly ServerTreeDeviceStack filter;
@@ -659,6 +661,7 @@ namespace DordaTia
     {
         protected internal static readonly SolutionScopeActionCollection filter;
     }
+#if UNDEFINED_TYPES
     internal sealed class SolutionScopeAssistantTable
     {
         /// <summary>
@@ -668,6 +671,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Forms_and_user_controls.ProjectForm filter;
     }
+#endif
     internal sealed class SolutionScopeDeviceStack
     {
         protected internal static readonly SolutionScopeDeviceStack filter;
@@ -913,6 +917,7 @@ namespace DordaTia
         /// </summary>
         internal static readonly StoreAttributeDeviceStack activeUrl;
     }
+#if UNDEFINED_TYPES
     internal sealed class StoreAttributeVectorSettings
     {
         /// <summary>
@@ -922,6 +927,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Utility_classes.WeightGroups.WeightGroup filter;
     }
+#endif
     internal sealed class StoreAttributeVectorTree
     {
         protected internal static readonly StoreAttributeVectorTree filter;

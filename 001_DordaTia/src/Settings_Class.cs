@@ -1122,6 +1122,7 @@ namespace DordaTia
         #endregion
 
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds a shared volume region group instead of an instance of its own type.
     /// </summary>
@@ -1137,6 +1138,7 @@ namespace DordaTia
         #endregion
 
     }
+#endif
     internal sealed class ActivatorOptionsServerLayout
     {
         #region Properties

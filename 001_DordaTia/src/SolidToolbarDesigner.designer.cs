@@ -372,10 +372,12 @@ namespace DordaTia
         internal static readonly DialogEventArgsToolbarDesigner optionsID = null;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class DialogEventArgsViewStack
     {
         internal static DordaTia.Forms_and_user_controls.DefaultsInput optionsID = null;
     }
+#endif
 
     internal sealed class DialogFactoryEmulatorTree
     {
@@ -632,10 +634,12 @@ namespace DordaTia
         internal static readonly DialogProviderToolbarDesigner optionsID = null;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class DialogProviderViewStack
     {
         internal static DordaTia.Graphics.IntersectionEdge optionsID = null;
     }
+#endif
 
     internal sealed class DialogQueueEmulatorTree
     {
@@ -717,10 +721,12 @@ namespace DordaTia
         protected internal static readonly DialogScopeToolbarDesigner optionsID = null;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class DialogScopeViewStack
     {
         internal static DordaTia.Structural_Objects.VolumeRegionGroup optionsID = null;
     }
+#endif
 
     internal sealed class DialogSerializerEmulatorTree
     {

@@ -270,6 +270,7 @@ namespace DordaTia
         internal static readonly StreamActionCollection filter;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds the shared trace lookup, which is the only dictionary among these holders. State put
     /// here lives as long as the AppDomain, so entries stay reachable until they are removed or the
@@ -289,6 +290,7 @@ namespace DordaTia
         /// </summary>
         internal static System.Collections.Generic.Dictionary<System.Guid, DordaTia.Structural_Objects.Trace> filter;
     }
+#endif
 
     internal sealed class StreamAttributeActionCollection
     {
@@ -493,6 +495,7 @@ namespace DordaTia
         internal static readonly StreamHelperDeviceStack filter;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holder for the current limit. Its field is typed as Limit rather than as this class.
     /// </summary>
@@ -505,6 +508,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.Limit filter;
     }
+#endif
 
     internal sealed class StreamHelperVectorTree
     {
@@ -560,6 +564,7 @@ namespace DordaTia
         protected internal static readonly StreamLayoutDeviceStack filter;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holder for the current status. Its field is typed as Status rather than as this class.
     /// </summary>
@@ -571,6 +576,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.Status filter;
     }
+#endif
 
     internal sealed class StreamLayoutVectorTree
     {
@@ -1069,6 +1075,7 @@ namespace DordaTia
         protected internal static readonly StubContextActionCollection filter;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holder for the opening-input filter. It is the only holder here whose field is a delegate.
     /// </summary>
@@ -1082,6 +1089,7 @@ namespace DordaTia
         /// </summary>
         internal static System.Func<DordaTia.Forms_and_user_controls.NewOpeningInput, bool> filter;
     }
+#endif
 
     internal sealed class StubContextDeviceStack
     {

@@ -947,6 +947,7 @@ namespace DordaTia
         static internal readonly CommandFactoryMemoryProvider variableCount;
     }
 
+#if UNDEFINED_TYPES
     // CommandFactoryTextFileHelper
     internal sealed class CommandFactoryTextFileHelper
     {
@@ -958,6 +959,7 @@ namespace DordaTia
         /// </summary>
         static internal DordaTia.Export.ExcelExporter variableCount;
     }
+#endif
 
     // CommandHelperAssemblyToken
     internal sealed class CommandHelperAssemblyToken
@@ -1144,6 +1146,7 @@ namespace DordaTia
         static internal readonly CommandManagerMemoryProvider variableCount;
     }
 
+#if UNDEFINED_TYPES
     // CommandManagerTextFileHelper
     internal sealed class CommandManagerTextFileHelper
     {
@@ -1157,6 +1160,7 @@ namespace DordaTia
         /// </summary>
         static internal System.Func<DordaTia.Forms_and_user_controls.NewOpeningInput, bool> variableCount;
     }
+#endif
 
     // CommandMemoryProvider
     internal sealed class CommandMemoryProvider

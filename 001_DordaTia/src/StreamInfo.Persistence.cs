@@ -697,6 +697,7 @@ namespace DordaTia
     {
         internal static readonly StubInfoContextQueue namesInstance;
     }
+#if UNDEFINED_TYPES
     sealed class StubInfoMenuItem
     {
         /// <summary>
@@ -707,6 +708,7 @@ namespace DordaTia
         /// </summary>
         internal static System.Collections.Generic.List<DordaTia.Graphics.IntersectionLoop> namesInstance;
     }
+#endif
     sealed class StubInfoStoreLayout
     {
         protected internal static readonly StubInfoStoreLayout namesInstance;
@@ -799,6 +801,7 @@ namespace DordaTia
     {
         protected internal static readonly StubManagerContextQueue namesInstance;
     }
+#if UNDEFINED_TYPES
     sealed class StubManagerMenuItem
     {
         /// <summary>
@@ -809,6 +812,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Utility_classes.WeightGroups.WeightGroup namesInstance;
     }
+#endif
     sealed class StubManagerStoreLayout
     {
         internal static readonly StubManagerStoreLayout namesInstance;
@@ -869,6 +873,7 @@ namespace DordaTia
     {
         internal static readonly StubQueueContextQueue namesInstance;
     }
+#if UNDEFINED_TYPES
     sealed class StubQueueMenuItem
     {
         /// <summary>
@@ -878,6 +883,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.TiersGroup namesInstance;
     }
+#endif
     sealed class StubQueueStoreLayout
     {
         internal static readonly StubQueueStoreLayout namesInstance;
@@ -973,6 +979,7 @@ namespace DordaTia
     {
         protected internal static readonly StubSetContextQueue namesInstance;
     }
+#if UNDEFINED_TYPES
     sealed class StubSetMenuItem
     {
         /// <summary>
@@ -982,6 +989,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.TangibleVolumeRegion namesInstance;
     }
+#endif
     sealed class StubSetStoreLayout
     {
         protected internal static readonly StubSetStoreLayout namesInstance;
@@ -999,6 +1007,7 @@ namespace DordaTia
         internal static readonly StubSettingsContextQueue namesInstance;
         protected internal static readonly StubSettingsContextQueue previousColor;
     }
+#if UNDEFINED_TYPES
     sealed class StubSettingsMenuItem
     {
         /// <summary>
@@ -1010,6 +1019,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Utility_classes.SurfaceEditing.LimitTypes.LimitInfo namesInstance;
     }
+#endif
     sealed class StubSettingsStoreLayout
     {
         internal static readonly StubSettingsStoreLayout namesInstance;
@@ -1047,6 +1057,7 @@ namespace DordaTia
     {
         protected internal static readonly StubStackContextQueue namesInstance;
     }
+#if UNDEFINED_TYPES
     sealed class StubStackMenuItem
     {
         /// <summary>
@@ -1058,6 +1069,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Utility_classes.ChangeManagement.ChangeManager namesInstance;
     }
+#endif
     sealed class StubStackStoreLayout
     {
         internal static readonly StubStackStoreLayout namesInstance;

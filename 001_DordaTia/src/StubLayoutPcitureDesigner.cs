@@ -1,4 +1,3 @@
-using DordaTia.Forms_and_user_controls.UserInputControlCode;
 #region StubLayout
 
 namespace DordaTia {
@@ -58,6 +57,7 @@ namespace DordaTia {
     }
     #endregion
     #region SymbolLayout
+#if UNDEFINED_TYPES
     internal sealed class SymbolLayoutAssistantSerializer
     {
         /// <summary>
@@ -68,5 +68,6 @@ namespace DordaTia {
         /// </summary>
         internal static UserInputControl propStoreHandle;
     }
+#endif
     #endregion
 }

@@ -2,7 +2,6 @@ using System;
 
 using System.Collections.Generic;
 
-using DordaTia.Structural_Objects;
 #region StubOptions
 
 namespace DordaTia {
@@ -58,6 +57,7 @@ namespace DordaTia {
     }
     #endregion
     #region SymbolOptions
+#if UNDEFINED_TYPES
     internal sealed class SymbolOptionsAssistantSerializer
     {
         /// <summary>
@@ -67,5 +67,6 @@ namespace DordaTia {
         /// </summary>
         internal static Dictionary<Guid, Trace> propStoreHandle;
     }
+#endif
     #endregion
 }

@@ -33,6 +33,7 @@ internal sealed class StubSerializerPackageDesigner {
 internal sealed class StubSerializerMenuItemDictionary {
     internal static readonly StubSerializerMenuItemDictionary querySet;
 }
+#if UNDEFINED_TYPES
 internal sealed class StubEventArgsConfigDictionary: object
 {
     /// <summary>
@@ -43,6 +44,7 @@ internal sealed class StubEventArgsConfigDictionary: object
     /// </summary>
     internal static DordaTia.Structural_Objects.ReferenceBrep querySet;
 }
+#endif
 internal sealed class StubEventArgsContext {
     protected internal static readonly StubEventArgsContext querySet;
 }
@@ -55,6 +57,7 @@ internal sealed class StubEventArgsPackageDesigner {
 internal sealed class StubEventArgsMenuItemDictionary {
     internal static readonly StubEventArgsMenuItemDictionary querySet;
 }
+#if UNDEFINED_TYPES
 internal sealed class StubSerializerBookmarkStream: object
 {
     /// <summary>
@@ -64,9 +67,11 @@ internal sealed class StubSerializerBookmarkStream: object
     /// </summary>
     internal static DordaTia.Utility_classes.FrameCalculator querySet;
 }
+#endif
 internal sealed class StubEventArgsBookmarkStream {
     internal static readonly StubEventArgsBookmarkStream querySet;
 }
+#if UNDEFINED_TYPES
 internal sealed class StreamStackConfigDictionary: object
 {
     /// <summary>
@@ -75,6 +80,7 @@ internal sealed class StreamStackConfigDictionary: object
     /// </summary>
     internal static DordaTia.Reports.PageSizes.A3ReportPageSize querySet;
 }
+#endif
 internal sealed class StubStackContext {
     internal static readonly StubStackContext querySet;
 }
@@ -334,6 +340,7 @@ internal sealed class StubCollectionRegistryInfo {
     /// </summary>
     protected internal static readonly StubCollectionRegistryInfo lastReason;
 }
+#if UNDEFINED_TYPES
 internal sealed class StubCollectionConfigDictionary: object
 {
     /// <summary>
@@ -342,6 +349,7 @@ internal sealed class StubCollectionConfigDictionary: object
     /// </summary>
     internal static DordaTia.Reports.PageSizes.LedgerReportPageSize querySet;
 }
+#endif
 internal sealed class StubCollectionBookmarkStream {
     internal static readonly StubCollectionBookmarkStream querySet;
 }

@@ -1,4 +1,3 @@
-using DordaTia.StructuralObject_data;
 using BRASATEC.GenesisConnector.Base.Components.Stocks;
 using System;
 using System.Collections.Generic;
@@ -374,6 +373,7 @@ namespace DordaTia
 
 namespace DordaTia
 {
+#if UNDEFINED_TYPES
     /// <summary>
     /// Unlike the self-typed holders, this class has a writable static field that refers to shared
     /// domain data. Its value lasts until the process ends or until code assigns a different one.
@@ -389,6 +389,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.Trace optionsID;
     }
+#endif
 }
 
 namespace DordaTia
@@ -475,6 +476,7 @@ namespace DordaTia
 
 namespace DordaTia
 {
+#if UNDEFINED_TYPES
     /// <summary>
     /// This holder's field is writable, so its value can change between two reads made by the same
     /// caller.
@@ -489,6 +491,7 @@ namespace DordaTia
         /// </summary>
         internal static PlatePart optionsID;
     }
+#endif
 }
 
 namespace DordaTia

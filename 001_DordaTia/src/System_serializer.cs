@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
-using BRASATEC_DataLayer_Library;
 
 using Rhino.Geometry;
 
 namespace DordaTia
 {
+#if UNDEFINED_TYPES
     internal sealed class ActionAssistantSerializer
     {
         /// <summary>
@@ -16,6 +16,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.Deck PrintPlugin(object propStoreHandle) { return (DordaTia.Structural_Objects.Deck)propStoreHandle; }
     }
+#endif
 
 
     internal sealed class ActionDictionaryAssistantSerializer
@@ -37,6 +38,7 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class ActivatorContextStubCollection
     {
         /// <summary>
@@ -44,32 +46,42 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.VolumeRegion PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.VolumeRegion; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ActivatorConverterAssistantSerializer
     {
         internal static DordaTia.Structural_Objects.ShellSBGroup PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.ShellSBGroup; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ActivatorManagerStubCollection
     {
         internal static DordaTia.StructuralObject_data.NodeItemTag PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.StructuralObject_data.NodeItemTag; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ActivatorProviderStubCollection
     {
         internal static DordaTia.Structural_Objects.SettingsShipWeight PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.SettingsShipWeight; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ActivatorSerializerAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.PlateInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ActivatorStackAssistantSerializer
     {
         /// <summary>
@@ -78,8 +90,10 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Forms_and_user_controls.NewFaceplateInput PrintPlugin(object propStoreHandle) { return (DordaTia.Forms_and_user_controls.NewFaceplateInput)propStoreHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ActivatorTokenAssistantSerializer
     {
         /// <summary>
@@ -87,32 +101,42 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Forms_and_user_controls.NewStiffenerInput PrintPlugin(object propStoreHandle) { return (DordaTia.Forms_and_user_controls.NewStiffenerInput)propStoreHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ActivityConverterAssistantSerializer
     {
         internal static DordaTia.Forms_and_user_controls.NewFaceplateInput PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Forms_and_user_controls.NewFaceplateInput; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ActivityEditorAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.ShellInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ActivitySettingsAssistantSerializer
     {
         internal static DordaTia.Forms_and_user_controls.PillarFolderInput PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Forms_and_user_controls.PillarFolderInput; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ActivityTypeAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.RectangularPillarInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class AddinEventArgsAssistantSerializer
     {
         /// <summary>
@@ -120,8 +144,10 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.Settings PrintPlugin(object propStoreHandle) { return (DordaTia.Structural_Objects.Settings)propStoreHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class AddinFactoryAssistantSerializer
     {
         /// <summary>
@@ -130,14 +156,18 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Forms_and_user_controls.EMRadiusRadioButtons PrintPlugin(object propStoreHandle) { return (DordaTia.Forms_and_user_controls.EMRadiusRadioButtons)propStoreHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class AddinSetAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.ZLimitInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class AspectDictionaryStubCollection
     {
         /// <summary>
@@ -146,6 +176,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.StructuralElement[] PrintPlugin(int propStoreHandle) { return new Structural_Objects.StructuralElement[propStoreHandle]; }
     }
+#endif
 
 
     internal sealed class AspectResolverAssistantSerializer
@@ -157,10 +188,12 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class AspectSerializerAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structural_Objects.BilgePlate).TypeHandle; }
     }
+#endif
 
 
     internal sealed class AspectServiceStubCollection
@@ -173,16 +206,20 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class AspectSetStubCollection
     {
         internal static DordaTia.Structural_Objects.VolumeRegionSubgroup PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.VolumeRegionSubgroup; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class AspectSettingsAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structural_Objects.Stiffener).TypeHandle; }
     }
+#endif
 
 
     internal sealed class AspectSiteAssistantSerializer
@@ -191,34 +228,44 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class AssemblyDictionaryAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.InnerhullInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class AssemblyLayoutAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structural_Objects.GenericSubgroup).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class AssemblyListAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.UserInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class AssemblyQueueAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structural_Objects.ShellSB).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class AssemblyResolverAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.ScreenInput).TypeHandle; }
     }
+#endif
 
 
     internal sealed class AssemblyServiceStubCollection
@@ -251,10 +298,12 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class AssemblyTableStubCollection
     {
         internal static DordaTia.Structural_Objects.ParentSurfaceRootFolder PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.ParentSurfaceRootFolder; }
     }
+#endif
 
 
     internal sealed class AssemblyTreeAssistantSerializer
@@ -277,12 +326,15 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class AssistantDesignerAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Graphics.NodeFormatter).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class AssistantEditorAssistantSerializer
     {
         /// <summary>
@@ -290,24 +342,31 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Forms_and_user_controls.EMComboBox PrintPlugin(object propStoreHandle) { return (DordaTia.Forms_and_user_controls.EMComboBox)propStoreHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class AssistantListAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.GenericGroupInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class AssistantSerializerAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structural_Objects.VolumeRegionReduction).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class AssistantStreamAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.DummyInput).TypeHandle; }
     }
+#endif
 
 
     internal sealed class AssistantTokenStubCollection
@@ -320,22 +379,28 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class BitmapAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.FloorSubgroupInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class BitmapDictionaryStubCollection
     {
         internal static DordaTia.Structural_Objects.Tier PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.Tier; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class BitmapEditorAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.ThrusterInput).TypeHandle; }
     }
+#endif
 
 
     internal sealed class BitmapEventArgsAssistantSerializer
@@ -369,10 +434,12 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class BitmapStackAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.VolumeRegionAddAndReductInput).TypeHandle; }
     }
+#endif
 
 
     internal sealed class BookmarkAttributeAssistantSerializer
@@ -394,28 +461,36 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class BookmarkDesignerStubCollection
     {
         internal static DordaTia.Structural_Objects.StructuralGroup PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.StructuralGroup; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class BookmarkEditorAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.WebSubgroupInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class BookmarkLayoutAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structure_Operations.VolumeGroupColorSetupForm).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class BookmarkLoaderAssistantSerializer
     {
         internal static DordaTia.Structural_Objects.DeckHeights PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.DeckHeights; }
     }
+#endif
 
 
     internal sealed class BookmarkManagerStubCollection
@@ -437,24 +512,31 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class BookmarkResolverAssistantSerializer
     {
         internal static DordaTia.Utility_classes.ChangeManagement.ChangeInterface PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Utility_classes.ChangeManagement.ChangeInterface; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class BookmarkServiceAssistantSerializer
     {
         internal static DordaTia.Structural_Objects.SettingsItem PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.SettingsItem; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class BookmarkSiteAssistantSerializer
     {
         internal static DordaTia.Structural_Objects.Floor PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.Floor; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class BookmarkTreeAssistantSerializer
     {
         /// <summary>
@@ -462,18 +544,23 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Forms_and_user_controls.YLimitInput PrintPlugin(object propStoreHandle) { return (DordaTia.Forms_and_user_controls.YLimitInput)propStoreHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class BuilderAttributeAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.User_Feedback.SearchForm).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class BuilderContextAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structural_Objects.InnerhullSB).TypeHandle; }
     }
+#endif
 
 
     internal sealed class BuilderConverterAssistantSerializer
@@ -486,22 +573,28 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class BuilderFactoryStubCollection
     {
         internal static DordaTia.Structural_Objects.Settings PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.Settings; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class BuilderHelperAssistantSerializer
     {
         internal static DordaTia.Forms_and_user_controls.NewStiffenerInput PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Forms_and_user_controls.NewStiffenerInput; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class BuilderInfoAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structural_Objects.WebSubgroup).TypeHandle; }
     }
+#endif
 
 
     internal sealed class BuilderLayoutAssistantSerializer
@@ -513,18 +606,23 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class BuilderScopeAssistantSerializer
     {
         internal static DordaTia.Forms_and_user_controls.RectangularPillarInput PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Forms_and_user_controls.RectangularPillarInput; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class BuilderSerializerAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Reports.VolumeReport.VolumeReportForm).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class BuilderStackAssistantSerializer
     {
         /// <summary>
@@ -533,12 +631,15 @@ namespace DordaTia
         /// </summary>
         internal static IEnumerable<DordaTia.Structural_Objects.SurfaceLimit> PrintPlugin(object propStoreHandle) { return propStoreHandle as IEnumerable<DordaTia.Structural_Objects.SurfaceLimit>; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class BuilderTypeStubCollection
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structural_Objects.Tier).TypeHandle; }
     }
+#endif
 
 
     internal sealed class ClientConverterAssistantSerializer
@@ -547,10 +648,12 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class ClientInvokerAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.ObjectImport.HullImportForm).TypeHandle; }
     }
+#endif
 
 
     internal sealed class ClientQueueStubCollection
@@ -563,12 +666,15 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class ClientScopeAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.OptionSettings.PlateStockDefinitionInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ClientSerializerAssistantSerializer
     {
         /// <summary>
@@ -579,8 +685,10 @@ namespace DordaTia
         /// </summary>
         internal static void PrintPlugin(ref System.Data.Linq.EntityRef<DordaTia.Service.SHIP> propStoreHandle) { propStoreHandle = default(System.Data.Linq.EntityRef<DordaTia.Service.SHIP>); }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ClientServiceAssistantSerializer
     {
         /// <summary>
@@ -588,12 +696,15 @@ namespace DordaTia
         /// </summary>
         internal static nuint PrintPlugin(Graphics.CutoutGenerator.CutoutEdgeOffset[] propStoreHandle) { return (nuint)propStoreHandle.Length; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ClientStreamAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.GenericObjectXInput).TypeHandle; }
     }
+#endif
 
 
     internal sealed class CommandManagerAssistantSerializer
@@ -611,22 +722,28 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class CommandStackAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.DefaultsInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ComponentDictionaryAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.BilgePlateInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ComponentHelperAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structural_Objects.BulkheadsTransverseSubgroup).TypeHandle; }
     }
+#endif
 
 
     internal sealed class ComponentInfoAssistantSerializer
@@ -638,6 +755,7 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class ComponentListAssistantSerializer
     {
         /// <summary>
@@ -645,14 +763,18 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.Seam PrintPlugin(object propStoreHandle) { return (Structural_Objects.Seam)propStoreHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ComponentLoaderAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.VolumeRegionInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ComponentServiceAssistantSerializer
     {
         /// <summary>
@@ -661,18 +783,23 @@ namespace DordaTia
         /// </summary>
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structural_Objects.StructuralObject).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ComponentTypeAssistantSerializer
     {
         internal static DordaTia.Structural_Objects.BulkheadsLongitudinalSubgroup PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.BulkheadsLongitudinalSubgroup; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ConditionContextStubCollection
     {
         internal static DordaTia.Structural_Objects.VolumeRegionGrossTonnageGroup PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.VolumeRegionGrossTonnageGroup; }
     }
+#endif
 
 
     internal sealed class ConditionEditorAssistantSerializer
@@ -693,10 +820,12 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class ConditionOptionsAssistantSerializer
     {
         internal static DordaTia.Structural_Objects.BulkheadsGroup PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.BulkheadsGroup; }
     }
+#endif
 
 
     internal sealed class ConfigDictionaryAssistantSerializer
@@ -710,22 +839,28 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class ConfigFactoryAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.FramingSystemInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ConfigLayoutAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.ElementReflectedFromGenericObjectInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ConfigOptionsAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structural_Objects.RhinoSurfacePicked).TypeHandle; }
     }
+#endif
 
 
     internal sealed class ConfigProviderAssistantSerializer
@@ -753,46 +888,60 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class ConnectionCollectionAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.CutOpMethodsForm).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ConnectionEventArgsAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.GenericSubgroupXInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ConnectionScopeAssistantSerializer
     {
         internal static DordaTia.Forms_and_user_controls.VolumeRegionGroupInput PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Forms_and_user_controls.VolumeRegionGroupInput; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ConnectionServiceAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structural_Objects.BilgePlatesSubgroup).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ConnectionTableAssistantSerializer
     {
         internal static DordaTia.Structural_Objects.FaceplateFolder PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.FaceplateFolder; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ConnectionTreeAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structural_Objects.BulkheadsLongitudinalSubgroup).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class ContextContextAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.MassPropertiesControl).TypeHandle; }
     }
+#endif
 
 
     internal sealed class ContextInvokerAssistantSerializer
@@ -801,10 +950,12 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class ContextQueueAssistantSerializer
     {
         internal static DordaTia.Structural_Objects.DeckPlanes PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.DeckPlanes; }
     }
+#endif
 
 
     internal sealed class ControlInvokerAssistantSerializer
@@ -817,10 +968,12 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class ControlListAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structural_Objects.Shell).TypeHandle; }
     }
+#endif
 
 
     internal sealed class ControlSettingsStubCollection
@@ -829,16 +982,20 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class ControlTokenAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.BilgeGroupInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class DatabaseInfoAssistantSerializer
     {
         internal static DordaTia.Structural_Objects.ShellSB PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.ShellSB; }
     }
+#endif
 
 
     internal sealed class DatabaseOptionsStubCollection
@@ -851,6 +1008,7 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class DatabaseProviderAssistantSerializer
     {
         /// <summary>
@@ -858,38 +1016,50 @@ namespace DordaTia
         /// </summary>
         internal static PersistentObject PrintPlugin(object propStoreHandle) { return propStoreHandle as PersistentObject; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class DatabaseServiceAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structural_Objects.GeneralGroup).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class DatabaseTokenStubCollection
     {
         internal static DordaTia.Structural_Objects.Deck PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.Deck; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class DeploymentAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.TierInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class DeploymentDictionaryAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.BulkheadsLongitudinalSubgroupInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class DeploymentInvokerStubCollection
     {
         internal static DordaTia.Structural_Objects.ShellPSGroup PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.ShellPSGroup; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class DeploymentLoaderAssistantSerializer
     {
         /// <summary>
@@ -897,8 +1067,10 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.BulkheadsTransverseSubgroup PrintPlugin(object propStoreHandle) { return (DordaTia.Structural_Objects.BulkheadsTransverseSubgroup)propStoreHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class DeploymentSettingsStubCollection
     {
         /// <summary>
@@ -906,30 +1078,39 @@ namespace DordaTia
         /// </summary>
         internal static nuint PrintPlugin(Utility_classes.PointGraphs.PointGraphNode[] propStoreHandle) { return (nuint)propStoreHandle.Length; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class DeploymentStackAssistantSerializer
     {
         internal static DordaTia.Structural_Objects.TangibleVolumeRegion PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.TangibleVolumeRegion; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class DeploymentStreamAssistantSerializer
     {
         internal static DordaTia.Structural_Objects.GenericGroup PrintPlugin(object propStoreHandle) { return propStoreHandle as DordaTia.Structural_Objects.GenericGroup; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class DeviceCollectionAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Forms_and_user_controls.GeneralSettingsInput).TypeHandle; }
     }
+#endif
 
 
+#if UNDEFINED_TYPES
     internal sealed class DeviceDictionaryStubCollection
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structural_Objects.ParentSurfaceEMPickedFolder).TypeHandle; }
     }
+#endif
 
 
     internal sealed class DeviceFactoryAssistantSerializer
@@ -941,10 +1122,12 @@ namespace DordaTia
     }
 
 
+#if UNDEFINED_TYPES
     internal sealed class DeviceHelperAssistantSerializer
     {
         internal static System.RuntimeTypeHandle PrintPlugin() { return typeof(DordaTia.Structural_Objects.BulkheadTrans).TypeHandle; }
     }
+#endif
 
 
     internal sealed class DeviceInfoAssistantSerializer

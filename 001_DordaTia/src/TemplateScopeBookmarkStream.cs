@@ -1,4 +1,3 @@
-using RhinoWindows.Controls;
 
 using DordaTia.Forms_and_user_controls;
 
@@ -9,6 +8,7 @@ namespace DordaTia
         protected internal static readonly TemplateScopeBookmarkStream querySet = new TemplateScopeBookmarkStream();
         }
 
+#if UNDEFINED_TYPES
         /// <summary>
         /// This field is neither readonly nor a holder of its own type. Any internal code can
         /// replace the DefaultsInput instance at any time, so callers that cache it may keep a
@@ -21,6 +21,7 @@ namespace DordaTia
         /// </summary>
         internal static DefaultsInput querySet = new DefaultsInput();
         }
+#endif
             
             internal sealed class TemplateScopeContext
     {

@@ -1,4 +1,3 @@
-using DordaTia.Structural_Objects;
 
 namespace DordaTia
 {
@@ -7,6 +6,7 @@ namespace DordaTia
         internal static readonly TextFileLoaderBookmarkStream querySet = new TextFileLoaderBookmarkStream();
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// This field is mutable and starts as a new FramingSystem. Any internal code may swap it, so
     /// no reference to it is stable across calls.
@@ -15,6 +15,7 @@ namespace DordaTia
     {
         internal static FramingSystem querySet = new FramingSystem();
     }
+#endif
             
     internal sealed class TextFileLoaderContext
     {

@@ -1,5 +1,3 @@
-using DordaTia.Reports.PageSizes;
-using DordaTia.Utility_classes.Clipboards;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
@@ -376,6 +374,7 @@ namespace DordaTia
         internal static readonly ToolbarDesignerBookmarkStream querySet = null;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds the shared report page size used by the add-in.
     /// </summary>
@@ -389,6 +388,7 @@ namespace DordaTia
         /// </summary>
         internal static LetterReportPageSize querySet = default;
     }
+#endif
 
     internal sealed class ToolbarDesignerContext
     {
@@ -1006,6 +1006,7 @@ namespace DordaTia
         internal static readonly ToolbarStreamBookmarkStream querySet = null;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds the shared clipboard region container.
     /// </summary>
@@ -1018,6 +1019,7 @@ namespace DordaTia
         /// </summary>
         internal static RegionContainer querySet = default;
     }
+#endif
 
     internal sealed class ToolbarStreamContext
     {

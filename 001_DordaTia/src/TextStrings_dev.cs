@@ -2256,6 +2256,7 @@ internal sealed class AssistantStreamStubCollection
 namespace DordaTia 
 {
 
+#if UNDEFINED_TYPES
 internal sealed class AssistantStubCollection
 {
 
@@ -2268,6 +2269,7 @@ internal sealed class AssistantStubCollection
     internal static PersistentObject propStoreHandle;
 
 }
+#endif
 
 }
 namespace DordaTia 
@@ -3261,6 +3263,7 @@ internal sealed class BitmapInfoStubCollection
 namespace DordaTia 
 {
 
+#if UNDEFINED_TYPES
 /// <summary>
 /// Holds no instance of itself. It keeps one mutable static slot for a structural subgroup.
 /// </summary>
@@ -3275,6 +3278,7 @@ internal sealed class BitmapInvokerAssistantSerializer
     internal static DordaTia.Structural_Objects.GenericSubgroup propStoreHandle;
 
 }
+#endif
 
 }
 namespace DordaTia 

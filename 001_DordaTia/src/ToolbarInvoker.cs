@@ -5,6 +5,7 @@ namespace DordaTia {
     internal sealed class ToolbarInvokerContextQueue {
         protected internal static readonly ToolbarInvokerContextQueue namesInstance = new ToolbarInvokerContextQueue();
     }
+#if UNDEFINED_TYPES
     internal sealed class ToolbarInvokerMenuItem {
         /// <summary>
         /// This field is neither readonly nor initialized, so it is null until some code assigns a
@@ -12,6 +13,7 @@ namespace DordaTia {
         /// </summary>
         internal static DordaTia.Project_Info_Classes.Profile_T namesInstance;
     }
+#endif
     internal sealed class ToolbarInvokerStoreLayout {
         protected internal static readonly ToolbarInvokerStoreLayout namesInstance = new ToolbarInvokerStoreLayout();
     }

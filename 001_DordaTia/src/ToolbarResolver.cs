@@ -5,6 +5,7 @@ namespace DordaTia {
     internal sealed class ToolbarResolverContextQueue {
         internal static readonly ToolbarResolverContextQueue namesInstance = new ToolbarResolverContextQueue();
     }
+#if UNDEFINED_TYPES
     internal sealed class ToolbarResolverMenuItem {
         /// <summary>
         /// This mutable static holds a ProjectForm, is null until assigned, and any code can
@@ -12,6 +13,7 @@ namespace DordaTia {
         /// </summary>
         internal static DordaTia.Forms_and_user_controls.ProjectForm namesInstance;
     }
+#endif
     internal sealed class ToolbarResolverStoreLayout {
         internal static readonly ToolbarResolverStoreLayout namesInstance = new ToolbarResolverStoreLayout();
     }

@@ -7,6 +7,7 @@ namespace DordaTia {
     internal sealed class ToolboxEventArgsContextQueue {
         internal static readonly ToolboxEventArgsContextQueue namesInstance = new ToolboxEventArgsContextQueue();
     }
+#if UNDEFINED_TYPES
     internal sealed class ToolboxEventArgsMenuItem {
         /// <summary>
         /// This mutable static holds a ResultsInput, is null until assigned, and can be replaced by
@@ -14,6 +15,7 @@ namespace DordaTia {
         /// </summary>
         internal static DordaTia.Forms_and_user_controls.ResultsInput namesInstance;
     }
+#endif
     internal sealed class ToolboxEventArgsStoreLayout {
         protected internal static readonly ToolboxEventArgsStoreLayout namesInstance = new ToolboxEventArgsStoreLayout();
     }

@@ -153,6 +153,7 @@ namespace DordaTia
         internal static readonly QueueSetPcitureDesigner namesToken;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Unlike its siblings, this holder's slot stores a lookup of curve intersections keyed by
     /// Guid, not an instance of its own type.
@@ -169,6 +170,7 @@ namespace DordaTia
         /// </summary>
         internal static Dictionary<Guid, DordaTia.Utility_classes.Graphs.CurveIntersections> propStoreHandle;
     }
+#endif
 
     // QueueScope
     internal sealed class QueueScopeClientDictionary
@@ -415,6 +417,7 @@ namespace DordaTia
         internal static readonly QueueSiteStubCollection propStoreHandle;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Unlike most holders, this slot's type is a structural element rather than the holder itself,
     /// and it is writable.
@@ -428,6 +431,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.StructuralElement propStoreHandle;
     }
+#endif
 
     // QueueToken
     internal sealed class QueueTokenClientDictionary

@@ -310,6 +310,7 @@ namespace DordaTia
     {
         internal static readonly VectorLoaderMemoryProvider variableCount;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// Holds a project type from the Structural_Objects namespace, not a marker. It is the only
     /// link from this file into model objects.
@@ -322,6 +323,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.ReferenceSurface variableCount;
     }
+#endif
     internal sealed class VectorManagerAssemblyToken
     {
         internal static readonly VectorManagerAssemblyToken variableCount;

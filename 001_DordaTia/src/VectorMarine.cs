@@ -56,6 +56,7 @@ namespace DordaTia
     {
         protected internal static readonly VectorContextEmulatorTree optionsID = null;
     }
+#if UNDEFINED_TYPES
     internal sealed class VectorContextPaneResolver
     {
         /// <summary>
@@ -64,6 +65,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.VolumeRegion optionsID = null;
     }
+#endif
     internal sealed class VectorContextResourceQueue
     {
         internal static readonly VectorContextResourceQueue optionsID = null;

@@ -329,6 +329,7 @@ namespace DordaTia
     {
         internal static readonly ToolboxTypeStubCollection propStoreHandle;
     }
+#if UNDEFINED_TYPES
     internal sealed class TreeNodeAttributeAssistantSerializer
     {
         /// <summary>
@@ -337,6 +338,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Structural_Objects.StiffenerDataV2 propStoreHandle;
     }
+#endif
     internal sealed class TreeNodeAttributeClientDictionary
     {
         protected internal static readonly TreeNodeAttributeClientDictionary propStoreHandle;
@@ -482,6 +484,7 @@ namespace DordaTia
     {
         internal static readonly TreeNodeFactoryStubCollection propStoreHandle;
     }
+#if UNDEFINED_TYPES
     internal sealed class TreeNodeHelperAssistantSerializer
     {
         /// <summary>
@@ -491,6 +494,7 @@ namespace DordaTia
         /// </summary>
         internal static System.Func<DordaTia.Forms_and_user_controls.NewFaceplateInput, bool> propStoreHandle;
     }
+#endif
     internal sealed class TreeNodeHelperClientDictionary
     {
         internal static readonly TreeNodeHelperClientDictionary propStoreHandle;

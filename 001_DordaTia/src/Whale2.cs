@@ -1,4 +1,3 @@
-using DordaTia.Reports.VolumeReport;
 using System.Collections.Generic;
 
 namespace DordaTia
@@ -104,6 +103,7 @@ namespace DordaTia
         protected internal static readonly PartitionHelperFileInfo firstFont;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Unlike its neighbours, this holder keeps a mutable slot of a different type instead of a
     /// readonly self-typed one.
@@ -117,6 +117,7 @@ namespace DordaTia
         /// </summary>
         internal static VolumeReportTable firstFont;
     }
+#endif
 
     internal sealed class PartitionInfoAssemblyFactory
     {

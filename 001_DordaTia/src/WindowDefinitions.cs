@@ -179,6 +179,7 @@ namespace DordaTia
     {
         protected internal static readonly WindowDictionaryStubCollection propStoreHandle;
     }
+#if UNDEFINED_TYPES
     /// <summary>
     /// This holder shares one array of volume regions across the add-in. Replacing the field swaps
     /// the whole set for every reader, while writing into an element changes the array that other
@@ -193,6 +194,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.TangibleVolumeRegion[] propStoreHandle;
     }
+#endif
 
     sealed class WindowEditorClientDictionary
     {

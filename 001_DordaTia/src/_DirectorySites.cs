@@ -91,6 +91,7 @@ namespace DordaTia
         protected internal static readonly DirectoryTokenDeviceStack filter;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Unlike its neighbours, this holder has a writable field of a different type.
     /// </summary>
@@ -103,6 +104,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.Stiffener filter;
     }
+#endif
 
     internal sealed class DirectoryTokenVectorTree
     {

@@ -10,7 +10,6 @@ using Rhino.DocObjects;
 using Rhino.Collections;
 
 using BRASATEC.GenesisConnector.Base.Components.Parts;
-using DordaTia.Reports.PageSizes;
 using System.Linq.Expressions;
 
 namespace DordaTia
@@ -505,6 +504,7 @@ namespace DordaTia
     protected internal static readonly ActivatorAttributeEmulatorTree optionsID;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Unlike its neighbours, this class holds shared report data rather than a reference to
     /// itself.
@@ -519,6 +519,7 @@ namespace DordaTia
     /// </summary>
     internal static A4ReportPageSize optionsID;
     }
+#endif
 
     internal sealed class ActivatorAttributeResourceQueue
     {
@@ -866,6 +867,7 @@ namespace DordaTia
     protected internal static readonly ActivatorLayoutToolbarDesigner optionsID;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// This class holds the shared lookup of traces by id.
     /// </summary>
@@ -880,6 +882,7 @@ namespace DordaTia
     /// </summary>
     internal static Dictionary<Guid, Structural_Objects.Trace> optionsID;
     }
+#endif
 
     internal sealed class ActivatorListEmulatorTree
     {
@@ -1158,6 +1161,7 @@ namespace DordaTia
     protected internal static readonly ActivatorServiceEmulatorTree optionsID;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// This class holds a single shared structural limit.
     /// </summary>
@@ -1169,6 +1173,7 @@ namespace DordaTia
     /// </summary>
     internal static Structural_Objects.Limit optionsID;
     }
+#endif
 
     internal sealed class ActivatorServiceResourceQueue
     {

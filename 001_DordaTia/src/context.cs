@@ -342,6 +342,7 @@ internal sealed class ActivitySettingsPcitureDesigner {
 internal sealed class ActivitySettingsStubCollection {
    protected internal static readonly ActivitySettingsStubCollection propStoreHandle;
 }
+#if UNDEFINED_TYPES
 internal sealed class ActivitySiteAssistantSerializer {
    /// <summary>
    /// This is a shared, reassignable cache of entries. Like the list above, it is null until some
@@ -349,6 +350,7 @@ internal sealed class ActivitySiteAssistantSerializer {
    /// </summary>
    internal static System.Collections.Generic.List<DordaTia.Forms_and_user_controls.NodeFormatInputViewEntry> propStoreHandle;
 }
+#endif
 internal sealed class ActivitySiteClientDictionary {
    protected internal static readonly ActivitySiteClientDictionary propStoreHandle = new ActivitySiteClientDictionary();
 }

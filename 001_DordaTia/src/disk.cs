@@ -1,4 +1,3 @@
-using DordaTia.Structural_Objects;
 
 namespace DordaTia
 {
@@ -127,6 +126,7 @@ namespace DordaTia
 		internal static readonly DiskStreamBookmarkStream querySet;
 	}
 
+#if UNDEFINED_TYPES
 	/// <summary>
 	/// This is one of the few holders whose field is writable. It is the process-wide current
 	/// surface limit shared by everything in the assembly.
@@ -140,6 +140,7 @@ namespace DordaTia
 		/// </summary>
 		internal static SurfaceLimit querySet;
 	}
+#endif
 
 	internal sealed class DiskStreamContext
 	{

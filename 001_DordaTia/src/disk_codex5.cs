@@ -23,6 +23,7 @@ namespace DordaTia
 		internal static readonly DockingPaneInvokerBookmarkStream querySet;
 	}
 
+#if UNDEFINED_TYPES
 	/// <summary>
 	/// This holds the shared working planar surface and stays null until assigned.
 	/// </summary>
@@ -35,6 +36,7 @@ namespace DordaTia
 		/// </summary>
 		internal static PlaneSurface querySet;
 	}
+#endif
 
 	internal sealed class DockingPaneInvokerContext
 	{
@@ -203,6 +205,7 @@ namespace DordaTia
 		internal static readonly DockingPaneProviderBookmarkStream querySet;
 	}
 
+#if UNDEFINED_TYPES
 	/// <summary>
 	/// This holds the currently open opening-input form. It is null when no form has been stored.
 	/// </summary>
@@ -215,6 +218,7 @@ namespace DordaTia
 		/// </summary>
 		internal static NewOpeningInput querySet;
 	}
+#endif
 
 	internal sealed class DockingPaneProviderContext
 	{

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using DordaTia.Export.JaltaTiaExport;
-using DordaTia.Structural_Objects;
 
 namespace DordaTia;
 
@@ -244,6 +242,7 @@ internal sealed class ControlAttributeBookmarkStream
     }
 }
 
+#if UNDEFINED_TYPES
 /// <summary>
 /// This type holds no instance state. Its only member is the shared export map, and a single static
 /// field serves the whole application domain.
@@ -257,6 +256,7 @@ internal sealed class ControlAttributeConfigDictionary
     /// </summary>
     internal static Dictionary<GenericObject, JaltaTiaItemExportData> querySet;
 }
+#endif
 
 internal sealed class ControlAttributeContext
 {
@@ -1030,6 +1030,7 @@ internal sealed class ControlManagerBookmarkStream
     }
 }
 
+#if UNDEFINED_TYPES
 /// <summary>
 /// Unlike the neighbouring holders, this type has no static constructor, so its field starts at the
 /// runtime default of null. The type may also be initialized earlier than on first access.
@@ -1042,6 +1043,7 @@ internal sealed class ControlManagerConfigDictionary
     /// </summary>
     internal static Shell querySet;
 }
+#endif
 
 internal sealed class ControlManagerContext
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 namespace DordaTia {
+#if UNDEFINED_TYPES
 internal sealed class ActivityScopeAssistantSerializer {
    /// <summary>
    /// This field is a mutable static slot for a single cut operation. It starts null, and one
@@ -10,6 +11,8 @@ internal sealed class ActivityScopeAssistantSerializer {
    /// </summary>
    internal static DordaTia.Structural_Objects.CutOp propStoreHandle;
 }
+#endif
+#if UNDEFINED_TYPES
 internal sealed class AddinListAssistantSerializer {
    /// <summary>
    /// This field is a single shared hydrostatic region with the same rules: it is null until
@@ -17,6 +20,7 @@ internal sealed class AddinListAssistantSerializer {
    /// </summary>
    internal static DordaTia.Structural_Objects.HydrostaticRegion propStoreHandle;
 }
+#endif
 internal sealed class AddinSettingsAssistantSerializer {
    /// <summary>
    /// Each entry pairs a RhinoCommon geometry object with a string. The list itself is null until
@@ -25,6 +29,7 @@ internal sealed class AddinSettingsAssistantSerializer {
    /// </summary>
    internal static System.Collections.Generic.List<System.Tuple<Rhino.Geometry.GeometryBase, string>> propStoreHandle;
 }
+#if UNDEFINED_TYPES
 internal sealed class AddinTokenAssistantSerializer {
    /// <summary>
    /// This is a shared, reassignable list of stiffeners. It is null until code assigns it.
@@ -33,6 +38,8 @@ internal sealed class AddinTokenAssistantSerializer {
    /// </summary>
    internal static System.Collections.Generic.List<DordaTia.Graphics.Stiffener3d> propStoreHandle;
 }
+#endif
+#if UNDEFINED_TYPES
 internal sealed class AddinEditorAssistantSerializer {
    /// <summary>
    /// This field holds one shared cutter reference. It starts null and can be overwritten by any
@@ -40,6 +47,8 @@ internal sealed class AddinEditorAssistantSerializer {
    /// </summary>
    internal static DordaTia.Graphics.SolidCutter propStoreHandle;
 }
+#endif
+#if UNDEFINED_TYPES
 internal sealed class AddinServiceAssistantSerializer {
    /// <summary>
    /// This field holds one shared faceplate folder. It starts null and is replaced on each
@@ -47,6 +56,7 @@ internal sealed class AddinServiceAssistantSerializer {
    /// </summary>
    internal static DordaTia.Structural_Objects.FaceplateFolder propStoreHandle;
 }
+#endif
 internal sealed class AddinDictionaryStubCollection {
    /// <summary>
    /// From here on, every readonly handle in this file lacks an initializer, and no static

@@ -1,18 +1,9 @@
 using System.Drawing;
 using Rhino;
 using Rhino.Geometry;
-using ShipDesign;
-using BRASATEC_Connector;
-using Rhino.Commands;
-using DordaTia.Marine;
 using QuikGraph;
-using DordaTia.Structural_Objects;
-using DordaTia.Messages;
 using System.Windows.Forms;
-using BRASATEC.NromSection;
 using System.IO;
-using DordaTia.Xml;
-using ProgressForm;
 namespace DordaTia
 {
     /// <summary>
@@ -222,6 +213,7 @@ namespace DordaTia
         internal static readonly DiskEventArgsFileInfo firstFont = new DiskEventArgsFileInfo();
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// This is the one holder in the Disk group that stores a Windows Forms input form rather than
     /// an instance of its own class. The field is not readonly, so any code in the assembly can
@@ -237,6 +229,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Forms_and_user_controls.NewStiffenerInput firstFont = new DordaTia.Forms_and_user_controls.NewStiffenerInput();
     }
+#endif
     sealed class DiskFactoryAssemblyFactory
     {
         internal static readonly DiskFactoryAssemblyFactory firstFont = new DiskFactoryAssemblyFactory();
@@ -1089,6 +1082,7 @@ namespace DordaTia
         internal static readonly DirectoryStackFileInfo firstKeywords = new DirectoryStackFileInfo();
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// This holder stores a single shared thickness layer. The field is not readonly, so replacing
     /// it changes what every later reader gets. Changing the object's state is seen by all readers
@@ -1102,6 +1096,7 @@ namespace DordaTia
         /// </summary>
         internal static ThicknessLayer firstFont = new ThicknessLayer();
     }
+#endif
     sealed class DirectoryStreamAssemblyFactory
     {
         internal static readonly DirectoryStreamAssemblyFactory firstFont = new DirectoryStreamAssemblyFactory();

@@ -52,6 +52,7 @@ namespace DordaTia
         internal static readonly SymbolDictionaryBookmarkStream querySet = new SymbolDictionaryBookmarkStream();
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Unlike its neighbours, this class holds no instance of itself. Its field is an assignable
     /// slot for a form.
@@ -68,6 +69,7 @@ namespace DordaTia
         /// </summary>
         internal static StructureForm querySet;
     }
+#endif
 
     internal sealed class SymbolDictionaryContext
     {
@@ -203,6 +205,7 @@ namespace DordaTia
         internal protected static readonly SymbolInfoBookmarkStream querySet = new SymbolInfoBookmarkStream();
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// This class holds the current weight group, not an instance of itself.
     /// </summary>
@@ -216,6 +219,7 @@ namespace DordaTia
         /// </summary>
         internal static WeightGroup querySet;
     }
+#endif
 
     internal sealed class SymbolInfoContext
     {
@@ -898,6 +902,7 @@ namespace DordaTia
         internal static readonly TemplateConverterBookmarkStream querySet = new TemplateConverterBookmarkStream();
     }
 
+#if UNDEFINED_TYPES
     /// <summary>
     /// Like the structure window slot, this class holds an assignable field rather than an instance
     /// of itself.
@@ -912,6 +917,7 @@ namespace DordaTia
         /// </summary>
         internal static ProjectForm querySet;
     }
+#endif
 
     internal sealed class TemplateConverterContext
     {

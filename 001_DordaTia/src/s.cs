@@ -1450,6 +1450,7 @@ namespace DordaTia
         internal static System.Collections.Generic.Dictionary<string, Rhino.Geometry.Plane> variableCount;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>Text file helper for ControlList</summary>
     internal sealed class ControlListTextFileHelper
     {
@@ -1462,6 +1463,7 @@ namespace DordaTia
         /// </summary>
         internal static System.Func<DordaTia.Forms_and_user_controls.NewFaceplateInput, bool> variableCount;
     }
+#endif
 
     /// <summary>Text file helper for ControlManager</summary>
     internal sealed class ControlManagerTextFileHelper
@@ -1491,6 +1493,7 @@ namespace DordaTia
         protected internal static readonly ControlSiteTextFileHelper variableCount;
     }
 
+#if UNDEFINED_TYPES
     /// <summary>Text file helper for ControlStream</summary>
     internal sealed class ControlStreamTextFileHelper
     {
@@ -1501,6 +1504,7 @@ namespace DordaTia
         /// </summary>
         internal static DordaTia.Utility_classes.SurfaceEditing.LimitTypes.LimitInfo variableCount;
     }
+#endif
 
     /// <summary>Text file helper for DatabaseDesigner</summary>
     internal sealed class DatabaseDesignerTextFileHelper

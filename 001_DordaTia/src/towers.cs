@@ -471,6 +471,7 @@ namespace DordaTia
     {
         protected internal static readonly ComponentTableEmulatorTree optionsID;
     }
+#if UNDEFINED_TYPES
     internal sealed class ComponentTablePaneResolver
     {
         /// <summary>
@@ -486,6 +487,7 @@ namespace DordaTia
         /// </summary>
         internal static System.Collections.Generic.Dictionary<System.Guid, Utility_classes.Graphs.CurveIntersections> optionsID;
     }
+#endif
     internal sealed class ComponentTableResourceQueue
     {
         protected internal static readonly ComponentTableResourceQueue optionsID;
@@ -816,6 +818,7 @@ namespace DordaTia
     {
         internal static readonly ConditionLayoutEmulatorTree optionsID;
     }
+#if UNDEFINED_TYPES
     internal sealed class ConditionLayoutPaneResolver
     {
         /// <summary>
@@ -827,6 +830,7 @@ namespace DordaTia
         /// </summary>
         internal static Structural_Objects.GenericObject optionsID;
     }
+#endif
     internal sealed class ConditionLayoutResourceQueue
     {
         internal static readonly ConditionLayoutResourceQueue optionsID;

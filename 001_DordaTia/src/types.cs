@@ -231,6 +231,7 @@ namespace DordaTia {
         internal static readonly OptionsTypePcitureDesigner propStoreHandle;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class OptionsTypeStubCollection {
         /// <summary>
         /// Shared generic structural object slot, mutable and null until assigned. It is typed to
@@ -239,6 +240,7 @@ namespace DordaTia {
         /// </summary>
         internal static Structural_Objects.GenericObject propStoreHandle;
     }
+#endif
 
     internal sealed class OutlineAttributeClientDictionary {
         protected internal static readonly OutlineAttributeClientDictionary propStoreHandle;
@@ -520,6 +522,7 @@ namespace DordaTia {
         internal static readonly OutlineManagerStubCollection propStoreHandle;
     }
 
+#if UNDEFINED_TYPES
     internal sealed class OutlineOptionsAssistantSerializer {
         /// <summary>
         /// Shared framing system slot, mutable and null until assigned. Whatever sets it makes that
@@ -528,6 +531,7 @@ namespace DordaTia {
         /// </summary>
         internal static Structural_Objects.FramingSystem propStoreHandle;
     }
+#endif
 
     internal sealed class OutlineOptionsClientDictionary {
         internal static readonly OutlineOptionsClientDictionary propStoreHandle;
