@@ -12,6 +12,7 @@ namespace DordaTia.Forms_and_user_controls
     {
         public BulkheadInput()
         {
+            InitializeComponent();
         }
 
         private void splitContainer2_Panel2_Paint(object sender, PaintEventArgs e)
