@@ -68,7 +68,7 @@ namespace DordaTia.Forms_and_user_controls
             this._CutopCopyPasteButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this._CutopCopyPasteButton.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this._CutopCopyPasteButton.ForeColor = System.Drawing.Color.MidnightBlue;
-            this._CutopCopyPasteButton.Location = new System.Drawing.Point(210, 55);
+            this._CutopCopyPasteButton.Location = new System.Drawing.Point(315, 55);
             this._CutopCopyPasteButton.Name = "_CutopCopyPasteButton";
             this._CutopCopyPasteButton.Size = new System.Drawing.Size(45, 45);
             this._CutopCopyPasteButton.TabIndex = 160;
