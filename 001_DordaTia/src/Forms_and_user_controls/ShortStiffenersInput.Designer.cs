@@ -76,7 +76,7 @@ namespace DordaTia.Forms_and_user_controls
             this._StiffenerCopyPasteButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this._StiffenerCopyPasteButton.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this._StiffenerCopyPasteButton.ForeColor = System.Drawing.Color.MidnightBlue;
-            this._StiffenerCopyPasteButton.Location = new System.Drawing.Point(210, 55);
+            this._StiffenerCopyPasteButton.Location = new System.Drawing.Point(158, 55);
             this._StiffenerCopyPasteButton.Name = "_StiffenerCopyPasteButton";
             this._StiffenerCopyPasteButton.Size = new System.Drawing.Size(45, 45);
             this._StiffenerCopyPasteButton.TabIndex = 160;
