@@ -179,7 +179,7 @@ namespace DordaTia.Forms_and_user_controls
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(300, 370);
+            this.ClientSize = new System.Drawing.Size(300, 385);
             this.Controls.Add(this.label53);
             this.Controls.Add(this.label52);
             this.Controls.Add(this.label51);
