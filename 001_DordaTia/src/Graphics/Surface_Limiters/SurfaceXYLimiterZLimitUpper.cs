@@ -17,11 +17,11 @@ namespace DordaTia.Graphics.Surface_Limiters
 
         public override void SetLimitValueFromSurface()
         {
-            // Uses the surface's lowest Z, so the whole limiting surface lies above the bound.
+            // Uses the surface's highest Z, so the whole limiting surface lies at or below the bound.
             var bbox = Surface.GetBoundingBox(true);
-            var bot = bbox.Min;
+            var top = bbox.Max;
 
-            LimitValue = bot.Z;
+            LimitValue = top.Z;
         }
     }
 }
