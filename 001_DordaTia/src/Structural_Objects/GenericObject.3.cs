@@ -460,9 +460,14 @@ namespace DordaTia.Structural_Objects
                                 Brep brep = extrusion.ToBrep();
                                 Profile profile = data.Profile;
                                 List<Curve> intersectCurves = brep.IntersectionCurves(unionBrep);
+                                if (intersectCurves == null || !intersectCurves.Any())
+                                {
+                                    _ = new DordaTiaErrorReport(ErrorType.Warning,
+                                        string.Format(ExmStrings.CouldNotMeetStiffenerTopologyCondition, data.Name), this);
+                                    continue;
+                                }
                                 // Only the first intersection curve is used as the trace; an empty
-                                // intersection list throws here and lands in the outer catch,
-                                // which ends the whole run rather than just this stiffener.
+                                // intersection list warns and skips just this stiffener.
                                 Curve traceCurve = intersectCurves[0];
                                 List<Point3d> offsetPoints;
                                 // The offset distance is the profile height, so the web runs from
