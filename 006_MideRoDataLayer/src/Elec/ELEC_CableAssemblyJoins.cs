@@ -194,11 +194,11 @@ public virtual int FillFromObjects(IEnumerable<Guid> CableGUIDs)
 }
 
 /// <summary>
-/// Both size and AssemblyOptionID are ignored here. The call always passes IncludeAll.
+/// The size argument is ignored here.
 /// </summary>
 public virtual int FillFromAssemblies(Guid[] pks, int size, GEN_AssemblyOptions AssemblyOptionID)
 {
-    return this.FillFromAssemblies(pks, GEN_AssemblyOptions.IncludeAll);
+    return this.FillFromAssemblies(pks, AssemblyOptionID);
 }
 
 /// <summary>
