@@ -314,6 +314,7 @@ namespace MideRo.DataLayer.Elec
 				this.mUpdatableColumnOrdinals.Add(this.mcolGeometry);
 			}
 
+			this.mcolStockCableSupportGUID = mDataSet.Tables[0].Columns.IndexOf("StockCableSupportGUID");
 
 			// Set only after both lookups succeed, so the col* getters keep refusing after a
 			// failed first fill.
