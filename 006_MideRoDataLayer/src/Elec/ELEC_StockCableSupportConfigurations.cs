@@ -192,13 +192,13 @@ namespace MideRo.DataLayer.Elec
 				}
 				oth.LengthConversionUnit = this.LengthConversionUnit;
 				byte[] othGeom = oth.Geometry;
-				// A difference in the configuration's own geometry bytes returns Interchangeable
+				// A difference in the configuration's own geometry bytes returns NotInterchangeable
 				// at once and skips the parent support lookup; only equal geometry goes on to
 				// compare the parent supports.
 				if (!Utilities.BinariesEqual(this.Geometry, othGeom))
 				{
 					GC.KeepAlive(this);
-					return GEN_CompareGeometryEnum.Interchangeable;
+					return GEN_CompareGeometryEnum.NotInterchangeable;
 				}
 
 				// The parent support datasets come from the local and remote dataset collections,
