@@ -113,7 +113,7 @@ public abstract partial class BelviNor : SCDataSet, IBelviNor
             LoadSchema();
         }
         // The save state copies the DataSet and both dictionaries. Later edits do not reach a save
-        // point, and restoring one replaces the live objects with the saved ones.
+        // point, and restoring one replaces the live objects with copies of the saved ones.
         dss = new DataSaveState(mDataSet, mRowErrors, mDeletedRowData);
         // Reusing a name overwrites the earlier save point.
         mDataSavePoints[name] = dss;
@@ -136,9 +136,9 @@ public abstract partial class BelviNor : SCDataSet, IBelviNor
             throw new System.Exception("No DataSave Point exists with that name");
         }
         dss = mDataSavePoints[name];
-        mDataSet = dss.mDataSet;
-        mRowErrors = dss.mRowErrors;
-        mDeletedRowData = dss.mDeletedRowData;
+        mDataSet = dss.mDataSet.Copy();
+        mRowErrors = dss.mRowErrors == null ? null : new Dictionary<DataRow, DSErrorInfo>(dss.mRowErrors);
+        mDeletedRowData = dss.mDeletedRowData == null ? null : new Dictionary<object, DeletedRowData>(dss.mDeletedRowData);
         // The restored DataSet holds new row objects, so indexes and selection must be rebuilt
         // from it.
         _RebuildIndexes();
@@ -593,10 +593,11 @@ public abstract partial class BelviNor : SCDataSet, IBelviNor
         }
         try
         {
-            Update(method);
+            retVal = Update(method);
         }
         catch (System.Exception)
         {
+            RestoreDataSavePoint(tempString);
             DeleteDataSavePoint(tempString);
             ClearViewSavePoint(tempString);
             throw;
@@ -659,7 +660,19 @@ public abstract partial class BelviNor : SCDataSet, IBelviNor
         List<object> modifiedRows;
         modifiedRows = null;
         modifiedRows = this.AddUniqueOrderOffset();
-        int count2 = this._UpdateHelper(method);
+        int count2;
+        try
+        {
+            count2 = this._UpdateHelper(method);
+        }
+        catch (System.Exception)
+        {
+            if (modifiedRows.Count > 0)
+            {
+                this.SubtractUniqueOrderOffset(modifiedRows);
+            }
+            throw;
+        }
         if (modifiedRows.Count > 0)
         {
             try
@@ -1127,9 +1140,10 @@ public abstract partial class BelviNor : SCDataSet, IBelviNor
             DSErrorInfo errorInfo = null;
             string[] hourglass;
             hourglass = null;
+            Guid ourViewSavePoint = Utilities.NewSequentialGuid();
+            bool viewSavePointSet = false;
             try
             {
-                Guid ourViewSavePoint = Utilities.NewSequentialGuid();
                 bob = new StringBuilder(mDataSet.DataSetName);
                 if (this.HasBeenFilled == false)
                 {
@@ -1138,6 +1152,7 @@ public abstract partial class BelviNor : SCDataSet, IBelviNor
                 else
                 {
                     SetViewSavePoint(ourViewSavePoint.ToString());
+                    viewSavePointSet = true;
                     // The password is removed from the connection string before it goes into the
                     // dump.
                     SqlConnectionStringBuilder safeConnection = new SqlConnectionStringBuilder(Connection.Connection.ConnectionString);
@@ -1187,13 +1202,25 @@ public abstract partial class BelviNor : SCDataSet, IBelviNor
                     }
                     RestoreViewSavePoint(ourViewSavePoint.ToString());
                     ClearViewSavePoint(ourViewSavePoint.ToString());
+                    viewSavePointSet = false;
                 }
                 GC.KeepAlive(this);
                 return bob.ToString();
             }
-            catch(System.Exception)
+            catch(System.Exception ex)
             {
-                return System.String.Empty;
+                if (viewSavePointSet)
+                {
+                    try
+                    {
+                        RestoreViewSavePoint(ourViewSavePoint.ToString());
+                    }
+                    finally
+                    {
+                        ClearViewSavePoint(ourViewSavePoint.ToString());
+                    }
+                }
+                return "Unable to build error dump: " + ex.Message;
             }
         }
     }
@@ -2182,7 +2209,8 @@ public abstract partial class BelviNor : SCDataSet, IBelviNor
             {
                 if (dseri.ErrorNumber == ErrorNumber.UpdateConflict && dseri.Severity != 0)
                 {
-                    deadRows.Add((Guid)currentDataRow[this.colPrimaryKey]);
+                    deadRows.Add((Guid)currentDataRow[this.colPrimaryKey,
+                        currentDataRow.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current]);
                     break;
                 } else
                 {
@@ -2486,6 +2514,8 @@ public abstract partial class BelviNor : SCDataSet, IBelviNor
             // These handlers must be detached again after the loop. Otherwise a later update or
             // another dataset sharing the connection would attribute messages to this dataset's
             // rows.
+            try
+            {
             sqlConn.InfoMessage += cn_InfoMessage;
             
             sda.RowUpdating += da_RowUpdating;
@@ -2604,9 +2634,13 @@ public abstract partial class BelviNor : SCDataSet, IBelviNor
                     }
                 }
 
-            sqlConn.InfoMessage -= cn_InfoMessage;
-            sda.RowUpdating -= da_RowUpdating;
-            sda.RowUpdated -= da_RowUpdated;
+            }
+            finally
+            {
+                sqlConn.InfoMessage -= cn_InfoMessage;
+                sda.RowUpdating -= da_RowUpdating;
+                sda.RowUpdated -= da_RowUpdated;
+            }
             // The order of checks matters. A critical error outranks a deadlock, which outranks a
             // timeout. Plain row errors throw only when throwException is set; otherwise they stay
             // on the rows for the caller. _AfterUpdate, and with it the triggers, runs only when
