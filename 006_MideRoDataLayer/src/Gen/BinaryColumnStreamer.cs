@@ -51,6 +51,7 @@ namespace MideRo.DataLayer.Gen {
                         // whole value into memory first.
                         reader = this._command.ExecuteReader(System.Data.CommandBehavior.SequentialAccess);
                         if (!(reader.Read())) {
+                            reader.Dispose();
                             object pkValue = this._command.Parameters[0].Value;
                             throw new System.IndexOutOfRangeException(string.Format("No data exists in the database for PK = {0}", pkValue));
                         }
@@ -83,6 +84,10 @@ namespace MideRo.DataLayer.Gen {
                         return true;
                     }
                     catch (System.Data.SqlClient.SqlException ex) {
+                        if ((reader != null)) {
+                            reader.Dispose();
+                            reader = null;
+                        }
                         // Each SqlException goes to the connection's handler with the try count,
                         // and the loop then retries until the handler throws.
                         this._connection.HandleException(ex, numTries, this._command.CommandText, this._command.Parameters);
