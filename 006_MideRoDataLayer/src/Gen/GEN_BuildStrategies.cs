@@ -182,9 +182,9 @@ namespace MideRo.DataLayer.Gen
 				{
 					//We have to get it this way, otherwise we get an error
 					otherBuildStrategyName = otherDS.BuildStrategyName;
-					// A non-primary strategy is compared only by name, with an ordinal,
+					// A non-primary strategy differs from a primary one, and is otherwise compared by name, with an ordinal,
 					// case-sensitive string comparison: "Weld" and "weld" are Interchangeable.
-					if (this.BuildStrategyName != otherBuildStrategyName)
+					if (otherDS.BuildStrategyIsPrimary || this.BuildStrategyName != otherBuildStrategyName)
 					{
 						GC.KeepAlive(this);
 						return GEN_CompareGeometryEnum.Interchangeable;
