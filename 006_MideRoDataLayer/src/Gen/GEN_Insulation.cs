@@ -341,7 +341,7 @@ namespace MideRo.DataLayer.Gen
 				{
 					GC.KeepAlive( this ); 
 
-					return GEN_CompareGeometryEnum.Interchangeable;
+					return GEN_CompareGeometryEnum.NotInterchangeable;
 				}
 			}
 
