@@ -385,7 +385,7 @@ namespace MideRo.DataLayer.Gen
 			{
 				// Here decimals is passed as the precision exponent, so a value of 6 gives
 				// sixty-fourths, not six decimal places.
-				rt = ConvertToImperialString(value_mm * ConversionFactors[(int)GEN_LengthUnit.IN], units, decimals, true, display0s);
+				rt = ConvertToImperialString(value_mm * ConversionFactors[(int)GEN_LengthUnit.IN], units, decimals, showUnits, display0s);
 			}
 			return rt;
 		}
