@@ -76,7 +76,7 @@ namespace MideRo.DataLayer.Gen
 				Utilities.AddParameterGuid(mDataAdapter.InsertCommand, "TemplateDrawingGUID");
 						ip = Utilities.AddParameterGuidVal(mDataAdapter.InsertCommand,
 					"@UserGUID", Connection.UserGUID);
-					ip.Direction = ParameterDirection.Output;
+					ip.Direction = ParameterDirection.Input;
 					// On insert, RowVersion is output only, so the new row gets back the version
 					// the server produced.
 					ip = Utilities.AddParameterTimestamp(mDataAdapter.InsertCommand, "@RowVersion");
