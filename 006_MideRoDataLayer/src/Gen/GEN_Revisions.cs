@@ -809,8 +809,8 @@ namespace MideRo.DataLayer.Gen
             _SetSelectCommand("GEN_spRevisionGetAllFromObjectsAndDate");
             DataTable pKsTable = Utilities.arr_to_distinct_tvp(guids);
             Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "PKs", pKsTable);
-            Utilities.AddParameterDateVal(mDataAdapter.SelectCommand, "StartDate", startDate);
-            Utilities.AddParameterDateVal(mDataAdapter.SelectCommand, "EndDate", endDate);
+            Utilities.AddParameterDateVal(mDataAdapter.SelectCommand, "StartDate", startDate.ToUniversalTime());
+            Utilities.AddParameterDateVal(mDataAdapter.SelectCommand, "EndDate", endDate.ToUniversalTime());
             DataTable revisionTypeIDsTable = Utilities.arr_to_distinct_tvp(revisionTypeIDs);
             Utilities.AddParameterStructuredVal(mDataAdapter.SelectCommand, "RevisionTypeIDs", revisionTypeIDsTable);
             GC.KeepAlive(this);
