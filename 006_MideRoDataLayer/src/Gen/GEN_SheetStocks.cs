@@ -520,7 +520,7 @@ namespace MideRo.DataLayer.Gen
 
         #region "CompareGeometry"
         /// <summary>
-        /// Two sheet stocks are interchangeable when their thicknesses differ, per CompareDoubles,
+        /// Two sheet stocks are not interchangeable when their thicknesses differ, per CompareDoubles,
         /// in the shown branch. When the thicknesses are equal, the answer is delegated to
         /// comparing their material grades. Any other type is never interchangeable.
         /// </summary>
@@ -560,7 +560,7 @@ namespace MideRo.DataLayer.Gen
                     return CommonProperties;
                 }
                 System.GC.KeepAlive(this);
-                return GEN_CompareGeometryEnum.Interchangeable;
+                return GEN_CompareGeometryEnum.NotInterchangeable;
             }
             return GEN_CompareGeometryEnum.NotInterchangeable;
         }
