@@ -439,7 +439,7 @@ public class GEN_CatalogItems : SCDataSet, IGEN_CatalogItems, ISCDataSet
     private int mcolStockName;
 }
 /// <summary>
-/// Item types keyed by SubTypeGUID; mPKColumnName below is still StockGUID, while GetOrdinals uses
+/// Item types keyed by SubTypeGUID; mPKColumnName below and GetOrdinals both use
 /// SubTypeGUID as the key.
 /// </summary>
 [WorkShareType(WorkShareTypeAttribute.WorkShareType.Lookup)]
@@ -466,7 +466,7 @@ public class GEN_CatalogItemTypes : SCDataSet, IGEN_CatalogItemTypes, ISCDataSet
         this.mDataAdapter.InsertCommand = this.mConnection.CreateCommand(string.Empty, "dbo.", this.mInsertCommandTimeout);
         this.mDataAdapter.UpdateCommand = this.mConnection.CreateCommand(string.Empty, "dbo.", this.mUpdateCommandTimeout);
         this.mDataAdapter.DeleteCommand = this.mConnection.CreateCommand(string.Empty, "dbo.", this.mDeleteCommandTimeout);
-        this.mPKColumnName = "StockGUID";
+        this.mPKColumnName = "SubTypeGUID";
         dataParameter = null;
         Guid userGUID = this.Connection.UserGUID;
         string text = "UserGUID";
@@ -504,7 +504,7 @@ public class GEN_CatalogItemTypes : SCDataSet, IGEN_CatalogItemTypes, ISCDataSet
         {
             this.mUpdatableColumnOrdinals.Add(this.mcolSubTypeGUID);
         }
-        // The key ordinal here is SubTypeGUID, not the StockGUID name set in GetDataAdapter.
+        // The key ordinal here is SubTypeGUID, matching mPKColumnName set in GetDataAdapter.
         this.mcolPrimaryKey = this.mcolSubTypeGUID;
         DataColumnCollection columns2 = this.mDataSet.Tables[0].Columns;
         string text2 = "TypeID";
