@@ -711,7 +711,7 @@ namespace MideRo.DataLayer.Gen
         /// </summary>
         public virtual int FillFromAssemblies(Guid[] pks, int size, GEN_AssemblyOptions AssemblyOptionID)
         {
-            int retVal = FillFromAssemblies((IEnumerable<System.Guid>)pks, GEN_AssemblyOptions.IncludeAll);
+            int retVal = FillFromAssemblies((IEnumerable<System.Guid>)pks, AssemblyOptionID);
             return retVal;
         }
 
