@@ -3014,7 +3014,7 @@ Sort: {1}", this.FilterString, sortString), string.Empty, ex);
 
             // Whole table, or no row-choosing flag at all, serializes the full DataSet.
             if ((method & SerializeMethod.WholeTable) != 0
-            || ((method & (SerializeMethod.SingleRow | SerializeMethod.Selection | SerializeMethod.WholeTable | SerializeMethod.FormatXML)) == 0))
+            || ((method & (SerializeMethod.SingleRow | SerializeMethod.Selection | SerializeMethod.WholeTable | SerializeMethod.Changes | SerializeMethod.FormatXML)) == 0))
             {
                 toReturn = this.mDataSet;
             }
