@@ -1444,6 +1444,7 @@ namespace MideRo.DataLayer.Gen
 
 
 				(this.mNameableDataAdapterRecycler as System.Data.Common.DbDataAdapter).ContinueUpdateOnError = true;
+				(this.mNameableDataAdapterTracker as System.Data.Common.DbDataAdapter).ContinueUpdateOnError = true;
 
 				// A deleted row only exposes its key through the Original version; reading the
 				// current version would throw.
