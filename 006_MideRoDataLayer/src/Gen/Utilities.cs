@@ -1019,6 +1019,7 @@ public static bool BinariesEqual(byte[] rv1, byte[] rv2)
         
             catch(Exception ex)
             {
+                throw;
                 
             }
             finally
