@@ -325,9 +325,9 @@ namespace MideRo.DataLayer.Nam
         {
             get
             {
-				// The row value is unboxed as int before the cast to NAM_Category, so the column
-				// must hold an int value.
-				return (MideRo.DataLayer.Nam.NAM_Category)(int)GetColumnValue(mcolCategoryID);
+				// The row value is converted to int before the cast to NAM_Category, so the column
+				// may hold any integral value.
+				return (MideRo.DataLayer.Nam.NAM_Category)Convert.ToInt32(GetColumnValue(mcolCategoryID));
             }
             set
             {
