@@ -315,10 +315,10 @@ namespace MideRo.DataLayer.Spc
 
             DataLayerTrigger[] dlt = new DataLayerTrigger[2];
              
-            // This trigger fires only when end rows are added or deleted, keyed by each row's
+            // This trigger fires when end rows are added, deleted or modified, keyed by each row's
             // SpaceAllocationGUID.
             var localVar0 = new DataLayerTrigger("dbo.SPC_spSpaceAllocationTrgUpd",
-                            DataRowState.Added | DataRowState.Deleted,
+                            DataRowState.Added | DataRowState.Deleted | DataRowState.Modified,
                             "SpaceAllocationGUID",
                             GEN_RevisionSubType.SpaceAllocationGeomConnectionEnd);
             dlt[0] = localVar0;
