@@ -243,12 +243,11 @@ public virtual Guid ObjectGUID { get { return this.WeldGUID; } set { this.WeldGU
 		}
 
 		/// <summary>
-		/// size and AssemblyOptionID are both ignored here. This overload always asks for
-		/// GEN_AssemblyOptions.IncludeAll.
+		/// size is ignored here. AssemblyOptionID is passed on.
 		/// </summary>
 		public virtual int FillFromAssemblies(Guid[] pks, int size, GEN_AssemblyOptions AssemblyOptionID)
 		{
-			return FillFromAssemblies(pks, GEN_AssemblyOptions.IncludeAll); 
+			return FillFromAssemblies(pks, AssemblyOptionID); 
 		}
 
 		public virtual int FillFromAssemblies(IEnumerable<Guid> pks, GEN_AssemblyOptions AssemblyOptionID)
