@@ -191,6 +191,7 @@ namespace MideRo.DataLayer.HVAC
 
 
             //Setup the lookup list
+            Insulations.SelectFromPKs(AllInsulationPKs);
             Insulations.ResetPos();
             // The list is reused here to hold distinct material-grade keys of the loaded
             // insulation rows, not insulation keys.
