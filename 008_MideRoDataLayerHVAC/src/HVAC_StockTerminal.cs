@@ -1315,10 +1315,6 @@ namespace MideRo.DataLayer.HVAC
                 // Each insulation contributes area × insulation thickness × density. For example,
                 // area 2.0, thickness 0.05 and density 40 give 4.0.
                 BodyWeight += StockSurfaceArea * Insulations.Thickness * MatGrds.Density;
-                // When End2ProfileX holds a value, the same insulation layer is counted a second
-                // time. With the numbers above that gives 8.0 instead of 4.0.
-                if (!IsNull(colEnd2ProfileX))
-                    BodyWeight += StockSurfaceArea * Insulations.Thickness * MatGrds.Density;
             }
             // The material grade cursor is moved back to the sheet stock's grade, because the
             // insulation loop left it on an insulation grade.
