@@ -98,7 +98,7 @@ namespace MideRo.DataLayer.HVAC
 							get;
 						}
 
-        void CopyRowFromDS([MarshalAs (UnmanagedType.LPArray, SizeParamIndex=1)] ISCDataSet ds, [MarshalAs (UnmanagedType.U1)] bool NewPK);
+        void CopyRowFromDS([MarshalAs (UnmanagedType.Interface)] ISCDataSet ds, [MarshalAs (UnmanagedType.U1)] bool NewPK);
 
         void CopyRowFromDS(ISCDataSet ds);
 
