@@ -341,6 +341,7 @@ namespace MideRo.DataLayer.Pipe
                         (nomsize.FillPKGUID(size.NomSizeGUID) && nomsize.FindGUID(size.NomSizeGUID)))
                     {
                         AddFormatNameElement(nomsize.rNomSizeNameNoUnits);
+                        return true;
                     }
                 }
             }
@@ -354,7 +355,7 @@ namespace MideRo.DataLayer.Pipe
                 nomsize.ClearViewSavePoint(viewSavePoint);
             }
 
-            // The return value is false on every path, whether or not a name element was added.
+            // The return value is false when no name element was added.
             return false;
         }
         #endregion
