@@ -55,7 +55,7 @@ namespace MideRo.DataLayer.Pipe
         /// <remarks>
         /// The PK is GeomStandardGUID.
         /// </remarks>
-        System.Int32 FillFromGeomStandards([MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.FunctionPtr)]System.Guid[] pks,System.Int32 size);
+        System.Int32 FillFromGeomStandards([MarshalAs(UnmanagedType.LPArray, SizeParamIndex=1)]System.Guid[] pks,System.Int32 size);
         /// <summary>
         /// Fills the dataset with data on a set of PKs which is set from managed code.
         /// </summary>
