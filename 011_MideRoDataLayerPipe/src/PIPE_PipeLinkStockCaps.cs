@@ -174,6 +174,46 @@ namespace MideRo.DataLayer.Pipe
                 mUpdatableColumnOrdinals.Add(mcolEnd1SizeDefinitionGUID);
             }
 
+            this.mcolEnd2ConnectionGUID = mDataSet.Tables[0].Columns.IndexOf("End2ConnectionGUID");
+            if (mcolEnd2ConnectionGUID == -1)
+            {
+                throw new Exception("Column End2ConnectionGUID not being returned to dataset " + this.GetType().Name);
+            }
+            if (!mUpdatableColumnOrdinals.Contains(mcolEnd2ConnectionGUID))
+            {
+                mUpdatableColumnOrdinals.Add(mcolEnd2ConnectionGUID);
+            }
+
+            this.mcolEnd2SizeDefinitionGUID = mDataSet.Tables[0].Columns.IndexOf("End2SizeDefinitionGUID");
+            if (mcolEnd2SizeDefinitionGUID == -1)
+            {
+                throw new Exception("Column End2SizeDefinitionGUID not being returned to dataset " + this.GetType().Name);
+            }
+            if (!mUpdatableColumnOrdinals.Contains(mcolEnd2SizeDefinitionGUID))
+            {
+                mUpdatableColumnOrdinals.Add(mcolEnd2SizeDefinitionGUID);
+            }
+
+            this.mcolEnd3ConnectionGUID = mDataSet.Tables[0].Columns.IndexOf("End3ConnectionGUID");
+            if (mcolEnd3ConnectionGUID == -1)
+            {
+                throw new Exception("Column End3ConnectionGUID not being returned to dataset " + this.GetType().Name);
+            }
+            if (!mUpdatableColumnOrdinals.Contains(mcolEnd3ConnectionGUID))
+            {
+                mUpdatableColumnOrdinals.Add(mcolEnd3ConnectionGUID);
+            }
+
+            this.mcolEnd3SizeDefinitionGUID = mDataSet.Tables[0].Columns.IndexOf("End3SizeDefinitionGUID");
+            if (mcolEnd3SizeDefinitionGUID == -1)
+            {
+                throw new Exception("Column End3SizeDefinitionGUID not being returned to dataset " + this.GetType().Name);
+            }
+            if (!mUpdatableColumnOrdinals.Contains(mcolEnd3SizeDefinitionGUID))
+            {
+                mUpdatableColumnOrdinals.Add(mcolEnd3SizeDefinitionGUID);
+            }
+
 
 
 
