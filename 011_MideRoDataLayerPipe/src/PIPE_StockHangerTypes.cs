@@ -36,12 +36,26 @@ namespace MideRo.DataLayer.Pipe
             mPKColumnName = "StockHangerTypeID";
             IDataParameter Parameter = null;
             String ParamName;
-            // Insert binds only the key and the user. Update also binds
-            // PipeLinkStockTypeAllowableSKEYID.
+            // Insert and Update bind the key, StockHangerTypeName,
+            // PipeLinkStockTypeAllowableSKEYID and the user.
             ParamName = "StockHangerTypeID";
             Utilities.AddParameterByte(mDataAdapter.InsertCommand, ParamName);
+            ParamName = "StockHangerTypeName";
+            Parameter = mDataAdapter.InsertCommand.CreateParameter();
+            Parameter.ParameterName = ParamName;
+            Parameter.SourceColumn = ParamName;
+            Parameter.DbType = DbType.String;
+            mDataAdapter.InsertCommand.Parameters.Add(Parameter);
+            ParamName = "PipeLinkStockTypeAllowableSKEYID";
+            Utilities.AddParameterInt(mDataAdapter.InsertCommand, ParamName);
             ParamName = "StockHangerTypeID";
             Utilities.AddParameterByte(mDataAdapter.UpdateCommand, ParamName);
+            ParamName = "StockHangerTypeName";
+            Parameter = mDataAdapter.UpdateCommand.CreateParameter();
+            Parameter.ParameterName = ParamName;
+            Parameter.SourceColumn = ParamName;
+            Parameter.DbType = DbType.String;
+            mDataAdapter.UpdateCommand.Parameters.Add(Parameter);
             ParamName = "PipeLinkStockTypeAllowableSKEYID";
             Utilities.AddParameterInt(mDataAdapter.UpdateCommand, ParamName);
             ParamName = "StockHangerTypeID";
