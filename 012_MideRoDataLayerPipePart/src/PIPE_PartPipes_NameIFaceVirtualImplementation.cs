@@ -3115,7 +3115,8 @@ namespace MideRo.DataLayer.PipePart
             {
                 // Volume of the bore, π(OD/2 − wall)² × length, scaled by 0.001. With OD 100, wall
                 // 5 and length 1000 (all mm at factor 1): π × 45² × 1000 × 0.001 ≈ 6361.7.
-                double dblVolume = Math.PI * Math.Pow((this.eOuterDiameter / 2 - this.eWallThickness), 2) * this.Length * .001;
+                double dblVolume = Math.PI * Math.Pow((this.eOuterDiameter / 2 - this.eWallThickness), 2) * this.Length * .001
+                    / Math.Pow(GEN_LengthUnits.ConversionFactors[(Int32)mLengthConversionUnit], 3);
 
                 // The placeholder value and the count sentinel are not real units. Indexing the
                 // factor table with them would give a wrong factor or run past the array.
