@@ -139,6 +139,12 @@ namespace MideRo.DataLayer.PipePart
 				if ((byte)DataLevel >= 1 && mcolSupportTypeName == -1) throw new Exception("Column "+eSupportTypeName+" not being returned to dataset "+this.GetType().Name); 
 				if (!mExtendedColumnOrdinals.Contains(mcolSupportTypeName)) mExtendedColumnOrdinals.Add(mcolSupportTypeName);
 			}
+
+			{	const string eBuildStrategyGUID = "BuildStrategyGUID";
+				mcolBuildStrategyGUID = mDataSet.Tables[0].Columns.IndexOf(eBuildStrategyGUID);
+
+				if (!mExtendedColumnOrdinals.Contains(mcolBuildStrategyGUID)) mExtendedColumnOrdinals.Add(mcolBuildStrategyGUID);
+			}
 			#endregion
 
 			// The col* accessors throw until this flag is set, so Fill must run before any column
@@ -339,8 +345,8 @@ namespace MideRo.DataLayer.PipePart
 		}
 
 		/// <summary>
-		/// No ordinal is ever assigned to mcolBuildStrategyGUID in GetOrdinals, so it stays 0 and
-		/// reads the first column.
+		/// The ordinal of mcolBuildStrategyGUID is -1 when the fill does not return the
+		/// BuildStrategyGUID column.
 		/// </summary>
 		public virtual Guid eBuildStrategyGUID { get { return (Guid)GetColumnValue(mcolBuildStrategyGUID); } set { SetColumnValue(mcolBuildStrategyGUID, value); } }
 		public virtual int coleBuildStrategyGUID
