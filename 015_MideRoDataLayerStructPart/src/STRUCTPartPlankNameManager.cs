@@ -30,9 +30,9 @@ namespace MideRo.DataLayer.StructPart
             {
                 throw (new Exception("Part PlankPartCollection is null or not found. The Default Assembly name cannot be derived without this parameter."));
             }
-            // The column ordinal comes from the collection dataset but is tested on the part
-            // dataset, so both must use the same ordinal for this test to be meaningful.
-            if (prnt.IsNull(prnt.PlankPartCollectionDataSet.colPlanarGroupModelDrawingGUID) == IsNull)
+            // The column ordinal comes from the collection dataset and is tested on that same
+            // dataset, which FindGUID has positioned on the collection row.
+            if (prnt.PlankPartCollectionDataSet.IsNull(prnt.PlankPartCollectionDataSet.colPlanarGroupModelDrawingGUID) == IsNull)
             {
                 throw (new Exception("Part PlanarGroupGUID is null. The Default Assembly name cannot be derived without this parameter."));
             }
