@@ -276,7 +276,7 @@ namespace MideRo.DataLayer.StructPart
 
 		public virtual int FillFromAssemblies(Guid[] pks, int size, GEN_AssemblyOptions AssemblyOptionID)
 		{
-			int rc = FillFromAssemblies((IEnumerable<Guid>) pks, 0);
+			int rc = FillFromAssemblies((IEnumerable<Guid>) pks, AssemblyOptionID);
 			return rc;
 		}
 
