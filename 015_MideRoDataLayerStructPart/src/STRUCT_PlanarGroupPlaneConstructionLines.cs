@@ -310,7 +310,7 @@ public class STRUCT_PlanarGroupPlaneConstructionLines : BelviNor, ISTRUCT_Planar
 		// the columns it watches: the construction line polyline and both planar group plane
 		// links. The ordinals come from the col properties, so GetOrdinals must have run first or
 		// those properties throw.
-		mDatalayerTriggers[0].TriggerColumns = new int[4];
+		mDatalayerTriggers[0].TriggerColumns = new int[3];
 		int num = colConstructionLinePolylineGUID;
 		mDatalayerTriggers[0].TriggerColumns[0] = num;
 		num = colRemotePlanarGroupPlaneGUID;
