@@ -571,6 +571,14 @@ namespace MideRo.DataLayer.StructPart
 			if(!mFullColumnOrdinals.Contains(mcolFinishesFarface))
 				mFullColumnOrdinals.Add(mcolFinishesFarface);
 			
+			mcolCPCCageCode = mDataSet.Tables[0].Columns.IndexOf("CPCCageCode");
+			if(!mFullColumnOrdinals.Contains(mcolCPCCageCode))
+				mFullColumnOrdinals.Add(mcolCPCCageCode);
+			
+			mcolCPCCatalogNumber = mDataSet.Tables[0].Columns.IndexOf("CPCCatalogNumber");
+			if(!mFullColumnOrdinals.Contains(mcolCPCCatalogNumber))
+				mFullColumnOrdinals.Add(mcolCPCCatalogNumber);
+			
 			mcolNestStockLength_mm = mDataSet.Tables[0].Columns.IndexOf("NestStockLength_mm");
 			if((int)DataLevel >= 2 && mcolNestStockLength_mm == -1)
 				throw new Exception("Column NestStockLength_mm not being returned to dataset " + this.GetType().Name);
