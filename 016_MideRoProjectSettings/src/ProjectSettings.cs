@@ -1981,7 +1981,7 @@ namespace MideRo.ProjectSettings
 
       Connection = null;
       // ReadOnlyConnection is not cleared here and keeps its last value.
-      mLoginInfo = null;
+      mLoginInfo = new LoginInfo(new ServerAndDbInfo(String.Empty, String.Empty), String.Empty, String.Empty, false);
       mProjectPath = "";
       mPROFileName = "";
       mCurrentUnitName = "";
@@ -2499,7 +2499,9 @@ namespace MideRo.ProjectSettings
               string message = errStr + " " + String.Format(loginInfo.UseIntegratedSecurity ? Resources.CantConnect : Resources.CantConnectSQLAuthentication, loginInfo.Server);
               if (throwException)
               {
-                throw new ApplicationException(message + "\r\nConnection = " + tryConnect);
+                var shownConnect = new System.Data.SqlClient.SqlConnectionStringBuilder(tryConnect);
+                shownConnect.Remove("Password");
+                throw new ApplicationException(message + "\r\nConnection = " + shownConnect.ConnectionString);
               }
               ApplicationBase.ShowInfo(null, message, Resources.ProjectConnectError);
               if (isConsole || !showLoginOnFail || ShowLoginDialog(loginInfo) == false)
