@@ -256,7 +256,8 @@ namespace BRASATEC.Base.UI.Controls.RadGridContextMenu
                     // The counter is decremented before the check, so the column that would bring
                     // the visible count to zero stays visible. Example: 3 visible, unchecking
                     // gives 2, 1, then 0, so the third column visited stays visible.
-                    visibleColCount--;
+                    if (colSettings.IsVisible)
+                        visibleColCount--;
                     // Keep the 1st column visible - don't uncheck it if it's the only visible column.
                     if (visibleColCount <= 0)
                         continue;
