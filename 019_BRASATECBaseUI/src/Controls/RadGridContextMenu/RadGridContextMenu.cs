@@ -257,7 +257,7 @@ namespace BRASATEC.Base.UI.Controls.RadGridContextMenu
                         continue;
                     // Columns whose header text is empty get no item, so they can't be shown or
                     // hidden from here.
-                    if (column.Header.ToString() == string.Empty)
+                    if (string.IsNullOrEmpty(column.Header?.ToString()))
                         continue;
                     if (ColumnsToIgnore.Contains(column))
                         continue;
