@@ -106,7 +106,7 @@ public class WaitCursorDispatcherBusyIndicator : ContentControl
         Mouse.OverrideCursor = null;
         _stopReEntry = true;
         // This resets the bound property so the next true value is seen as a change.
-        IsBusy = false;
+        SetCurrentValue(IsBusyProperty, false);
         _stopReEntry = false;
         IsEnabled = true;
     }
