@@ -32,6 +32,11 @@ namespace BRASATEC.Base.UI.Dialogs
                 if (_dialogChild != null)
                 {
                     _dialogChild.PropertyChanged += OnDialogChildPropertyChanged;
+                    _okButton.IsEnabled = _dialogChild.IsOKEnabled;
+                }
+                else
+                {
+                    _okButton.IsEnabled = true;
                 }
 
                 // Settings assigned before the content are pushed into the new panel here.
