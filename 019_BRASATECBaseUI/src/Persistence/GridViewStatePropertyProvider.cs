@@ -143,7 +143,7 @@ public class GridViewStatePropertyProvider : ICustomPropertyProvider
 
 							if (FilterColumns.Any() == false || FilterColumns.Contains(filterSetting.ColumnUniqueName) == false)
 							{
-								return filterDescriptors;
+								continue;
 							}
 
 							filterSetting.SelectedDistinctValues.AddRange(columnFilterDescriptor.DistinctFilter.DistinctValues);
@@ -282,7 +282,8 @@ public class GridViewStatePropertyProvider : ICustomPropertyProvider
 
 	internal void SetGroupRowProperties(Telerik.Windows.Controls.RadGridView gridView, object value)
 	{
-		if (value is not List<GroupRowProxy> dtoObject) return;
+		if (value is not IEnumerable<IGroupRowProxy> dtoProxies) return;
+		var dtoObject = dtoProxies.OfType<GroupRowProxy>().ToList();
 		// Nothing to expand or collapse when the grid currently has no groups.
 		if (gridView.Items.Groups == null) return;
 		SetAllGroups(gridView, gridView.Items.Groups, dtoObject);
@@ -304,7 +305,10 @@ public class GridViewStatePropertyProvider : ICustomPropertyProvider
 
 		foreach (var filter in dtoObject)
 		{
-			var columnFilterDescriptor = gridView.Columns[filter.ColumnUniqueName].ColumnFilterDescriptor;
+			var filterColumn = gridView.Columns[filter.ColumnUniqueName];
+			// Columns that no longer exist are skipped.
+			if (filterColumn == null) continue;
+			var columnFilterDescriptor = filterColumn.ColumnFilterDescriptor;
 
 			foreach (var distinctValue in filter.SelectedDistinctValues)
 			{
