@@ -46,7 +46,7 @@ namespace BRASATEC.Base.UI.Persistence
         {
             childSettings = null;
             // With no children and no create request, returns false without allocating; a
-            // non-empty set with a missing name still creates it.
+            // missing name is only created when requested.
             if (!HasChildren && !createIfNone) { return false; }
 
             if (_children == null) 
@@ -58,8 +58,12 @@ namespace BRASATEC.Base.UI.Persistence
                 return true;
             }
 
-            // Falls through to create, so any call reaching here returns true and stores a new
-            // empty node under the name.
+            if (!createIfNone)
+            {
+                return false;
+            }
+
+            // Creates and stores a new empty node under the name.
             childSettings = new UiSettings(name);
             _children[name] = childSettings;
             return true;
