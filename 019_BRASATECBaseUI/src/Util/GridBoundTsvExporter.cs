@@ -223,9 +223,9 @@ namespace BRASATEC.Base.UI.Util
                 {
                     var key = keyMember.GetValue(cbItem);
                     var value = valueMember.GetValue(cbItem);
-                    // Duplicate keys keep the last item's display value; a null key would throw
-                    // here.
-                    _lookup[key] = value;
+                    // Duplicate keys keep the last item's display value; a null key is skipped.
+                    if (key != null)
+                        _lookup[key] = value;
                 }
             }
 
@@ -305,10 +305,9 @@ namespace BRASATEC.Base.UI.Util
         /// </summary>
         public static string SanitizeText(string s)
         {
-            // Only trailing tabs and newlines are trimmed; a carriage return is not touched, so
-            // "a\r\n" becomes "a\r".
-            s = s.TrimEnd('\t', '\n');
-            return s.Replace('\t', ' ').Replace('\n', ' ');
+            // Trailing tabs, carriage returns and newlines are trimmed; internal ones become spaces.
+            s = s.TrimEnd('\t', '\r', '\n');
+            return s.Replace('\t', ' ').Replace('\r', ' ').Replace('\n', ' ');
         }
 
         /// <summary>
