@@ -120,8 +120,9 @@ namespace BRASATEC.Base.UI.FlexGrid
             // deeper than level+1 are grandchildren and are skipped without ending the scan.
             for (int i = parentIndex + 1; i < grid.Rows.Count; i++)
             {
-                // Every row after the parent is assumed to be a node row. A plain data row here
-                // has a null Node and throws.
+                // Plain data rows have a null Node and are skipped.
+                if (grid.Rows[i].Node == null)
+                    continue;
                 int currentLevel = grid.Rows[i].Node.Level;
                 if (currentLevel == parentLevel)
                     return list;
@@ -157,7 +158,11 @@ namespace BRASATEC.Base.UI.FlexGrid
             for (int i = parentIndex + 1; i < grid.Rows.Count; i++)
             {
                 Row r = grid.Rows[i];
-                // Same as the list version: a non-node row after the parent throws here.
+                // Same as the list version: a non-node row after the parent is skipped.
+                if (r.Node == null)
+                {
+                    continue;
+                }
                 int currentLevel = r.Node.Level;
                 if (currentLevel == parentLevel)
                 {
