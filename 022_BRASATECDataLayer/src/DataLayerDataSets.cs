@@ -306,8 +306,7 @@ namespace BRASATEC.DataLayer
         }
 
         /// <summary>
-        /// Unlike the default method, this fills every set that has a select command, whether or
-        /// not QueueNextFill is set.
+        /// Like the default method, this fills only the queued sets that have a select command.
         /// </summary>
         int ExecuteFillsMT()
         {
@@ -317,6 +316,7 @@ namespace BRASATEC.DataLayer
             }
 
             return this.AsParallel()
+                .Where(ds => ds.QueueNextFill)
                 .Where(ds => ds.DataAdapter != null && ds.DataAdapter.SelectCommand != null)
                 .Select(ds => ExecuteFillOnOwnConnection(ds)).Count();
         }
@@ -951,17 +951,16 @@ namespace BRASATEC.DataLayer
             this.ExecuteFills(executeFillsMethod);
 
             // The keys returned are the rows that appeared during this pass (current keys minus
-            // startPKs) plus the requested keys. These become the sources for the next round, so
-            // the caller's loop stops once a round asks for nothing new. For example, if 3 rows
-            // were present, 5 are present after the fills and 2 keys were requested, up to 4 keys
-            // are returned.
+            // startPKs). These become the sources for the next round, so the caller's loop stops
+            // once a round loads nothing new. For example, if 3 rows were present and 5 are
+            // present after the fills, 2 keys are returned.
             foreach (MethodInfo method in typesToFill.Keys)
             {
                 SCDataSet dsFromCache = GetDataSet(method.ReflectedType);
 
                 IEnumerable<Guid> guids =
                     (dsFromCache.GetAllColumnValues<Guid>(dsFromCache.colPrimaryKey)
-                    .Except(startPKs[method.ReflectedType])).Union(typesToFill[method]);
+                    .Except(startPKs[method.ReflectedType]));
 
                 if (!filledDatasetPKGUIDs.ContainsKey(method.ReflectedType))
                 {
