@@ -55,7 +55,7 @@ namespace BRASATEC.DataLayer
 
 			// Disposal always ends the save point, so a later RestoreAndDelete on this scope
 			// throws ApplicationException.
-			if (mAutoRollback)
+			if (mAutoRollback && mSavePointName != null)
 			{
 				RestoreAndDelete();
 			}
