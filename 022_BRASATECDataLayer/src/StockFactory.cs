@@ -197,10 +197,12 @@ namespace BRASATEC.DataLayer
         /// <param name="destination">The destination datalayer you intend to copy the stock to</param>
         public void CopyStockToDataLayerDataset(DataLayerDataSets source, Guid pendingStockSpecJoin, IHVACStockSpecJoin stockSpecDS, DataLayerDataSets destination)
         {
-            // The Find result is not checked; if the spec join is missing, the traversal starts
-            // from wherever the dataset is positioned.
+            // If the spec join is missing, nothing is copied.
             BelviNor stockSpecDataSetFrom = source.GetDataSet(stockSpecDS.GetType()) as BelviNor;
-            stockSpecDataSetFrom.Find(pendingStockSpecJoin);
+            if (!stockSpecDataSetFrom.Find(pendingStockSpecJoin))
+            {
+                return;
+            }
 
             // Find all nested stock data, so that we don't miss anything when copying it over to the new dataset. We wouldn't want unexpected errors popping up later.
             Dictionary<Type, HashSet<Guid>> allRows = new Dictionary<Type, HashSet<Guid>>();
