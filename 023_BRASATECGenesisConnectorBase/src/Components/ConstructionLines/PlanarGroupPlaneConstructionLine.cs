@@ -273,7 +273,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.ConstructionLines
             if (this.Id != other.Id) return false;
             if (this.ConstructionPolylineId != other.ConstructionPolylineId) return false;
 
-            if (!this.Line.Equals(other.Line)) return false;
+            if (!object.Equals(this.Line, other.Line)) return false;
             if (!this.Transform.Equals(other.Transform)) return false;
             if (this.StartPoint?.Equals(other.StartPoint) != true) return false;
             if (this.EndPoint?.Equals(other.EndPoint) != true) return false;
