@@ -285,7 +285,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Drawings {
           ? string.IsNullOrEmpty(other.FullModelDrawingPath)
           : string.Equals(FullModelDrawingPath, other.FullModelDrawingPath);
     }
-    public override bool Equals(object obj) => Equals((ModelDrawing) obj);
+    public override bool Equals(object obj) => obj is ModelDrawing other && Equals(other);
     //the right way
     public static bool operator ==(ModelDrawing left, ModelDrawing right) =>
         left?.Equals(right) ?? ReferenceEquals(right, null);
