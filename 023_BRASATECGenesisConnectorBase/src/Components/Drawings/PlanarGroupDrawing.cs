@@ -557,14 +557,18 @@ namespace BRASATEC.GenesisConnector.Base.Components.Drawings {
         return false;
       }
 
-      // Secondary planes are compared by count alone. Their contents are not compared.
+      // Secondary planes are compared by count and by content, regardless of order.
       if (secondaryPlanes.Count != other.secondaryPlanes.Count) {
+        return false;
+      }
+
+      if (!secondaryPlanes.All(p => other.secondaryPlanes.Contains(p))) {
         return false;
       }
 
       return true;
     }
-    public override bool Equals(object obj) => Equals((PlanarGroupDrawing) obj);
+    public override bool Equals(object obj) => Equals(obj as PlanarGroupDrawing);
     #endregion
 
     /// <summary>
