@@ -83,12 +83,11 @@ namespace BRASATEC.GenesisConnector.Base.Components.Drawings
             return true;
         }
         /// <summary>
-        /// The cast throws InvalidCastException when obj is neither null nor a SystemModelDrawing,
-        /// so comparing against an unrelated type raises instead of returning false.
+        /// When obj is neither null nor a SystemModelDrawing, the result is false.
         /// </summary>
         public override bool Equals(object obj)
         {
-            return Equals((SystemModelDrawing)obj);
+            return Equals(obj as SystemModelDrawing);
         }
         public static bool operator ==(SystemModelDrawing left, SystemModelDrawing right)
         {
