@@ -217,6 +217,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Parts
 				}
 				else
 				{
+					DetachedPlates.Remove(plate);
 					IsModified = true;
 				}
 			}
