@@ -100,6 +100,19 @@ namespace BRASATEC.GenesisConnector.Base.Components.Pipes
 			return Equals(obj as Bender);
 		}
 
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				int hash = 17;
+				hash = hash * 23 + Id.GetHashCode();
+				hash = hash * 23 + MachineId.GetHashCode();
+				hash = hash * 23 + (MachineName?.GetHashCode() ?? 0);
+				hash = hash * 23 + SizeDefinitionId.GetHashCode();
+				return hash;
+			}
+		}
+
 		public static bool operator ==(Bender left, Bender right)
 		{
 			if (left?.Equals(right) ?? ((object)right == null))
