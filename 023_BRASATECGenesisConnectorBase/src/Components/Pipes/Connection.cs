@@ -63,8 +63,8 @@ namespace BRASATEC.GenesisConnector.Base.Components.Pipes
         /// <inheritdoc/>
         ConnectedPartType IConnectionInternal.ConnectedPartTypeB
         {
-            get => connectedPartTypeB;
-            set => connectedPartTypeB = value;
+            get => ConnectedPartTypeB;
+            set => ConnectedPartTypeB = value;
         }
 
         /// <inheritdoc/>
