@@ -62,4 +62,8 @@ public class PipeRegularEnd : PipeEndPart, IPipeRegularEnd, IPipeRegularEndInter
 
         return true;
     }
+
+    public override bool Equals(object obj) => obj is PipeRegularEnd other && Equals(other);
+
+    public override int GetHashCode() => base.GetHashCode();
 }
