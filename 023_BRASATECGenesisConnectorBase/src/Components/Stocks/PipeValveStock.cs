@@ -43,7 +43,7 @@ namespace BRASATEC.GenesisConnector.Base.Components.Stocks {
         public double? End3Phi { get; internal set; }
         double? IPipeValveStockInternal.End3Phi { get => End3Phi; set => End3Phi = value; }
 
-        public string End3Treatment => end3?.EndTreatment.Name ?? string.Empty;
+        public string End3Treatment => end3?.EndTreatment?.Name ?? string.Empty;
 
         public IPipeStockEnd End3 => end3;
         IPipeStockEndInternal IPipeValveStockInternal.End3 { get => end3; set => end3 = value; }
