@@ -72,8 +72,8 @@ namespace BRASATEC.GenesisConnector.Base.Enums
          for (var i = 0; i < humanFriendlyRankLevels.Length; i++)
          {
             humanFriendlyRankLevels[i] = humanFriendlyRegex.Replace(humanFriendlyRankLevels[i], " $1");
-            // Every "Equip" substring is expanded, including one that sits inside a longer word.
-            humanFriendlyRankLevels[i] = humanFriendlyRankLevels[i].Replace("Equip", "Equipment");
+            // Only a whole-word "Equip" is expanded, not one that sits inside a longer word.
+            humanFriendlyRankLevels[i] = Regex.Replace(humanFriendlyRankLevels[i], @"\bEquip\b", "Equipment");
          }
 
          // The entries are indexed by the enum's integer value below, which assumes the enum
