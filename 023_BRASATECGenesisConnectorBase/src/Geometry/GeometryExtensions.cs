@@ -299,9 +299,9 @@ namespace BRASATEC.GenesisConnector.Base.Geometry {
 		/// </summary>
 		public static bool IsCoplanarTo(this Plane plane, IPlane otherPlane,  ITolerance tol) {
 			// Both planes are tested on the same tolerance: their normals must be parallel or
-			// opposite within tol.Angle of |cos| = 1, and the other origin must lie within
+			// opposite within 1 - cos(tol.Angle) of |cos| = 1, and the other origin must lie within
 			// tol.Length.
-			if (Math.Abs(Math.Abs(plane.Normal.DotProduct(otherPlane.Normal)) - 1) < tol.Angle && Math.Abs(plane.DistanceTo(otherPlane.Origin)) < tol.Length) {
+			if (Math.Abs(Math.Abs(plane.Normal.DotProduct(otherPlane.Normal)) - 1) < 1.0 - Math.Cos(tol.Angle) && Math.Abs(plane.DistanceTo(otherPlane.Origin)) < tol.Length) {
 				return true;
 			}
 			return false;
@@ -726,11 +726,10 @@ namespace BRASATEC.GenesisConnector.Base.Geometry {
 		/// 	Checks if two <see cref="Vector3D"/> are perpendicular using custom <see cref="ITolerance"/>
 		/// </summary>
 		public static bool IsPerpendicularTo(this Vector3D v, Vector3D other, ITolerance tol) {
-			var tolAngleDistSq = 1.0 - Math.Cos(tol.Angle);
+			var tolAngleDistSq = Math.Sin(tol.Angle);
 			var vUni = v.GetNormal();
 			var otherUni = other.GetNormal();
-			// The perpendicular test compares |cos| with 1 - cos(tol.Angle), the same small value
-			// used for parallel, not a sine-based bound.
+			// The perpendicular test compares |cos| with sin(tol.Angle), a sine-based bound.
 			return Math.Abs(Math.Abs(vUni.DotProduct(otherUni))) < tolAngleDistSq;
 		}
 
