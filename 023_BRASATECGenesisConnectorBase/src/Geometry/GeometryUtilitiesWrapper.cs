@@ -90,27 +90,27 @@ namespace BRASATEC.GenesisConnector.Base.Geometry
          var p2Point2D = Point3D.Point3DTo2D(plane, p2);
          var p3Point2D = Point3D.Point3DTo2D(plane, p3);
 
-         // Absolute differences are used here, unlike Calculate2DCenter, so signs are dropped
-         // before the radius formula.
-         var x2_x1 = Math.Abs(p2Point2D.X - p1Point2D.X);
-         var x3_x1 = Math.Abs(p3Point2D.X - p1Point2D.X);
-         var y2_y1 = Math.Abs(p2Point2D.Y - p1Point2D.Y);
-         var y3_y1 = Math.Abs(p3Point2D.Y - p1Point2D.Y);
+         // Signed differences are used here, as in Calculate2DCenter, so signs are kept
+         // for the radius formula.
+         var x2_x1 = p2Point2D.X - p1Point2D.X;
+         var x3_x1 = p3Point2D.X - p1Point2D.X;
+         var y2_y1 = p2Point2D.Y - p1Point2D.Y;
+         var y3_y1 = p3Point2D.Y - p1Point2D.Y;
          // A zero cross term means the differences taken from p1 give a zero denominator, so they
          // are rebuilt relative to p2.
          if (x2_x1 * y3_y1 - x3_x1 * y2_y1 == 0)
          {
             // Differences are now taken relative to p2; the comparison is exact, so near-collinear
             // points still reach the division below.
-            x2_x1 = Math.Abs(p1Point2D.X - p2Point2D.X);
-            x3_x1 = Math.Abs(p3Point2D.X - p2Point2D.X);
-            y2_y1 = Math.Abs(p1Point2D.Y - p2Point2D.Y);
-            y3_y1 = Math.Abs(p3Point2D.Y - p2Point2D.Y);
+            x2_x1 = p1Point2D.X - p2Point2D.X;
+            x3_x1 = p3Point2D.X - p2Point2D.X;
+            y2_y1 = p1Point2D.Y - p2Point2D.Y;
+            y3_y1 = p3Point2D.Y - p2Point2D.Y;
          }
 
          //There is still one other scenario if all 3 points are on a line, then we should fall back to what the calculation was before this:
          if (x2_x1 * y3_y1 - x3_x1 * y2_y1 == 0)
-            return x2_x1 / Math.Sqrt(3);
+            return Math.Abs(x2_x1) / Math.Sqrt(3);
          
          // These are the x and y offsets of the circle centre from the reference point; the radius
          // is the length of that offset vector.
@@ -284,8 +284,8 @@ namespace BRASATEC.GenesisConnector.Base.Geometry
             return null;
 
          List<Point3D> intersections = new List<Point3D>();
-         // The plane comes from the centre and both arc ends, so arcPoint2 is never used.
-         var plane = new Plane(circleCenter, arcPoint1, arcPoint3);
+         // The plane comes from the three arc points, which never lie on one line.
+         var plane = new Plane(arcPoint1, arcPoint2, arcPoint3);
          // Projecting the ray ends onto the arc plane means an out-of-plane ray is tested by its
          // projection, and ValidateAndReturnIntersection then checks each candidate against the
          // real 3D ray.
