@@ -580,6 +580,12 @@ namespace BRASATEC.GenesisConnector.Base.Geometry
             }
 
             int paramInt = (int)Math.Floor(param);
+            // if closed loop and start point is referenced
+            if (paramInt >= NumberOfPoints)
+            {
+                param -= NumberOfPoints;
+                paramInt -= NumberOfPoints;
+            }
             Point3D pt3d = Point3DAt(paramInt);
 
             int nextInt;
