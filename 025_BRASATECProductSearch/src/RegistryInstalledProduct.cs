@@ -219,9 +219,14 @@ namespace BRASATEC.ProductSearch
         public static IEnumerable<RegistryInstalledProduct> FindMatchingInstalledProducts(string productCodeGuidFragment, bool refreshCache = false, RegistryKey hkcr = null)
         {
             // Initialize the product keys cache if necessary
-            if (_productKeysCache.Count == 0 | refreshCache)
+            List<string> productKeys;
+            lock (_productKeysCache)
             {
-                InitializeProductCache(hkcr);
+                if (_productKeysCache.Count == 0 | refreshCache)
+                {
+                    InitializeProductCache(hkcr);
+                }
+                productKeys = new List<string>(_productKeysCache);
             }
 
             // The fragment is rearranged into ProductId character order so it can act as a
@@ -229,7 +234,7 @@ namespace BRASATEC.ProductSearch
             var searchString = GuidBeginningToProductIdBeginning(productCodeGuidFragment);
             // When there is no exact match, BinarySearch returns the complement of the insertion
             // point. ~(-4) is 3, the first key that sorts after the prefix.
-            var foundIndex = _productKeysCache.BinarySearch(searchString);
+            var foundIndex = productKeys.BinarySearch(searchString);
             if (foundIndex < 0) foundIndex = ~foundIndex;
 
             // Without refreshCache, the cached names may have come from a different root than the
@@ -241,14 +246,15 @@ namespace BRASATEC.ProductSearch
 
                 // Keys sharing the prefix are contiguous in the sorted list, so the scan stops at
                 // the first one that doesn't match.
-                while (foundIndex < _productKeysCache.Count && _productKeysCache[foundIndex].StartsWith(searchString))
+                while (foundIndex < productKeys.Count && productKeys[foundIndex].StartsWith(searchString))
                 {
                     // Allows for the case where we change view of the registry - find where we are in the (now different) registry view and see if it's still there
-                    using (var installedProductKey = productsKey.OpenSubKey(_productKeysCache[foundIndex]))
+                    using (var installedProductKey = productsKey.OpenSubKey(productKeys[foundIndex]))
                     {
                         // This runs lazily. Nothing is read until the result is enumerated, and
                         // both parent keys stay open until enumeration ends or is disposed.
-                        yield return new RegistryInstalledProduct(installedProductKey, dependenciesKey);
+                        if (installedProductKey != null && MatchesGuidFragment(productKeys[foundIndex], productCodeGuidFragment))
+                            yield return new RegistryInstalledProduct(installedProductKey, dependenciesKey);
                     }
 
                     foundIndex++;
@@ -340,6 +346,22 @@ namespace BRASATEC.ProductSearch
             var converted = new string(_guidToPidIndices.Select(i => working[i]).ToArray());
             // Convert back into a shortened string if necessary
             return needsTruncating ? converted.Substring(0, converted.IndexOf('z')) : converted;
+        }
+
+        /// <summary>
+        /// True when every character the fragment supplies appears at its ProductId position.
+        /// </summary>
+        private static bool MatchesGuidFragment(string productId, string guidFragment)
+        {
+            var working = guidFragment.Replace("-", "").Replace("{", "").Replace("}", "").ToUpper();
+            if (working.Length > 32) working = working.Substring(0, 32);
+            working = working.PadRight(32, 'z');
+            for (var i = 0; i < 32; i++)
+            {
+                var c = working[_guidToPidIndices[i]];
+                if (c != 'z' && (i >= productId.Length || c != productId[i])) return false;
+            }
+            return true;
         }
 
         /// <summary>
