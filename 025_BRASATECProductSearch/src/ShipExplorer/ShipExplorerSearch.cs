@@ -82,11 +82,11 @@ namespace BRASATEC.ProductSearch.ShipExplorer
 
                             // The Navisworks year is the four characters after the last "NW" in
                             // the path, e.g. "NW2024" gives 2024. If fewer than four characters
-                            // follow, Substring throws.
+                            // follow, the folder is skipped.
                             int navisworksHashIndex = directory.LastIndexOf("NW") + 2;
                             int navisworksVersion;
                             // Folders whose year does not parse are skipped.
-                            if (int.TryParse(directory.Substring(navisworksHashIndex, 4), out navisworksVersion))
+                            if (navisworksHashIndex + 4 <= directory.Length && int.TryParse(directory.Substring(navisworksHashIndex, 4), out navisworksVersion))
                             {
                                 InstalledShipExplorerProduct.ShipExplorerBuild build;
 
