@@ -787,8 +787,7 @@ namespace MideRo.DataLayer.HVAC
 		/// <returns>Returns rows affected</returns>
 		public virtual int FillFromAssemblies(Guid[] pks, int size, GEN_AssemblyOptions AssemblyOptionID)
 		{
-			// The AssemblyOptionID argument is not passed on here: IncludeAll is always used.
-			return FillFromAssemblies(pks as IEnumerable<Guid>, GEN_AssemblyOptions.IncludeAll);
+			return FillFromAssemblies(pks as IEnumerable<Guid>, AssemblyOptionID);
 		}
 
 		/// <summary>Fill using a list of PKs</summary>

@@ -74,4 +74,8 @@ public class PipeSaddleEnd : PipeEndPart, IPipeSaddleEnd, IPipeSaddleEndInternal
 
         return true;
     }
+
+    public override bool Equals(object obj) => obj is PipeSaddleEnd other && Equals(other);
+
+    public override int GetHashCode() => base.GetHashCode();
 }

@@ -35,8 +35,8 @@ namespace BRASATEC.GenesisConnector.Base.Components.Stocks
         /// <summary>
         /// An item with no first end reports an empty treatment name rather than null.
         /// </summary>
-        public string End1Treatment => end1?.EndTreatment.Name ?? string.Empty;
-        public string End2Treatment => end2?.EndTreatment.Name ?? string.Empty;
+        public string End1Treatment => end1?.EndTreatment?.Name ?? string.Empty;
+        public string End2Treatment => end2?.EndTreatment?.Name ?? string.Empty;
         public IPipeStockEnd End1 => end1;
         public IPipeStockEnd End2 => end2;
         internal IPipeStockEndInternal end1;
