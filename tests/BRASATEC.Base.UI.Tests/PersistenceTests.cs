@@ -50,6 +50,17 @@ namespace BRASATEC.Base.UI.Tests
             Assert.AreEqual(true.ToString(), showGroupPanel);
         }
 
+        [Test]
+        public void UiSettings_GetChildWithoutCreate_FindsNoMissingNameBesideOtherChildren()
+        {
+            var settings = new UiSettings("Window");
+            settings.GetChild("Grid", out _, true);
+
+            Assert.IsFalse(settings.GetChild("Expander", out var expander));
+            Assert.IsNull(expander);
+            Assert.IsFalse(settings.GetChild("Expander", out _));
+        }
+
         public class SampleSettings : XmlSerializable<SampleSettings>
         {
             public string Name { get; set; }

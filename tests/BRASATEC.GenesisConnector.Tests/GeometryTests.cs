@@ -68,5 +68,35 @@ namespace BRASATEC.GenesisConnector.Tests
             Assert.IsTrue(plane.Normal.IsZeroLength());
             Assert.Throws<InvalidOperationException>(() => plane.GetTransformMatrix());
         }
+
+        [Test]
+        public void AngleTolerancesBoundTheAngleBetweenDirections()
+        {
+            var tol = new Tolerance(0.001, 0.01);
+            var z0 = new Plane(Point3D.Origin, Vector3D.ZAxis);
+            var tilted = new Plane(Point3D.Origin, new Vector3D(Math.Sin(0.05), 0, Math.Cos(0.05)));
+
+            Assert.IsTrue(z0.IsCoplanarTo(new Plane(Point3D.Origin, Vector3D.ZAxis), tol));
+            Assert.IsFalse(z0.IsCoplanarTo(tilted, tol));
+            Assert.IsTrue(Vector3D.XAxis.IsPerpendicularTo(new Vector3D(Math.Sin(0.005), Math.Cos(0.005), 0), tol));
+            Assert.IsFalse(Vector3D.XAxis.IsPerpendicularTo(new Vector3D(Math.Sin(0.05), Math.Cos(0.05), 0), tol));
+        }
+
+        [Test]
+        public void ArcRadiusComesFromThreePointsOnTheCircle()
+        {
+            var radius = new GeometryUtilitiesWrapper().CalculateRadius(new Point3D(5, 0, 0), new Point3D(0, 5, 0), new Point3D(3, -4, 0));
+
+            Assert.AreEqual(5, radius, Delta);
+        }
+
+        [Test]
+        public void ClosedPolylineDirectionAtItsLastParameterIsThatAtItsStart()
+        {
+            var square = new Polyline(new[] { new Point3D(0, 0, 0), new Point3D(10, 0, 0), new Point3D(10, 10, 0), new Point3D(0, 10, 0) }, isClosed: true);
+
+            Assert.IsTrue(square.VectorAtParam(square.MaxParameter).Equals(square.VectorAtParam(0)));
+            Assert.IsTrue(square.VectorAtParam(0).IsCoDirectionalTo(Vector3D.XAxis));
+        }
     }
 }

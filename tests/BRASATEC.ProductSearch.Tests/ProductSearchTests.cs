@@ -62,6 +62,20 @@ namespace BRASATEC.ProductSearch.Tests
         }
 
         [Test]
+        public void PartialProductCodeFindsOnlyTheProductsItBeginsWith()
+        {
+            var hkcr = _root.CreateSubKey("HKCR");
+            var code = new Guid("{3E39302C-4999-404B-8667-34CC18312345}");
+            AddInstalledProduct(hkcr, code, "JaltaTia for ARX24", 0x18D20005);
+            AddInstalledProduct(hkcr, new Guid("{0A0B0C0D-1111-2222-3333-444455556666}"), "Something else", 0x01000000);
+
+            var found = RegistryInstalledProduct.FindMatchingInstalledProducts("3E39", true, hkcr).ToList();
+
+            Assert.AreEqual(1, found.Count);
+            Assert.AreEqual(code, found[0].ProductCode);
+        }
+
+        [Test]
         public void FindsSQLServerInstancesAndFiltersThemByBaseVersion()
         {
             var hklm = _root.CreateSubKey("HKLM");

@@ -31,5 +31,29 @@ namespace DordaTia.Tests
                 form.Close();
             }
         }
+
+        [TestCase("ShortOpeningsInput", "_CutopCopyPasteButton", "_RemoveOpeningButton")]
+        [TestCase("ShortStiffenersInput", "_StiffenerCopyPasteButton", "_RemoveStiffenerButton")]
+        public void ScreenButtonsDoNotCoverEachOther(string screen, string upper, string lower)
+        {
+            using (Form form = Host.OpenScreen(screen))
+            {
+                form.Show();
+                Control top = form.Controls.Find(upper, true)[0], covered = form.Controls.Find(lower, true)[0];
+                Assert.IsFalse(top.Bounds.IntersectsWith(covered.Bounds));
+                form.Close();
+            }
+        }
+
+        [Test]
+        public void StiffenerFloatFormShowsTheTopOfEveryLabel()
+        {
+            using (Form form = Host.OpenScreen("StiffenerFloatForm"))
+            {
+                // A label whose top lies on the bottom edge of the fixed-size form is never seen.
+                foreach (Control control in form.Controls)
+                    Assert.Less(control.Top, form.ClientSize.Height, control.Name);
+            }
+        }
     }
 }
