@@ -726,11 +726,11 @@ namespace BRASATEC.GenesisConnector.Base.Geometry {
 		/// 	Checks if two <see cref="Vector3D"/> are perpendicular using custom <see cref="ITolerance"/>
 		/// </summary>
 		public static bool IsPerpendicularTo(this Vector3D v, Vector3D other, ITolerance tol) {
-			var tolAngleDistSq = Math.Sin(tol.Angle);
+			var tolAngleSin = Math.Sin(tol.Angle);
 			var vUni = v.GetNormal();
 			var otherUni = other.GetNormal();
 			// The perpendicular test compares |cos| with sin(tol.Angle), a sine-based bound.
-			return Math.Abs(Math.Abs(vUni.DotProduct(otherUni))) < tolAngleDistSq;
+			return Math.Abs(Math.Abs(vUni.DotProduct(otherUni))) < tolAngleSin;
 		}
 
 		public static void ArbitraryAxisAlgorithm(this Vector3D normal, out Vector3D xAxis, out Vector3D yAxis) {
