@@ -263,7 +263,7 @@ namespace MideRo.DataLayer.Pipe
       // parameter is attached to the current select command.
       _SetSelectCommand("PIPE_spStockHangerHangerCatalogJoinGetAllFromHangerCatalogs");
 
-      //PFI-2072 - remove dups from the parent pk array.
+      // remove dups from the parent pk array.
       if (pks != null) 
       {
           // Duplicates are removed so the procedure does not get the same parent key twice. A null
@@ -277,7 +277,6 @@ namespace MideRo.DataLayer.Pipe
       {
           pksArray = Utilities.arr_to_distinct_tvp(pks);
 
-          // PFI-1987 
           // Maximum fill is greater than that currently filled and no results found;
           // all results already retrieved in previous fill so trigger fill not required
           if (mMaxPrevFill >= (int)DataLevel && pksArray.Rows.Count == 0)
@@ -292,7 +291,6 @@ namespace MideRo.DataLayer.Pipe
       {
          pkCSV = Utilities.arr_to_csv(pks);
 
-         // PFI-1987 
          // Maximum fill is greater than that currently filled and no results found;
          // all results already retrieved in previous fill so trigger fill not required
          if (mMaxPrevFill >= (int)DataLevel && pkCSV.Length == 0)
@@ -414,7 +412,7 @@ namespace MideRo.DataLayer.Pipe
 
       _SetSelectCommand("PIPE_spStockHangerHangerCatalogJoinGetAllFromStockHangers");
 
-      //PFI-2072 - remove dups from the parent pk array.
+      // remove dups from the parent pk array.
       if (pks != null)
       {
           pks = pks.Distinct();
@@ -424,7 +422,6 @@ namespace MideRo.DataLayer.Pipe
       {
           pksArray = Utilities.arr_to_distinct_tvp(pks);
 
-          // PFI-1987 
           // Maximum fill is greater than that currently filled and no results found;
           // all results already retrieved in previous fill so trigger fill not required
           if (mMaxPrevFill >= (int)DataLevel && pksArray.Rows.Count == 0)
@@ -439,7 +436,6 @@ namespace MideRo.DataLayer.Pipe
       {
         pkCSV = Utilities.arr_to_csv(pks);
 
-        // PFI-1987 
         // Maximum fill is greater than that currently filled and no results found;
         // all results already retrieved in previous fill so trigger fill not required
         if (mMaxPrevFill >= (int)DataLevel && pkCSV.Length == 0)

@@ -288,7 +288,7 @@ namespace MideRo.DataLayer.Pipe
       // current at that point.
       _SetSelectCommand("PIPE_spStockHangerNomSizeJoinGetAllFromStockHangers");
 
-      //PFI-2072 - remove dups from the parent pk array.
+      // remove dups from the parent pk array.
       if (pks != null)
       {
           // Duplicate parent keys are dropped. A null sequence is left as it is.
@@ -301,7 +301,6 @@ namespace MideRo.DataLayer.Pipe
       {
           pksArray = Utilities.arr_to_distinct_tvp(pks);
 
-          // PFI-1987 
           // Maximum fill is greater than that currently filled and no results found;
           // all results already retrieved in previous fill so trigger fill not required
           if (mMaxPrevFill >= (int)DataLevel && pksArray.Rows.Count == 0)
@@ -316,7 +315,6 @@ namespace MideRo.DataLayer.Pipe
       {
         pkCSV = Utilities.arr_to_csv(pks);
 
-        // PFI-1987 
         // Maximum fill is greater than that currently filled and no results found;
         // all results already retrieved in previous fill so trigger fill not required
         if (mMaxPrevFill >= (int)DataLevel && pkCSV.Length == 0)
@@ -373,7 +371,7 @@ namespace MideRo.DataLayer.Pipe
 
       _SetSelectCommand("PIPE_spStockHangerNomSizeJoinGetAllFromNomSizes");
 
-      //PFI-2072 - remove dups from the parent pk array.
+      // remove dups from the parent pk array.
       if (pks != null)
       {
           pks = pks.Distinct();
@@ -383,7 +381,6 @@ namespace MideRo.DataLayer.Pipe
       {
           pksArray = Utilities.arr_to_distinct_tvp(pks);
 
-          // PFI-1987 
           // Maximum fill is greater than that currently filled and no results found;
           // all results already retrieved in previous fill so trigger fill not required
           if (mMaxPrevFill >= (int)DataLevel && pksArray.Rows.Count == 0)
@@ -398,7 +395,6 @@ namespace MideRo.DataLayer.Pipe
       {
           pkCSV = Utilities.arr_to_csv(pks);
 
-          // PFI-1987 
           // Maximum fill is greater than that currently filled and no results found;
           // all results already retrieved in previous fill so trigger fill not required
           if (mMaxPrevFill >= (int)DataLevel && pkCSV.Length == 0)

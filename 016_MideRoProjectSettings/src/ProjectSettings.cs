@@ -367,7 +367,7 @@ namespace MideRo.ProjectSettings
       if (parts.Length == 0) { throw new ArgumentException(@"Server Name was invalid: " + server); }
 
       string network = parts[0];
-      if (network.Equals(".")) { network = "localhost"; } // workaround for SCHAR-48687
+      if (network.Equals(".")) { network = "localhost"; }
 
       var result = Path.Combine(@"\\" + network + @"\Workshare"); 
       if (parts.Length > 1) // Check if an instance was selected. 

@@ -182,7 +182,7 @@ namespace MideRo.DataLayer.Elec
 			if (other.GetType()==typeof(ELEC_StockCableSupportConfigurations))
 			{
 				oth=(ELEC_StockCableSupportConfigurations)other;
-				// added for WSOP-701 Mis-comparison of geometry when themes have different unit properties
+				// Avoids mis-comparing geometry when themes have different unit properties
 				if (this.LengthConversionUnit == GEN_LengthUnit.SIZE)
 				{
 					// SIZE is replaced by MM before it is copied to the other dataset, so both

@@ -763,7 +763,6 @@ namespace MideRo.DataLayer.Gen {
 
 	#region BuildStrategyIsPrimary
     /// <summary>
-    /// GLD-1404
     /// primary flag indicates the build strategy used for shipbuilding with all weld jobs taking place in the aft/middle/fwd location column (SCAFTclass/SCMIDship/SCFWDship) depending on the location field for weld jobs, with all associated attributes and constraints properly rolled up from the split to project level.
     /// non-primary flag indicates the build strategy is a secondary strategy designed for accurately tracking work performed at yard for details such as load change.  In this strategy, the father/son hierarchy is split by blocks with each block containing one or more weld jobs along with all associated attributes rolled up from the NC level.  In addition to weld jobs, all production details from the NC level are assigned to the appriopriate block via split element (flag LocationInSplit = 1)
     /// </summary>
