@@ -1016,12 +1016,6 @@ public static bool BinariesEqual(byte[] rv1, byte[] rv2)
                 //Copy decompressed contents to outStream
                 compressedStream.CopyTo(outStream);
             }
-        
-            catch(Exception ex)
-            {
-                throw;
-                
-            }
             finally
             {
                 if ((stream != null) && (stream.CanRead == true))
