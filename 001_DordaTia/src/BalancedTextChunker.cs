@@ -216,7 +216,7 @@ public static class BalancedTextChunker
         int i = 0;
         while (i < tokens.Count)
         {
-            int bestJ = -1;
+            int bestJ = -1, lastFitJ = i;
             int currentLen = 0;
             string prev = null;
             for (int j = i; j < tokens.Count; j++)
@@ -225,14 +225,15 @@ public static class BalancedTextChunker
 
                 if (currentLen > m) break;
                 prev = tokens[j];
+                lastFitJ = j;
                 if (currentLen >= n)
                     bestJ = j;
             }
 
-            // If no prefix reaches n before going past m, only the single token i is taken, so the
-            // loop always moves forward.
+            // If no prefix reaches n before going past m, as with a tail shorter than n, all that
+            // fits within m is taken, and at least token i, so the loop always moves forward.
             if (bestJ == -1)
-                bestJ = i; // extremely long token (shouldn't happen), just take it
+                bestJ = lastFitJ;
 
             result.Add(JoinTokens(tokens, i, bestJ));
             i = bestJ + 1;

@@ -1006,13 +1006,13 @@ mDataAdapter = MideRo.DataLayer.Gen.Utilities.GetDataAdapter(this.mConnection.Co
 			tempLengthUnits = this.LengthConversionUnit;
 
 			// The display name is built from lengths in the row's own unit system, so the caller's
-			// LengthConversionUnit is saved here and switched to METER or FOOT. Every path that
+			// LengthConversionUnit is saved here and switched to MM or IN. Every path that
 			// returns a value puts the saved unit back first, so callers see the unit they set
 			// before the call.
 			if (this.IsMetric == true)
-				this.LengthConversionUnit = Gen.GEN_LengthUnit.M;
+				this.LengthConversionUnit = Gen.GEN_LengthUnit.MM;
 			else
-				this.LengthConversionUnit = Gen.GEN_LengthUnit.FT;
+				this.LengthConversionUnit = Gen.GEN_LengthUnit.IN;
 			
 			// The style picks the layout. Plain gives "type - material". Bar adds "L1 unit x L2
 			// unit". Slipon also adds " - Male" or " - Female". Each layout then appends " - name"

@@ -36,7 +36,7 @@ namespace MideRo.DataLayer.Struct
 	//
 	//------------------------------------------------------------------------
 	[System.Runtime.InteropServices.ClassInterface( ClassInterfaceType.None )]
-	[System.Runtime.InteropServices.Guid( "9847798F-BE3D-4347-8C44-C2ECA1325242" )]
+	[System.Runtime.InteropServices.Guid( "E450FE80-0DE8-4991-A3C2-C55732765242" )]
 	[CatalogCompare]
 	[WorkShareType(WorkShareTypeAttribute.WorkShareType.SharedStandard)]
 	[System.Runtime.InteropServices.ComVisible(true)]

@@ -29,7 +29,7 @@ namespace MideRo.DataLayer.Struct
 	//
 	//------------------------------------------------------------------------
 	[System.Runtime.InteropServices.ClassInterface( ClassInterfaceType.None )]
-	[System.Runtime.InteropServices.Guid( "ED71676E-2A55-447E-ABC1-7341C2225242" )]
+	[System.Runtime.InteropServices.Guid( "75EC30F5-4F16-44F4-9DBD-5B3ED7095242" )]
 	[WorkShareType(WorkShareTypeAttribute.WorkShareType.Lookup)]
 	[System.Runtime.InteropServices.ComVisible(true)]
 	public class STRUCT_MarklineTypes : MideRo.DataLayer.Gen.SCDataSet,

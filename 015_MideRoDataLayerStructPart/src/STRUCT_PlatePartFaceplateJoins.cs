@@ -11,7 +11,7 @@ namespace MideRo.DataLayer.StructPart
 /// <summary>
 /// Faceplate attachments to plate parts.
 /// </summary>
-[GuidAttribute("8CBB73A7-82E4-4A57-AD63-787DE3924242")]
+[GuidAttribute("05CA676F-BD2B-44F3-9599-CD3F4FDB4242")]
 [ComVisible(true)]
 [ClassInterface(ClassInterfaceType.None)]
 [MideRo.DataLayer.Gen.WorkShareType(MideRo.DataLayer.Gen.WorkShareTypeAttribute.WorkShareType.ProjectBasedWorkSharing)]

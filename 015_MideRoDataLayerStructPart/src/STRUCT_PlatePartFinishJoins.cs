@@ -76,7 +76,7 @@ namespace MideRo.DataLayer.StructPart
 		/// Shared work item entity for DataLayer table STRUCT_PlatePartFinishJoins.
 		/// </summary>
 		[WorkShareType(WorkShareTypeAttribute.WorkShareType.REVSYNC)]
-		[Guid(	"1E798D73-162B-422C-8398-37A969724242"	)]
+		[Guid(	"42B6AEDA-7B3A-4CAB-9BB5-0ABBC59E4242"	)]
 		[ComVisible(true)]
 		[ClassInterface(ClassInterfaceType.None)]
 		public class STRUCT_PlatePartFinishJoins : MideRo.DataLayer.Gen.BelviNor, MideRo.DataLayer.StructPart.ISTRUCT_PlatePartFinishJoins

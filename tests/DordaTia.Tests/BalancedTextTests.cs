@@ -20,6 +20,14 @@ namespace DordaTia.Tests
         }
 
         [Test]
+        public void ChunkerKeepsTextShorterThanTheMinimumOnOneLine()
+        {
+            CollectionAssert.AreEqual(
+                new[] { "Deck plate, 12 mm." },
+                BalancedTextChunker.SplitBalancedPreservePunctuation("Deck plate, 12 mm.", 20, 30));
+        }
+
+        [Test]
         public void WrapperFillsLinesUpToTheWidth()
         {
             CollectionAssert.AreEqual(

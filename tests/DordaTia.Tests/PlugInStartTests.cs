@@ -45,6 +45,22 @@ namespace DordaTia.Tests
             }
         }
 
+        [TestCase("ChamferInput", "ATextBox", "BTextBox", "R1TextBox", "R2TextBox", "R2ThicknessUnit")]
+        public void ScreenShowsItsInputsWhole(string screen, params string[] controls)
+        {
+            using (Form form = Host.OpenScreen(screen))
+            {
+                form.Show();
+                // A control that lies past its parent's edge is cut off and cannot be typed into.
+                foreach (string name in controls)
+                {
+                    Control control = form.Controls.Find(name, true)[0];
+                    Assert.IsTrue(control.Parent.ClientRectangle.Contains(control.Bounds), name);
+                }
+                form.Close();
+            }
+        }
+
         [Test]
         public void StiffenerFloatFormShowsTheTopOfEveryLabel()
         {

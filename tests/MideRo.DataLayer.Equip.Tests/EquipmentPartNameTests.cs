@@ -173,5 +173,32 @@ namespace MideRo.DataLayer.Equip.Tests
             Assert.AreEqual("ER1-PUMP", name);
             Assert.AreEqual("ER1-PUMP", parts.PartName);
         }
+
+        [Test]
+        public void AccessoryPackageNameReadsAsTextAtTheExtendedLevel()
+        {
+            SCConnection connection = new SCConnection(NoServer, new Guid(1, 0, 0, new byte[8]));
+
+            DataTable partRows = PartResult();
+            foreach (DataColumn column in Result("ParentEquipmentClassGUID EquipmentClassName IsInsertable EquipmentClassCGPoint Weight_g SldSrfcArea_mm2 IsSpoolable PrimaryAssemblyGUID StandardAssemblyStandardGUID AccessoryPackageName").Columns)
+                partRows.Columns.Add(column.ColumnName, column.DataType);
+            DataRow p = partRows.NewRow();
+            p["EquipmentPartGUID"] = new Guid(6, 0, 0, new byte[8]);
+            p["IsDeleted"] = false;
+            p["AccessoryPackageName"] = "PUMP FLANGES";
+            partRows.Rows.Add(p);
+            Parts parts = new Parts { DataLevel = DataLevelEnum.Extended };
+            Load(parts, connection, partRows);
+
+            DataTable joinRows = Result("EquipmentClassAccessoryPackageJoinGUID EquipmentClassGUID AccessoryPackageGUID AccessoryPackageName");
+            joinRows.Rows.Add(new Guid(7, 0, 0, new byte[8]), new Guid(3, 0, 0, new byte[8]), new Guid(8, 0, 0, new byte[8]), "PUMP FLANGES");
+            EQUIP_EquipmentClassAccessoryPackageJoins joins = new EQUIP_EquipmentClassAccessoryPackageJoins { DataLevel = DataLevelEnum.Extended };
+            Load(joins, connection, joinRows);
+
+            Assert.IsTrue(parts.MoveNext());
+            Assert.AreEqual("PUMP FLANGES", parts.eAccessoryPackageName);
+            Assert.IsTrue(joins.MoveNext());
+            Assert.AreEqual("PUMP FLANGES", joins.eAccessoryPackageName);
+        }
     }
 }

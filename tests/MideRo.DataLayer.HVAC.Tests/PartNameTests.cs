@@ -163,5 +163,20 @@ namespace MideRo.DataLayer.HVAC.Tests
             Assert.AreEqual("E-SUPPLY-GALV/SHIPYARD", name);
             Assert.AreEqual("E-SUPPLY-GALV/SHIPYARD", elbows.PartName);
         }
+
+        [Test]
+        public void FullEndTreatmentNameGivesBarLengthsInTheUnitsItNames()
+        {
+            DataTable rows = Result("EndTreatmentGUID EndTreatmentTypeGUID EndTreatmentName LengthParam1_mm LengthParam2_mm MaterialGradeGUID IsMetric EndTreatmentTypeName FullMaterialGradeName EndTreatmentStyleID Density_gmm3 ConnectionDisplayGUID");
+            rows.Columns["EndTreatmentStyleID"].DataType = typeof(byte);
+            rows.Rows.Add(Guid.NewGuid(), Guid.NewGuid(), "", 30.0, 25.0, Guid.NewGuid(), true, "BAR", "STEEL A", (byte)HVAC_EndTreatmentStyle.Bar, 0.0, Guid.NewGuid());
+            rows.Rows.Add(Guid.NewGuid(), Guid.NewGuid(), "", 50.8, 25.4, Guid.NewGuid(), false, "BAR", "STEEL A", (byte)HVAC_EndTreatmentStyle.Bar, 0.0, Guid.NewGuid());
+            HVAC_EndTreatments ends = Load(new HVAC_EndTreatments { DataLevel = DataLevelEnum.Extended }, new SCConnection(NoServer, Guid.NewGuid()), rows);
+
+            Assert.IsTrue(ends.MoveNext());
+            Assert.AreEqual("BAR - STEEL A - 30 mm x 25 mm", ends.eFullEndTreatmentName);
+            Assert.IsTrue(ends.MoveNext());
+            Assert.AreEqual("BAR - STEEL A - 2 in x 1 in", ends.eFullEndTreatmentName);
+        }
     }
 }

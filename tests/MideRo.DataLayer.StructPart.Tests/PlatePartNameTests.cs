@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Data.Common;
+using System.Linq;
+using System.Runtime.InteropServices;
 using MideRo.DataLayer.Gen;
 using MideRo.DataLayer.Nam;
 using MideRo.DataLayer.Struct;
@@ -192,6 +194,16 @@ namespace MideRo.DataLayer.StructPart.Tests
 
             Assert.AreEqual("PR", parts.Names.MajorStockTypeName((NAM_StructMajorStockType)2));
             Assert.AreEqual("Plate", parts.Names.MajorStockTypeName((NAM_StructMajorStockType)1));
+        }
+
+        [Test]
+        public void ComClassesHaveGuidsApartFromTheirInterfaces()
+        {
+            // A class and an interface under one GUID collide when the assembly is registered for COM.
+            foreach (Type type in typeof(STRUCT_PlatePartFinishJoins).Assembly.GetTypes().Concat(typeof(STRUCT_MarklineTypes).Assembly.GetTypes()))
+                if (type.IsClass && Attribute.IsDefined(type, typeof(GuidAttribute)))
+                    foreach (Type contract in type.GetInterfaces())
+                        Assert.AreNotEqual(contract.GUID, type.GUID, type.Name + " / " + contract.Name);
         }
     }
 }

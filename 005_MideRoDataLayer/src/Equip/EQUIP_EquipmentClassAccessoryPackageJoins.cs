@@ -292,9 +292,9 @@ namespace MideRo.DataLayer.Equip
 		}
 
 		//******************************************************************
-		public virtual System.Guid eAccessoryPackageName
+		public virtual string eAccessoryPackageName
 		{ 
-			get { return (System.Guid)this.GetColumnValue(mcolAccessoryPackageName);}
+			get { return (string)this.GetColumnValue(mcolAccessoryPackageName);}
 			set { this.SetColumnValue(mcolAccessoryPackageName, value); }
 		}
 		public virtual int coleAccessoryPackageName

@@ -1712,11 +1712,11 @@ namespace MideRo.DataLayer.Equip
             }
         }
 
-        public virtual Guid eAccessoryPackageName
+        public virtual string eAccessoryPackageName
         {
             get
             {
-                return (Guid)GetColumnValue(mcolAccessoryPackageName);
+                return (string)GetColumnValue(mcolAccessoryPackageName);
             }
             set
             {

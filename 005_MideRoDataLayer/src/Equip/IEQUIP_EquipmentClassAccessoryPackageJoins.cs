@@ -13,7 +13,7 @@ namespace MideRo.DataLayer.Equip
         int colEquipmentClassGUID { get; }
         System.Guid AccessoryPackageGUID { get; set; }
         int colAccessoryPackageGUID { get; }
-        System.Guid eAccessoryPackageName { get; set; }
+        string eAccessoryPackageName { get; set; }
         int coleAccessoryPackageName { get; }
         MideRo.DataLayer.Equip.IEQUIP_EquipmentClassAccessoryPackageJoins GetReadOnlyView();
         void CopyRowFromDS(MideRo.DataLayer.Gen.SCDataSet ds, bool NewPK);

@@ -88,7 +88,7 @@ namespace MideRo.DataLayer.Equip
         int colePrimaryAssemblyGUID { get; }
         System.Guid eStandardAssemblyStandardGUID { get; set; }
         int coleStandardAssemblyStandardGUID { get; }
-        System.Guid eAccessoryPackageName { get; set; }
+        string eAccessoryPackageName { get; set; }
         int coleAccessoryPackageName { get; }
         System.Guid SystemGUID { get; set; }
         int colSystemGUID { get; }

@@ -29,7 +29,7 @@ namespace MideRo.DataLayer.Elec
 		private ELEC_ConductorSizeUnits() {}
 		public static String[] UnitStrs = new String[NUM_UNITS];
 		/// <summary>
-		/// Sized one past NUM_UNITS so the INVALID index also has a slot.
+		/// Sized one past NUM_UNITS so the SIZE index also has a slot.
 		/// </summary>
 		public static bool[] isMetric = new bool[NUM_UNITS+1];
 
@@ -46,7 +46,7 @@ namespace MideRo.DataLayer.Elec
 			isMetric[(int)ELEC_ConductorSizeUnit.MM2] = false;
 			isMetric[(int)ELEC_ConductorSizeUnit.ODmm] = true;
 			isMetric[(int)ELEC_ConductorSizeUnit.ODin] = true;
-			isMetric[(int)ELEC_ConductorSizeUnit.INVALID] = false;
+			isMetric[(int)ELEC_ConductorSizeUnit.SIZE] = false;
 		}
 
 		#region Get Unit Info

@@ -149,18 +149,18 @@ namespace DordaTia.Forms_and_user_controls.ModificationInputs.CutOpInputs.Parame
             // 
             // MainSplitContainer.Panel1
             // 
-            this.MainSplitContainer.Panel1.Controls.Add(this.R2ThicknessUnit);
-            this.MainSplitContainer.Panel1.Controls.Add(this.R1ThicknessUnit);
-            this.MainSplitContainer.Panel1.Controls.Add(this.BLengthUnit);
-            this.MainSplitContainer.Panel1.Controls.Add(this.ALengthUnit);
-            this.MainSplitContainer.Panel1.Controls.Add(this.ATextBox);
-            this.MainSplitContainer.Panel1.Controls.Add(this.R2Label);
-            this.MainSplitContainer.Panel1.Controls.Add(this.ALabel);
-            this.MainSplitContainer.Panel1.Controls.Add(this.R1Label);
-            this.MainSplitContainer.Panel1.Controls.Add(this.R2TextBox);
-            this.MainSplitContainer.Panel1.Controls.Add(this.BTextBox);
-            this.MainSplitContainer.Panel1.Controls.Add(this.BLabel);
-            this.MainSplitContainer.Panel1.Controls.Add(this.R1TextBox);
+            this.Controls.Add(this.R2ThicknessUnit);
+            this.Controls.Add(this.R1ThicknessUnit);
+            this.Controls.Add(this.BLengthUnit);
+            this.Controls.Add(this.ALengthUnit);
+            this.Controls.Add(this.ATextBox);
+            this.Controls.Add(this.R2Label);
+            this.Controls.Add(this.ALabel);
+            this.Controls.Add(this.R1Label);
+            this.Controls.Add(this.R2TextBox);
+            this.Controls.Add(this.BTextBox);
+            this.Controls.Add(this.BLabel);
+            this.Controls.Add(this.R1TextBox);
             // 
             // MainSplitContainer.Panel2
             // 
