@@ -453,6 +453,11 @@ namespace MideRo.DataLayer.StructPart
 				throw new System.Exception("Column PlankStockColor not being returned to dataset " + this.GetType().Name);
 			if (!mExtendedColumnOrdinals.Contains(mcolPlankStockColor))
 				mExtendedColumnOrdinals.Add(mcolPlankStockColor);
+			mcolPlankStockDescription = mDataSet.Tables[0].Columns.IndexOf("PlankStockDescription");
+			if (DataLevel >= DataLevelEnum.Extended && mcolPlankStockDescription == -1)
+				throw new System.Exception("Column PlankStockDescription not being returned to dataset " + this.GetType().Name);
+			if (!mExtendedColumnOrdinals.Contains(mcolPlankStockDescription))
+				mExtendedColumnOrdinals.Add(mcolPlankStockDescription);
 			mcolPlanarGroupModelDrawingGUID = mDataSet.Tables[0].Columns.IndexOf("PlanarGroupModelDrawingGUID");
 			if (DataLevel >= DataLevelEnum.Extended && mcolPlanarGroupModelDrawingGUID == -1)
 				throw new System.Exception("Column PlanarGroupModelDrawingGUID not being returned to dataset " + this.GetType().Name);

@@ -38,6 +38,15 @@ namespace MideRo.DataLayer.StructPart.Tests
         public PlateNames Names { get { SetNameManager(); return (PlateNames)mNameManager; } }
     }
 
+    internal class PlankParts : STRUCT_PlankParts
+    {
+        public override void GetDataAdapter()
+        {
+            base.GetDataAdapter();
+            mNameableDataAdapterTracker = new NoStoredTrackerRows();
+        }
+    }
+
     /// <summary>
     /// The program's plate part name manager; only the query for parts already saved under a
     /// candidate name is answered here (none are saved), and the category it picks is read out.
@@ -194,6 +203,22 @@ namespace MideRo.DataLayer.StructPart.Tests
 
             Assert.AreEqual("PR", parts.Names.MajorStockTypeName((NAM_StructMajorStockType)2));
             Assert.AreEqual("Plate", parts.Names.MajorStockTypeName((NAM_StructMajorStockType)1));
+        }
+
+        [Test]
+        public void PlankStockDescriptionReadsItsOwnColumn()
+        {
+            DataTable rows = Table(("PlankPartGUID PlankPartCollectionGUID PlankPartName ObjectHandleHi ObjectHandleLo PlankPartLength_mm PlankPartVolume_mm3 PlankPartSurfaceArea_mm2 PlankPartSideID PlankPartStartPointGUID PlankPartPiecemarkGUID PlankPartIdenticalPartGUID PlankPartGroupGUID IsInvalid IsDeleted VolumeWithGreen_mm3 LCG_mm TCG_mm VCG_mm ExtMinLong_mm ExtMinTrans_mm ExtMinVert_mm ExtMaxLong_mm ExtMaxTrans_mm ExtMaxVert_mm "
+                + "PrimaryAssemblyGUID PlankStockGUID PlankStockName PlankStockColor PlankStockDescription PlanarGroupModelDrawingGUID PlanarGroupModelDrawingFileName PartSide ThrowDirectionName PlankPartWeight_g HasMirror MaterialName Finishes WeightWithGreen_g ManufacturerName").Split(' '));
+            DataRow r = rows.NewRow();
+            r["PlankPartGUID"] = new Guid(9, 0, 0, new byte[8]);
+            r["IsDeleted"] = false;
+            r["PlankStockDescription"] = "TEAK 20 X 150";
+            rows.Rows.Add(r);
+            PlankParts planks = Load(new PlankParts { DataLevel = DataLevelEnum.Extended }, new SCConnection(NoServer, Guid.NewGuid()), rows);
+
+            Assert.IsTrue(planks.MoveNext());
+            Assert.AreEqual("TEAK 20 X 150", planks.eStockDescription);
         }
 
         [Test]

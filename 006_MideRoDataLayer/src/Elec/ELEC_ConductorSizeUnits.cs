@@ -41,11 +41,11 @@ namespace MideRo.DataLayer.Elec
 			UnitStrs[(int)ELEC_ConductorSizeUnit.ODmm] = "mm"; 
 			UnitStrs[(int)ELEC_ConductorSizeUnit.ODin] = "in"; 
 
-			isMetric[(int)ELEC_ConductorSizeUnit.AWG] = true;
+			isMetric[(int)ELEC_ConductorSizeUnit.AWG] = false;
 			isMetric[(int)ELEC_ConductorSizeUnit.MCM] = false;
-			isMetric[(int)ELEC_ConductorSizeUnit.MM2] = false;
+			isMetric[(int)ELEC_ConductorSizeUnit.MM2] = true;
 			isMetric[(int)ELEC_ConductorSizeUnit.ODmm] = true;
-			isMetric[(int)ELEC_ConductorSizeUnit.ODin] = true;
+			isMetric[(int)ELEC_ConductorSizeUnit.ODin] = false;
 			isMetric[(int)ELEC_ConductorSizeUnit.SIZE] = false;
 		}
 
